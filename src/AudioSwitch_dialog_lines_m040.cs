@@ -1,0 +1,32 @@
+[WwiseSwitchList]
+[WwiseManagedEnum]
+public enum AudioSwitch_dialog_lines_m040
+{
+    m040_010_darius = 1,
+    m040_020_darius = 2,
+    m040_030_prisoncom = 3,
+    m040_040_darius = 4,
+    m040_044_alexander = 22,
+    m040_047_kamea = 23,
+    m040_050_darius = 5,
+    m040_060_sumire = 6,
+    m040_070_prisoncom = 7,
+    m040_080_warden = 8,
+    m040_090_darius = 9,
+    m040_100_darius = 10,
+    m040_110_sumire = 11,
+    m040_120_darius = 12,
+    m040_130_darius = 13,
+    m040_140_darius = 14,
+    m040_150_darius = 15,
+    m040_160_darius = 16,
+    m040_170_darius = 17,
+    m040_180_darius = 18,
+    m040_190_sumire = 19,
+    m040_200_darius = 20,
+    m040_210_com = 21,
+    m040_215_kamea = 24,
+    m040_220_alexander = 25,
+    m040_230_kamea = 26,
+    m040_240_alexander = 27,
+}

@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+    /// <summary>
+    /// Empty class with no fields or members.
+    /// </summary>
+    public class Account
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace BattleTech
+{
+	/// <summary>
+	/// Normal is 0, so an unset field reads as Normal.
+	/// </summary>
+	public enum AmmunitionType
+	{
+		Normal,
+		Special
+	}
+}

@@ -1,0 +1,377 @@
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace BattleTech.DataObjects {
+
+  /// <summary>
+  /// Wire contract for a deactivated ability, laid out exactly like the un-invoked one. Field
+  /// numbers 1 to 8 fix the wire tags; changing a number or a field's type breaks reading of bytes
+  /// written with the old layout.
+  /// </summary>
+  public sealed class AbilityDeactivatedMessageDataContract : pb::IMessage<AbilityDeactivatedMessageDataContract> {
+    /// <summary>Field number for the "MessageIndex1" field.</summary>
+    public const int MessageIndex1FieldNumber = 1;
+    private int messageIndex1_;
+    /// <summary>Field number for the "CreatorGUID1" field.</summary>
+    public const int CreatorGUID1FieldNumber = 2;
+    /// <summary>
+    /// Strings start empty and the setters reject null, so Length is always safe to read below.
+    /// </summary>
+    private string creatorGUID1_ = "";
+    /// <summary>Field number for the "TargetGUID1" field.</summary>
+    public const int TargetGUID1FieldNumber = 3;
+    private string targetGUID1_ = "";
+    /// <summary>Field number for the "AbilityID1" field.</summary>
+    public const int AbilityID1FieldNumber = 4;
+    private string abilityID1_ = "";
+    /// <summary>Field number for the "PositionA1" field.</summary>
+    public const int PositionA1FieldNumber = 5;
+    /// <summary>
+    /// Null means the position is absent: skipped on write, in the hash, and equal only to another
+    /// null.
+    /// </summary>
+    private BattleTech.DataObjects.NestedClass positionA1_;
+    /// <summary>Field number for the "PositionB1" field.</summary>
+    public const int PositionB1FieldNumber = 6;
+    private BattleTech.DataObjects.NestedClass positionB1_;
+    /// <summary>Field number for the "ActingObjectGuid1" field.</summary>
+    public const int ActingObjectGuid1FieldNumber = 7;
+    private string actingObjectGuid1_ = "";
+    /// <summary>Field number for the "AffectedObjectGuid1" field.</summary>
+    public const int AffectedObjectGuid1FieldNumber = 8;
+    private string affectedObjectGuid1_ = "";
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AbilityDeactivatedMessageDataContract() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AbilityDeactivatedMessageDataContract(AbilityDeactivatedMessageDataContract other) : this() {
+      messageIndex1_ = other.messageIndex1_;
+      creatorGUID1_ = other.creatorGUID1_;
+      targetGUID1_ = other.targetGUID1_;
+      abilityID1_ = other.abilityID1_;
+      // Positions are cloned so the copy does not share the source's position objects; the
+      // immutable strings are shared.
+      PositionA1 = other.positionA1_ != null ? other.PositionA1.Clone() : null;
+      PositionB1 = other.positionB1_ != null ? other.PositionB1.Clone() : null;
+      actingObjectGuid1_ = other.actingObjectGuid1_;
+      affectedObjectGuid1_ = other.affectedObjectGuid1_;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public AbilityDeactivatedMessageDataContract Clone() {
+      return new AbilityDeactivatedMessageDataContract(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int MessageIndex1 {
+      get { return messageIndex1_; }
+      set {
+        messageIndex1_ = value;
+      }
+    }
+
+    /// <summary>
+    /// Obsolete only raises a compiler warning; the field still takes part in equality, hashing and
+    /// encoding.
+    /// </summary>
+    [global::System.ObsoleteAttribute]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string CreatorGUID1 {
+      get { return creatorGUID1_; }
+      set {
+        // Null throws here; an empty string is how the field is cleared.
+        creatorGUID1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.ObsoleteAttribute]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TargetGUID1 {
+      get { return targetGUID1_; }
+      set {
+        targetGUID1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string AbilityID1 {
+      get { return abilityID1_; }
+      set {
+        abilityID1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BattleTech.DataObjects.NestedClass PositionA1 {
+      get { return positionA1_; }
+      set {
+        // Null is allowed and removes the position.
+        positionA1_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BattleTech.DataObjects.NestedClass PositionB1 {
+      get { return positionB1_; }
+      set {
+        positionB1_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ActingObjectGuid1 {
+      get { return actingObjectGuid1_; }
+      set {
+        actingObjectGuid1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string AffectedObjectGuid1 {
+      get { return affectedObjectGuid1_; }
+      set {
+        affectedObjectGuid1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as AbilityDeactivatedMessageDataContract);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(AbilityDeactivatedMessageDataContract other) {
+      // Null is never equal; the same instance is equal without checking fields.
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (MessageIndex1 != other.MessageIndex1) return false;
+      if (CreatorGUID1 != other.CreatorGUID1) return false;
+      if (TargetGUID1 != other.TargetGUID1) return false;
+      if (AbilityID1 != other.AbilityID1) return false;
+      // object.Equals makes two null positions equal and one null different, otherwise using the
+      // position's own Equals.
+      if (!object.Equals(PositionA1, other.PositionA1)) return false;
+      if (!object.Equals(PositionB1, other.PositionB1)) return false;
+      if (ActingObjectGuid1 != other.ActingObjectGuid1) return false;
+      if (AffectedObjectGuid1 != other.AffectedObjectGuid1) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      // Default fields contribute nothing, so an all-default message hashes to 1.
+      int hash = 1;
+      if (MessageIndex1 != 0) hash ^= MessageIndex1.GetHashCode();
+      if (CreatorGUID1.Length != 0) hash ^= CreatorGUID1.GetHashCode();
+      if (TargetGUID1.Length != 0) hash ^= TargetGUID1.GetHashCode();
+      if (AbilityID1.Length != 0) hash ^= AbilityID1.GetHashCode();
+      if (positionA1_ != null) hash ^= PositionA1.GetHashCode();
+      if (positionB1_ != null) hash ^= PositionB1.GetHashCode();
+      if (ActingObjectGuid1.Length != 0) hash ^= ActingObjectGuid1.GetHashCode();
+      if (AffectedObjectGuid1.Length != 0) hash ^= AffectedObjectGuid1.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      // Default values (0, empty string, null position) are not written, so an explicit 0 or ""
+      // reads back the same as unset. Fields are emitted in ascending field number.
+      if (MessageIndex1 != 0) {
+        // Tag = field number << 3 | wire type: 8 is field 1 as a varint; 18, 26 and so on up to 66
+        // are fields 2 to 8 length-delimited.
+        output.WriteRawTag(8);
+        output.WriteInt32(MessageIndex1);
+      }
+      if (CreatorGUID1.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(CreatorGUID1);
+      }
+      if (TargetGUID1.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(TargetGUID1);
+      }
+      if (AbilityID1.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(AbilityID1);
+      }
+      if (positionA1_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(PositionA1);
+      }
+      if (positionB1_ != null) {
+        output.WriteRawTag(50);
+        output.WriteMessage(PositionB1);
+      }
+      if (ActingObjectGuid1.Length != 0) {
+        output.WriteRawTag(58);
+        output.WriteString(ActingObjectGuid1);
+      }
+      if (AffectedObjectGuid1.Length != 0) {
+        output.WriteRawTag(66);
+        output.WriteString(AffectedObjectGuid1);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      // Has to match WriteTo field for field or a length prefix taken from it disagrees with the
+      // bytes. The 1 in each line is the single tag byte, valid while field numbers stay below 16.
+      int size = 0;
+      if (MessageIndex1 != 0) {
+        // MessageIndex1 = 300 takes a 2-byte varint, giving 1 + 2 = 3; any negative value takes
+        // 10, giving 11.
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MessageIndex1);
+      }
+      if (CreatorGUID1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CreatorGUID1);
+      }
+      if (TargetGUID1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TargetGUID1);
+      }
+      if (AbilityID1.Length != 0) {
+        // An empty AbilityID1 costs nothing; a 4-character ASCII one costs 1 + 1 + 4 = 6 bytes.
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AbilityID1);
+      }
+      if (positionA1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PositionA1);
+      }
+      if (positionB1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(PositionB1);
+      }
+      if (ActingObjectGuid1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ActingObjectGuid1);
+      }
+      if (AffectedObjectGuid1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AffectedObjectGuid1);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(AbilityDeactivatedMessageDataContract other) {
+      // A null source is ignored.
+      if (other == null) {
+        return;
+      }
+      // Defaults in the source never overwrite, so merging cannot reset a field to 0 or empty.
+      if (other.MessageIndex1 != 0) {
+        MessageIndex1 = other.MessageIndex1;
+      }
+      if (other.CreatorGUID1.Length != 0) {
+        CreatorGUID1 = other.CreatorGUID1;
+      }
+      if (other.TargetGUID1.Length != 0) {
+        TargetGUID1 = other.TargetGUID1;
+      }
+      if (other.AbilityID1.Length != 0) {
+        AbilityID1 = other.AbilityID1;
+      }
+      if (other.positionA1_ != null) {
+        // An existing position is updated in place by merge rather than replaced; an empty one is
+        // created first when absent.
+        if (positionA1_ == null) {
+          positionA1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        PositionA1.MergeFrom(other.PositionA1);
+      }
+      if (other.positionB1_ != null) {
+        if (positionB1_ == null) {
+          positionB1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        PositionB1.MergeFrom(other.PositionB1);
+      }
+      if (other.ActingObjectGuid1.Length != 0) {
+        ActingObjectGuid1 = other.ActingObjectGuid1;
+      }
+      if (other.AffectedObjectGuid1.Length != 0) {
+        AffectedObjectGuid1 = other.AffectedObjectGuid1;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      // A tag of 0 marks the end of the input and stops the loop.
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          // Unrecognised tags are skipped, so extra fields from a newer sender do not fail the
+          // parse but are lost.
+          default:
+            input.SkipLastField();
+            break;
+          // When a scalar repeats in the input, the later value overwrites the earlier.
+          case 8: {
+            MessageIndex1 = input.ReadInt32();
+            break;
+          }
+          case 18: {
+            CreatorGUID1 = input.ReadString();
+            break;
+          }
+          case 26: {
+            TargetGUID1 = input.ReadString();
+            break;
+          }
+          case 34: {
+            AbilityID1 = input.ReadString();
+            break;
+          }
+          case 42: {
+            // A position seen twice is merged into the one already read, not replaced.
+            if (positionA1_ == null) {
+              positionA1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(positionA1_);
+            break;
+          }
+          case 50: {
+            if (positionB1_ == null) {
+              positionB1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(positionB1_);
+            break;
+          }
+          case 58: {
+            ActingObjectGuid1 = input.ReadString();
+            break;
+          }
+          case 66: {
+            AffectedObjectGuid1 = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+    /// <summary>
+    /// The parser starts from an empty instance and fills it through MergeFrom(CodedInputStream).
+    /// </summary>
+    private static readonly pb::MessageParser<AbilityDeactivatedMessageDataContract> _parser = new pb::MessageParser<AbilityDeactivatedMessageDataContract>(() => new AbilityDeactivatedMessageDataContract());
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<AbilityDeactivatedMessageDataContract> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      // Index 167 must match this message's position in the DataObjectsReflection type list.
+      get { return global::BattleTech.DataObjects.DataObjectsReflection.Descriptor.MessageTypes[167]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+  }
+}

@@ -1,0 +1,24 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace BattleTech.DataObjects {
+
+  #region Messages
+
+  /// <summary>Container for reflection information.</summary>
+  public static partial class DataObjectsReflection {
+    #region Descriptor
+    /// <summary>The descriptor.</summary>
+    private static pbr::FileDescriptor descriptor;
+    #endregion
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code

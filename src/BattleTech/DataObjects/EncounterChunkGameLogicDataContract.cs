@@ -1,0 +1,587 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace BattleTech.DataObjects {
+  #region Messages
+  /// <summary>
+  /// Saved state of one encounter chunk, stored by field numbers 1 to 15. The defaults are 0, "",
+  /// empty bytes, false, and null for nested messages. A field holding its default is never
+  /// written, so after a round trip "set to default" and "never set" look the same.
+  /// </summary>
+  public sealed class EncounterChunkGameLogicDataContract : pb::IMessage<EncounterChunkGameLogicDataContract> {
+    /// <summary>
+    /// Creates fresh instances for ParseFrom, which fills them through MergeFrom(CodedInputStream).
+    /// </summary>
+    private static readonly pb::MessageParser<EncounterChunkGameLogicDataContract> _parser = new pb::MessageParser<EncounterChunkGameLogicDataContract>(() => new EncounterChunkGameLogicDataContract());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<EncounterChunkGameLogicDataContract> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      // Index into the shared file descriptor's message list. It must match this type's position
+      // there, or reflection will describe a different message.
+      get { return global::BattleTech.DataObjects.DataObjectsReflection.Descriptor.MessageTypes[106]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EncounterChunkGameLogicDataContract() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EncounterChunkGameLogicDataContract(EncounterChunkGameLogicDataContract other) : this() {
+      // Scalars, strings and the ByteString are shared as they are, because strings and ByteString
+      // are immutable. Nested messages are cloned so the copy does not share mutable children.
+      // Null nested fields stay null.
+      version1_ = other.version1_;
+      lastVersionApplied1_ = other.lastVersionApplied1_;
+      encounterObjectGuid1_ = other.encounterObjectGuid1_;
+      EncounterTags1 = other.encounterTags1_ != null ? other.EncounterTags1.Clone() : null;
+      ChildEncounterObjectGameLogicList1 = other.childEncounterObjectGameLogicList1_ != null ? other.ChildEncounterObjectGameLogicList1.Clone() : null;
+      Position1 = other.position1_ != null ? other.Position1.Clone() : null;
+      LocalPosition1 = other.localPosition1_ != null ? other.LocalPosition1.Clone() : null;
+      Rotation1 = other.rotation1_ != null ? other.Rotation1.Clone() : null;
+      encounterObjectName1_ = other.encounterObjectName1_;
+      machineBytes1_ = other.machineBytes1_;
+      MessageMemory1 = other.messageMemory1_ != null ? other.MessageMemory1.Clone() : null;
+      subscribedToSignals1_ = other.subscribedToSignals1_;
+      subscribedToMessages1_ = other.subscribedToMessages1_;
+      savedMessageMemory1_ = other.savedMessageMemory1_;
+      builtItemRegistry1_ = other.builtItemRegistry1_;
+    }
+
+    /// <summary>
+    /// A deep copy through the copy constructor; changing the clone's nested messages does not
+    /// affect this object.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public EncounterChunkGameLogicDataContract Clone() {
+      return new EncounterChunkGameLogicDataContract(this);
+    }
+
+    public const int Version1FieldNumber = 1;
+    private int version1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Version1 {
+      get { return version1_; }
+      set {
+        version1_ = value;
+      }
+    }
+
+    public const int LastVersionApplied1FieldNumber = 2;
+    private int lastVersionApplied1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int LastVersionApplied1 {
+      get { return lastVersionApplied1_; }
+      set {
+        lastVersionApplied1_ = value;
+      }
+    }
+
+    public const int EncounterObjectGuid1FieldNumber = 3;
+    private string encounterObjectGuid1_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string EncounterObjectGuid1 {
+      get { return encounterObjectGuid1_; }
+      set {
+        // Null is rejected with an ArgumentNullException. Use "" for an absent value, which is
+        // also never written.
+        encounterObjectGuid1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int EncounterTags1FieldNumber = 4;
+    private global::BattleTech.DataObjects.NestedClass encounterTags1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass EncounterTags1 {
+      // Nested fields accept null, which means absent. WriteTo then leaves the field out, and
+      // MergeFrom creates an instance on demand.
+      get { return encounterTags1_; }
+      set {
+        encounterTags1_ = value;
+      }
+    }
+
+    public const int ChildEncounterObjectGameLogicList1FieldNumber = 5;
+    private global::BattleTech.DataObjects.FlattenedArray childEncounterObjectGameLogicList1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.FlattenedArray ChildEncounterObjectGameLogicList1 {
+      get { return childEncounterObjectGameLogicList1_; }
+      set {
+        childEncounterObjectGameLogicList1_ = value;
+      }
+    }
+
+    public const int Position1FieldNumber = 6;
+    private global::BattleTech.DataObjects.NestedClass position1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass Position1 {
+      get { return position1_; }
+      set {
+        position1_ = value;
+      }
+    }
+
+    public const int LocalPosition1FieldNumber = 7;
+    private global::BattleTech.DataObjects.NestedClass localPosition1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass LocalPosition1 {
+      get { return localPosition1_; }
+      set {
+        localPosition1_ = value;
+      }
+    }
+
+    public const int Rotation1FieldNumber = 8;
+    private global::BattleTech.DataObjects.NestedClass rotation1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass Rotation1 {
+      get { return rotation1_; }
+      set {
+        rotation1_ = value;
+      }
+    }
+
+    public const int EncounterObjectName1FieldNumber = 9;
+    private string encounterObjectName1_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string EncounterObjectName1 {
+      get { return encounterObjectName1_; }
+      set {
+        // Same null rule as the guid: "" means absent and is not written.
+        encounterObjectName1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int MachineBytes1FieldNumber = 10;
+    private pb::ByteString machineBytes1_ = pb::ByteString.Empty;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pb::ByteString MachineBytes1 {
+      get { return machineBytes1_; }
+      set {
+        // Null is rejected; ByteString.Empty means no logic bytes, and the field is then not
+        // written.
+        machineBytes1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int MessageMemory1FieldNumber = 11;
+    private global::BattleTech.DataObjects.NestedClass messageMemory1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::BattleTech.DataObjects.NestedClass MessageMemory1 {
+      get { return messageMemory1_; }
+      set {
+        messageMemory1_ = value;
+      }
+    }
+
+    public const int SubscribedToSignals1FieldNumber = 12;
+    private bool subscribedToSignals1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool SubscribedToSignals1 {
+      get { return subscribedToSignals1_; }
+      set {
+        subscribedToSignals1_ = value;
+      }
+    }
+
+    public const int SubscribedToMessages1FieldNumber = 13;
+    private bool subscribedToMessages1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool SubscribedToMessages1 {
+      get { return subscribedToMessages1_; }
+      set {
+        subscribedToMessages1_ = value;
+      }
+    }
+
+    public const int SavedMessageMemory1FieldNumber = 14;
+    private bool savedMessageMemory1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool SavedMessageMemory1 {
+      get { return savedMessageMemory1_; }
+      set {
+        savedMessageMemory1_ = value;
+      }
+    }
+
+    public const int BuiltItemRegistry1FieldNumber = 15;
+    private bool builtItemRegistry1_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool BuiltItemRegistry1 {
+      get { return builtItemRegistry1_; }
+      set {
+        builtItemRegistry1_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      // An object of another type becomes null through the cast and compares unequal.
+      return Equals(other as EncounterChunkGameLogicDataContract);
+    }
+
+    /// <summary>
+    /// Compared field by field in the same set that WriteTo writes.
+    /// </summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(EncounterChunkGameLogicDataContract other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Version1 != other.Version1) return false;
+      if (LastVersionApplied1 != other.LastVersionApplied1) return false;
+      if (EncounterObjectGuid1 != other.EncounterObjectGuid1) return false;
+      // object.Equals treats two nulls as equal, and a null against a non-null as unequal.
+      if (!object.Equals(EncounterTags1, other.EncounterTags1)) return false;
+      if (!object.Equals(ChildEncounterObjectGameLogicList1, other.ChildEncounterObjectGameLogicList1)) return false;
+      if (!object.Equals(Position1, other.Position1)) return false;
+      if (!object.Equals(LocalPosition1, other.LocalPosition1)) return false;
+      if (!object.Equals(Rotation1, other.Rotation1)) return false;
+      if (EncounterObjectName1 != other.EncounterObjectName1) return false;
+      if (MachineBytes1 != other.MachineBytes1) return false;
+      if (!object.Equals(MessageMemory1, other.MessageMemory1)) return false;
+      if (SubscribedToSignals1 != other.SubscribedToSignals1) return false;
+      if (SubscribedToMessages1 != other.SubscribedToMessages1) return false;
+      if (SavedMessageMemory1 != other.SavedMessageMemory1) return false;
+      if (BuiltItemRegistry1 != other.BuiltItemRegistry1) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      // Only non-default fields are mixed in. Equal messages therefore hash the same, since Equals
+      // compares those same values.
+      int hash = 1;
+      if (Version1 != 0) hash ^= Version1.GetHashCode();
+      if (LastVersionApplied1 != 0) hash ^= LastVersionApplied1.GetHashCode();
+      if (EncounterObjectGuid1.Length != 0) hash ^= EncounterObjectGuid1.GetHashCode();
+      if (encounterTags1_ != null) hash ^= EncounterTags1.GetHashCode();
+      if (childEncounterObjectGameLogicList1_ != null) hash ^= ChildEncounterObjectGameLogicList1.GetHashCode();
+      if (position1_ != null) hash ^= Position1.GetHashCode();
+      if (localPosition1_ != null) hash ^= LocalPosition1.GetHashCode();
+      if (rotation1_ != null) hash ^= Rotation1.GetHashCode();
+      if (EncounterObjectName1.Length != 0) hash ^= EncounterObjectName1.GetHashCode();
+      if (MachineBytes1.Length != 0) hash ^= MachineBytes1.GetHashCode();
+      if (messageMemory1_ != null) hash ^= MessageMemory1.GetHashCode();
+      if (SubscribedToSignals1 != false) hash ^= SubscribedToSignals1.GetHashCode();
+      if (SubscribedToMessages1 != false) hash ^= SubscribedToMessages1.GetHashCode();
+      if (SavedMessageMemory1 != false) hash ^= SavedMessageMemory1.GetHashCode();
+      if (BuiltItemRegistry1 != false) hash ^= BuiltItemRegistry1.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      // Produces the JSON diagnostic form of the message.
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      // Fields are written in field-number order. The reader accepts any order, but keeping this
+      // order gives stable bytes for equal state.
+      if (Version1 != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(Version1);
+      }
+      if (LastVersionApplied1 != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(LastVersionApplied1);
+      }
+      if (EncounterObjectGuid1.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(EncounterObjectGuid1);
+      }
+      if (encounterTags1_ != null) {
+        output.WriteRawTag(34);
+        output.WriteMessage(EncounterTags1);
+      }
+      if (childEncounterObjectGameLogicList1_ != null) {
+        output.WriteRawTag(42);
+        output.WriteMessage(ChildEncounterObjectGameLogicList1);
+      }
+      if (position1_ != null) {
+        output.WriteRawTag(50);
+        output.WriteMessage(Position1);
+      }
+      if (localPosition1_ != null) {
+        output.WriteRawTag(58);
+        output.WriteMessage(LocalPosition1);
+      }
+      if (rotation1_ != null) {
+        output.WriteRawTag(66);
+        output.WriteMessage(Rotation1);
+      }
+      if (EncounterObjectName1.Length != 0) {
+        output.WriteRawTag(74);
+        output.WriteString(EncounterObjectName1);
+      }
+      if (MachineBytes1.Length != 0) {
+        output.WriteRawTag(82);
+        output.WriteBytes(MachineBytes1);
+      }
+      if (messageMemory1_ != null) {
+        output.WriteRawTag(90);
+        output.WriteMessage(MessageMemory1);
+      }
+      if (SubscribedToSignals1 != false) {
+        output.WriteRawTag(96);
+        output.WriteBool(SubscribedToSignals1);
+      }
+      if (SubscribedToMessages1 != false) {
+        output.WriteRawTag(104);
+        output.WriteBool(SubscribedToMessages1);
+      }
+      if (SavedMessageMemory1 != false) {
+        output.WriteRawTag(112);
+        output.WriteBool(SavedMessageMemory1);
+      }
+      if (BuiltItemRegistry1 != false) {
+        output.WriteRawTag(120);
+        output.WriteBool(BuiltItemRegistry1);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      // Each tag here is one byte because every field number is 15 or lower. A field numbered 16
+      // or higher would need a two-byte tag, and "1 +" would then undercount. Every condition must
+      // match WriteTo exactly, or the length prefix a parent writes will not match the bytes that
+      // follow.
+      int size = 0;
+      if (Version1 != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Version1);
+      }
+      if (LastVersionApplied1 != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(LastVersionApplied1);
+      }
+      if (EncounterObjectGuid1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(EncounterObjectGuid1);
+      }
+      if (encounterTags1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(EncounterTags1);
+      }
+      if (childEncounterObjectGameLogicList1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ChildEncounterObjectGameLogicList1);
+      }
+      if (position1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Position1);
+      }
+      if (localPosition1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(LocalPosition1);
+      }
+      if (rotation1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Rotation1);
+      }
+      if (EncounterObjectName1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(EncounterObjectName1);
+      }
+      if (MachineBytes1.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeBytesSize(MachineBytes1);
+      }
+      if (messageMemory1_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(MessageMemory1);
+      }
+      if (SubscribedToSignals1 != false) {
+        // One tag byte plus one byte for the bool varint.
+        size += 1 + 1;
+      }
+      if (SubscribedToMessages1 != false) {
+        size += 1 + 1;
+      }
+      if (SavedMessageMemory1 != false) {
+        size += 1 + 1;
+      }
+      if (BuiltItemRegistry1 != false) {
+        size += 1 + 1;
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(EncounterChunkGameLogicDataContract other) {
+      // A null source leaves this object unchanged.
+      if (other == null) {
+        return;
+      }
+      // Only non-default values overwrite. Merging can never reset a field back to 0, "", empty
+      // bytes or false.
+      if (other.Version1 != 0) {
+        Version1 = other.Version1;
+      }
+      if (other.LastVersionApplied1 != 0) {
+        LastVersionApplied1 = other.LastVersionApplied1;
+      }
+      if (other.EncounterObjectGuid1.Length != 0) {
+        EncounterObjectGuid1 = other.EncounterObjectGuid1;
+      }
+      // Nested messages merge field by field instead of being replaced. An empty target is created
+      // first when it is null.
+      if (other.encounterTags1_ != null) {
+        if (encounterTags1_ == null) {
+          encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        EncounterTags1.MergeFrom(other.EncounterTags1);
+      }
+      if (other.childEncounterObjectGameLogicList1_ != null) {
+        if (childEncounterObjectGameLogicList1_ == null) {
+          childEncounterObjectGameLogicList1_ = new global::BattleTech.DataObjects.FlattenedArray();
+        }
+        ChildEncounterObjectGameLogicList1.MergeFrom(other.ChildEncounterObjectGameLogicList1);
+      }
+      if (other.position1_ != null) {
+        if (position1_ == null) {
+          position1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        Position1.MergeFrom(other.Position1);
+      }
+      if (other.localPosition1_ != null) {
+        if (localPosition1_ == null) {
+          localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        LocalPosition1.MergeFrom(other.LocalPosition1);
+      }
+      if (other.rotation1_ != null) {
+        if (rotation1_ == null) {
+          rotation1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        Rotation1.MergeFrom(other.Rotation1);
+      }
+      if (other.EncounterObjectName1.Length != 0) {
+        EncounterObjectName1 = other.EncounterObjectName1;
+      }
+      if (other.MachineBytes1.Length != 0) {
+        MachineBytes1 = other.MachineBytes1;
+      }
+      if (other.messageMemory1_ != null) {
+        if (messageMemory1_ == null) {
+          messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
+        }
+        MessageMemory1.MergeFrom(other.MessageMemory1);
+      }
+      if (other.SubscribedToSignals1 != false) {
+        SubscribedToSignals1 = other.SubscribedToSignals1;
+      }
+      if (other.SubscribedToMessages1 != false) {
+        SubscribedToMessages1 = other.SubscribedToMessages1;
+      }
+      if (other.SavedMessageMemory1 != false) {
+        SavedMessageMemory1 = other.SavedMessageMemory1;
+      }
+      if (other.BuiltItemRegistry1 != false) {
+        BuiltItemRegistry1 = other.BuiltItemRegistry1;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      // ReadTag returns 0 at end of input, which ends the loop. Each tag is the field number
+      // shifted left three bits, with the wire type in the low bits. For example, 8 = 1<<3|0
+      // (varint), 26 = 3<<3|2 (length-delimited) and 120 = 15<<3|0. If a field appears twice,
+      // scalars keep the last value and nested messages merge into the existing instance.
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          // Unrecognised tags are skipped, not kept, so they are lost when this object is written
+          // out again.
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            // Field 1, varint. Negative values are read back as full 32-bit ints.
+            Version1 = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            LastVersionApplied1 = input.ReadInt32();
+            break;
+          }
+          case 26: {
+            EncounterObjectGuid1 = input.ReadString();
+            break;
+          }
+          case 34: {
+            // An existing nested instance is reused, so reading into a filled object merges into
+            // it instead of replacing it.
+            if (encounterTags1_ == null) {
+              encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(encounterTags1_);
+            break;
+          }
+          case 42: {
+            if (childEncounterObjectGameLogicList1_ == null) {
+              childEncounterObjectGameLogicList1_ = new global::BattleTech.DataObjects.FlattenedArray();
+            }
+            input.ReadMessage(childEncounterObjectGameLogicList1_);
+            break;
+          }
+          case 50: {
+            if (position1_ == null) {
+              position1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(position1_);
+            break;
+          }
+          case 58: {
+            if (localPosition1_ == null) {
+              localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(localPosition1_);
+            break;
+          }
+          case 66: {
+            if (rotation1_ == null) {
+              rotation1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(rotation1_);
+            break;
+          }
+          case 74: {
+            EncounterObjectName1 = input.ReadString();
+            break;
+          }
+          case 82: {
+            // Replaces any earlier bytes. Unlike nested messages, byte fields do not merge.
+            MachineBytes1 = input.ReadBytes();
+            break;
+          }
+          case 90: {
+            if (messageMemory1_ == null) {
+              messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
+            }
+            input.ReadMessage(messageMemory1_);
+            break;
+          }
+          case 96: {
+            SubscribedToSignals1 = input.ReadBool();
+            break;
+          }
+          case 104: {
+            SubscribedToMessages1 = input.ReadBool();
+            break;
+          }
+          case 112: {
+            SavedMessageMemory1 = input.ReadBool();
+            break;
+          }
+          case 120: {
+            BuiltItemRegistry1 = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+  }
+  #endregion
+#pragma warning restore 612, 1591
+}

@@ -1,0 +1,137 @@
+using Google.Protobuf;
+using Google.Protobuf.Collections;
+using Google.Protobuf.Reflection;
+using System.Diagnostics;
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+#region Messages
+namespace BattleTech.DataObjects {
+  /// <summary>
+  /// Message with one int32 field, number 1. Zero is the default: it is left out of the encoding
+  /// and ignored by merges, so it reads back the same as an absent field.
+  /// </summary>
+  public sealed class SimGameMechAddedMessageDataContract : pb::IMessage<SimGameMechAddedMessageDataContract> {
+    /// <summary>Field number for the "MessageIndex1" field.</summary>
+    public const int MessageIndex1FieldNumber = 1;
+    private int messageIndex1_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SimGameMechAddedMessageDataContract() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SimGameMechAddedMessageDataContract(SimGameMechAddedMessageDataContract other) : this() {
+      messageIndex1_ = other.messageIndex1_;
+    }
+
+    private static readonly pb::MessageParser<SimGameMechAddedMessageDataContract> _parser = new pb::MessageParser<SimGameMechAddedMessageDataContract>(() => new SimGameMechAddedMessageDataContract());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<SimGameMechAddedMessageDataContract> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      // Position of this message among the shared file descriptor's message types. It must match
+      // that order, or reflection and JSON output name the wrong type.
+      get { return global::BattleTech.DataObjects.DataObjectsReflection.Descriptor.MessageTypes[638 /*global::BattleTech.DataObjects.SimGameMechAddedMessageDataContract*/ ]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SimGameMechAddedMessageDataContract Clone() {
+      return new SimGameMechAddedMessageDataContract(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int MessageIndex1 {
+      get { return messageIndex1_; }
+      set {
+        messageIndex1_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as SimGameMechAddedMessageDataContract);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(SimGameMechAddedMessageDataContract other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (MessageIndex1 != other.MessageIndex1) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      // Mixes in the field only when it is non-zero, in step with Equals and WriteTo.
+      if (MessageIndex1 != 0) hash ^= MessageIndex1.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (MessageIndex1 != 0) {
+        // Tag 8 is field 1 with the varint wire type: (1 << 3) | 0.
+        output.WriteRawTag(8);
+        output.WriteInt32(MessageIndex1);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (MessageIndex1 != 0) {
+        // One tag byte plus the varint. For example, 1 gives 1 + 1 = 2 bytes and 300 gives 1 + 2 =
+        // 3; a negative value takes 10 bytes.
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(MessageIndex1);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(SimGameMechAddedMessageDataContract other) {
+      if (other == null) {
+        return;
+      }
+      // A zero in other leaves the current value as it is.
+      if (other.MessageIndex1 != 0) {
+        MessageIndex1 = other.MessageIndex1;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      // ReadTag returns 0 at end of input. Other tags are skipped and discarded, so re-encoding
+      // drops them.
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            MessageIndex1 = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+  }
+}
+#endregion

@@ -1,0 +1,12 @@
+namespace BattleTech.Save.Core
+{
+    /// <summary>
+    /// OK is 0, the default result.
+    /// </summary>
+    public enum SaveManagerResult
+    {
+        OK,
+        ERROR,
+        BUSY
+    }
+}

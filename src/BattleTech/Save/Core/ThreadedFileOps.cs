@@ -1,0 +1,3 @@
+namespace BattleTech.Save.Core
+{
+}

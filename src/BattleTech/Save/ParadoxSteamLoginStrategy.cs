@@ -1,0 +1,13 @@
+namespace BattleTech.Save
+{
+    public class ParadoxSteamLoginStrategy : BaseLoginStrategy
+    {
+        public ParadoxSteamLoginStrategy() : base()
+        {}
+
+        public override bool Login(CredentialStore authenticationDetails)
+        {
+            return false;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BattleTech
+{
+    /// <summary>
+    /// Empty class with no fields or members.
+    /// </summary>
+    public class Settings
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace BattleTech.UI
+{
+    public interface IHBSDropdown
+    {
+        void HideDropdown();
+        void ShowDropdown();
+    }
+}

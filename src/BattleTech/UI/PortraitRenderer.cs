@@ -1,0 +1,9 @@
+using BattleTech.Portraits;
+
+namespace BattleTech.UI
+{
+    /// <summary>
+    /// Render Function
+    /// </summary>
+    public delegate void PortraitRenderFunc(PortraitSettings ps);
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace BattleTech {
+    public class terrain_composer : MonoBehaviour {
+    }
+
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class UtilityCamFindMech : MonoBehaviour
+{
+    GameObject utilCamTarget;
+    GameObject artCam;
+
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

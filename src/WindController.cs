@@ -1,0 +1,10 @@
+using UnityEngine;
+
+
+/// <summary>
+/// ExecuteInEditMode makes Unity run this component's callbacks in the editor as well.
+/// </summary>
+[ExecuteInEditMode]
+public class WindController : MonoBehaviour
+{
+}
