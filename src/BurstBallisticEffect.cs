@@ -1,6 +1,5 @@
 using BattleTech;
 using BattleTech.Rendering;
-using BattleTech.Rendering.UrbanWarfare;
 using System.Linq;
 using UnityEngine;
 

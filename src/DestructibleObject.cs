@@ -3101,7 +3101,9 @@ public class DestructibleObject : MonoBehaviour
         flimsyStruct = 2,
         flimsyShell = 3,
         targetStruct = 4,
-        flimsyGroup = 5
+        flimsyGroup = 5,
+        structureChild = 6,
+        BreakApart = 7
     }
 
     public enum DestructibleMaterial

@@ -4,7 +4,6 @@ using BattleTech.UI;
 using System.Net.Sockets;
 using System;
 using System.IO;
-using BattleTech.Simulator.Utilities.Downloader;
 
 
 /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using BattleTech;
-using BattleTech.UnityGameInstance;
+using static BattleTech.UnityGameInstance;
 using ZENVORIA.Logging;
 using fastJSON;
 

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using BattleTech;
-using Framework;
 using UnityEngine;
 
 public class PulseLaserEffect : LaserEffect

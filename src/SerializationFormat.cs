@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ZENVORIA.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using SerializationBinder = System.Runtime.Serialization.SerializationBinder;

@@ -207,7 +207,7 @@ public class StructureGroup : MonoBehaviour	//used for storing all meshes that r
 		renderers.AddRange(mainRends);
 		
 		for(int i=0; i < flimsyChildren.Length; i++){
-			if(flimsyChildren[i].destructType == DestructibleObject.FlimsyDestructType.BreakApart){
+			if(flimsyChildren[i].destructType == DestructibleObject.DestructType.BreakApart){
 				continue;
 			}
 			MeshRenderer[] childRends = flimsyChildren[i].GetComponentsInChildren<MeshRenderer>();

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ShadowrunSerializer;
 
 public class SystemSceneTag : MonoBehaviour
 {

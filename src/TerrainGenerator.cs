@@ -1,7 +1,5 @@
 using UnityEngine;
 using BattleTech.Rendering;
-using BattleTech.Rendering.UrbanJungle;
-using BattleTech.Rendering.Mission;
 
 [ExecuteInEditMode]
 public class TerrainGenerator : MonoBehaviour {

@@ -1,8 +1,6 @@
 using UnityEngine;
-using FullSerializer;
 using BattleTech;
 using BattleTech.Data;
-using BattleTech.Analytics;
 using BattleTech.UI;
 using BattleTech.UI.TMProWrapper;
 using UnityEngine.EventSystems;

@@ -2,7 +2,6 @@ using UnityEngine;
 using BattleTech;
 using BattleTech.UI;
 using System.Net.Sockets;
-using BattleTech.Simulator.Utilities.Downloader;
 
 
 public class WWWLoadData : RawDataLoadRequest 

@@ -3,7 +3,6 @@ using UnityEngine;
 using BattleTech;
 using BattleTech.UI;
 using System.Net.Sockets;
-using BattleTech.Simulator.Utilities.Downloader;
 
 
 public class WebRequestData : RawDataLoadRequest

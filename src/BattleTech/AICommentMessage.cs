@@ -25,9 +25,9 @@ namespace BattleTech
         public override int Size()
         {
             return base.Size() + 
-                Serialization.StorageSpaceString(this.teamGUID) + 
-                Serialization.STORAGE_SPACE_INT +
-                Serialization.StorageSpaceString(this.message);
+                ZENVORIA.Util.Serialization.StorageSpaceString(this.teamGUID) + 
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_INT +
+                ZENVORIA.Util.Serialization.StorageSpaceString(this.message);
         }
 
         public override bool ShouldSave()

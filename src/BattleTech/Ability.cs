@@ -1,6 +1,5 @@
 using fastJSON;
 using ZENVORIA.Logging;
-using NodeLibrary;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using BattleTech.Scriptable;
 using BattleTech.UI;
 using BattleTech.Data;
 using fastJSON;

@@ -1,4 +1,3 @@
-using BattleTech.Scriptable;
 using BattleTech.UI;
 using ZENVORIA;
 using ZENVORIA.Logging;

@@ -27,9 +27,9 @@ namespace BattleTech
         {
             return base.Size()
                    + this.hitInfo.Size()
-                   + Serialization.STORAGE_SPACE_INT
-                   + Serialization.STORAGE_SPACE_FLOAT
-                   + Serialization.STORAGE_SPACE_BOOL;
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
         }
 
         public override bool ShouldSave()

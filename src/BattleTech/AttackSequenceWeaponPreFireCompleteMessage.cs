@@ -25,10 +25,10 @@ namespace BattleTech
         public override int Size()
         {
             return base.Size()
-                   + Serialization.STORAGE_SPACE_INT
-                   + Serialization.STORAGE_SPACE_INT
-                   + Serialization.STORAGE_SPACE_INT
-                   + Serialization.STORAGE_SPACE_INT;
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT
+                   + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
         }
 
         public override bool ShouldSave()

@@ -6,19 +6,17 @@ using BattleTech;
 using BattleTech.Data;
 using BattleTech.Framework;
 using BattleTech.Rendering;
-using BattleTech.Rendering.MessageServer;
-using BattleTech.Rendering.UserInterface;
 using BattleTech.Serialization;
 
 namespace BattleTech {
     [SerializableContract("BuildingTeamAssignmentGameLogic")]
     public class BuildingTeamAssignmentGameLogic : EncounterObjectGameLogic {
         [ReadOnly]
-        [SerializableMember]
+        [SerializableMember(SerializationTarget.All)]
         public string teamDefinitionGuid;
 
         // These are the requirements to be met for the building to be assigned to the team
-        [SerializableMember]
+        [SerializableMember(SerializationTarget.All)]
         public ZENVORIA.Collections.TagSet requiredTagsOnBuilding = new ZENVORIA.Collections.TagSet(BattletechConstants.EncounterTags);
 
         public BuildingTeamAssignmentGameLogic(){}

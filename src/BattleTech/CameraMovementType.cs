@@ -7,6 +7,8 @@ namespace BattleTech
     {
         Default,
         SnapToStart,
-        SlowStart
+        SlowStart,
+        READY,
+        READY_MOVE
     }
 }

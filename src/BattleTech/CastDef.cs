@@ -186,7 +186,7 @@ namespace BattleTech {
 		/// </summary>
 		void LoadPortrait(EmotePortrait emotePortrait, Dictionary<string, Sprite> dialogueSpriteCache) {
 			if (dialogueSpriteCache.ContainsKey(emotePortrait.portraitAssetPath) == false) {
-				dialogueSpriteCache[emotePortrait.portraitAssetPath] = emotePortrait.LoadPortrait();
+				dialogueSpriteCache[emotePortrait.portraitAssetPath] = emotePortrait.LoadPortrait(false);
 			}
 		}
 

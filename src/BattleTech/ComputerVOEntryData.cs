@@ -34,13 +34,13 @@ namespace BattleTech
         {
             int num = 0;
             // Enums are stored by name, so renaming a member changes saved data and its size.
-            num += Serialization.StorageSpaceString(this.key.ToString());
-            num += Serialization.StorageSpaceString(this.switchValue.ToString());
-            num += Serialization.StorageSpaceString(this.voChance.ToString());
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.key.ToString());
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.switchValue.ToString());
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.voChance.ToString());
             // The two ints are globalCooldown and priority, matching Save.
-            num += Serialization.STORAGE_SPACE_INT;
-            num += Serialization.STORAGE_SPACE_INT;
-            return num + Serialization.STORAGE_SPACE_BOOL;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            return num + ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
         }
 
         public bool ShouldSave()
@@ -58,6 +58,16 @@ namespace BattleTech
             stream.PutInt(this.globalCooldown);
             stream.PutInt(this.priority);
             stream.PutBool(this.blocksSequence);
+        }
+
+        public void Load(SerializationStream stream)
+        {
+            this.key = (ComputerVOEvents)System.Enum.Parse(typeof(ComputerVOEvents), stream.GetString());
+            this.switchValue = (AudioSwitch_dialog_lines_computer_ai)System.Enum.Parse(typeof(AudioSwitch_dialog_lines_computer_ai), stream.GetString());
+            this.voChance = (VOPlayChance)System.Enum.Parse(typeof(VOPlayChance), stream.GetString());
+            this.globalCooldown = stream.GetInt();
+            this.priority = stream.GetInt();
+            this.blocksSequence = stream.GetBool();
         }
 
         public void LoadComplete()

@@ -1,5 +1,4 @@
 using BattleTech.Serialization;
-using ZENVORIA.Core;
 using ZENVORIA.Logging;
 using ZENVORIA.Util;
 using Newtonsoft.Json;

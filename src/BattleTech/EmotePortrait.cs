@@ -97,8 +97,8 @@ namespace BattleTech
 		public int Size()
 		{
 			int num = 0;
-			num += Serialization.StorageSpaceEnum<CastMemberEmote>(this.emote);
-			return num + Serialization.StorageSpaceString(this.portraitAssetPath);
+			num += ZENVORIA.Util.Serialization.StorageSpaceEnum<CastMemberEmote>(this.emote);
+			return num + ZENVORIA.Util.Serialization.StorageSpaceString(this.portraitAssetPath);
 		}
 
 		public void Save(SerializationStream stream)

@@ -66,9 +66,9 @@ namespace BattleTech
         public int Size()
         {
             int num = 0;
-            num += Serialization.StorageSpaceString(this.encounterLayerGuid);
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.encounterLayerGuid);
             // Must cover the same four strings Save writes.
-            return (((num + Serialization.StorageSpaceString(this.typeName)) + Serialization.StorageSpaceString(this.name)) + Serialization.StorageSpaceString(this.path));
+            return (((num + ZENVORIA.Util.Serialization.StorageSpaceString(this.typeName)) + ZENVORIA.Util.Serialization.StorageSpaceString(this.name)) + ZENVORIA.Util.Serialization.StorageSpaceString(this.path));
         }
 
         public bool ShouldSave()

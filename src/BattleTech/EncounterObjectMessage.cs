@@ -6,6 +6,48 @@ using UnityEngine;
 namespace BattleTech
 {
     /// <summary>
+    /// Base of the messages about encounter objects: the GUID of the object that acted and of the
+    /// one acted upon. Both are saved as strings, before a subclass's own fields.
+    /// </summary>
+    public abstract class EncounterObjectMessage : MessageCenterMessage
+    {
+        public string actingObjectGuid;
+
+        public string affectedObjectGuid;
+
+        protected EncounterObjectMessage()
+        {
+        }
+
+        protected EncounterObjectMessage(string actingObjectGuid, string affectedObjectGuid)
+        {
+            this.actingObjectGuid = actingObjectGuid;
+            this.affectedObjectGuid = affectedObjectGuid;
+        }
+
+        public override int Size()
+        {
+            return base.Size()
+                + ZENVORIA.Util.Serialization.StorageSpaceString(this.actingObjectGuid)
+                + ZENVORIA.Util.Serialization.StorageSpaceString(this.affectedObjectGuid);
+        }
+
+        public override void Save(SerializationStream stream)
+        {
+            base.Save(stream);
+            stream.PutString(this.actingObjectGuid);
+            stream.PutString(this.affectedObjectGuid);
+        }
+
+        public override void Load(SerializationStream stream)
+        {
+            base.Load(stream);
+            this.actingObjectGuid = stream.GetString();
+            this.affectedObjectGuid = stream.GetString();
+        }
+    }
+
+    /// <summary>
     /// Damage sent from a source GUID to a target GUID. Each constructor sets at most one of the
     /// three location fields. The other two keep their defaults, and those defaults are still saved
     /// and loaded.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BattleTech;
-using BattleTech.Assetbundles.Utility;
 using ZENVORIA;
 using ZENVORIA.Util;
 using UnityEngine;

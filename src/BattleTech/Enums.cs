@@ -974,7 +974,8 @@ namespace BattleTech {
     Tackle,
     Charge,
     DFA,
-    MeleeWeapon
+    MeleeWeapon,
+    Normal
   }
 
   [SerializableEnum("MessageTimerType")]
@@ -1018,6 +1019,7 @@ namespace BattleTech {
 
   [SerializableEnum("MissionResult")]
   public enum MissionResult {
+    None = -1,
     NotFinished,
     Victory,
     Defeat,
@@ -1108,7 +1110,8 @@ namespace BattleTech {
     Backward,
     Jumping,
     Melee,
-    SensorShadow
+    SensorShadow,
+    Stationary
   }
 
   public struct MovementConstants {

@@ -24,7 +24,7 @@ namespace BattleTech {
     public bool HasCriticalErrors() {
       foreach (EventEditorValidationMessage validationMessage in validationMessageList) {
         // Any type whose value is at or above Critical counts here.
-        if (validationMessage.messageType >= EventEditorValidationMessageType.Critical) {
+        if (validationMessage.messageType >= EventEditorValidationMessageType.CriticalError) {
           return true;
         }
       }

@@ -158,7 +158,8 @@ namespace BattleTech
         TRANSIT_TO_JUMP = 3,
         TRANSIT_FROM_JUMP = 4,
         TRANSITION_ANIMATING = 5,
-        UNKNOWN = 6
+        UNKNOWN = 6,
+        IN_ORBIT = IN_SYSTEM // the transit display's name for being in a system
     }
 
     public struct SkillConstantsDef
@@ -549,6 +550,7 @@ namespace BattleTech
         BlobSmall = 3,
         Blip0Minimum = 4,
         Blip1Type = 5,
+        BlipDamaged = 6,
         Blip4Maximum = 8,
         LOSFull = 9
     }

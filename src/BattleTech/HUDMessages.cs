@@ -552,7 +552,7 @@ namespace BattleTech
         public override int Size()
         {
             int num = base.Size();
-            num += Serialization.STORAGE_SPACE_INT;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
             for (int i = 0; i < sequences.Length; i++)
             {
                 num += sequences[i].Size();
@@ -1259,10 +1259,10 @@ namespace BattleTech
         public override int Size()
         {
             return (base.Size()) +
-                Serialization.StorageSpaceString(this.MapName) +
-                Serialization.StorageSpaceString(this.MapPath) +
-                Serialization.StorageSpaceString(this.encounterLayerGuid) +
-                Serialization.StorageSpaceString(this.Interstitial);
+                ZENVORIA.Util.Serialization.StorageSpaceString(this.MapName) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(this.MapPath) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(this.encounterLayerGuid) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(this.Interstitial);
         }
 
         /// <summary>

@@ -31,8 +31,8 @@ namespace BattleTech
 	    /// Counts the name string plus one bool, matching Save.
 	    /// </summary>
 	    public int Size() {
-	        int size = Serialization.StorageSpaceString(WeaponMount.ToString());
-	        size += Serialization.STORAGE_SPACE_BOOL;
+	        int size = ZENVORIA.Util.Serialization.StorageSpaceString(WeaponMount.ToString());
+	        size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
 	        return size;
 	    }
 

@@ -107,12 +107,12 @@ namespace BattleTech {
         /// </summary>
         public override int Size() {
             return base.Size() +
-                Serialization.StorageSpaceString(FirstName) +
-                Serialization.StorageSpaceString(LastName) +
-                Serialization.StorageSpaceString(Callsign) +
-                Serialization.StorageSpaceString(Gender.ToString()) +
-                Serialization.StorageSpaceString(Faction.ToString()) +
-                Serialization.STORAGE_SPACE_INT;
+                ZENVORIA.Util.Serialization.StorageSpaceString(FirstName) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(LastName) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(Callsign) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(Gender.ToString()) +
+                ZENVORIA.Util.Serialization.StorageSpaceString(Faction.ToString()) +
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
         }
 
         public override bool ShouldSave() {

@@ -1,4 +1,3 @@
-using ZENVORIA.ObjectPooling;
 using UnityEngine;
 using BattleTech.UI;
 using BattleTech.UI.TMProWrapper;

@@ -89,9 +89,9 @@ namespace BattleTech
 		public override int Size()
 		{
 			int num = 0;
-			num += Serialization.StorageSpaceString( teamGuid );
-			num += Serialization.STORAGE_SPACE_BOOL;
-			num += Serialization.STORAGE_SPACE_BOOL;
+			num += ZENVORIA.Util.Serialization.StorageSpaceString( teamGuid );
+			num += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
+			num += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
 			return num;
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ZENVORIA.ObjectPooling;
 using UnityEngine;
 using BattleTech.UI;
 using BattleTech.UI.TMProWrapper;

@@ -5,7 +5,6 @@ using System.IO;
 using BattleTech;
 using BattleTech.Data;
 using BattleTech.Rendering.Mood;
-using Code.Core.SharedRuntime.Utilities;
 using ZENVORIA.Collections;
 using ZENVORIA.Logging;
 using ZENVORIA.Util;
@@ -405,11 +404,11 @@ namespace BattleTech
         public int Size()
         {
             var dataSize = 0;
-            dataSize += Serialization.StorageSpaceString(mapName);
-            dataSize += Serialization.StorageSpaceString(customDesignMaskName);
-            dataSize += Serialization.STORAGE_SPACE_INT;
-            dataSize += Serialization.STORAGE_SPACE_INT;
-            dataSize += Serialization.STORAGE_SPACE_INT;
+            dataSize += ZENVORIA.Util.Serialization.StorageSpaceString(mapName);
+            dataSize += ZENVORIA.Util.Serialization.StorageSpaceString(customDesignMaskName);
+            dataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            dataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            dataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
             for (var j = 0; j < mapTerrainDataCells.GetLength(1); j++)
             {
                 for (var i = 0; i < mapTerrainDataCells.GetLength(0); i++)
@@ -418,7 +417,7 @@ namespace BattleTech
                 }
             }
 
-            dataSize += Serialization.STORAGE_SPACE_INT;
+            dataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
             for (var i = 0; i < encounterLayerIdentifierList.Count; i++)
             {
                 dataSize += encounterLayerIdentifierList[i].Size();
@@ -426,7 +425,7 @@ namespace BattleTech
 
 
             dataSize += mapTags.Size();
-            dataSize += Serialization.StorageSpaceEnum(biomeSkin);
+            dataSize += ZENVORIA.Util.Serialization.StorageSpaceEnum(biomeSkin);
             return dataSize;
         }
 

@@ -262,9 +262,9 @@ namespace BattleTech
 		{
 
 			int DataSize = 0;
-			DataSize += Serialization.STORAGE_SPACE_FLOAT;
-			DataSize += Serialization.STORAGE_SPACE_FLOAT;
-			DataSize += Serialization.STORAGE_SPACE_INT;
+			DataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT;
+			DataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT;
+			DataSize += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
 
 
 			return DataSize;

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using BattleTech.Serialization;
-using UI.Util;
 using BattleTech.UI;
 using ZENVORIA.Util;
 

@@ -625,4 +625,107 @@ namespace BattleTech
             return JSONSerializationUtility.ToJSON<TriggerDialog>(new TriggerDialog(String.Empty, false));
         }
     }
+    /// <summary>
+    /// The game's message hub: PublishMessage hands a message to every subscriber of its type, then
+    /// to every subscriber of AllMessages. Subscribers added or removed by a handler take effect
+    /// from the next message on. A message is delivered once (hasBeenPublished) and numbered in the
+    /// order of publishing (messageIndex).
+    /// </summary>
+    public class MessageCenter
+    {
+        private static readonly ILog logger = Logger.GetLogger("MessageCenter");
+
+        private int nextMessageIndex;
+
+        private readonly System.Collections.Generic.Dictionary<MessageCenterMessageType, System.Collections.Generic.List<ReceiveMessageCenterMessage>> subscribers =
+            new System.Collections.Generic.Dictionary<MessageCenterMessageType, System.Collections.Generic.List<ReceiveMessageCenterMessage>>();
+
+        public void AddSubscriber(MessageCenterMessageType messageType, ReceiveMessageCenterMessage subscriber)
+        {
+            System.Collections.Generic.List<ReceiveMessageCenterMessage> list;
+            if (!this.subscribers.TryGetValue(messageType, out list))
+            {
+                list = new System.Collections.Generic.List<ReceiveMessageCenterMessage>();
+                this.subscribers.Add(messageType, list);
+            }
+            list.Add(subscriber);
+        }
+
+        /// <summary>
+        /// Delegates compare by target and method, so a new delegate over the same method removes
+        /// the one added earlier (one entry per call).
+        /// </summary>
+        public void RemoveSubscriber(MessageCenterMessageType messageType, ReceiveMessageCenterMessage subscriber)
+        {
+            System.Collections.Generic.List<ReceiveMessageCenterMessage> list;
+            if (this.subscribers.TryGetValue(messageType, out list))
+            {
+                list.Remove(subscriber);
+            }
+        }
+
+        /// <summary>
+        /// A subscriber that stays until it returns true for a message it handled, and is then
+        /// removed.
+        /// </summary>
+        public void AddFiniteSubscriber(MessageCenterMessageType messageType, Func<MessageCenterMessage, bool> subscriber)
+        {
+            ReceiveMessageCenterMessage wrapper = null;
+            wrapper = delegate (MessageCenterMessage message)
+            {
+                if (subscriber(message))
+                {
+                    RemoveSubscriber(messageType, wrapper);
+                }
+            };
+            AddSubscriber(messageType, wrapper);
+        }
+
+        public void Subscribe(MessageCenterMessageType messageType, ReceiveMessageCenterMessage subscriber, bool subscribe)
+        {
+            if (subscribe)
+            {
+                AddSubscriber(messageType, subscriber);
+            }
+            else
+            {
+                RemoveSubscriber(messageType, subscriber);
+            }
+        }
+
+        public void PublishMessage(MessageCenterMessage message)
+        {
+            if (message == null)
+            {
+                throw new ArgumentNullException("message");
+            }
+            if (message.hasBeenPublished)
+            {
+                logger.LogWarning("Message " + message.MessageType + " was already published; not delivered again");
+                return;
+            }
+            message.hasBeenPublished = true;
+            message.messageIndex = this.nextMessageIndex++;
+            Deliver(message.MessageType, message);
+            if (message.MessageType != MessageCenterMessageType.AllMessages)
+            {
+                Deliver(MessageCenterMessageType.AllMessages, message);
+            }
+        }
+
+        private void Deliver(MessageCenterMessageType messageType, MessageCenterMessage message)
+        {
+            System.Collections.Generic.List<ReceiveMessageCenterMessage> list;
+            if (!this.subscribers.TryGetValue(messageType, out list) || list.Count == 0)
+            {
+                return;
+            }
+            // A copy, so handlers may subscribe or unsubscribe while the message is delivered.
+            ReceiveMessageCenterMessage[] current = list.ToArray();
+            for (int i = 0; i < current.Length; i++)
+            {
+                current[i](message);
+            }
+        }
+    }
 }

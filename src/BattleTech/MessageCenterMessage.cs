@@ -1,8 +1,75 @@
 using System.Collections.Generic;
-using ZENVORIA.Navigation;
 using ZENVORIA.Util;
 using UnityEngine;
 using System.Text;
+
+/// <summary>
+/// Base of every message published through MessageCenter (global namespace, as the handler
+/// delegates in ActionDelegate.cs use it). The base writes nothing to the save
+/// stream, so a subclass's Size, Save and Load cover exactly its own fields.
+/// </summary>
+public abstract class MessageCenterMessage : ISaveable, IJsonTemplated {
+    protected MessageCenterMessage() {
+    }
+
+    public abstract MessageCenterMessageType MessageType { get; }
+
+    /// <summary>
+    /// Set for messages that are also sent to the other players in a networked game.
+    /// </summary>
+    public bool IsNetRouted { get; set; }
+
+    /// <summary>
+    /// Set when the message arrived from the network rather than from this machine.
+    /// </summary>
+    [fastJSON.JsonIgnore]
+    public bool WasNetRouted { get; set; }
+
+    /// <summary>
+    /// Set by MessageCenter.PublishMessage; a message already published is not delivered again
+    /// until this is cleared.
+    /// </summary>
+    [System.NonSerialized]
+    [fastJSON.JsonIgnore]
+    public bool hasBeenPublished;
+
+    /// <summary>
+    /// The message's place in the order of publishing, given by MessageCenter.PublishMessage;
+    /// MessageRecorder undoes the recorded messages from a given index on.
+    /// </summary>
+    [System.NonSerialized]
+    [fastJSON.JsonIgnore]
+    public int messageIndex;
+
+    public virtual int Size() {
+        return 0;
+    }
+
+    public virtual bool ShouldSave() {
+        return true;
+    }
+
+    public virtual void Save(SerializationStream stream) {
+    }
+
+    public virtual void Load(SerializationStream stream) {
+    }
+
+    public virtual void LoadComplete() {
+    }
+
+    public virtual string ToJSON() {
+        return JSONSerializationUtility.ToJSON(this);
+    }
+
+    public virtual void FromJSON(string json) {
+        JSONSerializationUtility.FromJSON(this, json);
+    }
+
+    public virtual string GenerateJSONTemplate() {
+        return ToJSON();
+    }
+}
 
 namespace BattleTech {
     // Begin Encounter System implementation

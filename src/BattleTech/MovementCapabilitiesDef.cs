@@ -75,18 +75,18 @@ namespace BattleTech {
         public int Size() {
 
             return Description.Size() +
-                Serialization.STORAGE_SPACE_FLOAT + //MaxWalkDistance
-                Serialization.STORAGE_SPACE_FLOAT + //MaxSprintDistance
-                Serialization.STORAGE_SPACE_FLOAT + //WalkVelocity
-                Serialization.STORAGE_SPACE_FLOAT + //SprintVelocity
-                Serialization.STORAGE_SPACE_FLOAT + //LimpVelocity
-                Serialization.STORAGE_SPACE_FLOAT + //WalkAcceleration
-                Serialization.STORAGE_SPACE_FLOAT + //SprintAcceleration
-                Serialization.STORAGE_SPACE_FLOAT + //MaxRadialVelocity
-                Serialization.STORAGE_SPACE_FLOAT + //MaxRadialAcceleration
-                Serialization.STORAGE_SPACE_FLOAT + //MaxJumpVel
-                Serialization.STORAGE_SPACE_FLOAT + //MaxJumpAccel
-                Serialization.STORAGE_SPACE_FLOAT; //MaxJumpVerticalAccel
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxWalkDistance
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxSprintDistance
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //WalkVelocity
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //SprintVelocity
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //LimpVelocity
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //WalkAcceleration
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //SprintAcceleration
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxRadialVelocity
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxRadialAcceleration
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxJumpVel
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxJumpAccel
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT; //MaxJumpVerticalAccel
         }
 
         /// <summary>

@@ -47,16 +47,16 @@ namespace BattleTech {
         public int Size() {
 
             return Description.Size() +
-                Serialization.STORAGE_SPACE_FLOAT + //MinGrade
-                Serialization.STORAGE_SPACE_FLOAT + //MaxGrade
-                Serialization.STORAGE_SPACE_FLOAT + //MaxSteepness
-                Serialization.STORAGE_SPACE_FLOAT + //GradeMultiplier
-                Serialization.STORAGE_SPACE_FLOAT + //GradeMultMaxAscending
-                Serialization.STORAGE_SPACE_FLOAT + //GradeMultMaxDescending
-                Serialization.STORAGE_SPACE_FLOAT + //MaxStairSize
-                Serialization.STORAGE_SPACE_FLOAT + //MoveCostNormal
-                Serialization.STORAGE_SPACE_FLOAT + //MoveCostBackward
-                Serialization.STORAGE_SPACE_FLOAT; //PathingAngleCost
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MinGrade
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxGrade
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxSteepness
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //GradeMultiplier
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //GradeMultMaxAscending
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //GradeMultMaxDescending
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MaxStairSize
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MoveCostNormal
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + //MoveCostBackward
+                ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT; //PathingAngleCost
         }
 
         /// <summary>

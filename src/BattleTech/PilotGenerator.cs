@@ -322,7 +322,7 @@ namespace BattleTech
 				gender2 = ((!(num7 < 0.5f)) ? Gender.Female : Gender.Male);
 			}
 			string voiceTag = GenerateVoiceForGender(gender2);
-			HumanDescriptionDef descDef = new HumanDescriptionDef(id, text, firstName, lastName, text, gender, Faction.NoFaction, num, sb.ToString());
+			HumanDescriptionDef descDef = new HumanDescriptionDef(id, text, firstName, lastName, text, gender, Faction.NoFaction, num, sb.ToString(), null);
 			statCollection = pilotDef.GetStats();
 			int spentXPPilot = GetSpentXPPilot(statCollection);
 			// Portraits already worn by the commander or roster pilots are excluded.

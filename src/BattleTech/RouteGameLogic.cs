@@ -114,9 +114,9 @@ namespace BattleTech
 			// Compute how much memory it would take to serialize this object.
 			int retVal = base.Size();
 
-			retVal = retVal + Serialization.StorageSpaceEnum<RouteTransitType>(routeTransitType);
+			retVal = retVal + ZENVORIA.Util.Serialization.StorageSpaceEnum<RouteTransitType>(routeTransitType);
 			// Counts the int that holds the number of route points, written before the points.
-			retVal = retVal + Serialization.STORAGE_SPACE_INT;
+			retVal = retVal + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
 			// Adds each point's Size, so a route with no points adds only the count.
 			foreach (RoutePointGameLogic rv in this.routePointList)
 			{

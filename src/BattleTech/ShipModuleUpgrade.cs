@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
-using SimGameEvents;
 using BattleTech.Serialization;
-using BattleTech.Serialization.BinaryGrammar;
 using ZENVORIA.Collections;
 using ZENVORIA.Util;
 using UnityEngine;

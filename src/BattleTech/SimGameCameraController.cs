@@ -661,6 +661,26 @@ namespace BattleTech
             TransitionCamera(newroomprops.GetCharIndex(character), false, cut);
         }
 
+        /// <summary>
+        /// Ship goes back to the room's first position; MechLab and NavScreen go to the mech lab
+        /// and the navigation screen. Combat has no position here.
+        /// </summary>
+        public void TransitionCamera(CameraControl.CameraState state)
+        {
+            switch (state)
+            {
+                case CameraControl.CameraState.Ship:
+                    TransitionCamera(0, false, false);
+                    break;
+                case CameraControl.CameraState.MechLab:
+                    TransitionCamera(SimGameState.SimGameCharacterType.MECHLAB, false);
+                    break;
+                case CameraControl.CameraState.NavScreen:
+                    TransitionCamera(SimGameState.SimGameCharacterType.NAVSCREEN, false);
+                    break;
+            }
+        }
+
         public void TransitionCamera(int camPosition, bool force, bool cut)
         {
             // A request for the current position, or one made before any room is set, does

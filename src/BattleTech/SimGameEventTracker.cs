@@ -6,6 +6,7 @@ using BattleTech;
 using BattleTech.Data;
 using BattleTech.Serialization;
 using BattleTech.Save;
+using BattleTech.Save.SimGameStructure;
 using ZENVORIA;
 using ZENVORIA.Logging;
 using ZENVORIA.Collections;

@@ -1,5 +1,5 @@
 using BattleTech.Rendering;
-using BattleTech.Rendering.GlobalAdjustments;
+using static BattleTech.Rendering.GlobalAdjustments;
 using BattleTech.Rendering.Mood;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ namespace BattleTech {
     [SerializableContract("StayInsideRegionAIOrder")]
     public class StayInsideRegionAIOrder : AIOrder {
 
-        [SerializableMember]
+        [SerializableMember(SerializationTarget.All)]
         [Tooltip("Region to stay inside.")]
         public RegionRef region = new RegionRef();
 

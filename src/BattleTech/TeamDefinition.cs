@@ -172,11 +172,11 @@ namespace BattleTech
 		{
 			// Must count exactly what Save writes, field by field, including the disposition slot.
 			int retVal = 0;
-			retVal = retVal + Serialization.StorageSpaceString(name);
-			retVal = retVal + Serialization.StorageSpaceString(TeamDefinitionGuid);
+			retVal = retVal + ZENVORIA.Util.Serialization.StorageSpaceString(name);
+			retVal = retVal + ZENVORIA.Util.Serialization.StorageSpaceString(TeamDefinitionGuid);
 			// The disposition slot is sized from INVALID_UNSET, the same value Save writes.
-			retVal = retVal + Serialization.StorageSpaceEnum<Disposition>(Disposition.INVALID_UNSET);
-			retVal = retVal + Serialization.StorageSpaceEnum<TeamController>(teamController);
+			retVal = retVal + ZENVORIA.Util.Serialization.StorageSpaceEnum<Disposition>(Disposition.INVALID_UNSET);
+			retVal = retVal + ZENVORIA.Util.Serialization.StorageSpaceEnum<TeamController>(teamController);
 			retVal = retVal + tagSet.Size();
 			return retVal;
 		}

@@ -178,7 +178,7 @@ namespace BattleTech
                 else
                 {
                     // attacking from the current position, so use the cached visibility
-                    VisibilityCacheEntry cachedEntry = attacker.VisibilityCache.VisibilityToTarget(target);
+                    VisibilityLevelAndAttribution cachedEntry = attacker.VisibilityCache.VisibilityToTarget(target);
                     cachedLOF = cachedEntry.LineOfFireLevel;
                 }
 

@@ -77,20 +77,20 @@ namespace BattleTech {
         /// </summary>
         public virtual int Size() {
             int num = 0;
-            num += Serialization.StorageSpaceString(this.GUID);
-            num += Serialization.STORAGE_SPACE_INT;
-            num += Serialization.STORAGE_SPACE_BOOL;
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.GUID);
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             if (this.OnAddSequence != null) {
                 num += this.OnAddSequence.Size();
             }
-            num += Serialization.STORAGE_SPACE_BOOL;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             if (this.EventSequence != null) {
                 num += this.EventSequence.Size();
             }
             // CreatedFromAbility is used without a null check here and in Save, so it must be set
             // before saving.
             num += this.CreatedFromAbility.Size();
-            num += Serialization.STORAGE_SPACE_BOOL;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             return num;
         }
 

@@ -35,14 +35,14 @@ namespace BattleTech
             int num = 0;
             // Enums are stored by name, so renaming an enum member changes the saved text and its
             // size.
-            num += Serialization.StorageSpaceString(this.key.ToString());
-            num += Serialization.StorageSpaceString(this.switchValue.ToString());
-            num += Serialization.StorageSpaceString(this.voChance.ToString());
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.key.ToString());
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.switchValue.ToString());
+            num += ZENVORIA.Util.Serialization.StorageSpaceString(this.voChance.ToString());
             // The three ints are globalCooldown, localCooldown and priority, matching Save.
-            num += Serialization.STORAGE_SPACE_INT;
-            num += Serialization.STORAGE_SPACE_INT;
-            num += Serialization.STORAGE_SPACE_INT;
-            return num + Serialization.STORAGE_SPACE_BOOL;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            num += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            return num + ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
         }
 
         public bool ShouldSave()
@@ -61,6 +61,17 @@ namespace BattleTech
             stream.PutInt(this.localCooldown);
             stream.PutInt(this.priority);
             stream.PutBool(this.blocksSequence);
+        }
+
+        public void Load(SerializationStream stream)
+        {
+            this.key = (VOEvents)System.Enum.Parse(typeof(VOEvents), stream.GetString());
+            this.switchValue = (AudioSwitch_dialog_lines_pilots)System.Enum.Parse(typeof(AudioSwitch_dialog_lines_pilots), stream.GetString());
+            this.voChance = (VOPlayChance)System.Enum.Parse(typeof(VOPlayChance), stream.GetString());
+            this.globalCooldown = stream.GetInt();
+            this.localCooldown = stream.GetInt();
+            this.priority = stream.GetInt();
+            this.blocksSequence = stream.GetBool();
         }
 
         public void LoadComplete()

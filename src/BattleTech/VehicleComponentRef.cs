@@ -26,7 +26,7 @@ namespace BattleTech
         {
             // Size counts the location's name as a string, matching what Save writes after the
             // base data.
-            return base.Size() + Serialization.StorageSpaceString(this.MountedLocation.ToString());
+            return base.Size() + ZENVORIA.Util.Serialization.StorageSpaceString(this.MountedLocation.ToString());
         }
 
         public override bool ShouldSave()

@@ -51,12 +51,12 @@ namespace BattleTech {
         /// float, int, float, float.
         /// </summary>
         public int Size() {
-            int size = Serialization.StorageSpaceString(Location.ToString());
-            size += Serialization.STORAGE_SPACE_INT;
+            int size = ZENVORIA.Util.Serialization.StorageSpaceString(Location.ToString());
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
             for (int i = 0; i < Hardpoints.Length; i++) {
                 size += Hardpoints[i].Size();
             }
-            size += Serialization.STORAGE_SPACE_FLOAT + Serialization.STORAGE_SPACE_INT + Serialization.STORAGE_SPACE_FLOAT + Serialization.STORAGE_SPACE_FLOAT;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT + ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT + ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT;
             return size;
         }
 

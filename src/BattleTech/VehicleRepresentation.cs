@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using BattleTech.Animation;
 using BattleTech.Rendering;
-using BattleTech.Rendering.UrbanWarfare;
 using DG.Tweening;
 using Localize;
 using Newtonsoft.Json;

@@ -72,9 +72,9 @@ namespace BattleTech
             int ret = base.Size();
             // Three floats for the x, y and z written by Save, so Size, Save and Load must stay in
             // step.
-            ret += Serialization.STORAGE_SPACE_FLOAT;
-            ret += Serialization.STORAGE_SPACE_FLOAT;
-            ret += Serialization.STORAGE_SPACE_FLOAT;
+            ret += ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT;
+            ret += ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT;
+            ret += ZENVORIA.Util.Serialization.STORAGE_SPACE_FLOAT;
             return ret;
         }
 

@@ -1,11 +1,9 @@
 using BattleTech.Framework;
 using BattleTech.Portraits;
 using BattleTech.Rendering.Mood;
-using Code.Isogame;
 using ZENVORIA.Data;
 using ZENVORIA.Logging;
 using System;
-using Sydelix.Utility;
 using BattleTech.Rendering.MechCustomization;
 
 namespace BattleTech.Data
@@ -126,7 +124,7 @@ namespace BattleTech.Data
                     // that only wants to probe for an optional prefab has to catch this.
                     if (verEntry == null)
                     {
-                        this.logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
+                        logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
                         throw new Exception("MissingResource");
                     }
 
@@ -138,7 +136,7 @@ namespace BattleTech.Data
                     else if (verEntry.IsAssetBundled)
                         return (AssetBundleManager != null && AssetBundleManager.IsBundleLoaded(verEntry.AssetBundleName) && GameObjectPool.IsPrefabInPool(verEntry.Id));
                     else
-                        this.logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
+                        logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
                     // Reached only when the entry is neither a Resources asset nor bundled, after
                     // the error has been logged.
                     return false;
@@ -155,7 +153,7 @@ namespace BattleTech.Data
                     return false;
             }
             // Unhandled!
-            this.logger.LogError("Exists unhandled resource type: " + resourceType);
+            logger.LogError("Exists unhandled resource type: " + resourceType);
             // An unknown kind logs on every call, so a caller polling in a loop fills the log.
             return false;
         }
@@ -273,7 +271,7 @@ namespace BattleTech.Data
                     VersionManifestEntry verEntry = ResourceLocator.EntryByID(id, resourceType);
                     if (verEntry == null)
                     {
-                        this.logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
+                        logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
                         throw new Exception("MissingResource");
                     }
                     // A Resources prefab yields boxed true and a bundled one a boxed bool, not a
@@ -283,7 +281,7 @@ namespace BattleTech.Data
                     else if (verEntry.IsAssetBundled)
                         return (AssetBundleManager != null && AssetBundleManager.IsBundleLoaded(verEntry.AssetBundleName) && GameObjectPool.IsPrefabInPool(verEntry.Id));
                     else
-                        this.logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
+                        logger.LogError(string.Format("Prefab Resource {0} is not in Resources or AssetBundles.", id));
                     // Only the case with neither flag set returns null. The other prefab branches
                     // return before this line.
                     return null;
@@ -298,7 +296,7 @@ namespace BattleTech.Data
                     return null;
             }
             // Unhandled!
-            this.logger.LogError("Get unhandled resource type: " + resourceType);
+            logger.LogError("Get unhandled resource type: " + resourceType);
             return null;
         }
 
@@ -743,13 +741,13 @@ namespace BattleTech.Data
                 case BattleTechResourceType.AssetBundle:
                     // Bundles are never returned as objects. The request is logged and the default
                     // returned.
-                    this.logger.LogError("Assetbundles cannot be directly loaded");
+                    logger.LogError("Assetbundles cannot be directly loaded");
                     break;
                 // Kinds that have a type mapping but no store case here end up in this branch.
                 // These include CombatGameConstants, ContractTemplate, SimGameConstants,
                 // MoodSettings and CSV. They log and return the default instead of throwing.
                 default:
-                    this.logger.LogError("GetObjectOfType unhandled resource type: " + resourceType);
+                    logger.LogError("GetObjectOfType unhandled resource type: " + resourceType);
                     break;
             }
             // When o is still the boxed default, the cast gives null for a reference T and the

@@ -9,8 +9,6 @@ using ZENVORIA.Data;
 using ZENVORIA.Logging;
 using ZENVORIA.Pooling;
 using ZENVORIA.Scripting.Attributes;
-using Mono.Data.Sqlite;
-using ServiceStack.Common.Extensions;
 using SVGImporter;
 using System;
 using System.Data.Common;
@@ -65,7 +63,7 @@ namespace BattleTech.Data
                 base.Load();
                 // Only Unprocessed or RequestedAsync requests start work. Switching to Processing
                 // first means a second Load call on the same request does not read the data again.
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     // A cache hit skips the file read, but dependencies are still resolved the
@@ -141,7 +139,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     resource = dataManager.LoadCachedISaveable<HardpointDataDef>(manifestEntry);
@@ -220,7 +218,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -270,7 +268,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -318,7 +316,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -366,7 +364,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -414,7 +412,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -462,7 +460,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -510,7 +508,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     if (manifestEntry.IsAssetBundled)
@@ -587,7 +585,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     // A Texture2D manifest entry with the same id takes priority over the sprite's
@@ -745,7 +743,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     if (manifestEntry.IsAssetBundled)
@@ -814,7 +812,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     if (manifestEntry.IsAssetBundled)
@@ -906,7 +904,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -968,7 +966,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     // Event defs follow the same cache-first path as movement defs.
@@ -1040,7 +1038,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithJSON);
@@ -1092,7 +1090,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     // Lifepath nodes follow the same cache-first path as movement defs.
@@ -1183,7 +1181,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (State == DataManagerLoadRequest.RequestState.Unprocessed || State == DataManagerLoadRequest.RequestState.RequestedAsync)
+                if (State == DataManagerLoadRequest.RequestState.Unstarted || State == DataManagerLoadRequest.RequestState.RequestedAsync)
                 {
                     State = DataManagerLoadRequest.RequestState.Processing;
                     dataManager.dataLoader.LoadResource(manifestEntry.FilePath, OnLoadedWithString);

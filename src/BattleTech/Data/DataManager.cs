@@ -175,7 +175,7 @@ public partial class DataManager {
 
             DataManager.DataManagerLoadRequest foregroundRequest = this.foregroundRequests[index];
             foregroundRequest.RequestWeight.SetAllowedWeight( this.foregroundRequestsCurrentAllowedWeight );
-            if (foregroundRequest.State == DataManager.DataManagerLoadRequest.RequestState.Idle) {
+            if (foregroundRequest.State == DataManager.DataManagerLoadRequest.RequestState.Unstarted) {
                 if (foregroundRequest.IsMemoryRequest) this.RemoveObjectOfType( foregroundRequest.ResourceId, foregroundRequest.ResourceType );
 
                 if (foregroundRequest.AlreadyLoaded) {

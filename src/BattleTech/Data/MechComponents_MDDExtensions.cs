@@ -6,9 +6,7 @@ using BattleTech;
 using BattleTech.Data;
 
 using Newtonsoft.Json;
-using BattleTech.DB;
 using System.Dynamic;
-using static SimpleSQL.SimpleSQL;
 
 namespace BattleTech.Data {
     /// <summary>

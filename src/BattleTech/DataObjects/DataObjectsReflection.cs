@@ -12,8 +12,6 @@ namespace BattleTech.DataObjects {
   /// <summary>Container for reflection information.</summary>
   public static partial class DataObjectsReflection {
     #region Descriptor
-    /// <summary>The descriptor.</summary>
-    private static pbr::FileDescriptor descriptor;
     #endregion
   }
 

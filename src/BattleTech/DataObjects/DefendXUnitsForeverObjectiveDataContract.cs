@@ -95,9 +95,9 @@ namespace BattleTech.DataObjects {
     /// <summary>
     /// Message-typed fields accept null, which means absent. The setter does no check.
     /// </summary>
-    private global::NestedClass requiredTagsOnUnit1_;
+    private global::BattleTech.DataObjects.NestedClass requiredTagsOnUnit1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass RequiredTagsOnUnit1 {
+    public global::BattleTech.DataObjects.NestedClass RequiredTagsOnUnit1 {
       get { return requiredTagsOnUnit1_; }
       set {
         requiredTagsOnUnit1_ = value;
@@ -157,9 +157,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int CurrentObjectiveStatus1FieldNumber = 7;
-    private global::EnumMember currentObjectiveStatus1_;
+    private global::BattleTech.DataObjects.EnumMember currentObjectiveStatus1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::EnumMember CurrentObjectiveStatus1 {
+    public global::BattleTech.DataObjects.EnumMember CurrentObjectiveStatus1 {
       get { return currentObjectiveStatus1_; }
       set {
         currentObjectiveStatus1_ = value;
@@ -207,9 +207,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int MarkUnitsWith1FieldNumber = 12;
-    private global::EnumMember markUnitsWith1_;
+    private global::BattleTech.DataObjects.EnumMember markUnitsWith1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::EnumMember MarkUnitsWith1 {
+    public global::BattleTech.DataObjects.EnumMember MarkUnitsWith1 {
       get { return markUnitsWith1_; }
       set {
         markUnitsWith1_ = value;
@@ -227,9 +227,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int EncounterTags1FieldNumber = 14;
-    private global::NestedClass encounterTags1_;
+    private global::BattleTech.DataObjects.NestedClass encounterTags1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass EncounterTags1 {
+    public global::BattleTech.DataObjects.NestedClass EncounterTags1 {
       get { return encounterTags1_; }
       set {
         encounterTags1_ = value;
@@ -237,9 +237,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int Position1FieldNumber = 15;
-    private global::NestedClass position1_;
+    private global::BattleTech.DataObjects.NestedClass position1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Position1 {
+    public global::BattleTech.DataObjects.NestedClass Position1 {
       get { return position1_; }
       set {
         position1_ = value;
@@ -247,9 +247,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int LocalPosition1FieldNumber = 16;
-    private global::NestedClass localPosition1_;
+    private global::BattleTech.DataObjects.NestedClass localPosition1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LocalPosition1 {
+    public global::BattleTech.DataObjects.NestedClass LocalPosition1 {
       get { return localPosition1_; }
       set {
         localPosition1_ = value;
@@ -257,9 +257,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int Rotation1FieldNumber = 17;
-    private global::NestedClass rotation1_;
+    private global::BattleTech.DataObjects.NestedClass rotation1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Rotation1 {
+    public global::BattleTech.DataObjects.NestedClass Rotation1 {
       get { return rotation1_; }
       set {
         rotation1_ = value;
@@ -383,9 +383,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int MessageMemory1FieldNumber = 29;
-    private global::NestedClass messageMemory1_;
+    private global::BattleTech.DataObjects.NestedClass messageMemory1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass MessageMemory1 {
+    public global::BattleTech.DataObjects.NestedClass MessageMemory1 {
       get { return messageMemory1_; }
       set {
         messageMemory1_ = value;
@@ -443,9 +443,9 @@ namespace BattleTech.DataObjects {
     }
 
     public const int LinkedTimerObjective1FieldNumber = 35;
-    private global::NestedClass linkedTimerObjective1_;
+    private global::BattleTech.DataObjects.NestedClass linkedTimerObjective1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LinkedTimerObjective1 {
+    public global::BattleTech.DataObjects.NestedClass LinkedTimerObjective1 {
       get { return linkedTimerObjective1_; }
       set {
         linkedTimerObjective1_ = value;
@@ -852,7 +852,7 @@ namespace BattleTech.DataObjects {
         // The target is created before merging, so this object ends up with its own instance and
         // never keeps a reference to other's.
         if (requiredTagsOnUnit1_ == null) {
-          requiredTagsOnUnit1_ = new global::NestedClass();
+          requiredTagsOnUnit1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         RequiredTagsOnUnit1.MergeFrom(other.RequiredTagsOnUnit1);
       }
@@ -874,7 +874,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.currentObjectiveStatus1_ != null) {
         if (currentObjectiveStatus1_ == null) {
-          currentObjectiveStatus1_ = new global::EnumMember();
+          currentObjectiveStatus1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         CurrentObjectiveStatus1.MergeFrom(other.CurrentObjectiveStatus1);
       }
@@ -892,7 +892,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.markUnitsWith1_ != null) {
         if (markUnitsWith1_ == null) {
-          markUnitsWith1_ = new global::EnumMember();
+          markUnitsWith1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         MarkUnitsWith1.MergeFrom(other.MarkUnitsWith1);
       }
@@ -901,25 +901,25 @@ namespace BattleTech.DataObjects {
       }
       if (other.encounterTags1_ != null) {
         if (encounterTags1_ == null) {
-          encounterTags1_ = new global::NestedClass();
+          encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         EncounterTags1.MergeFrom(other.EncounterTags1);
       }
       if (other.position1_ != null) {
         if (position1_ == null) {
-          position1_ = new global::NestedClass();
+          position1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Position1.MergeFrom(other.Position1);
       }
       if (other.localPosition1_ != null) {
         if (localPosition1_ == null) {
-          localPosition1_ = new global::NestedClass();
+          localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LocalPosition1.MergeFrom(other.LocalPosition1);
       }
       if (other.rotation1_ != null) {
         if (rotation1_ == null) {
-          rotation1_ = new global::NestedClass();
+          rotation1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Rotation1.MergeFrom(other.Rotation1);
       }
@@ -960,7 +960,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.messageMemory1_ != null) {
         if (messageMemory1_ == null) {
-          messageMemory1_ = new global::NestedClass();
+          messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         MessageMemory1.MergeFrom(other.MessageMemory1);
       }
@@ -981,7 +981,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.linkedTimerObjective1_ != null) {
         if (linkedTimerObjective1_ == null) {
-          linkedTimerObjective1_ = new global::NestedClass();
+          linkedTimerObjective1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LinkedTimerObjective1.MergeFrom(other.LinkedTimerObjective1);
       }
@@ -1005,7 +1005,7 @@ namespace BattleTech.DataObjects {
           // last value read.
           case 10: {
             if (requiredTagsOnUnit1_ == null) {
-              requiredTagsOnUnit1_ = new global::NestedClass();
+              requiredTagsOnUnit1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             // ReadMessage reads the length prefix and merges that many bytes into the existing
             // instance.
@@ -1036,7 +1036,7 @@ namespace BattleTech.DataObjects {
           }
           case 58: {
             if (currentObjectiveStatus1_ == null) {
-              currentObjectiveStatus1_ = new global::EnumMember();
+              currentObjectiveStatus1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(currentObjectiveStatus1_);
             break;
@@ -1059,7 +1059,7 @@ namespace BattleTech.DataObjects {
           }
           case 98: {
             if (markUnitsWith1_ == null) {
-              markUnitsWith1_ = new global::EnumMember();
+              markUnitsWith1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(markUnitsWith1_);
             break;
@@ -1070,14 +1070,14 @@ namespace BattleTech.DataObjects {
           }
           case 114: {
             if (encounterTags1_ == null) {
-              encounterTags1_ = new global::NestedClass();
+              encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(encounterTags1_);
             break;
           }
           case 122: {
             if (position1_ == null) {
-              position1_ = new global::NestedClass();
+              position1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(position1_);
             break;
@@ -1086,14 +1086,14 @@ namespace BattleTech.DataObjects {
           // the case is not written as two bytes.
           case 130: {
             if (localPosition1_ == null) {
-              localPosition1_ = new global::NestedClass();
+              localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(localPosition1_);
             break;
           }
           case 138: {
             if (rotation1_ == null) {
-              rotation1_ = new global::NestedClass();
+              rotation1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(rotation1_);
             break;
@@ -1145,7 +1145,7 @@ namespace BattleTech.DataObjects {
           }
           case 234: {
             if (messageMemory1_ == null) {
-              messageMemory1_ = new global::NestedClass();
+              messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(messageMemory1_);
             break;
@@ -1173,7 +1173,7 @@ namespace BattleTech.DataObjects {
           }
           case 282: {
             if (linkedTimerObjective1_ == null) {
-              linkedTimerObjective1_ = new global::NestedClass();
+              linkedTimerObjective1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(linkedTimerObjective1_);
             break;

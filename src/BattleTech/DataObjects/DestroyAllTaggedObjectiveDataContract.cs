@@ -305,9 +305,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "EncounterTags1" field.</summary>
     public const int EncounterTags1FieldNumber = 20;
-    private global::BattleTech.DataObjects.SortedLists.SortedListOfStringDataContract encounterTags1_;
+    private global::BattleTech.DataObjects.TagSetDataContract encounterTags1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.SortedLists.SortedListOfStringDataContract EncounterTags1 {
+    public global::BattleTech.DataObjects.TagSetDataContract EncounterTags1 {
       get { return encounterTags1_; }
       set {
         encounterTags1_ = value;
@@ -316,9 +316,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "Position1" field.</summary>
     public const int Position1FieldNumber = 21;
-    private global::BattleTech.DataObjects.PathNodeDataContract position1_;
+    private global::BattleTech.DataObjects.VectorSerializationFactoryDataContract position1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.PathNodeDataContract Position1 {
+    public global::BattleTech.DataObjects.VectorSerializationFactoryDataContract Position1 {
       get { return position1_; }
       set {
         position1_ = value;
@@ -327,9 +327,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "LocalPosition1" field.</summary>
     public const int LocalPosition1FieldNumber = 22;
-    private global::BattleTech.DataObjects.PathNodeDataContract localPosition1_;
+    private global::BattleTech.DataObjects.VectorSerializationFactoryDataContract localPosition1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.PathNodeDataContract LocalPosition1 {
+    public global::BattleTech.DataObjects.VectorSerializationFactoryDataContract LocalPosition1 {
       get { return localPosition1_; }
       set {
         localPosition1_ = value;
@@ -338,9 +338,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "Rotation1" field.</summary>
     public const int Rotation1FieldNumber = 23;
-    private global::BattleTech.DataObjects.QuaternionRotation rotation1_;
+    private global::BattleTech.DataObjects.VectorSerializationFactoryDataContract rotation1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::BattleTech.DataObjects.QuaternionRotation Rotation1 {
+    public global::BattleTech.DataObjects.VectorSerializationFactoryDataContract Rotation1 {
       get { return rotation1_; }
       set {
         rotation1_ = value;
@@ -894,25 +894,25 @@ namespace BattleTech.DataObjects {
       }
       if (other.encounterTags1_ != null) {
         if (encounterTags1_ == null) {
-          encounterTags1_ = new global::BattleTech.DataObjects.SortedLists.SortedListOfStringDataContract();
+          encounterTags1_ = new global::BattleTech.DataObjects.TagSetDataContract();
         }
         EncounterTags1.MergeFrom(other.EncounterTags1);
       }
       if (other.position1_ != null) {
         if (position1_ == null) {
-          position1_ = new global::BattleTech.DataObjects.PathNodeDataContract();
+          position1_ = new global::BattleTech.DataObjects.VectorSerializationFactoryDataContract();
         }
         Position1.MergeFrom(other.Position1);
       }
       if (other.localPosition1_ != null) {
         if (localPosition1_ == null) {
-          localPosition1_ = new global::BattleTech.DataObjects.PathNodeDataContract();
+          localPosition1_ = new global::BattleTech.DataObjects.VectorSerializationFactoryDataContract();
         }
         LocalPosition1.MergeFrom(other.LocalPosition1);
       }
       if (other.rotation1_ != null) {
         if (rotation1_ == null) {
-          rotation1_ = new global::BattleTech.DataObjects.QuaternionRotation();
+          rotation1_ = new global::BattleTech.DataObjects.VectorSerializationFactoryDataContract();
         }
         Rotation1.MergeFrom(other.Rotation1);
       }
@@ -1053,28 +1053,28 @@ namespace BattleTech.DataObjects {
           }
           case 162: {
             if (encounterTags1_ == null) {
-              encounterTags1_ = new global::BattleTech.DataObjects.SortedLists.SortedListOfStringDataContract();
+              encounterTags1_ = new global::BattleTech.DataObjects.TagSetDataContract();
             }
             input.ReadMessage(encounterTags1_);
             break;
           }
           case 170: {
             if (position1_ == null) {
-              position1_ = new global::BattleTech.DataObjects.PathNodeDataContract();
+              position1_ = new global::BattleTech.DataObjects.VectorSerializationFactoryDataContract();
             }
             input.ReadMessage(position1_);
             break;
           }
           case 178: {
             if (localPosition1_ == null) {
-              localPosition1_ = new global::BattleTech.DataObjects.PathNodeDataContract();
+              localPosition1_ = new global::BattleTech.DataObjects.VectorSerializationFactoryDataContract();
             }
             input.ReadMessage(localPosition1_);
             break;
           }
           case 186: {
             if (rotation1_ == null) {
-              rotation1_ = new global::BattleTech.DataObjects.QuaternionRotation();
+              rotation1_ = new global::BattleTech.DataObjects.VectorSerializationFactoryDataContract();
             }
             input.ReadMessage(rotation1_);
             break;

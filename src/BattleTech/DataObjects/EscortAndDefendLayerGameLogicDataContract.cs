@@ -13,7 +13,7 @@ namespace BattleTech.DataObjects {
   /// reused once data has been saved with it.
   /// </summary>
   public sealed class EscortAndDefendLayerGameLogicDataContract : pb::IMessage<EscortAndDefendLayerGameLogicDataContract>
-      , scg::IEquatable<EscortAndDefendLayerGameLogicDataContract>, pb::IDeepCloneable<EscortAndDefendLayerGameLogicDataContract> {
+      , global::System.IEquatable<EscortAndDefendLayerGameLogicDataContract>, pb::IDeepCloneable<EscortAndDefendLayerGameLogicDataContract> {
 
     /// <summary>Field number for the "EscortChunk1" field.</summary>
     public const int EscortChunk1FieldNumber = 1;

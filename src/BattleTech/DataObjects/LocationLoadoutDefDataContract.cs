@@ -11,7 +11,7 @@ namespace BattleTech.DataObjects {
   /// The state of one location: the Location1 and DamageLevel1 messages plus five float armour and
   /// structure values, as fields 1 to 7.
   /// </summary>
-  public sealed class LocationLoadoutDefDataContract : pb::IMessage<LocationLoadoutDefDataContract>, pb::IMessage, scg::IEquatable<LocationLoadoutDefDataContract>, pb::IDeepCloneable<LocationLoadoutDefDataContract> {
+  public sealed class LocationLoadoutDefDataContract : pb::IMessage<LocationLoadoutDefDataContract>, pb::IMessage, global::System.IEquatable<LocationLoadoutDefDataContract>, pb::IDeepCloneable<LocationLoadoutDefDataContract> {
     private static readonly pb::MessageParser<LocationLoadoutDefDataContract> _parser = new pb::MessageParser<LocationLoadoutDefDataContract>(() => new LocationLoadoutDefDataContract());
 
 

@@ -71,9 +71,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "EncounterTags1" field.</summary>
     public const int EncounterTags1FieldNumber = 2;
-    private global::NestedClass encounterTags1_;
+    private global::BattleTech.DataObjects.NestedClass encounterTags1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass EncounterTags1 {
+    public global::BattleTech.DataObjects.NestedClass EncounterTags1 {
       get { return encounterTags1_; }
       set {
         encounterTags1_ = value;
@@ -82,9 +82,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "Position1" field.</summary>
     public const int Position1FieldNumber = 3;
-    private global::NestedClass position1_;
+    private global::BattleTech.DataObjects.NestedClass position1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Position1 {
+    public global::BattleTech.DataObjects.NestedClass Position1 {
       get { return position1_; }
       set {
         position1_ = value;
@@ -93,9 +93,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "LocalPosition1" field.</summary>
     public const int LocalPosition1FieldNumber = 4;
-    private global::NestedClass localPosition1_;
+    private global::BattleTech.DataObjects.NestedClass localPosition1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LocalPosition1 {
+    public global::BattleTech.DataObjects.NestedClass LocalPosition1 {
       get { return localPosition1_; }
       set {
         localPosition1_ = value;
@@ -104,9 +104,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "Rotation1" field.</summary>
     public const int Rotation1FieldNumber = 5;
-    private global::NestedClass rotation1_;
+    private global::BattleTech.DataObjects.NestedClass rotation1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Rotation1 {
+    public global::BattleTech.DataObjects.NestedClass Rotation1 {
       get { return rotation1_; }
       set {
         rotation1_ = value;
@@ -126,13 +126,13 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "HexPosition1" field.</summary>
     public const int HexPosition1FieldNumber = 7;
-    private global::NestedClass hexPosition1_;
+    private global::BattleTech.DataObjects.NestedClass hexPosition1_;
     /// <summary>
     /// Marked obsolete but still copied, compared, hashed, written and read like the other fields,
     /// so its data survives a load and save.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.ObsoleteAttribute()]
-    public global::NestedClass HexPosition1 {
+    public global::BattleTech.DataObjects.NestedClass HexPosition1 {
       get { return hexPosition1_; }
       set {
         hexPosition1_ = value;
@@ -152,9 +152,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "MessageMemory1" field.</summary>
     public const int MessageMemory1FieldNumber = 9;
-    private global::NestedClass messageMemory1_;
+    private global::BattleTech.DataObjects.NestedClass messageMemory1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass MessageMemory1 {
+    public global::BattleTech.DataObjects.NestedClass MessageMemory1 {
       get { return messageMemory1_; }
       set {
         messageMemory1_ = value;
@@ -385,25 +385,25 @@ namespace BattleTech.DataObjects {
       // first when this side has none.
       if (other.encounterTags1_ != null) {
         if (encounterTags1_ == null) {
-          encounterTags1_ = new global::NestedClass();
+          encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         EncounterTags1.MergeFrom(other.EncounterTags1);
       }
       if (other.position1_ != null) {
         if (position1_ == null) {
-          position1_ = new global::NestedClass();
+          position1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Position1.MergeFrom(other.Position1);
       }
       if (other.localPosition1_ != null) {
         if (localPosition1_ == null) {
-          localPosition1_ = new global::NestedClass();
+          localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LocalPosition1.MergeFrom(other.LocalPosition1);
       }
       if (other.rotation1_ != null) {
         if (rotation1_ == null) {
-          rotation1_ = new global::NestedClass();
+          rotation1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Rotation1.MergeFrom(other.Rotation1);
       }
@@ -412,7 +412,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.hexPosition1_ != null) {
         if (hexPosition1_ == null) {
-          hexPosition1_ = new global::NestedClass();
+          hexPosition1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         HexPosition1.MergeFrom(other.HexPosition1);
       }
@@ -421,7 +421,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.messageMemory1_ != null) {
         if (messageMemory1_ == null) {
-          messageMemory1_ = new global::NestedClass();
+          messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         MessageMemory1.MergeFrom(other.MessageMemory1);
       }
@@ -465,28 +465,28 @@ namespace BattleTech.DataObjects {
             // rather than replaced. Parts set by the first occurrence survive unless the second
             // overwrites them.
             if (encounterTags1_ == null) {
-              encounterTags1_ = new global::NestedClass();
+              encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(encounterTags1_);
             break;
           }
           case 26: {
             if (position1_ == null) {
-              position1_ = new global::NestedClass();
+              position1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(position1_);
             break;
           }
           case 34: {
             if (localPosition1_ == null) {
-              localPosition1_ = new global::NestedClass();
+              localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(localPosition1_);
             break;
           }
           case 42: {
             if (rotation1_ == null) {
-              rotation1_ = new global::NestedClass();
+              rotation1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(rotation1_);
             break;
@@ -497,7 +497,7 @@ namespace BattleTech.DataObjects {
           }
           case 58: {
             if (hexPosition1_ == null) {
-              hexPosition1_ = new global::NestedClass();
+              hexPosition1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(hexPosition1_);
             break;
@@ -508,7 +508,7 @@ namespace BattleTech.DataObjects {
           }
           case 74: {
             if (messageMemory1_ == null) {
-              messageMemory1_ = new global::NestedClass();
+              messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(messageMemory1_);
             break;
@@ -592,13 +592,13 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "PlayerDisposition1" field.</summary>
     public const int PlayerDisposition1FieldNumber = 2;
-    private global::EnumMember playerDisposition1_;
+    private global::BattleTech.DataObjects.EnumMember playerDisposition1_;
     /// <summary>
     /// Marked obsolete but still written, read, merged and compared, so older saves keep this value
     /// across a round trip.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.ObsoleteAttribute()]
-    public global::EnumMember PlayerDisposition1 {
+    public global::BattleTech.DataObjects.EnumMember PlayerDisposition1 {
       get { return playerDisposition1_; }
       set {
         playerDisposition1_ = value;
@@ -607,9 +607,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "TeamController1" field.</summary>
     public const int TeamController1FieldNumber = 3;
-    private global::EnumMember teamController1_;
+    private global::BattleTech.DataObjects.EnumMember teamController1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::EnumMember TeamController1 {
+    public global::BattleTech.DataObjects.EnumMember TeamController1 {
       get { return teamController1_; }
       set {
         teamController1_ = value;
@@ -618,9 +618,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "Faction1" field.</summary>
     public const int Faction1FieldNumber = 4;
-    private global::EnumMember faction1_;
+    private global::BattleTech.DataObjects.EnumMember faction1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::EnumMember Faction1 {
+    public global::BattleTech.DataObjects.EnumMember Faction1 {
       get { return faction1_; }
       set {
         faction1_ = value;
@@ -629,9 +629,9 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "TagSet1" field.</summary>
     public const int TagSet1FieldNumber = 5;
-    private global::NestedClass tagSet1_;
+    private global::BattleTech.DataObjects.NestedClass tagSet1_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass TagSet1 {
+    public global::BattleTech.DataObjects.NestedClass TagSet1 {
       get { return tagSet1_; }
       set {
         tagSet1_ = value;
@@ -763,25 +763,25 @@ namespace BattleTech.DataObjects {
       // first when missing.
       if (other.playerDisposition1_ != null) {
         if (playerDisposition1_ == null) {
-          playerDisposition1_ = new global::EnumMember();
+          playerDisposition1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         PlayerDisposition1.MergeFrom(other.PlayerDisposition1);
       }
       if (other.teamController1_ != null) {
         if (teamController1_ == null) {
-          teamController1_ = new global::EnumMember();
+          teamController1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         TeamController1.MergeFrom(other.TeamController1);
       }
       if (other.faction1_ != null) {
         if (faction1_ == null) {
-          faction1_ = new global::EnumMember();
+          faction1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         Faction1.MergeFrom(other.Faction1);
       }
       if (other.tagSet1_ != null) {
         if (tagSet1_ == null) {
-          tagSet1_ = new global::NestedClass();
+          tagSet1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         TagSet1.MergeFrom(other.TagSet1);
       }
@@ -806,28 +806,28 @@ namespace BattleTech.DataObjects {
           }
           case 18: {
             if (playerDisposition1_ == null) {
-              playerDisposition1_ = new global::EnumMember();
+              playerDisposition1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(playerDisposition1_);
             break;
           }
           case 26: {
             if (teamController1_ == null) {
-              teamController1_ = new global::EnumMember();
+              teamController1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(teamController1_);
             break;
           }
           case 34: {
             if (faction1_ == null) {
-              faction1_ = new global::EnumMember();
+              faction1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             input.ReadMessage(faction1_);
             break;
           }
           case 42: {
             if (tagSet1_ == null) {
-              tagSet1_ = new global::NestedClass();
+              tagSet1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(tagSet1_);
             break;

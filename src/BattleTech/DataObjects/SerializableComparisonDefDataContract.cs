@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace BattleTech.DataObjects {
 
-  public sealed class SerializableComparisonDefDataContract : pb::IMessage<SerializableComparisonDefDataContract>, pb::IMessage, scg::IEquatable<SerializableComparisonDefDataContract>, pb::IDeepCloneable<SerializableComparisonDefDataContract> {
+  public sealed class SerializableComparisonDefDataContract : pb::IMessage<SerializableComparisonDefDataContract>, pb::IMessage, global::System.IEquatable<SerializableComparisonDefDataContract>, pb::IDeepCloneable<SerializableComparisonDefDataContract> {
     private static readonly pb::MessageParser<SerializableComparisonDefDataContract> _parser = new pb::MessageParser<SerializableComparisonDefDataContract>(() => new SerializableComparisonDefDataContract());
 
 

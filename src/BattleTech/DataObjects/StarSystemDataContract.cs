@@ -29,27 +29,27 @@ namespace BattleTech.DataObjects {
     /// Message-typed fields stay null until they are assigned, merged or read. Null means "absent"
     /// and is not written.
     /// </summary>
-    private global::FlattenedArray availablePilots1_;
+    private global::BattleTech.DataObjects.FlattenedArray availablePilots1_;
 
     /// <summary>Field number for the "AvailableMedTechs1" field.</summary>
     public const int AvailableMedTechs1FieldNumber = 3;
-    private global::FlattenedArray availableMedTechs1_;
+    private global::BattleTech.DataObjects.FlattenedArray availableMedTechs1_;
 
     /// <summary>Field number for the "AvailableMechTechs1" field.</summary>
     public const int AvailableMechTechs1FieldNumber = 4;
-    private global::FlattenedArray availableMechTechs1_;
+    private global::BattleTech.DataObjects.FlattenedArray availableMechTechs1_;
 
     /// <summary>Field number for the "Shop1" field.</summary>
     public const int Shop1FieldNumber = 5;
-    private global::NestedClass shop1_;
+    private global::BattleTech.DataObjects.NestedClass shop1_;
 
     /// <summary>Field number for the "Stats1" field.</summary>
     public const int Stats1FieldNumber = 6;
-    private global::NestedClass stats1_;
+    private global::BattleTech.DataObjects.NestedClass stats1_;
 
     /// <summary>Field number for the "Tags1" field.</summary>
     public const int Tags1FieldNumber = 7;
-    private global::NestedClass tags1_;
+    private global::BattleTech.DataObjects.NestedClass tags1_;
 
     /// <summary>Field number for the "DaysElapsed1" field.</summary>
     public const int DaysElapsed1FieldNumber = 8;
@@ -81,11 +81,11 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "ActiveSystemContracts1" field.</summary>
     public const int ActiveSystemContracts1FieldNumber = 15;
-    private global::FlattenedArray activeSystemContracts1_;
+    private global::BattleTech.DataObjects.FlattenedArray activeSystemContracts1_;
 
     /// <summary>Field number for the "ActiveSystemBreadcrumbs1" field.</summary>
     public const int ActiveSystemBreadcrumbs1FieldNumber = 16;
-    private global::FlattenedArray activeSystemBreadcrumbs1_;
+    private global::BattleTech.DataObjects.FlattenedArray activeSystemBreadcrumbs1_;
 
     /// <summary>Field number for the "Name1" field.</summary>
     public const int Name1FieldNumber = 17;
@@ -93,7 +93,7 @@ namespace BattleTech.DataObjects {
 
     /// <summary>Field number for the "PermanentRonin1" field.</summary>
     public const int PermanentRonin1FieldNumber = 19;
-    private global::FlattenedArray permanentRonin1_;
+    private global::BattleTech.DataObjects.FlattenedArray permanentRonin1_;
 
     /// <summary>Field number for the "CurBreadcrumbOverride1" field.</summary>
     public const int CurBreadcrumbOverride1FieldNumber = 20;
@@ -171,7 +171,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::FlattenedArray AvailablePilots1 {
+    public global::BattleTech.DataObjects.FlattenedArray AvailablePilots1 {
       get { return availablePilots1_; }
       set {
         availablePilots1_ = value;
@@ -179,7 +179,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::FlattenedArray AvailableMedTechs1 {
+    public global::BattleTech.DataObjects.FlattenedArray AvailableMedTechs1 {
       get { return availableMedTechs1_; }
       set {
         availableMedTechs1_ = value;
@@ -187,7 +187,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::FlattenedArray AvailableMechTechs1 {
+    public global::BattleTech.DataObjects.FlattenedArray AvailableMechTechs1 {
       get { return availableMechTechs1_; }
       set {
         availableMechTechs1_ = value;
@@ -195,7 +195,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Shop1 {
+    public global::BattleTech.DataObjects.NestedClass Shop1 {
       get { return shop1_; }
       set {
         shop1_ = value;
@@ -203,7 +203,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Stats1 {
+    public global::BattleTech.DataObjects.NestedClass Stats1 {
       get { return stats1_; }
       set {
         stats1_ = value;
@@ -211,7 +211,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Tags1 {
+    public global::BattleTech.DataObjects.NestedClass Tags1 {
       get { return tags1_; }
       set {
         tags1_ = value;
@@ -284,7 +284,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::FlattenedArray ActiveSystemContracts1 {
+    public global::BattleTech.DataObjects.FlattenedArray ActiveSystemContracts1 {
       get { return activeSystemContracts1_; }
       set {
         activeSystemContracts1_ = value;
@@ -292,7 +292,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::FlattenedArray ActiveSystemBreadcrumbs1 {
+    public global::BattleTech.DataObjects.FlattenedArray ActiveSystemBreadcrumbs1 {
       get { return activeSystemBreadcrumbs1_; }
       set {
         activeSystemBreadcrumbs1_ = value;
@@ -316,7 +316,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::FlattenedArray PermanentRonin1 {
+    public global::BattleTech.DataObjects.FlattenedArray PermanentRonin1 {
       get { return permanentRonin1_; }
       set {
         permanentRonin1_ = value;
@@ -613,37 +613,37 @@ namespace BattleTech.DataObjects {
         // The target message is created on demand so that the merge has something to merge into.
         // Afterwards the field is non-null even if other's message was empty.
         if (availablePilots1_ == null) {
-          availablePilots1_ = new global::FlattenedArray();
+          availablePilots1_ = new global::BattleTech.DataObjects.FlattenedArray();
         }
         AvailablePilots1.MergeFrom(other.AvailablePilots1);
       }
       if (other.availableMedTechs1_ != null) {
         if (availableMedTechs1_ == null) {
-          availableMedTechs1_ = new global::FlattenedArray();
+          availableMedTechs1_ = new global::BattleTech.DataObjects.FlattenedArray();
         }
         AvailableMedTechs1.MergeFrom(other.AvailableMedTechs1);
       }
       if (other.availableMechTechs1_ != null) {
         if (availableMechTechs1_ == null) {
-          availableMechTechs1_ = new global::FlattenedArray();
+          availableMechTechs1_ = new global::BattleTech.DataObjects.FlattenedArray();
         }
         AvailableMechTechs1.MergeFrom(other.AvailableMechTechs1);
       }
       if (other.shop1_ != null) {
         if (shop1_ == null) {
-          shop1_ = new global::NestedClass();
+          shop1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Shop1.MergeFrom(other.Shop1);
       }
       if (other.stats1_ != null) {
         if (stats1_ == null) {
-          stats1_ = new global::NestedClass();
+          stats1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Stats1.MergeFrom(other.Stats1);
       }
       if (other.tags1_ != null) {
         if (tags1_ == null) {
-          tags1_ = new global::NestedClass();
+          tags1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Tags1.MergeFrom(other.Tags1);
       }
@@ -670,13 +670,13 @@ namespace BattleTech.DataObjects {
       }
       if (other.activeSystemContracts1_ != null) {
         if (activeSystemContracts1_ == null) {
-          activeSystemContracts1_ = new global::FlattenedArray();
+          activeSystemContracts1_ = new global::BattleTech.DataObjects.FlattenedArray();
         }
         ActiveSystemContracts1.MergeFrom(other.ActiveSystemContracts1);
       }
       if (other.activeSystemBreadcrumbs1_ != null) {
         if (activeSystemBreadcrumbs1_ == null) {
-          activeSystemBreadcrumbs1_ = new global::FlattenedArray();
+          activeSystemBreadcrumbs1_ = new global::BattleTech.DataObjects.FlattenedArray();
         }
         ActiveSystemBreadcrumbs1.MergeFrom(other.ActiveSystemBreadcrumbs1);
       }
@@ -688,7 +688,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.permanentRonin1_ != null) {
         if (permanentRonin1_ == null) {
-          permanentRonin1_ = new global::FlattenedArray();
+          permanentRonin1_ = new global::BattleTech.DataObjects.FlattenedArray();
         }
         PermanentRonin1.MergeFrom(other.PermanentRonin1);
       }
@@ -723,42 +723,42 @@ namespace BattleTech.DataObjects {
             // existing instance instead of replacing it. A repeated scalar field keeps the last
             // value read.
             if (availablePilots1_ == null) {
-              availablePilots1_ = new global::FlattenedArray();
+              availablePilots1_ = new global::BattleTech.DataObjects.FlattenedArray();
             }
             input.ReadMessage(availablePilots1_);
             break;
           }
           case 26: {
             if (availableMedTechs1_ == null) {
-              availableMedTechs1_ = new global::FlattenedArray();
+              availableMedTechs1_ = new global::BattleTech.DataObjects.FlattenedArray();
             }
             input.ReadMessage(availableMedTechs1_);
             break;
           }
           case 34: {
             if (availableMechTechs1_ == null) {
-              availableMechTechs1_ = new global::FlattenedArray();
+              availableMechTechs1_ = new global::BattleTech.DataObjects.FlattenedArray();
             }
             input.ReadMessage(availableMechTechs1_);
             break;
           }
           case 42: {
             if (shop1_ == null) {
-              shop1_ = new global::NestedClass();
+              shop1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(shop1_);
             break;
           }
           case 50: {
             if (stats1_ == null) {
-              stats1_ = new global::NestedClass();
+              stats1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(stats1_);
             break;
           }
           case 58: {
             if (tags1_ == null) {
-              tags1_ = new global::NestedClass();
+              tags1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(tags1_);
             break;
@@ -795,14 +795,14 @@ namespace BattleTech.DataObjects {
           }
           case 122: {
             if (activeSystemContracts1_ == null) {
-              activeSystemContracts1_ = new global::FlattenedArray();
+              activeSystemContracts1_ = new global::BattleTech.DataObjects.FlattenedArray();
             }
             input.ReadMessage(activeSystemContracts1_);
             break;
           }
           case 130: {
             if (activeSystemBreadcrumbs1_ == null) {
-              activeSystemBreadcrumbs1_ = new global::FlattenedArray();
+              activeSystemBreadcrumbs1_ = new global::BattleTech.DataObjects.FlattenedArray();
             }
             input.ReadMessage(activeSystemBreadcrumbs1_);
             break;
@@ -817,7 +817,7 @@ namespace BattleTech.DataObjects {
           }
           case 154: {
             if (permanentRonin1_ == null) {
-              permanentRonin1_ = new global::FlattenedArray();
+              permanentRonin1_ = new global::BattleTech.DataObjects.FlattenedArray();
             }
             input.ReadMessage(permanentRonin1_);
             break;

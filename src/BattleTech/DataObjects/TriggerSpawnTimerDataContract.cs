@@ -23,7 +23,7 @@ namespace BattleTech.DataObjects {
     /// </summary>
     public const int MessageTimerType1FieldNumber = 1;
 
-    private global::EnumMember messageTimerType1_;
+    private global::BattleTech.DataObjects.EnumMember messageTimerType1_;
 
     public const int Delay1FieldNumber = 2;
 
@@ -35,23 +35,23 @@ namespace BattleTech.DataObjects {
 
     public const int LanceSpawnerOne1FieldNumber = 4;
 
-    private global::NestedClass lanceSpawnerOne1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerOne1_;
 
     public const int LanceSpawnerTwo1FieldNumber = 5;
 
-    private global::NestedClass lanceSpawnerTwo1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerTwo1_;
 
     public const int LanceSpawnerThree1FieldNumber = 6;
 
-    private global::NestedClass lanceSpawnerThree1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerThree1_;
 
     public const int LanceSpawnerFour1FieldNumber = 7;
 
-    private global::NestedClass lanceSpawnerFour1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerFour1_;
 
     public const int LanceSpawnerFive1FieldNumber = 8;
 
-    private global::NestedClass lanceSpawnerFive1_;
+    private global::BattleTech.DataObjects.NestedClass lanceSpawnerFive1_;
 
     public const int EncounterObjectGuid1FieldNumber = 9;
 
@@ -63,19 +63,19 @@ namespace BattleTech.DataObjects {
 
     public const int EncounterTags1FieldNumber = 10;
 
-    private global::NestedClass encounterTags1_;
+    private global::BattleTech.DataObjects.NestedClass encounterTags1_;
 
     public const int Position1FieldNumber = 11;
 
-    private global::NestedClass position1_;
+    private global::BattleTech.DataObjects.NestedClass position1_;
 
     public const int LocalPosition1FieldNumber = 12;
 
-    private global::NestedClass localPosition1_;
+    private global::BattleTech.DataObjects.NestedClass localPosition1_;
 
     public const int Rotation1FieldNumber = 13;
 
-    private global::NestedClass rotation1_;
+    private global::BattleTech.DataObjects.NestedClass rotation1_;
 
     public const int EncounterObjectName1FieldNumber = 14;
 
@@ -90,7 +90,7 @@ namespace BattleTech.DataObjects {
 
     public const int MessageMemory1FieldNumber = 16;
 
-    private global::NestedClass messageMemory1_;
+    private global::BattleTech.DataObjects.NestedClass messageMemory1_;
 
     public const int SubscribedToSignals1FieldNumber = 17;
 
@@ -114,11 +114,11 @@ namespace BattleTech.DataObjects {
 
     public const int ActivateEncounterObjectOne1FieldNumber = 22;
 
-    private global::NestedClass activateEncounterObjectOne1_;
+    private global::BattleTech.DataObjects.NestedClass activateEncounterObjectOne1_;
 
     public const int ActivateEncounterObjectTwo1FieldNumber = 23;
 
-    private global::NestedClass activateEncounterObjectTwo1_;
+    private global::BattleTech.DataObjects.NestedClass activateEncounterObjectTwo1_;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TriggerSpawnTimerDataContract() {
@@ -177,7 +177,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::EnumMember MessageTimerType1 {
+    public global::BattleTech.DataObjects.EnumMember MessageTimerType1 {
       get { return messageTimerType1_; }
       set {
         messageTimerType1_ = value;
@@ -205,7 +205,7 @@ namespace BattleTech.DataObjects {
     /// and GetHashCode.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LanceSpawnerOne1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerOne1 {
       get { return lanceSpawnerOne1_; }
       set {
         lanceSpawnerOne1_ = value;
@@ -213,7 +213,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LanceSpawnerTwo1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerTwo1 {
       get { return lanceSpawnerTwo1_; }
       set {
         lanceSpawnerTwo1_ = value;
@@ -221,7 +221,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LanceSpawnerThree1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerThree1 {
       get { return lanceSpawnerThree1_; }
       set {
         lanceSpawnerThree1_ = value;
@@ -229,7 +229,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LanceSpawnerFour1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerFour1 {
       get { return lanceSpawnerFour1_; }
       set {
         lanceSpawnerFour1_ = value;
@@ -237,7 +237,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LanceSpawnerFive1 {
+    public global::BattleTech.DataObjects.NestedClass LanceSpawnerFive1 {
       get { return lanceSpawnerFive1_; }
       set {
         lanceSpawnerFive1_ = value;
@@ -254,7 +254,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass EncounterTags1 {
+    public global::BattleTech.DataObjects.NestedClass EncounterTags1 {
       get { return encounterTags1_; }
       set {
         encounterTags1_ = value;
@@ -262,7 +262,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Position1 {
+    public global::BattleTech.DataObjects.NestedClass Position1 {
       get { return position1_; }
       set {
         position1_ = value;
@@ -270,7 +270,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass LocalPosition1 {
+    public global::BattleTech.DataObjects.NestedClass LocalPosition1 {
       get { return localPosition1_; }
       set {
         localPosition1_ = value;
@@ -278,7 +278,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass Rotation1 {
+    public global::BattleTech.DataObjects.NestedClass Rotation1 {
       get { return rotation1_; }
       set {
         rotation1_ = value;
@@ -303,7 +303,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass MessageMemory1 {
+    public global::BattleTech.DataObjects.NestedClass MessageMemory1 {
       get { return messageMemory1_; }
       set {
         messageMemory1_ = value;
@@ -351,7 +351,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass ActivateEncounterObjectOne1 {
+    public global::BattleTech.DataObjects.NestedClass ActivateEncounterObjectOne1 {
       get { return activateEncounterObjectOne1_; }
       set {
         activateEncounterObjectOne1_ = value;
@@ -359,7 +359,7 @@ namespace BattleTech.DataObjects {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::NestedClass ActivateEncounterObjectTwo1 {
+    public global::BattleTech.DataObjects.NestedClass ActivateEncounterObjectTwo1 {
       get { return activateEncounterObjectTwo1_; }
       set {
         activateEncounterObjectTwo1_ = value;
@@ -641,7 +641,7 @@ namespace BattleTech.DataObjects {
         // A sub-message present in the source is merged into the existing one, field by field,
         // rather than replacing it. It is created first when absent here.
         if (messageTimerType1_ == null) {
-          messageTimerType1_ = new global::EnumMember();
+          messageTimerType1_ = new global::BattleTech.DataObjects.EnumMember();
         }
         MessageTimerType1.MergeFrom(other.MessageTimerType1);
       }
@@ -655,31 +655,31 @@ namespace BattleTech.DataObjects {
       }
       if (other.lanceSpawnerOne1_ != null) {
         if (lanceSpawnerOne1_ == null) {
-          lanceSpawnerOne1_ = new global::NestedClass();
+          lanceSpawnerOne1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerOne1.MergeFrom(other.LanceSpawnerOne1);
       }
       if (other.lanceSpawnerTwo1_ != null) {
         if (lanceSpawnerTwo1_ == null) {
-          lanceSpawnerTwo1_ = new global::NestedClass();
+          lanceSpawnerTwo1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerTwo1.MergeFrom(other.LanceSpawnerTwo1);
       }
       if (other.lanceSpawnerThree1_ != null) {
         if (lanceSpawnerThree1_ == null) {
-          lanceSpawnerThree1_ = new global::NestedClass();
+          lanceSpawnerThree1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerThree1.MergeFrom(other.LanceSpawnerThree1);
       }
       if (other.lanceSpawnerFour1_ != null) {
         if (lanceSpawnerFour1_ == null) {
-          lanceSpawnerFour1_ = new global::NestedClass();
+          lanceSpawnerFour1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerFour1.MergeFrom(other.LanceSpawnerFour1);
       }
       if (other.lanceSpawnerFive1_ != null) {
         if (lanceSpawnerFive1_ == null) {
-          lanceSpawnerFive1_ = new global::NestedClass();
+          lanceSpawnerFive1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LanceSpawnerFive1.MergeFrom(other.LanceSpawnerFive1);
       }
@@ -688,25 +688,25 @@ namespace BattleTech.DataObjects {
       }
       if (other.encounterTags1_ != null) {
         if (encounterTags1_ == null) {
-          encounterTags1_ = new global::NestedClass();
+          encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         EncounterTags1.MergeFrom(other.EncounterTags1);
       }
       if (other.position1_ != null) {
         if (position1_ == null) {
-          position1_ = new global::NestedClass();
+          position1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Position1.MergeFrom(other.Position1);
       }
       if (other.localPosition1_ != null) {
         if (localPosition1_ == null) {
-          localPosition1_ = new global::NestedClass();
+          localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         LocalPosition1.MergeFrom(other.LocalPosition1);
       }
       if (other.rotation1_ != null) {
         if (rotation1_ == null) {
-          rotation1_ = new global::NestedClass();
+          rotation1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         Rotation1.MergeFrom(other.Rotation1);
       }
@@ -718,7 +718,7 @@ namespace BattleTech.DataObjects {
       }
       if (other.messageMemory1_ != null) {
         if (messageMemory1_ == null) {
-          messageMemory1_ = new global::NestedClass();
+          messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         MessageMemory1.MergeFrom(other.MessageMemory1);
       }
@@ -739,13 +739,13 @@ namespace BattleTech.DataObjects {
       }
       if (other.activateEncounterObjectOne1_ != null) {
         if (activateEncounterObjectOne1_ == null) {
-          activateEncounterObjectOne1_ = new global::NestedClass();
+          activateEncounterObjectOne1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         ActivateEncounterObjectOne1.MergeFrom(other.ActivateEncounterObjectOne1);
       }
       if (other.activateEncounterObjectTwo1_ != null) {
         if (activateEncounterObjectTwo1_ == null) {
-          activateEncounterObjectTwo1_ = new global::NestedClass();
+          activateEncounterObjectTwo1_ = new global::BattleTech.DataObjects.NestedClass();
         }
         ActivateEncounterObjectTwo1.MergeFrom(other.ActivateEncounterObjectTwo1);
       }
@@ -763,7 +763,7 @@ namespace BattleTech.DataObjects {
             break;
           case 10: {
             if (messageTimerType1_ == null) {
-              messageTimerType1_ = new global::EnumMember();
+              messageTimerType1_ = new global::BattleTech.DataObjects.EnumMember();
             }
             // ReadMessage merges into the existing instance. A field that appears more than once,
             // or a parse into a record that already holds data, combines the values instead of
@@ -782,35 +782,35 @@ namespace BattleTech.DataObjects {
           }
           case 34: {
             if (lanceSpawnerOne1_ == null) {
-              lanceSpawnerOne1_ = new global::NestedClass();
+              lanceSpawnerOne1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerOne1_);
             break;
           }
           case 42: {
             if (lanceSpawnerTwo1_ == null) {
-              lanceSpawnerTwo1_ = new global::NestedClass();
+              lanceSpawnerTwo1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerTwo1_);
             break;
           }
           case 50: {
             if (lanceSpawnerThree1_ == null) {
-              lanceSpawnerThree1_ = new global::NestedClass();
+              lanceSpawnerThree1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerThree1_);
             break;
           }
           case 58: {
             if (lanceSpawnerFour1_ == null) {
-              lanceSpawnerFour1_ = new global::NestedClass();
+              lanceSpawnerFour1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerFour1_);
             break;
           }
           case 66: {
             if (lanceSpawnerFive1_ == null) {
-              lanceSpawnerFive1_ = new global::NestedClass();
+              lanceSpawnerFive1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(lanceSpawnerFive1_);
             break;
@@ -821,28 +821,28 @@ namespace BattleTech.DataObjects {
           }
           case 82: {
             if (encounterTags1_ == null) {
-              encounterTags1_ = new global::NestedClass();
+              encounterTags1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(encounterTags1_);
             break;
           }
           case 90: {
             if (position1_ == null) {
-              position1_ = new global::NestedClass();
+              position1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(position1_);
             break;
           }
           case 98: {
             if (localPosition1_ == null) {
-              localPosition1_ = new global::NestedClass();
+              localPosition1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(localPosition1_);
             break;
           }
           case 106: {
             if (rotation1_ == null) {
-              rotation1_ = new global::NestedClass();
+              rotation1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(rotation1_);
             break;
@@ -858,7 +858,7 @@ namespace BattleTech.DataObjects {
           // The two-byte tag 0x82 0x01 is read back as the single value 130.
           case 130: {
             if (messageMemory1_ == null) {
-              messageMemory1_ = new global::NestedClass();
+              messageMemory1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(messageMemory1_);
             break;
@@ -885,14 +885,14 @@ namespace BattleTech.DataObjects {
           }
           case 178: {
             if (activateEncounterObjectOne1_ == null) {
-              activateEncounterObjectOne1_ = new global::NestedClass();
+              activateEncounterObjectOne1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(activateEncounterObjectOne1_);
             break;
           }
           case 186: {
             if (activateEncounterObjectTwo1_ == null) {
-              activateEncounterObjectTwo1_ = new global::NestedClass();
+              activateEncounterObjectTwo1_ = new global::BattleTech.DataObjects.NestedClass();
             }
             input.ReadMessage(activateEncounterObjectTwo1_);
             break;

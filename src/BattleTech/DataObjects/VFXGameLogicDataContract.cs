@@ -1,6 +1,8 @@
 using System;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
+using Vector3DataContract = BattleTech.DataObjects.VectorSerializationFactoryDataContract;
+using QuaternionDataContract = BattleTech.DataObjects.VectorSerializationFactoryDataContract;
 
 namespace BattleTech.DataObjects
 {

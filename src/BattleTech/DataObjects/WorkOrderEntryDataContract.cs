@@ -12,7 +12,7 @@ namespace BattleTech.DataObjects {
   /// absent: it is not written, hashed or copied by a merge. The defaults are 0, an empty string
   /// and a null message.
   /// </summary>
-  public sealed class WorkOrderEntryDataContract : pb::IMessage<WorkOrderEntryDataContract>, pb::IMessage, scg::IEquatable<WorkOrderEntryDataContract>, pb::IDeepCloneable<WorkOrderEntryDataContract> {
+  public sealed class WorkOrderEntryDataContract : pb::IMessage<WorkOrderEntryDataContract>, pb::IMessage, global::System.IEquatable<WorkOrderEntryDataContract>, pb::IDeepCloneable<WorkOrderEntryDataContract> {
     /// <summary>
     /// Shared parser. Its factory gives each parse a fresh instance, so parsed objects never share
     /// state.

@@ -9,7 +9,8 @@ namespace BattleTech.Designed
         /// OnCompleteObjective is 0 and the default.
         /// </summary>
         OnCompleteObjective,
-        OnEnterRegion
+        OnEnterRegion,
+        WhenRegionOccupied
     }
 
     [SerializableEnum("DurationCompleteType")]
@@ -40,6 +41,7 @@ namespace BattleTech.Designed
         /// </summary>
         INVALID_UNSET = 0,
         Running = 1,
-        NotRunning = 2
+        NotRunning = 2,
+        Unset = INVALID_UNSET
     }
 }

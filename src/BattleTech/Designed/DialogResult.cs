@@ -157,7 +157,7 @@ namespace BattleTech.Designed {
         public override int Size() {
             int size = base.Size();
             size += this.dialogueRef.Size();
-            size += Serialization.STORAGE_SPACE_BOOL;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
             return size;
         }
 

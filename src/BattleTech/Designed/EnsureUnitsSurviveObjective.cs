@@ -176,7 +176,7 @@ namespace BattleTech.Designed {
             int size = base.Size();
             size += requiredTagsOnSurviveUnit.Size();
             size += surviveLanceSpawner.Size();
-            size += Serialization.STORAGE_SPACE_INT;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
 
             return size;
         }

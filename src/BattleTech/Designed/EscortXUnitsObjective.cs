@@ -192,7 +192,7 @@ namespace BattleTech.Designed {
         public override int Size() {
             int size = base.Size();
             size += requiredTagsOnUnit.Size();
-            size += Serialization.STORAGE_SPACE_INT;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
             size += escortTargetRegion.Size();
 
             return size;

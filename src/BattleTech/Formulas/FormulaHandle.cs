@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using ZENVORIA.Util;
-using ZENVORIA.Formulas;
 
 namespace BattleTech.Formulas {
 
@@ -138,10 +137,10 @@ namespace BattleTech.Formulas {
 		/// </summary>
 		public int Size() {
 			int size = 0;
-			size += Serialization.StorageSpaceString(formulaContents);
-			size += Serialization.STORAGE_SPACE_INT; // Size of the fieldType count value
+			size += ZENVORIA.Util.Serialization.StorageSpaceString(formulaContents);
+			size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT; // Size of the fieldType count value
 			FormulaContext.GameField[] types = fieldTypes.ToArray();
-			size += Serialization.STORAGE_SPACE_INT * types.Length; // Size of all fieldTypes
+			size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT * types.Length; // Size of all fieldTypes
 			return size;
 		}
 

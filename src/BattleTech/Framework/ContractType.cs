@@ -11,6 +11,7 @@ namespace BattleTech.Framework
     public enum ContractType
     {
         INVALID_UNSET,                      //Zero ensures there is a definitively invalid value
+        NotSet = INVALID_UNSET,
         SimpleSkirmish = 1,
         TwoStageSkirmish = 2,
         SimpleBattle = 3,

@@ -151,7 +151,7 @@ namespace BattleTech.Framework {
 
         public override int Size() {
             int size = base.Size();
-            size += Serialization.StorageSpaceEnum<IssueAIOrderTo>(this.applyThisTo);
+            size += ZENVORIA.Util.Serialization.StorageSpaceEnum<IssueAIOrderTo>(this.applyThisTo);
             size += this.requiredTags.Size();
             return size;
         }

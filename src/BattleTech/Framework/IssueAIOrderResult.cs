@@ -125,7 +125,7 @@ namespace BattleTech.Framework {
 
         public override int Size() {
             int size = base.Size();
-            size += Serialization.StorageSpaceEnum<IssueAIOrderTo>(this.issueAIOrderTo);
+            size += ZENVORIA.Util.Serialization.StorageSpaceEnum<IssueAIOrderTo>(this.issueAIOrderTo);
             size += this.requiredReceiverTags.Size();
             size += this.aiOrder.Size();
             return size;

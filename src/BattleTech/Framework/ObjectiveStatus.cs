@@ -13,6 +13,7 @@ namespace BattleTech.Framework
         Ignored,
         Succeeded,
         Failed,
-        Hidden
+        Hidden,
+        Pending
     }
 }

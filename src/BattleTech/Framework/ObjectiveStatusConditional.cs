@@ -68,7 +68,7 @@ namespace BattleTech.Framework
             // Counts the objective first and then the enum, matching the order of Save and Load.
             int num = 0;
             num += objective.Size();
-            num += Serialization.StorageSpaceEnum<ObjectiveStatusEvaluationType>(objectiveStatus);
+            num += ZENVORIA.Util.Serialization.StorageSpaceEnum<ObjectiveStatusEvaluationType>(objectiveStatus);
             return num;
         }
 
@@ -204,8 +204,8 @@ namespace BattleTech.Framework
             // Size, Save and Load cover whichMustBeTrue and then objectiveList. The array is
             // written with false and read back as a uniform array, so all three must change
             // together.
-            num += Serialization.StorageSpaceEnum<LogicEvaluation>(whichMustBeTrue);
-            num += Serialization.StorageSpaceArray<ObjectiveStatusEvaluation>(objectiveList, false);
+            num += ZENVORIA.Util.Serialization.StorageSpaceEnum<LogicEvaluation>(whichMustBeTrue);
+            num += ZENVORIA.Util.Serialization.StorageSpaceArray<ObjectiveStatusEvaluation>(objectiveList, false);
 
             return num;
         }

@@ -14,5 +14,6 @@ namespace BattleTech.Framework
         Success,
         Failed,
         NotInProgress,
+        Unset = INVALID_UNSET,
     }
 }

@@ -107,7 +107,7 @@ namespace BattleTech.Framework
       size += exactRegion.Size();
       size += regionTagSet.Size();
       size += actingUnitTagSet.Size();
-      size += Serialization.StorageSpaceEnum<RegionMovementType>(regionMovementType);
+      size += ZENVORIA.Util.Serialization.StorageSpaceEnum<RegionMovementType>(regionMovementType);
       return size;
     }//Size
 

@@ -12,5 +12,6 @@ namespace BattleTech.Framework
         AllOccupy,
         NoneOccupy,
         SomeOccupy,
+        Unset = INVALID_UNSET,
     }
 }

@@ -115,8 +115,8 @@ namespace BattleTech.Framework
         {
             var size = 0;
             size += this.destination.Size();
-            size += Serialization.StorageSpaceString(sourceGuid);
-            size += Serialization.STORAGE_SPACE_INT; //  signalType,
+            size += ZENVORIA.Util.Serialization.StorageSpaceString(sourceGuid);
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT; //  signalType,
             return size;
         }
 

@@ -42,7 +42,7 @@ namespace BattleTech.Framework
         {
             var size = 0;
             // The count prefix written by Save.
-            size += Serialization.STORAGE_SPACE_INT;
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
             for (int i = 0; i < Count; i++) size += this[i].Size();
             return size;
         }

@@ -203,10 +203,10 @@ namespace BattleTech.Framework
         public override int Size()
         {
             var size = base.Size();
-            size += Serialization.STORAGE_SPACE_BOOL; // onlyTriggerOnce,
-            size += Serialization.STORAGE_SPACE_BOOL; // triggered,
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL; // onlyTriggerOnce,
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL; // triggered,
             size += Serialization.StorageSpaceEnum(this.inputMessage);
-            size += Serialization.STORAGE_SPACE_BOOL; // conditional wrapper nullCheck
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL; // conditional wrapper nullCheck
             if (this.conditionalbox != null) size += this.conditionalbox.Size();
             return size;
         }

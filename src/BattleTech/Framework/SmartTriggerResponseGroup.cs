@@ -91,7 +91,7 @@ namespace BattleTech.Framework
         public int Size()
         {
             var size = 0;
-            size += Serialization.STORAGE_SPACE_INT; // count
+            size += ZENVORIA.Util.Serialization.STORAGE_SPACE_INT; // count
             for (int i = 0; i < this.triggerList.Count; i++) size += this.triggerList[i].Size();
             return size;
         }

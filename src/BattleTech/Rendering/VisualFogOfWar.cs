@@ -182,7 +182,7 @@ namespace BattleTech.Rendering {
             
 
             // The grid overlay is hidden only while a screenshot runs in state none.
-            if (BTScreenShot.screenshotInProgress && BTScreenShot.state == BTScreenShot.screenshotState.none) {
+            if (BTScreenShot.screenshotInProgress && BTScreenShot.state == BTScreenShot.ScreenshotState.NoUI) {
                 debugShowFogTexture = false;
             }
 

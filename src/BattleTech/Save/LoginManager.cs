@@ -7,7 +7,7 @@ using BattleTech.Common.Events;
 using BattleTech.Common.Messages;
 using BattleTech.Save;
 using BattleTech.Save.Profiles;
-using BattleTech.Network.Services.BattleTechAPI;
+using static BattleTech.Network.Services.BattleTechAPI;
 
 namespace BattleTech.Save
 {

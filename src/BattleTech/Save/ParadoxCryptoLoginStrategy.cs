@@ -1,6 +1,6 @@
 using BattleTech.Common.Events;
 using BattleTech.Network.Services;
-using BattleTech.Network.Services.BattleTechAPI;
+using static BattleTech.Network.Services.BattleTechAPI;
 using BattleTech.Network.Services.Types;
 using BattleTech.Save.Profiles;
 using System;

@@ -1,5 +1,4 @@
 using BattleTech.Common.Models;
-using ZENVORIA.UI;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -30,7 +30,11 @@ namespace BattleTech.UI
         Highlighted,
         Pressed,
         Unavailable,
-        Disabled
+        Disabled,
+        // Other names callers use for the six states above.
+        Normal = Enabled,
+        Locked = Unavailable,
+        ScreenDisabled = Unavailable
     }
 
     public enum ButtonType_DEPRECATED

@@ -1,11 +1,10 @@
 using BattleTech;
-using BattleTech.Rendering.UrbanWarfare;
 using BattleTech.UI.Tooltips;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Video;
-using BattleTech.TurnEvent;
+using static BattleTech.TurnEvent;
 using BattleTech.Save;
 using BattleTech.Save.Core;
 using BattleTech.Save.Test;

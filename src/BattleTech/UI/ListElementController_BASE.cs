@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using Localize;
-using IRBTModUtils;
 using BattleTech.Data;
 using BattleTech.UI.Tooltips;
 using SVGImporter;

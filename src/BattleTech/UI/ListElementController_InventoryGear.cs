@@ -1,16 +1,12 @@
 using System.Linq;
-using Harmony;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using HarmonyPatch = Harmony.HarmonyPatch;
 using Localize;
 using ZENVORIA.Collections;
 using BattleTech.Data;
 using BattleTech.UI.TMProWrapper;
-using IRBTModUtils;
-using IngameDebugConsole;
 
 namespace BattleTech.UI
 {

@@ -65,7 +65,7 @@ namespace BattleTech.UI
         public override void SetupLook(InventoryItemElement_NotListView theWidget)
         {
             
-            theWidget.ItemType = BattleTech.UI.MechLabDraggableItemType.SalvageWeapon;
+            theWidget.ItemType = BattleTech.MechLabDraggableItemType.SalvageWeapon;
 
             if (theWidget != null)
             {

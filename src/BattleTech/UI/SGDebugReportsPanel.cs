@@ -1,9 +1,7 @@
 using BattleTech;
 using ZENVORIA;
-using ZENVORIA.Localization;
 using ZENVORIA.Util;
 using Newtonsoft.Json;
-using NGettext;
 using System;
 using System.Collections.Generic;
 using System.IO;

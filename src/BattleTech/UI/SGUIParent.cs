@@ -1,4 +1,3 @@
-using Harmony;
 using UnityEngine;
 
 namespace BattleTech.UI

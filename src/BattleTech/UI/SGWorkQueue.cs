@@ -1,16 +1,15 @@
 using System.Collections.Generic;
 using BattleTech;
-using BattleTech.data;
+using BattleTech.Data;
 using BattleTech.Framework;
 using BattleTech.UI;
 using DG.Tweening;
-using Harmony;
 using SVGImporter;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using WorkOrderEntry = BattleTech.UI.WorkOrderEntry;
+using WorkOrderEntry = BattleTech.WorkOrderEntry;
 
 namespace BattleTech.UI
 {

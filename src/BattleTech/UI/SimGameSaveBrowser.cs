@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BattleTech;
+using BattleTech.Save.SaveGameStructure;
 using BattleTech.UI.Tooltips;
 using ZENVORIA;
 using UnityEngine;

@@ -64,4 +64,76 @@ namespace BattleTech.UI
             set;
         }
     }
+
+    /// <summary>
+    /// A dropdown of text options: SetSelectedItem picks one (out-of-range indexes are ignored)
+    /// and raises ValueSelectionChanged when the choice changes.
+    /// </summary>
+    public class ZENVORIADropdown : MonoBehaviour, IHBSDropdown
+    {
+        private readonly System.Collections.Generic.List<ZENVORIADropdownOptionData> options = new System.Collections.Generic.List<ZENVORIADropdownOptionData>();
+        private int selectedIndex = -1;
+        private bool dropdownVisible;
+
+        public UnityEvent ValueSelectionChanged = new UnityEvent();
+
+        public int SelectedIndex
+        {
+            get { return this.selectedIndex; }
+        }
+
+        public ZENVORIADropdownOptionData SelectedOption
+        {
+            get { return this.selectedIndex >= 0 && this.selectedIndex < this.options.Count ? this.options[this.selectedIndex] : null; }
+        }
+
+        public System.Collections.Generic.List<ZENVORIADropdownOptionData> Options
+        {
+            get { return new System.Collections.Generic.List<ZENVORIADropdownOptionData>(this.options); }
+        }
+
+        public bool DropdownVisible
+        {
+            get { return this.dropdownVisible; }
+        }
+
+        public void Clear()
+        {
+            this.options.Clear();
+            this.selectedIndex = -1;
+        }
+
+        public void AddRange(System.Collections.Generic.IEnumerable<string> texts)
+        {
+            foreach (string text in texts)
+            {
+                this.options.Add(new ZENVORIADropdownOptionData(text));
+            }
+        }
+
+        public void AddRange(System.Collections.Generic.IEnumerable<ZENVORIADropdownOptionData> items)
+        {
+            this.options.AddRange(items);
+        }
+
+        public void SetSelectedItem(int index)
+        {
+            if (index < 0 || index >= this.options.Count || index == this.selectedIndex)
+            {
+                return;
+            }
+            this.selectedIndex = index;
+            this.ValueSelectionChanged.Invoke();
+        }
+
+        public void ShowDropdown()
+        {
+            this.dropdownVisible = true;
+        }
+
+        public void HideDropdown()
+        {
+            this.dropdownVisible = false;
+        }
+    }
 }

@@ -642,7 +642,7 @@ namespace ZENVORIA.Collections
             if (other == null)
                 throw new ArgumentNullException("other");
             // The capacity is at least 10.
-            var arr = new List<string>(Math.Max(10, items == null ? 0 : items.Length));
+            var arr = new List<string>(System.Math.Max(10, items == null ? 0 : items.Length));
             foreach (var x in other)
             {
                 if (Contains(x))

@@ -8,7 +8,7 @@ namespace ZENVORIA.Extensions
 		/// <summary>
 		/// From answer at: http://stackoverflow.com/questions/2067121/does-c-sharp-have-a-native-unit-sphere-random-point-method
 		/// </summary>
-		public static Vector3 NextOnUnitSphere(this Random r)
+		public static Vector3 NextOnUnitSphere(this System.Random r)
 		{
 			float u = (float)r.NextDouble();
 			float v = (float)r.NextDouble();
@@ -19,7 +19,7 @@ namespace ZENVORIA.Extensions
 
 			return new Vector3(Mathf.Cos(lambda) * Mathf.Sin(phi), Mathf.Sin(lambda) * Mathf.Sin(phi), Mathf.Cos(phi));
 		}
-		public static Vector2 NextOnUnitCircle(this Random r)
+		public static Vector2 NextOnUnitCircle(this System.Random r)
 		{
 			float angle = (float)r.NextDouble() * 2f * Mathf.PI;
 			return new Vector2(Mathf.Cos(angle), Mathf.Sin(angle));

@@ -3,7 +3,8 @@ using UnityEngine;
 namespace ZENVORIA.Pooling {
 	public enum GameObjectPoolLifetime {
 		OneShot,
-		Management
+		Management,
+		Scene
 	}
 
 	/// <summary>

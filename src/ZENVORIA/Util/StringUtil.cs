@@ -36,5 +36,22 @@ namespace ZENVORIA.Util
 				return input.Substring(index + 1, input.Length - (index + 1));
 			}
 		}
+
+		/// <summary>
+		/// The value as one CSV field: quoted, with its quotes doubled, when it holds a comma, quote
+		/// or line break; otherwise unchanged. Null gives an empty field.
+		/// </summary>
+		public static string CSVSafeString(string value)
+		{
+			if (string.IsNullOrEmpty(value))
+			{
+				return string.Empty;
+			}
+			if (value.IndexOfAny(new char[] { ',', '"', '\n', '\r' }) < 0)
+			{
+				return value;
+			}
+			return "\"" + value.Replace("\"", "\"\"") + "\"";
+		}
 	}
 }

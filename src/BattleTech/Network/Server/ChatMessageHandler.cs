@@ -1,7 +1,7 @@
 namespace BattleTech.Network.Server;
 
 using Models.Messages;
-using Network.Services.BattleTechAPI;
+using static Network.Services.BattleTechAPI;
 using Sessions;
 
 public class ChatMessageHandler : INetworkMessageHandler

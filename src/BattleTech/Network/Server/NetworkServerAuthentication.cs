@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using BattleTech.Network.Common;
 using BattleTech.Network.Models;
 using BattleTech.Network.Server.Sessions;
 

@@ -34,6 +34,8 @@ namespace BattleTech.Network.Services
             get { return _pipeline; }
         }
 
+        protected static string BuildTag => Environment.GetEnvironmentVariable("BT_BUILD_TAG") ?? "Release";
+
         protected bool HasServers
         {
             get { return _serverPool.HasServers(); }

@@ -182,6 +182,8 @@ namespace BattleTech.Network.Services
         {
             // Any BuildTag other than exactly "Release" selects the sandbox base URI. The match is
             // case-sensitive, and null also falls to default.
+            Uri setting = ServicesServerPool.GetSettingUri(ServicesServerPool.ACCOUNT_URL_SETTING);
+            if (setting != null) return setting;
             switch (BuildTag)
             {
                 case "Release":

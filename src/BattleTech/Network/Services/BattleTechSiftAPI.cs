@@ -50,7 +50,7 @@ namespace BattleTech.Network.Services
 
         protected override Uri GetBaseRouteUri()
         {
-            return new Uri(@"https://studio.sift.example");
+            return ServicesServerPool.GetSettingUri(ServicesServerPool.MODERATION_URL_SETTING) ?? new Uri(@"https://studio.sift.example");
         }
 
         /// <summary>

@@ -225,6 +225,8 @@ namespace BattleTech.Network.Services
 
         Uri GetParadoxAPIURI()
         {
+            Uri setting = ServicesServerPool.GetSettingUri(ServicesServerPool.ANALYTICS_URL_SETTING);
+            if (setting != null) return setting;
             switch (BuildTag)
             {
                 case "Release":

@@ -9,11 +9,11 @@ using System.Text.RegularExpressions;
 
 using fastJSON;
 
-using BTPostProcess;
-using GlobalAdjustments;
-using BTSunlight;
-using WeatherController;
-using SkyScattering;
+using static BattleTech.Rendering.BTPostProcess;
+using static BattleTech.Rendering.GlobalAdjustments;
+using static BattleTech.Rendering.BTSunlight;
+using static BattleTech.Rendering.WeatherController;
+using static BattleTech.Rendering.SkyScattering;
 
 namespace BattleTech.Rendering.Mood
 {

@@ -6,6 +6,7 @@ namespace BattleTech.Save.Core
     public enum SaveManagerResult
     {
         OK,
+        SUCCESS = OK,
         ERROR,
         BUSY
     }

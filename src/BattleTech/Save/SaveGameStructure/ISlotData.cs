@@ -1,4 +1,5 @@
 using System;
+using BattleTech.Save.SimGameStructure;
 
 namespace BattleTech.Save.SaveGameStructure
 {

@@ -218,7 +218,7 @@ namespace ZENVORIA.Scripting.Reflection {
 		/// segment, with obj left as the object that owns it. Overloaded names use whichever member
 		/// GetMember lists first.
 		/// </summary>
-		public static MemberInfo TraverseMembers(ref Object obj, String name) {
+		public static MemberInfo TraverseMembers(ref System.Object obj, String name) {
 			MemberInfo member = null;
 			String[] names = name.Split(DOT);
 			foreach(String part in names) {

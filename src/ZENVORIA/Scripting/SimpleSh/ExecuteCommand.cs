@@ -1,6 +1,7 @@
 using System.Reflection;
 
 using ZENVORIA.Scripting.Reflection;
+using MethodInvoker = ZENVORIA.Scripting.Reflection.MethodInvoker;
 
 namespace ZENVORIA.Scripting.SimpleSh {
 	public class ExecuteCommand : IEvaluable {

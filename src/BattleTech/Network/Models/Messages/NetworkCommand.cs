@@ -18,6 +18,8 @@ namespace BattleTech.Network.Models.Messages
 		MissionEnding,
 		ForceTurnDelay,
 		BeginGame,
-		Shutdown
+		Shutdown,
+		Menu,
+		Connect
 	}
 }

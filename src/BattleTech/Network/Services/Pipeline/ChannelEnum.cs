@@ -17,6 +17,9 @@ namespace BattleTech.Network.Services.Pipeline
         Channel8 = 9,
         Channel9 = 10,
         PlayByPostRead = 11,
-        PlayByPostSend = 12
+        PlayByPostSend = 12,
+        Paradox = 13,
+        Authoritative1 = 14,
+        Discardable1 = 15
     }
 }

@@ -2,7 +2,6 @@ using UnityEngine;
 using ZENVORIA.Collections;
 using ZENVORIA.Logging;
 using System.Collections.Generic;
-using Mono.Data.Sqlite;
 using BattleTech.Data;
 
 namespace BattleTechApp.Assets.Scripts.BattleTech.Encounter

@@ -1,0 +1,8 @@
+/// <summary>
+/// Lines of mission m100: none are listed in the dialog lookups, so the group is empty.
+/// </summary>
+[WwiseSwitchList]
+[WwiseManagedEnum]
+public enum AudioSwitch_dialog_lines_m100
+{
+}

@@ -1,0 +1,10 @@
+namespace BattleTech
+{
+    /// <summary>
+    /// Active abilities the AI can order (see ActiveAbilityOrderInfo).
+    /// </summary>
+    public enum ActiveAbilityID
+    {
+        SensorLock
+    }
+}

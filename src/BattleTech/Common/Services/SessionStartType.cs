@@ -1,0 +1,12 @@
+namespace BattleTech.Common.Services
+{
+    public enum SessionStartType
+    {
+        GameStarted
+    }
+
+    public enum SessionEndType
+    {
+        GameEnded
+    }
+}

@@ -1,0 +1,120 @@
+namespace BattleTech
+{
+    /// <summary>
+    /// The running game's state, made by UnityGameInstance: the message hub and the current combat.
+    /// </summary>
+    public class GameInstance
+    {
+        public GameInstance()
+        {
+            this.MessageCenter = new MessageCenter();
+            this.DataManager = new BattleTech.Data.DataManager(this.MessageCenter);
+            this.SaveManager = new BattleTech.Save.SaveManager(this.MessageCenter);
+            this.ProfileManager = new BattleTech.Save.ProfileManager(this.MessageCenter);
+            this.ApplicationConstants = ApplicationConstants.CreateFromSaved(this);
+            this.MechStatisticsConstants = MechStatisticsConstantsDef.CreateFromSaved(this);
+        }
+
+        private GameContext defaultContext;
+
+        public ApplicationConstants ApplicationConstants { get; private set; }
+
+        public MechStatisticsConstantsDef MechStatisticsConstants { get; private set; }
+
+        /// <summary>
+        /// True while a network game session is running.
+        /// </summary>
+        public bool IsMultiplayer
+        {
+            get { return this.NetworkGameInstance != null && this.NetworkGameInstance.IsNetworkGameActive(); }
+        }
+
+        /// <summary>
+        /// The context texts and tags are resolved in: the career's when one runs, else one that
+        /// holds only the data manager.
+        /// </summary>
+        public GameContext GetActiveContext()
+        {
+            if (this.Simulation != null && this.Simulation.Context != null)
+            {
+                return this.Simulation.Context;
+            }
+            if (this.defaultContext == null)
+            {
+                this.defaultContext = new GameContext();
+            }
+            this.defaultContext.SetObject(GameContextObjectTagEnum.DataManager, this.DataManager);
+            return this.defaultContext;
+        }
+
+        public MessageCenter MessageCenter { get; private set; }
+
+        public BattleTech.Data.DataManager DataManager { get; private set; }
+
+        public BattleTech.Save.SaveManager SaveManager { get; private set; }
+
+        /// <summary>
+        /// One frame of the game's services: loads, save IO, profiles.
+        /// </summary>
+        public void Update(float deltaTime)
+        {
+            this.DataManager.Update(deltaTime);
+            this.SaveManager.Update();
+            this.ProfileManager.Update();
+        }
+
+        /// <summary>
+        /// Continues a saved game: a campaign save gets a new SimGameState, which queues the
+        /// career's data and is rebuilt from the save's SimGameSave (Rehydrate) once the
+        /// DataManager has loaded it (at once when nothing is left to load); a combat saved with it
+        /// becomes the combat in progress.
+        /// </summary>
+        public void Load(BattleTech.Save.GameInstanceSave save)
+        {
+            if (save == null)
+            {
+                throw new System.ArgumentNullException("save");
+            }
+            if (save.SimGameSave != null)
+            {
+                BattleTech.Save.SimGameStructure.SimGameSave simGameSave = save.SimGameSave;
+                SimGameState simulation = new SimGameState(this, this.DataManager);
+                bool rehydrated = false;
+                System.Func<MessageCenterMessage, bool> rehydrate = delegate (MessageCenterMessage message)
+                {
+                    if (!rehydrated)
+                    {
+                        rehydrated = true;
+                        simulation.Rehydrate(simGameSave);
+                    }
+                    return true;
+                };
+                // Subscribed before the loads start: defs already cached may complete at once.
+                this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerLoadCompleteMessage, rehydrate);
+                simulation.RequestCareerData();
+                this.DataManager.ProcessRequests();
+                if (!this.DataManager.IsLoading)
+                {
+                    rehydrate(null);
+                }
+            }
+            if (save.CombatGameState != null)
+            {
+                this.Combat = save.CombatGameState;
+            }
+        }
+
+        /// <summary>
+        /// The combat in progress, or null.
+        /// </summary>
+        public CombatGameState Combat { get; set; }
+
+        public SimGameState Simulation { get; set; }
+
+        public BattleTech.Network.Client.NetworkGameInstance NetworkGameInstance { get; set; }
+
+        public BattleTech.Network.Server.NetworkServerManager NetworkServerManager { get; set; }
+
+        public BattleTech.Save.ProfileManager ProfileManager { get; set; }
+    }
+}

@@ -1,0 +1,61 @@
+using BattleTech.Network.Models.Messages;
+
+namespace BattleTech.Network.Client
+{
+    /// <summary>
+    /// The lobby and match commands a client sends to its game server.
+    /// </summary>
+    public class NetworkGameAPI
+    {
+        private readonly ConnectionController connectionController;
+
+        public NetworkGameAPI(ConnectionController connectionController)
+        {
+            this.connectionController = connectionController;
+        }
+
+        public bool SendCommand(NetworkCommand command, string payload = null)
+        {
+            GameCommandNetworkMessage message = this.connectionController.CreateMessage<GameCommandNetworkMessage>();
+            message.CommandRequest = command;
+            message.Payload = payload;
+            return this.connectionController.SendMessage(message);
+        }
+
+        public bool SendLobbyReady(bool isReady)
+        {
+            return SendCommand(isReady ? NetworkCommand.LobbyReady : NetworkCommand.LobbyNotReady);
+        }
+
+        public bool SendMatchLoaded()
+        {
+            return SendCommand(NetworkCommand.MatchLoaded);
+        }
+
+        public bool SendMatchEnding()
+        {
+            return SendCommand(NetworkCommand.MissionEnding);
+        }
+
+        public bool SendBeginGame()
+        {
+            return SendCommand(NetworkCommand.BeginGame);
+        }
+
+        public bool SendChat(string senderName, string text)
+        {
+            ChatNetworkMessage message = this.connectionController.CreateMessage<ChatNetworkMessage>();
+            message.SenderName = senderName;
+            message.Message = text;
+            message.TimeStamp = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            return this.connectionController.SendMessage(message);
+        }
+
+        public bool SendLeave(string reason)
+        {
+            LeaveGameNetworkMessage message = this.connectionController.CreateMessage<LeaveGameNetworkMessage>();
+            message.Reason = reason;
+            return this.connectionController.SendMessage(message);
+        }
+    }
+}

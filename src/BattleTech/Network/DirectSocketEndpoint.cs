@@ -1,0 +1,553 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using BattleTech.Common.Models;
+using BattleTech.Network.Models;
+using BattleTech.Serialization;
+using Newtonsoft.Json;
+using ZENVORIA.Logging;
+
+namespace BattleTech.Network
+{
+    /// <summary>
+    /// An endpoint on the machine's sockets, for two processes: connections over TCP (frames of a
+    /// kind byte, a 4-byte length and the bytes), game discovery over UDP on the same port number.
+    /// A listening endpoint binds 127.0.0.1 (or the address given); port 0 takes a free port (see
+    /// Port after Start). Socket threads only queue what arrives; handshakes are approved, and
+    /// connection events published, on the thread that calls ReadMessage.
+    /// </summary>
+    public class DirectSocketEndpoint : ISocketEndpoint
+    {
+        private const byte FRAME_HAIL = 1;
+        private const byte FRAME_HAIL_RESPONSE = 2;
+        private const byte FRAME_DATA = 3;
+        private const byte FRAME_DISCONNECT = 4;
+        private const int MAX_FRAME = 64 * 1024 * 1024;
+        private const int DISCOVERY_WAIT_MS = 500;
+
+        private static readonly ILog logger = Logger.GetLogger("Network.Direct");
+        private static long nextConnectionID = 1;
+
+        private readonly MessageCenter messageCenter;
+        private readonly IPAddress address;
+        private readonly bool listen;
+        private readonly ConcurrentQueue<SocketMessage> inbox = new ConcurrentQueue<SocketMessage>();
+        private readonly ConcurrentQueue<Action> pending = new ConcurrentQueue<Action>();
+        private readonly Dictionary<long, Peer> connections = new Dictionary<long, Peer>();
+        private readonly List<SocketConnection> peers = new List<SocketConnection>();
+        private IAuthenticationHandler authenticationHandler;
+        private NetworkGameInfo serverInfo;
+        private TcpListener listener;
+        private UdpClient discovery;
+        private volatile bool running;
+
+        private class Peer
+        {
+            public SocketConnection Connection;
+            public TcpClient Client;
+            public NetworkStream Stream;
+            public readonly object WriteLock = new object();
+            public Action<byte[]> HailCallback;
+            public bool Closed;
+        }
+
+        public DirectSocketEndpoint(MessageCenter messageCenter, int port = NetworkConstants.SERVER_PORT, bool listen = false, IPAddress address = null)
+        {
+            this.messageCenter = messageCenter;
+            this.Port = port;
+            this.listen = listen;
+            this.address = address ?? IPAddress.Loopback;
+            this.UniqueIdentifier = "direct-" + Guid.NewGuid().ToString("N");
+        }
+
+        public int Port { get; private set; }
+
+        public string UniqueIdentifier { get; private set; }
+
+        public List<SocketConnection> Peers
+        {
+            get { return this.peers; }
+        }
+
+        public bool AcceptingConnections
+        {
+            get { return this.listen && this.running; }
+        }
+
+        public bool IsRunning
+        {
+            get { return this.running; }
+        }
+
+        public void Start()
+        {
+            if (this.running)
+            {
+                return;
+            }
+            this.running = true;
+            if (!this.listen)
+            {
+                return;
+            }
+            this.listener = new TcpListener(this.address, this.Port);
+            this.listener.Start();
+            this.Port = ((IPEndPoint)this.listener.LocalEndpoint).Port;
+            this.discovery = new UdpClient(new IPEndPoint(this.address, this.Port));
+            StartThread(AcceptLoop, "direct-accept");
+            StartThread(DiscoveryLoop, "direct-discovery");
+        }
+
+        public void SetAuthenticationHandler(IAuthenticationHandler authenticationHandler)
+        {
+            this.authenticationHandler = authenticationHandler;
+        }
+
+        public void RegisterServer(NetworkGameInfo serverInfo)
+        {
+            this.serverInfo = serverInfo;
+        }
+
+        ///// DISCOVERY (UDP) /////
+
+        private void DiscoveryLoop()
+        {
+            while (this.running)
+            {
+                try
+                {
+                    IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                    byte[] data = this.discovery.Receive(ref from);
+                    if (data.Length > 0 && data[0] == (byte)LidgrenUnconnectedData.Ping && this.serverInfo != null)
+                    {
+                        SendDiscoveryResponse(from, this.serverInfo);
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Asks the server port of this machine for its game; the answers arrive as DiscoveryResponse
+        /// messages (the game info as JSON) within half a second.
+        /// </summary>
+        public void DiscoverGames()
+        {
+            var target = new IPEndPoint(this.address, this.Port);
+            StartThread(() =>
+            {
+                using (var udp = new UdpClient(new IPEndPoint(this.address, 0)))
+                {
+                    udp.Client.ReceiveTimeout = DISCOVERY_WAIT_MS;
+                    udp.Send(new[] { (byte)LidgrenUnconnectedData.Ping }, 1, target);
+                    try
+                    {
+                        while (true)
+                        {
+                            IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                            byte[] data = udp.Receive(ref from);
+                            if (data.Length > 1 && data[0] == (byte)LidgrenUnconnectedData.Pong)
+                            {
+                                byte[] payload = new byte[data.Length - 1];
+                                Array.Copy(data, 1, payload, 0, payload.Length);
+                                this.inbox.Enqueue(new SocketMessage(SocketMessageType.DiscoveryResponse, null, payload) { RemoteEndPoint = from.ToString() });
+                            }
+                        }
+                    }
+                    catch (SocketException)
+                    {
+                    }
+                }
+            }, "direct-discover");
+        }
+
+        public void SendDiscoveryResponse(IPEndPoint endpoint, NetworkGameInfo gameInfo)
+        {
+            byte[] json = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(gameInfo));
+            byte[] data = new byte[json.Length + 1];
+            data[0] = (byte)LidgrenUnconnectedData.Pong;
+            Array.Copy(json, 0, data, 1, json.Length);
+            using (var udp = new UdpClient(new IPEndPoint(this.address, 0)))
+            {
+                udp.Send(data, data.Length, endpoint);
+            }
+        }
+
+        ///// CONNECTIONS (TCP) /////
+
+        private void AcceptLoop()
+        {
+            while (this.running)
+            {
+                TcpClient client;
+                try
+                {
+                    client = this.listener.AcceptTcpClient();
+                }
+                catch (SocketException)
+                {
+                    continue;
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+                catch (InvalidOperationException)
+                {
+                    return;
+                }
+                client.NoDelay = true;
+                var peer = new Peer
+                {
+                    Client = client,
+                    Stream = client.GetStream(),
+                    Connection = new SocketConnection
+                    {
+                        ID = NewConnectionID(),
+                        EndPoint = client.Client.RemoteEndPoint.ToString(),
+                        IPEndPoint = client.Client.RemoteEndPoint as IPEndPoint,
+                        Socket = this,
+                        IsClient = false,
+                        Status = SocketConnectionStatus.Connecting
+                    }
+                };
+                StartThread(() => ReadLoop(peer), "direct-read");
+            }
+        }
+
+        public SocketConnection Connect(IPEndPoint endpoint, NetworkGameInfo targetServer, object outgoingHail = null, Action<byte[]> remoteHailCallback = null)
+        {
+            if (endpoint == null)
+            {
+                endpoint = new IPEndPoint(targetServer != null && !string.IsNullOrEmpty(targetServer.Host) ? IPAddress.Parse(targetServer.Host) : this.address,
+                    targetServer != null && targetServer.Port != 0 ? targetServer.Port : this.Port);
+            }
+            var connection = new SocketConnection
+            {
+                ID = NewConnectionID(),
+                EndPoint = endpoint.ToString(),
+                IPEndPoint = endpoint,
+                Socket = this,
+                IsClient = true,
+                Status = SocketConnectionStatus.Connecting
+            };
+            this.running = true;
+            var client = new TcpClient(endpoint.AddressFamily);
+            try
+            {
+                client.NoDelay = true;
+                client.Connect(endpoint);
+            }
+            catch (SocketException e)
+            {
+                client.Dispose();
+                connection.Status = SocketConnectionStatus.Disconnected;
+                this.pending.Enqueue(() => Publish(NetworkEventType.ConnectionFailed, connection, "Could not connect to " + endpoint + ": " + e.Message));
+                return connection;
+            }
+            var peer = new Peer { Client = client, Stream = client.GetStream(), Connection = connection, HailCallback = remoteHailCallback };
+            lock (this.connections)
+            {
+                this.connections[connection.ID] = peer;
+            }
+            byte[] hail = outgoingHail == null ? new byte[0] : Serializer.Serialize(outgoingHail, SerializationTarget.Networking, TargetMaskOperation.HAS_ANY);
+            WriteFrame(peer, FRAME_HAIL, hail);
+            StartThread(() => ReadLoop(peer), "direct-read");
+            return connection;
+        }
+
+        private void ReadLoop(Peer peer)
+        {
+            try
+            {
+                while (true)
+                {
+                    int kind = peer.Stream.ReadByte();
+                    if (kind < 0)
+                    {
+                        break;
+                    }
+                    byte[] header = ReadExactly(peer.Stream, 4);
+                    int length = BitConverter.ToInt32(header, 0);
+                    if (length < 0 || length > MAX_FRAME)
+                    {
+                        break;
+                    }
+                    byte[] payload = ReadExactly(peer.Stream, length);
+                    switch ((byte)kind)
+                    {
+                        case FRAME_HAIL:
+                            this.pending.Enqueue(() => Approve(peer, payload));
+                            break;
+                        case FRAME_HAIL_RESPONSE:
+                            this.pending.Enqueue(() => Answered(peer, payload));
+                            break;
+                        case FRAME_DATA:
+                            this.inbox.Enqueue(new SocketMessage(SocketMessageType.Data, peer.Connection, payload));
+                            break;
+                        case FRAME_DISCONNECT:
+                            this.pending.Enqueue(() => Drop(peer, Encoding.UTF8.GetString(payload), false));
+                            return;
+                    }
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            this.pending.Enqueue(() => Drop(peer, "The connection was lost.", false));
+        }
+
+        private void Approve(Peer peer, byte[] hail)
+        {
+            ConnectionHandshakeResponse response;
+            if (this.authenticationHandler == null)
+            {
+                response = new ConnectionHandshakeResponse { IsAccepted = true };
+            }
+            else
+            {
+                var handshake = hail.Length == 0 ? new ConnectionHandshake() : Serializer.Deserialize<ConnectionHandshake>(hail, SerializationTarget.Networking);
+                response = this.authenticationHandler.HandleApprovalRequest(handshake, this, peer.Connection);
+            }
+            WriteFrame(peer, FRAME_HAIL_RESPONSE, Serializer.Serialize(response, SerializationTarget.Networking, TargetMaskOperation.HAS_ANY));
+            if (!response.IsAccepted)
+            {
+                Close(peer);
+                return;
+            }
+            peer.Connection.Status = SocketConnectionStatus.Connected;
+            lock (this.connections)
+            {
+                this.connections[peer.Connection.ID] = peer;
+            }
+            this.peers.Add(peer.Connection);
+            Publish(NetworkEventType.ClientConnected, peer.Connection, "Client connected");
+        }
+
+        private void Answered(Peer peer, byte[] responseBytes)
+        {
+            var response = Serializer.Deserialize<ConnectionHandshakeResponse>(responseBytes, SerializationTarget.Networking);
+            if (response.IsAccepted)
+            {
+                peer.Connection.Status = SocketConnectionStatus.Connected;
+                this.peers.Add(peer.Connection);
+            }
+            else
+            {
+                peer.Connection.Status = SocketConnectionStatus.Disconnected;
+            }
+            if (peer.HailCallback != null)
+            {
+                peer.HailCallback(responseBytes);
+            }
+            if (response.IsAccepted)
+            {
+                Publish(NetworkEventType.Connected, peer.Connection, "Connected");
+            }
+            else
+            {
+                Publish(NetworkEventType.ConnectionFailed, peer.Connection, response.Error);
+                Drop(peer, response.Error, true);
+            }
+        }
+
+        public void SendMessage(SocketConnection connection, byte[] message)
+        {
+            Peer peer = Find(connection);
+            if (peer == null)
+            {
+                logger.LogWarning("Direct send on an unknown connection");
+                return;
+            }
+            WriteFrame(peer, FRAME_DATA, message);
+        }
+
+        public SocketMessage ReadMessage()
+        {
+            Action action;
+            while (this.pending.TryDequeue(out action))
+            {
+                action();
+            }
+            SocketMessage message;
+            return this.inbox.TryDequeue(out message) ? message : null;
+        }
+
+        public bool IsConnected(SocketConnection connection)
+        {
+            Peer peer = Find(connection);
+            return peer != null && !peer.Closed && connection.Status == SocketConnectionStatus.Connected;
+        }
+
+        public void Disconnect(SocketConnection connection)
+        {
+            Peer peer = Find(connection);
+            if (peer == null)
+            {
+                return;
+            }
+            WriteFrame(peer, FRAME_DISCONNECT, Encoding.UTF8.GetBytes("Disconnected"));
+            Drop(peer, "Disconnected", true);
+        }
+
+        public void Kick(SocketConnection connection)
+        {
+            Peer peer = Find(connection);
+            if (peer == null)
+            {
+                return;
+            }
+            WriteFrame(peer, FRAME_DISCONNECT, Encoding.UTF8.GetBytes("You were removed from the game."));
+            Drop(peer, "Kicked", true);
+        }
+
+        public void ObliterateConnections()
+        {
+            List<Peer> all;
+            lock (this.connections)
+            {
+                all = new List<Peer>(this.connections.Values);
+            }
+            foreach (Peer peer in all)
+            {
+                Disconnect(peer.Connection);
+            }
+        }
+
+        public void Shutdown()
+        {
+            ObliterateConnections();
+            this.running = false;
+            if (this.listener != null)
+            {
+                this.listener.Stop();
+                this.listener = null;
+            }
+            if (this.discovery != null)
+            {
+                this.discovery.Dispose();
+                this.discovery = null;
+            }
+        }
+
+        private void Drop(Peer peer, string reason, bool local)
+        {
+            bool wasKnown;
+            lock (this.connections)
+            {
+                wasKnown = this.connections.Remove(peer.Connection.ID);
+            }
+            Close(peer);
+            bool wasConnected = this.peers.Remove(peer.Connection);
+            peer.Connection.Status = SocketConnectionStatus.Disconnected;
+            if (wasKnown && wasConnected)
+            {
+                Publish(peer.Connection.IsClient ? NetworkEventType.Disconnected : NetworkEventType.ClientDisconnected, peer.Connection, local ? reason : reason);
+            }
+        }
+
+        private Peer Find(SocketConnection connection)
+        {
+            if (connection == null)
+            {
+                return null;
+            }
+            lock (this.connections)
+            {
+                Peer peer;
+                return this.connections.TryGetValue(connection.ID, out peer) ? peer : null;
+            }
+        }
+
+        private static void Close(Peer peer)
+        {
+            if (peer.Closed)
+            {
+                return;
+            }
+            peer.Closed = true;
+            try
+            {
+                peer.Client.Close();
+            }
+            catch (SocketException)
+            {
+            }
+        }
+
+        private static void WriteFrame(Peer peer, byte kind, byte[] payload)
+        {
+            if (peer.Closed)
+            {
+                return;
+            }
+            payload = payload ?? new byte[0];
+            byte[] frame = new byte[5 + payload.Length];
+            frame[0] = kind;
+            Array.Copy(BitConverter.GetBytes(payload.Length), 0, frame, 1, 4);
+            Array.Copy(payload, 0, frame, 5, payload.Length);
+            lock (peer.WriteLock)
+            {
+                try
+                {
+                    peer.Stream.Write(frame, 0, frame.Length);
+                    peer.Stream.Flush();
+                }
+                catch (IOException)
+                {
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+            }
+        }
+
+        private static byte[] ReadExactly(Stream stream, int count)
+        {
+            byte[] buffer = new byte[count];
+            int read = 0;
+            while (read < count)
+            {
+                int n = stream.Read(buffer, read, count - read);
+                if (n <= 0)
+                {
+                    throw new IOException("Connection closed");
+                }
+                read += n;
+            }
+            return buffer;
+        }
+
+        private void Publish(NetworkEventType type, SocketConnection connection, string message)
+        {
+            if (this.messageCenter != null)
+            {
+                this.messageCenter.PublishMessage(new NetworkEventMessage { EventType = type, Connection = connection, Message = message });
+            }
+        }
+
+        private static void StartThread(ThreadStart start, string name)
+        {
+            new Thread(start) { IsBackground = true, Name = name }.Start();
+        }
+
+        private static long NewConnectionID()
+        {
+            return Interlocked.Increment(ref nextConnectionID);
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace BattleTech
+{
+    /// <summary>
+    /// A support aircraft strafes the line from positionA to positionB: every weapon of the
+    /// support unit attacks each living combatant within radius of that line, one attack per
+    /// target.
+    /// </summary>
+    public class StrafeSequence : SequenceBase
+    {
+        private readonly AbstractActor attacker;
+        private readonly Vector3 positionA;
+        private readonly Vector3 positionB;
+        private readonly float radius;
+        private bool done;
+
+        public StrafeSequence(AbstractActor attacker, Vector3 positionA, Vector3 positionB, float radius) : base(attacker.Combat)
+        {
+            this.attacker = attacker;
+            this.positionA = positionA;
+            this.positionB = positionB;
+            this.radius = radius;
+        }
+
+        public override bool IsComplete
+        {
+            get { return this.done; }
+        }
+
+        public override void OnUpdate()
+        {
+            base.OnUpdate();
+            if (this.done || this.IsPaused)
+            {
+                return;
+            }
+            List<ICombatant> targets = this.Combat.GetAllCombatants().FindAll(x => !x.IsDead && x != this.attacker && DistanceToSegment(x.CurrentPosition, this.positionA, this.positionB) <= this.radius);
+            Quaternion heading = Quaternion.LookRotation(this.positionB - this.positionA);
+            for (int i = 0; i < targets.Count; i++)
+            {
+                Vector3 attackPosition = ClosestPointOnSegment(targets[i].CurrentPosition, this.positionA, this.positionB);
+                AttackDirector.AttackSequence attack = this.Combat.AttackDirector.CreateAttackSequence(this.SequenceGUID, this.attacker, targets[i], attackPosition, heading, this.attacker.Weapons, MeleeAttackType.NotSet, 0, false);
+                this.Combat.AttackDirector.PerformAttack(attack);
+            }
+            this.done = true;
+        }
+
+        private static Vector3 ClosestPointOnSegment(Vector3 point, Vector3 a, Vector3 b)
+        {
+            Vector3 ab = b - a;
+            float lengthSq = ab.sqrMagnitude;
+            if (lengthSq < 0.0001f)
+            {
+                return a;
+            }
+            float t = Mathf.Clamp01(Vector3.Dot(point - a, ab) / lengthSq);
+            return a + ab * t;
+        }
+
+        private static float DistanceToSegment(Vector3 point, Vector3 a, Vector3 b)
+        {
+            Vector3 closest = ClosestPointOnSegment(point, a, b);
+            point.y = 0f;
+            closest.y = 0f;
+            return Vector3.Distance(point, closest);
+        }
+    }
+}

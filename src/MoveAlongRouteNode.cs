@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+using BattleTech;
+using UnityEngine;
+
+/// <summary>
+/// Moves the unit toward its lance's current route point. A unit within a hex of the point moves
+/// the lance on to the next point as the route's transit type says: a one-way route is completed
+/// at its last point (and the node fails, so the tree falls through), a circuit wraps around, a
+/// ping-pong route turns back at either end.
+/// </summary>
+class MoveAlongRouteNode : LeafBehaviorNode
+{
+    public MoveAlongRouteNode(string name, BehaviorTree tree, AbstractActor unit) : base(name, tree, unit)
+    {
+    }
+
+    protected override BehaviorTreeResults Tick()
+    {
+        if (unit.lance == null)
+        {
+            return new BehaviorTreeResults(BehaviorNodeState.Failure);
+        }
+        BehaviorVariableValue routeValue = tree.GetBehaviorVariableValue(BehaviorVariableName.String_RouteGUID);
+        if (routeValue == null)
+        {
+            return new BehaviorTreeResults(BehaviorNodeState.Failure);
+        }
+        RouteGameLogic route = RoutingUtil.FindRouteByGUID(tree, routeValue.StringVal);
+        if (route == null || route.routePointList == null || route.routePointList.Length == 0)
+        {
+            return new BehaviorTreeResults(BehaviorNodeState.Failure);
+        }
+
+        BehaviorVariableScope lanceVariables = unit.lance.BehaviorVariables;
+        BehaviorVariableValue targetValue = lanceVariables.GetVariable(BehaviorVariableName.Int_RouteTargetPoint);
+        BehaviorVariableValue forwardValue = lanceVariables.GetVariable(BehaviorVariableName.Bool_RouteFollowingForward);
+        int targetIndex = targetValue == null ? 0 : Mathf.Clamp(targetValue.IntVal, 0, route.routePointList.Length - 1);
+        bool forward = forwardValue == null || forwardValue.BoolVal;
+
+        Vector3 targetPoint = route.routePointList[targetIndex].Position;
+        float arrivalDistance = unit.Combat.HexGrid.HexWidth;
+        if (AIUtil.Get2DDistanceBetweenVector3s(unit.CurrentPosition, targetPoint) <= arrivalDistance)
+        {
+            int count = route.routePointList.Length;
+            int nextIndex = forward ? targetIndex + 1 : targetIndex - 1;
+            if (nextIndex < 0 || nextIndex >= count)
+            {
+                switch (route.routeTransitType)
+                {
+                    case RouteTransitType.Circuit:
+                        nextIndex = (nextIndex + count) % count;
+                        break;
+                    case RouteTransitType.PingPong:
+                        forward = !forward;
+                        nextIndex = count == 1 ? 0 : (forward ? targetIndex + 1 : targetIndex - 1);
+                        break;
+                    default:
+                        lanceVariables.SetVariable(BehaviorVariableName.Bool_RouteCompleted, new BehaviorVariableValue(true));
+                        LogAI("route completed", "AI.BehaviorNodes");
+                        return new BehaviorTreeResults(BehaviorNodeState.Failure);
+                }
+            }
+            targetIndex = nextIndex;
+            lanceVariables.SetVariable(BehaviorVariableName.Int_RouteTargetPoint, new BehaviorVariableValue(targetIndex));
+            lanceVariables.SetVariable(BehaviorVariableName.Bool_RouteFollowingForward, new BehaviorVariableValue(forward));
+            targetPoint = route.routePointList[targetIndex].Position;
+        }
+
+        unit.Pathing.SetWalking();
+        float moveBudget = unit.MaxWalkDistance;
+        List<Vector3> path = DynamicLongRangePathfinder.GetPathToDestination(targetPoint, moveBudget, unit, false, arrivalDistance * 0.5f);
+        if (path == null || path.Count == 0)
+        {
+            LogAI("no path to route point " + targetIndex, "AI.BehaviorNodes");
+            return new BehaviorTreeResults(BehaviorNodeState.Failure);
+        }
+        PathNode destNode = AIUtil.GetPrunedClosestValidPathNode(unit, unit.Pathing.CurrentGrid, unit.Combat, moveBudget, path);
+        if (destNode == null)
+        {
+            return new BehaviorTreeResults(BehaviorNodeState.Failure);
+        }
+
+        BehaviorTreeResults results = new BehaviorTreeResults(BehaviorNodeState.Success);
+        MovementOrderInfo order = new MovementOrderInfo(destNode.Position, targetPoint);
+        results.orderInfo = order;
+        results.debugOrderString = string.Format("{0}: moving along route toward point {1} at {2}", name, targetIndex, targetPoint);
+        return results;
+    }
+}

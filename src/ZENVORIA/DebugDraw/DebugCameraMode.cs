@@ -1,0 +1,8 @@
+namespace ZENVORIA.DebugDraw
+{
+    public enum DebugCameraMode
+    {
+        SKYLOCK,
+        SKYROTATE
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVORIA.Nav
+{
+    public enum PathStatus
+    {
+        Invalid,
+        Partial,
+        Complete
+    }
+}

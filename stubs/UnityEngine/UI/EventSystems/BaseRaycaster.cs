@@ -1,0 +1,44 @@
+// Stand-in for the engine's BaseRaycaster (UnityEngine.EventSystems): raycasters register themselves while enabled.
+using System.Collections.Generic;
+
+namespace UnityEngine.EventSystems
+{
+    public abstract class BaseRaycaster : UIBehaviour
+    {
+        internal static readonly List<BaseRaycaster> s_Raycasters = new List<BaseRaycaster>();
+
+        public abstract void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList);
+
+        public abstract Camera eventCamera { get; }
+
+        public virtual int sortOrderPriority
+        {
+            get { return int.MinValue; }
+        }
+
+        public virtual int renderOrderPriority
+        {
+            get { return int.MinValue; }
+        }
+
+        protected override void OnEnable()
+        {
+            base.OnEnable();
+            if (!s_Raycasters.Contains(this))
+            {
+                s_Raycasters.Add(this);
+            }
+        }
+
+        protected override void OnDisable()
+        {
+            s_Raycasters.Remove(this);
+            base.OnDisable();
+        }
+
+        public override string ToString()
+        {
+            return "Name: " + this.gameObject + "\neventCamera: " + this.eventCamera;
+        }
+    }
+}
