@@ -632,7 +632,8 @@ namespace BattleTech
 
         public VisibilityLevel VisibilityToTargetUnit(ICombatant target)
         {
-            return this.Combat.LOS.GetVisibilityToTarget(this, target);
+            // The cached level (LineOfSight reads it for sensor hysteresis while working it out).
+            return this.VisibilityCache != null ? this.VisibilityCache.VisibilityToTarget(target).VisibilityLevel : VisibilityLevel.None;
         }
 
         public bool HasLOSToTargetUnit(ICombatant target)
@@ -1389,6 +1390,7 @@ namespace BattleTech
             this.guid = uid;
             this.spawnerGUID = spawnerId;
             this.Combat = combat;
+            this.AuraCache = new AuraCache(this);
             if (this.LastTargetedPhaseNumberByAttackerGUID == null)
             {
                 this.LastTargetedPhaseNumberByAttackerGUID = new Dictionary<string, int>();
@@ -1413,6 +1415,7 @@ namespace BattleTech
             this.statCollection.AddStatistic<int>("MaxEvasivePips", 6);
             this.statCollection.AddStatistic<int>("MaxTargets", 1);
             this.statCollection.AddStatistic<float>("AccuracyModifier", 0f);
+            this.statCollection.AddStatistic<float>("WeaponHeatMultiplier", 1f);
             this.statCollection.AddStatistic<int>("SensorLockCount", 0);
             this.statCollection.AddStatistic<bool>("IsEntrenched", false);
             this.statCollection.AddStatistic<float>("DamageReductionMultiplierAll", 1f);
@@ -1496,6 +1499,7 @@ namespace BattleTech
         public virtual void Hydrate(BattleTech.Save.Test.SerializableReferenceContainer references, CombatGameState loadedState)
         {
             this.Combat = loadedState;
+            this.AuraCache = new AuraCache(this);
             StatCollection stats = references.GetItem<StatCollection>(this, "StatCollection");
             if (stats != null)
             {

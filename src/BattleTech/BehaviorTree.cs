@@ -90,7 +90,8 @@ namespace BattleTech
 
         public StringBuilder behaviorTraceStringBuilder = new StringBuilder();
 
-        public StringBuilder debugLogShootContextStringBuilder = new StringBuilder();
+        /// <summary>Null outside a shoot log (a debug-log node or AttackEvaluator starts and ends it).</summary>
+        public StringBuilder debugLogShootContextStringBuilder;
 
         public BehaviorTree(AbstractActor unit, GameInstance game, BehaviorTreeIDEnum behaviorTreeID)
         {
@@ -118,7 +119,7 @@ namespace BattleTech
             this.movementCandidateLocations.Clear();
             this.influenceMapEvaluator.ResetWorkspace();
             this.behaviorTraceStringBuilder.Length = 0;
-            this.debugLogShootContextStringBuilder.Length = 0;
+            this.debugLogShootContextStringBuilder = null;
             this.weaponToHitThreshold = 0.0f;
         }
 
@@ -334,7 +335,10 @@ namespace BattleTech
             switch (context)
             {
                 case AIDebugContext.Shoot:
-                    this.debugLogShootContextStringBuilder.AppendLine(message);
+                    if (this.debugLogShootContextStringBuilder != null)
+                    {
+                        this.debugLogShootContextStringBuilder.AppendLine(message);
+                    }
                     break;
             }
         }

@@ -13,6 +13,8 @@ namespace BattleTech
             this.ProfileManager = new BattleTech.Save.ProfileManager(this.MessageCenter);
             this.ApplicationConstants = ApplicationConstants.CreateFromSaved(this);
             this.MechStatisticsConstants = MechStatisticsConstantsDef.CreateFromSaved(this);
+            this.NetworkServerManager = new BattleTech.Network.Server.NetworkServerManager(this.MessageCenter);
+            this.NetworkGameInstance = new BattleTech.Network.Client.NetworkGameInstance(this, this.ProfileManager, this.NetworkServerManager);
         }
 
         private GameContext defaultContext;
@@ -54,13 +56,15 @@ namespace BattleTech
         public BattleTech.Save.SaveManager SaveManager { get; private set; }
 
         /// <summary>
-        /// One frame of the game's services: loads, save IO, profiles.
+        /// One frame of the game's services: loads, save IO, profiles, web-service replies, network.
         /// </summary>
         public void Update(float deltaTime)
         {
             this.DataManager.Update(deltaTime);
             this.SaveManager.Update();
             this.ProfileManager.Update();
+            BattleTech.Network.Services.BattleTechAPI.RunCallbacks();
+            this.NetworkGameInstance.Update(deltaTime);
         }
 
         /// <summary>

@@ -85,6 +85,12 @@ namespace BattleTech
         [SerializableMember(SerializationTarget.SaveGame)]
         public MechComponentRef[] Inventory { get; private set; }
 
+        /// <summary>Replaces the mounted components (a loadout edited in the mech lab).</summary>
+        public void SetInventory(MechComponentRef[] inventory)
+        {
+            this.Inventory = inventory ?? new MechComponentRef[0];
+        }
+
         [JsonIgnore]
         public string Name { get { return this.Description == null ? null : this.Description.Name; } }
 

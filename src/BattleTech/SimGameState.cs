@@ -221,6 +221,8 @@ namespace BattleTech
             this.RequestAll(BattleTechResourceType.SimGameEventDef, start.Events);
             this.RequestAll(BattleTechResourceType.CastDef, start.CastDefs);
             this.RequestAll(BattleTechResourceType.SimGameConversations, start.Conversations);
+            this.RequestAll(BattleTechResourceType.GenderedOptionsListDef, new string[] { this.Constants.Pilot.PilotPortraits, this.Constants.Pilot.PilotVoices });
+            this.DataManager.RequestAllResourcesOfType(BattleTechResourceType.PortraitSettings);
             foreach (AbilityTreeEntry entry in this.Constants.Pilot.AbilityTree)
             {
                 this.DataManager.RequestResource(BattleTechResourceType.AbilityDef, entry.AbilityDefID);
@@ -272,6 +274,18 @@ namespace BattleTech
             this.CommanderTags.AddRange(start.StartingCommanderTags);
 
             this.BuildAbilityTree();
+
+            // The trackers draw events from the metadata database: the career's events go in it.
+            using (MetadataDatabase db = new MetadataDatabase())
+            {
+                foreach (string eventID in start.Events)
+                {
+                    if (this.DataManager.SimGameEventDefs.Exists(eventID))
+                    {
+                        db.UpdateEventDef(this.DataManager.SimGameEventDefs.Get(eventID));
+                    }
+                }
+            }
 
             SimGameEventTracker tracker = new SimGameEventTracker();
             tracker.Init(this.Constants.Events.EventScopes, this.Constants.Events.EventChanceBase, this.Constants.Events.EventChanceIncrement,

@@ -26,13 +26,15 @@ namespace BattleTech
             }
         }
 
+        private System.Threading.Tasks.Task<string> internetProbe;
+
         /// <summary>
-        /// False until a connection to the outside is confirmed; nothing confirms one yet.
+        /// False until a connection to a services server (BT_SERVICES_URL) is confirmed.
         /// </summary>
         public bool InternetAvailable { get; private set; }
 
         /// <summary>
-        /// Null until discovered along with InternetAvailable.
+        /// Null until discovered along with InternetAvailable: the local address that reached the server.
         /// </summary>
         public string ExternalIPAddress { get; private set; }
 
@@ -44,6 +46,14 @@ namespace BattleTech
                 return;
             }
             this.Game = new GameInstance();
+            BattleTech.Network.Services.ServicesServerPool serverPool = new BattleTech.Network.Services.ServicesServerPool();
+            BattleTech.Network.Services.BattleTechAPI.Init(serverPool);
+            BattleTech.Network.Services.BattleTechAPI.Analytics.Init(this.Game.SaveManager, this.Game.MessageCenter, this.Game.ProfileManager);
+            BattleTech.Common.Models.ServicesServerInfo server = serverPool.GetServer();
+            if (server != null)
+            {
+                this.internetProbe = System.Threading.Tasks.Task.Run(() => ProbeServer(server.Hostname, server.Port));
+            }
             OnGameShutdown onGameShutdown = GetComponent<OnGameShutdown>();
             if (onGameShutdown == null)
             {
@@ -52,9 +62,36 @@ namespace BattleTech
             onGameShutdown.Init(this.Game.MessageCenter);
         }
 
+        /// <summary>The local address of a TCP connection to the server, or null when it can't be reached.</summary>
+        private static string ProbeServer(string host, int port)
+        {
+            try
+            {
+                using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+                {
+                    client.Connect(host, port);
+                    return ((System.Net.IPEndPoint)client.Client.LocalEndPoint).Address.ToString();
+                }
+            }
+            catch (System.Net.Sockets.SocketException)
+            {
+                return null;
+            }
+        }
+
         /// <summary>Drives the game's services and the running combat, if any, one frame.</summary>
         private void Update()
         {
+            if (this.internetProbe != null && this.internetProbe.IsCompleted)
+            {
+                this.ExternalIPAddress = this.internetProbe.Result;
+                this.InternetAvailable = this.ExternalIPAddress != null;
+                this.internetProbe = null;
+                if (this.InternetAvailable && this.Game != null)
+                {
+                    this.Game.MessageCenter.PublishMessage(new InternetDiscoveredMessage(this.ExternalIPAddress));
+                }
+            }
             if (this.Game != null)
             {
                 this.Game.Update(Time.deltaTime);
@@ -81,7 +118,7 @@ namespace BattleTech
 
         /// <summary>
         /// Runs once: marks Main as shutting down, lets OnGameShutdown tell the game and stop the
-        /// persistent systems, drops the GameInstance, then quits the application.
+        /// persistent systems, disposes the web services, drops the GameInstance, then quits the application.
         /// </summary>
         public void ShutdownGame()
         {
@@ -95,6 +132,10 @@ namespace BattleTech
             if (onGameShutdown != null)
             {
                 onGameShutdown.Shutdown();
+            }
+            if (this.Game != null)
+            {
+                BattleTech.Network.Services.BattleTechAPI.Shutdown();
             }
             this.Game = null;
             Application.Quit();

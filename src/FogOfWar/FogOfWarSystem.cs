@@ -43,7 +43,10 @@ namespace FogOfWar
         {
             get
             {
-                CombatGameState current = UnityGameInstance.BattleTechGame != null ? UnityGameInstance.BattleTechGame.Combat : null;
+                // HasInstance first: a revealatron switched off while the scene is torn down must
+                // not create the game singleton again.
+                GameInstance game = UnityGameInstance.HasInstance ? UnityGameInstance.BattleTechGame : null;
+                CombatGameState current = game != null ? game.Combat : null;
                 if (instance == null || (current != null && instance.combat != current))
                 {
                     instance = new FogOfWarSystem(current, 1);

@@ -88,14 +88,14 @@ public static class Program
         return Engine.ExitCode;
     }
 
-    private static bool loadingSceneHooked;
-
     /// <summary>
     /// The startup scene: the singletons, Main with its ActivateAfterInit, and the switched-off set
     /// that it turns on (the game instance and the main menu loader). Returns the game instance's object.
     /// </summary>
     public static GameObject BuildStartupScene()
     {
+        // A fresh start: a game shut down earlier in this process (tests) leaves Main's static flag set.
+        BattleTech.Main.ShuttingDown = false;
         new GameObject("WwiseManager").AddComponent<WwiseManager>();
         new GameObject("DebugBridge").AddComponent<DebugBridge>();
         GameObject game = Inactive("UnityGameInstance");
@@ -111,19 +111,19 @@ public static class Program
         main.SetActive(true);
 
         // The "Loading" scene holds the LevelLoader that runs a load started by LevelLoader.LoadScene.
-        if (!loadingSceneHooked)
-        {
-            loadingSceneHooked = true;
-            SceneManager.sceneLoaded += (scene, mode) =>
-            {
-                if (scene.name == "Loading")
-                {
-                    new GameObject("LevelLoader").AddComponent<LevelLoader>();
-                }
-            };
-        }
+        // Engine.Reset clears the event, so it is hooked on every start (once).
+        SceneManager.sceneLoaded -= OnSceneLoaded;
+        SceneManager.sceneLoaded += OnSceneLoaded;
 
         return game;
+    }
+
+    private static void OnSceneLoaded(Scene scene, LoadSceneMode mode)
+    {
+        if (scene.name == "Loading")
+        {
+            new GameObject("LevelLoader").AddComponent<LevelLoader>();
+        }
     }
 
     private static GameObject Inactive(string name)

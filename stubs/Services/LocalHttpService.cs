@@ -225,8 +225,9 @@ namespace LocalServices
                 context.Response.OutputStream.Write(data, 0, data.Length);
                 context.Response.OutputStream.Close();
             }
-            catch (HttpListenerException)
+            catch (Exception e) when (e is HttpListenerException || e is InvalidOperationException || e is ObjectDisposedException)
             {
+                // The listener was stopped while the reply was being written.
             }
             catch (ObjectDisposedException)
             {

@@ -145,6 +145,8 @@ namespace BattleTech.Data
             this.ResourceLocator = new BattleTechResourceLocator();
             this.dataLoader = new DataLoader();
             GameObject holder = new GameObject("DataManager");
+            // The holder lives as long as the game, across scene loads.
+            UnityEngine.Object.DontDestroyOnLoad(holder);
             this.TextureManager = holder.AddComponent<TextureManager>();
             this.TextureManager.SetResourceLocator(this.ResourceLocator);
             this.GameObjectPool = holder.AddComponent<PrefabCache>();
@@ -173,7 +175,7 @@ namespace BattleTech.Data
 
         public SaveManager SaveManager { get; set; }
 
-        public bool IsLoading { get { return this.isLoading; } }
+        public bool IsLoading { get { return this.isLoading || this.isLoadingAsync; } }
         public bool IsLoadingAsync { get { return this.isLoadingAsync; } }
         public bool IsCachingEnabled { get { return this.cachingEnabled; } }
 
@@ -352,6 +354,18 @@ namespace BattleTech.Data
                 case BattleTechResourceType.MechLabIncludeDef:
                     return new JsonDefLoadRequest<MechLabIncludeDef>(this, resourceType, identifier, prewarm, this.mechLabIncludeDefs,
                         (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                case BattleTechResourceType.StarSystemDef:
+                    return new JsonDefLoadRequest<StarSystemDef>(this, resourceType, identifier, prewarm, this.systemDefs,
+                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                case BattleTechResourceType.ShopDef:
+                    return new JsonDefLoadRequest<ShopDef>(this, resourceType, identifier, prewarm, this.shops,
+                        (def, json) => def.FromJSON(json), def => def.ID, (def, dm) => { });
+                case BattleTechResourceType.SimGameMilestoneDef:
+                    return new JsonDefLoadRequest<SimGameMilestoneDef>(this, resourceType, identifier, prewarm, this.simGameMilestones,
+                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                case BattleTechResourceType.SimGameConversations:
+                    return new JsonDefLoadRequest<isogame.Conversation>(this, resourceType, identifier, prewarm, this.simGameConversations,
+                        (def, json) => Newtonsoft.Json.JsonConvert.PopulateObject(json, def), def => def.idRef == null ? null : def.idRef.id, (def, dm) => { });
                 case BattleTechResourceType.SimGameDifficultySettingList:
                     return new JsonDefLoadRequest<SimGameDifficultySettingList>(this, resourceType, identifier, prewarm, this.simGameDifficultySettingLists,
                         (def, json) => def.FromJSON(json), def => def.ID, (def, dm) => { });

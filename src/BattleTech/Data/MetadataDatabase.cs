@@ -44,6 +44,7 @@ namespace BattleTech.Data
             if (create)
             {
                 this.CreateSchema();
+                this.AddShippedDefs();
             }
         }
 
@@ -74,6 +75,40 @@ namespace BattleTech.Data
                 command.CommandText = File.ReadAllText(SchemaPath);
                 command.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>
+        /// The def kinds whose rows a new database gets from the shipped defs (the manifest's
+        /// files), written as the hot reload writes them.
+        /// </summary>
+        private static readonly BattleTechResourceType[] ShippedRowTypes =
+        {
+            BattleTechResourceType.MechDef, BattleTechResourceType.VehicleDef, BattleTechResourceType.TurretDef,
+            BattleTechResourceType.PilotDef, BattleTechResourceType.LanceDef, BattleTechResourceType.WeaponDef,
+            BattleTechResourceType.UpgradeDef
+        };
+
+        private void AddShippedDefs()
+        {
+            BattleTechResourceLocator locator = new BattleTechResourceLocator();
+            // One transaction for all rows (a commit per statement is slow).
+            this.Execute("BEGIN TRANSACTION");
+            foreach (BattleTechResourceType resourceType in ShippedRowTypes)
+            {
+                foreach (VersionManifestEntry entry in locator.AllEntriesOfResource(resourceType))
+                {
+                    if (!entry.IsFileAsset || !File.Exists(entry.FilePath)) continue;
+                    try
+                    {
+                        VersionManifestHotReload.InstantiateResourceAndUpdateMDDB(resourceType, entry.FilePath, this);
+                    }
+                    catch (Exception e)
+                    {
+                        logger.LogError(string.Format("Could not add {0} ({1}) to the metadata database: {2}", entry.Id, resourceType, e.Message));
+                    }
+                }
+            }
+            this.Execute("COMMIT TRANSACTION");
         }
 
         public IEnumerable<T> Query<T>(string sql, object param = null)

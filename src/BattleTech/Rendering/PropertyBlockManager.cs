@@ -187,8 +187,8 @@ namespace BattleTech.Rendering
         }
 
         /// <summary>
-        /// Registers the setting; one already registered under the same name is handed back
-        /// through ref instead, so both holders change the same value.
+        /// Registers the setting and writes it to the renderers; one already registered under the
+        /// same name is handed back through ref instead, so both holders change the same value.
         /// </summary>
         public void AddProperty(ref PropertySetting setting)
         {
@@ -209,6 +209,7 @@ namespace BattleTech.Rendering
                 }
             }
             this.properties.Add(setting);
+            this.UpdateProperties();
         }
 
         public void RemoveProperty(ref PropertySetting setting)

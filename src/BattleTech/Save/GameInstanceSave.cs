@@ -30,7 +30,8 @@ namespace BattleTech.Save
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private SimGameSave simGameSave;
 
-        [SerializableMember(SerializationTarget.SaveGame)]
+        /// <summary>Its metadata members (none beyond the object itself) mark a skirmish in the save list.</summary>
+        [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private CombatGameState combatGameState;
 
         [SerializableMember(SerializationTarget.SaveGame)]
@@ -53,7 +54,6 @@ namespace BattleTech.Save
 
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private bool campaignResult;
-
         public GameInstanceSave()
         {
         }

@@ -169,6 +169,11 @@ namespace BattleTech.Serialization
             {
                 return messageType;
             }
+            // A contract named apart from its class ("Lobby Settings") has its message named after the class.
+            if (contractMessages.TryGetValue(classType.Name + "DataContract", out messageType))
+            {
+                return messageType;
+            }
             // A contract class from an assembly loaded after PrepareSerializer (e.g. a test) may
             // bring its own message.
             foreach (Type type in GetLoadableTypes(classType.Assembly))

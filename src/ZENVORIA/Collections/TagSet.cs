@@ -200,7 +200,7 @@ namespace ZENVORIA.Collections
                 if (this.set.Contains(item))
                     continue;
 
-                int index = list.IndexOf(item);
+                int index = list.BinarySearch(item);
                 if (index >= 0)
                     continue;
 
@@ -393,7 +393,8 @@ namespace ZENVORIA.Collections
                 if (index >= 0)
                     return false;
 
-                index = ~index;
+                // Sorted insertion point (IndexOf finds presence even in an unsorted array read from JSON).
+                index = ~Array.BinarySearch(this.items, value);
 
                 // do the insertion
                 String[] arr = new string[items.Length + 1];

@@ -262,7 +262,8 @@ namespace UnityEngine
 
     public sealed class LineRenderer : Renderer
     {
-        private Vector3[] positions = new Vector3[0];
+        // A new line has two points, (0, 0, 0) and (0, 0, 1), as the engine's does.
+        private Vector3[] positions = new Vector3[] { Vector3.zero, new Vector3(0f, 0f, 1f) };
 
         public Color startColor = Color.white;
         public Color endColor = Color.white;

@@ -129,8 +129,11 @@ namespace ZENVORIA.Scripting.SimpleSh {
 							state = ExpansionState.Dollar;
 							mark = i + 1;
 						} else {
-							// don't expand
-							mark ++;
+							// don't expand: keep the text before the backslash, drop the backslash
+							if(mark < i - 1) {
+								cs.parts.Add(new LiteralValue(str.Substring(mark, i - 1 - mark)));
+							}
+							mark = i;
 						}
 					}
 					break;
@@ -151,9 +154,11 @@ namespace ZENVORIA.Scripting.SimpleSh {
 					break;
 				case ExpansionState.Unbracketed:
 					if(char.IsWhiteSpace(ch) || i == len) {
-						cs.parts.Add(new VariableGet(str.Substring(mark, i - mark + 1)));
+						// A whitespace end is not part of the name and stays in the text.
+						bool spaceEnd = char.IsWhiteSpace(ch);
+						cs.parts.Add(new VariableGet(str.Substring(mark, i - mark + (spaceEnd ? 0 : 1))));
 						state = ExpansionState.Default;
-						mark = i + 1;
+						mark = spaceEnd ? i : i + 1;
 					}
 					break;
 				case ExpansionState.Bracketed:

@@ -176,6 +176,10 @@ namespace UnityEngine.StandIn
                         continue;
                     }
                     object value = CloneValue(f.GetValue(source), map, depth, all);
+                    if (value == null && !all)
+                    {
+                        value = SerializedDefault(f.FieldType, depth);
+                    }
                     if (value != Skip)
                     {
                         f.SetValue(target, value);
@@ -258,6 +262,10 @@ namespace UnityEngine.StandIn
                 for (int i = 0; i < array.Length; i++)
                 {
                     object element = CloneValue(array.GetValue(i), map, depth + 1, all);
+                    if (element == null && !all && !et.IsArray)
+                    {
+                        element = SerializedDefault(et, depth + 1);
+                    }
                     if (element != Skip)
                     {
                         copy.SetValue(element, i);
@@ -310,6 +318,26 @@ namespace UnityEngine.StandIn
             }
             CopyFields(value, instance, map, depth + 1);
             return instance;
+        }
+
+        /// What the engine's deserializer puts where a script field held null: an empty array or list, a new
+        /// instance of a [Serializable] class; references to engine objects stay null.
+        private static object SerializedDefault(Type ft, int depth)
+        {
+            if (ft.IsArray && ft.GetArrayRank() == 1)
+            {
+                return Array.CreateInstance(ft.GetElementType(), 0);
+            }
+            if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                return Activator.CreateInstance(ft);
+            }
+            if (depth < 2 && ft.IsClass && !ft.IsAbstract && !ft.IsGenericType && !typeof(Object).IsAssignableFrom(ft) && !typeof(Delegate).IsAssignableFrom(ft)
+                && ft != typeof(string) && Attribute.IsDefined(ft, typeof(SerializableAttribute), false) && ft.GetConstructor(Type.EmptyTypes) != null)
+            {
+                return Activator.CreateInstance(ft);
+            }
+            return null;
         }
 
         private static bool HasReferenceFields(Type t)

@@ -1,0 +1,569 @@
+using System.Collections.Generic;
+using System.Linq;
+using BattleTech;
+using BattleTech.Framework;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using ZENVORIA.Util;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The combat layer: a generated contract launched into a combat on a small flat map with one
+    /// obstacle, and the rules, sequences and encounter logic that run on it.
+    /// </summary>
+    public class CombatTests
+    {
+        private const string Player1 = TeamDefinition.Player1TeamDefinitionGuid;
+        private const string Player2 = TeamDefinition.Player2TeamDefinitionGuid;
+
+        // The map: 512 x 512 cells of 4 m (the grid's fixed 2048 m width), flat at height 0 but
+        // for a 20 m high wall of cells across x = -8..8 at z = 40..44 (world metres).
+        private static readonly Vector3 WallCentre = new Vector3(0f, 10f, 42f);
+
+        private sealed class Battle
+        {
+            public GameInstance Game;
+            public CombatGameState Combat;
+            public Contract Contract;
+            public EncounterLayerData Layer;
+            public Team Player;
+            public Team Enemy;
+            public LanceSpawnerGameLogic EnemySpawner;
+            public DestroyLanceObjective Objective;
+
+            public List<Mech> MechsOf(Team team)
+            {
+                return team.units.OfType<Mech>().ToList();
+            }
+        }
+
+        /// <summary>
+        /// The map grid as the game reads it: the terrain cells written in the map-data format and
+        /// read back by MapMetaData.Load, plus a box collider standing where the wall is.
+        /// </summary>
+        private static MapMetaData BuildMap()
+        {
+            const int cells = 512;
+            MapMetaData source = new MapMetaData();
+            source.mapName = "testmap";
+            source.customDesignMaskName = string.Empty;
+            source.mapTerrainDataCells = new MapTerrainDataCell[cells, cells];
+            int zLow = source.GetZIndex(WallCentre.z - 2f);
+            int zHigh = source.GetZIndex(WallCentre.z + 2f);
+            int xLow = source.GetXIndex(-8f);
+            int xHigh = source.GetXIndex(8f);
+            for (int z = 0; z < cells; z++)
+            {
+                for (int x = 0; x < cells; x++)
+                {
+                    MapTerrainDataCell cell = new MapTerrainDataCell();
+                    bool wall = z >= zLow && z <= zHigh && x >= xLow && x <= xHigh;
+                    cell.terrainHeight = wall ? 20f : 0f;
+                    source.mapTerrainDataCells[z, x] = cell;
+                }
+            }
+            byte[] bytes = new byte[source.Size()];
+            using (SerializationStream stream = new SerializationStream(bytes))
+            {
+                source.Save(stream);
+            }
+            MapMetaData map = new MapMetaData();
+            using (SerializationStream stream = new SerializationStream(bytes))
+            {
+                map.Load(stream);
+            }
+
+            GameObject wallObject = new GameObject("Wall");
+            wallObject.transform.position = WallCentre;
+            BoxCollider box = wallObject.AddComponent<BoxCollider>();
+            box.size = new Vector3(16f, 20f, 4f);
+            return map;
+        }
+
+        private static LanceSpawnerGameLogic AddLanceSpawner(Transform parent, string teamGuid, float z, float facing)
+        {
+            GameObject spawnerObject = new GameObject("Lance " + teamGuid);
+            spawnerObject.transform.SetParent(parent, false);
+            LanceSpawnerGameLogic spawner = spawnerObject.AddComponent<LanceSpawnerGameLogic>();
+            spawner.teamDefinitionGuid = teamGuid;
+            for (int i = 0; i < 4; i++)
+            {
+                GameObject pointObject = new GameObject("Spawn " + i);
+                pointObject.transform.SetParent(spawnerObject.transform, false);
+                pointObject.transform.position = new Vector3(-60f + i * 30f, 0f, z);
+                pointObject.transform.rotation = Quaternion.Euler(0f, facing, 0f);
+                pointObject.AddComponent<UnitSpawnPointGameLogic>();
+            }
+            return spawner;
+        }
+
+        /// <summary>
+        /// A generated contract launched as the game does: its defs loaded through the
+        /// DataManager, the combat state built, the teams added, the encounter layer's lance
+        /// spawners given the contract's units and started, then turn 1 begins.
+        /// </summary>
+        private static Battle Launch()
+        {
+            StartTests.StartGame();
+            Battle battle = new Battle();
+            battle.Game = UnityGameInstance.BattleTechGame;
+            battle.Contract = ContractGenerator.Generate(battle.Game, "testmap", "maps/testmap.unity", "testmap-encounter");
+            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(battle.Contract);
+            BattleTech.Data.DataManager dataManager = battle.Game.DataManager;
+            Engine.RunUntil(() => !dataManager.IsLoading && !dataManager.IsLoadingAsync && dataManager.MechDefs.Exists("mechdef_panther_PNT-9R") && dataManager.PilotDefs.Exists("pilot_cvs4_overload"), 600);
+            Assert.True(dataManager.PilotDefs.Exists("pilot_cvs1_bullhorn"), "the contract's defs did not load (quit requested: " + Engine.QuitRequested + ")");
+
+            CombatGameState combat = new CombatGameState(battle.Game);
+            battle.Combat = combat;
+            battle.Game.Combat = combat;
+            combat.ActiveContract = battle.Contract;
+            combat.SetMapMetaData(BuildMap());
+            battle.Player = new Team(combat, Player1, "Player 1", TeamController.Player1, Faction.Player1sMercUnit);
+            battle.Enemy = new Team(combat, Player2, "Player 2", TeamController.Player2, Faction.Player2sMercUnit);
+            combat.AddTeam(battle.Player);
+            combat.AddTeam(battle.Enemy);
+            combat.LocalPlayerTeamGuid = Player1;
+
+            GameObject layerObject = new GameObject("EncounterLayer");
+            battle.Layer = layerObject.AddComponent<EncounterLayerData>();
+            AddLanceSpawner(layerObject.transform, Player1, 0f, 0f);
+            battle.EnemySpawner = AddLanceSpawner(layerObject.transform, Player2, 120f, 180f);
+            GameObject objectiveObject = new GameObject("Destroy the enemy lance");
+            objectiveObject.transform.SetParent(layerObject.transform, false);
+            battle.Objective = objectiveObject.AddComponent<DestroyLanceObjective>();
+            battle.Objective.lanceToDestroy = new LanceSpawnerRef(battle.EnemySpawner);
+            battle.Contract.ApplyLanceConfiguration(battle.Layer.BuildEncounterObjectDictionary().Values);
+            battle.Layer.InitializeEncounterObjects(combat, true);
+            battle.Contract.BeginMission();
+            combat.BeginCombat();
+            return battle;
+        }
+
+        [Fact]
+        public void GeneratedContractLaunchesTwoTeamsWithTheirLancesAndTurnOneBegins()
+        {
+            Battle battle = Launch();
+
+            Assert.Equal(2, battle.Combat.Teams.Count);
+            Assert.Equal(4, battle.MechsOf(battle.Player).Count);
+            Assert.Equal(4, battle.MechsOf(battle.Enemy).Count);
+            Assert.Equal(8, battle.Combat.AllMechs.Count);
+            Assert.Single(battle.Player.lances);
+            Assert.All(battle.Combat.AllMechs, m => Assert.Equal("mechdef_panther_PNT-9R", m.MechDef.Description.Id));
+            Assert.Equal(new Vector3(-60f, 0f, 120f), battle.MechsOf(battle.Enemy)[0].CurrentPosition);
+            Assert.Equal(4, battle.Combat.GetAllEnemiesOf(battle.Player).Count);
+            Assert.Equal(1, battle.Combat.TurnDirector.CurrentRound);
+            Assert.Equal(Contract.ContractState.InProgress, battle.Contract.State);
+        }
+
+        [Fact]
+        public void SpawnersSkipMissingTeamsDefsAndPilotsAndSpawnOnlyOnce()
+        {
+            Battle battle = Launch();
+            LanceSpawnerGameLogic noTeam = AddLanceSpawner(battle.Layer.transform, TeamDefinition.TargetsTeamDefinitionGuid, 200f, 0f);
+            LanceSpawnerGameLogic mixed = AddLanceSpawner(battle.Layer.transform, Player1, 200f, 0f);
+            UnitSpawnPointGameLogic[] points = mixed.unitSpawnPointGameLogicList;
+            points[0].SetUnitDefId("mechdef_not_shipped", UnitType.Mech);
+            points[1].SetUnitDefId("mechdef_panther_PNT-9R", UnitType.Mech);
+            points[1].pilotDefId = "pilotdef_not_shipped";
+            points[2].SetUnitDefId("mechdef_panther_PNT-9R", UnitType.Mech);
+            points[2].pilotDefId = UnitSpawnPointGameLogic.PilotDef_Tagged;
+            points[3].SetUnitDefId(UnitSpawnPointGameLogic.MechDef_None, UnitType.Mech);
+            noTeam.AlwaysInit(battle.Combat);
+            mixed.AlwaysInit(battle.Combat);
+
+            Assert.Empty(noTeam.SpawnUnits());
+            List<AbstractActor> spawned = mixed.SpawnUnits();
+            Assert.Single(spawned);
+            Assert.Equal(UnitSpawnPointGameLogic.PilotDef_Default, spawned[0].GetPilot().pilotDef.Description.Id);
+            Assert.Equal(5, battle.Player.units.Count);
+            Assert.Equal(2, battle.Player.lances.Count);
+            Assert.Empty(mixed.SpawnUnits());
+            Assert.Equal(9, battle.Combat.AllActors.Count);
+        }
+
+        [Fact]
+        public void ToHitGrowsHarderWithRangeCoverAndEvasion()
+        {
+            Battle battle = Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            Weapon laser = attacker.Weapons.First(w => w.Type == WeaponType.Laser);
+            ToHit toHit = battle.Combat.ToHit;
+            Vector3 near = target.CurrentPosition + new Vector3(0f, 0f, -40f);
+            Vector3 far = target.CurrentPosition + new Vector3(0f, 0f, -250f);
+
+            float nearChance = toHit.GetToHitChance(attacker, laser, target, near, target.CurrentPosition, 1, MeleeAttackType.NotSet, false);
+            float farChance = toHit.GetToHitChance(attacker, laser, target, far, target.CurrentPosition, 1, MeleeAttackType.NotSet, false);
+            float open = toHit.GetAllModifiers(attacker, laser, target, near, target.CurrentPosition, LineOfFireLevel.LOFClear, false);
+            float covered = toHit.GetAllModifiers(attacker, laser, target, near, target.CurrentPosition, LineOfFireLevel.LOFObstructed, false);
+            target.EvasivePipsCurrent = 3;
+            float evading = toHit.GetAllModifiers(attacker, laser, target, near, target.CurrentPosition, LineOfFireLevel.LOFClear, false);
+            float evadingChance = toHit.GetToHitChance(attacker, laser, target, near, target.CurrentPosition, 1, MeleeAttackType.NotSet, false);
+
+            Assert.InRange(nearChance, 0.05f, 0.95f);
+            Assert.True(farChance < nearChance, "long range " + farChance + " vs short " + nearChance);
+            Assert.Equal(open + battle.Combat.Constants.ToHit.ToHitCoverObstructed, covered, 3);
+            Assert.True(evading > open);
+            Assert.True(evadingChance < nearChance);
+        }
+
+        [Fact]
+        public void HitLocationAndAttackDirectionFollowTheTargetsFacing()
+        {
+            Battle battle = Launch();
+            Mech target = battle.MechsOf(battle.Enemy)[0];   // faces south (-z)
+            HitLocation hitLocation = battle.Combat.HitLocation;
+            Vector3 front = target.CurrentPosition + new Vector3(0f, 0f, -100f);
+            Vector3 back = target.CurrentPosition + new Vector3(0f, 0f, 100f);
+
+            Assert.Equal(AttackDirection.FromFront, hitLocation.GetAttackDirection(front, target));
+            Assert.Equal(AttackDirection.FromBack, hitLocation.GetAttackDirection(back, target));
+            Dictionary<ArmorLocation, int> frontTable = hitLocation.GetMechHitTable(AttackDirection.FromFront);
+            Dictionary<ArmorLocation, int> backTable = hitLocation.GetMechHitTable(AttackDirection.FromBack);
+            Assert.DoesNotContain(ArmorLocation.CenterTorsoRear, frontTable.Keys);
+            Assert.Contains(ArmorLocation.CenterTorsoRear, backTable.Keys);
+            for (float roll = 0.01f; roll < 1f; roll += 0.1f)
+            {
+                Assert.Contains(hitLocation.GetHitLocation(front, target, roll, ArmorLocation.None, 1f), frontTable.Keys);
+                Assert.Contains(hitLocation.GetHitLocation(back, target, roll, ArmorLocation.None, 1f), backTable.Keys);
+            }
+        }
+
+        [Fact]
+        public void TheWallBlocksSightAndFireWhileOpenGroundDoesNotAndMovingUpdatesTheCache()
+        {
+            Battle battle = Launch();
+            LineOfSight los = battle.Combat.LOS;
+            Mech behindWall = battle.MechsOf(battle.Player)[2];   // (0, 0, 0), the wall at z 40..44
+            Mech acrossWall = battle.MechsOf(battle.Enemy)[2];    // (0, 0, 120)
+            Mech inTheOpen = battle.MechsOf(battle.Player)[0];    // (-60, 0, 0)
+            Mech openTarget = battle.MechsOf(battle.Enemy)[0];    // (-60, 0, 120)
+            Vector3 eye = new Vector3(0f, 5f, 0f);
+            Vector3 unused;
+
+            Assert.False(los.HasLineOfSight(behindWall.CurrentPosition + eye, acrossWall.CurrentPosition + eye, 1000f, acrossWall.GUID));
+            Assert.True(los.HasLineOfSight(inTheOpen.CurrentPosition + eye, openTarget.CurrentPosition + eye, 1000f, openTarget.GUID));
+            Assert.False(los.HasLineOfFire(behindWall.CurrentPosition + eye, acrossWall.CurrentPosition + eye, null, 1000f, out unused));
+            Assert.True(los.HasLineOfFire(inTheOpen.CurrentPosition + eye, openTarget.CurrentPosition + eye, null, 1000f, out unused));
+            Assert.Equal(LineOfFireLevel.LOFBlocked, los.GetLineOfFire(behindWall, acrossWall, out unused));
+            Assert.True(los.GetLineOfFire(inTheOpen, openTarget, out unused) >= LineOfFireLevel.LOFObstructed);
+            Assert.False(behindWall.HasLOSToTargetUnit(acrossWall));
+            Assert.True(inTheOpen.HasLOSToTargetUnit(openTarget));
+
+            Vector3 sideStep = new Vector3(-15f, 0f, 0f);
+            behindWall.OnMoveComplete(new List<WayPoint> { new WayPoint(sideStep, false) }, sideStep, Quaternion.identity, -1, null);
+
+            Assert.True(behindWall.HasLOSToTargetUnit(acrossWall));
+            Assert.True(acrossWall.HasLOSToTargetUnit(behindWall));
+        }
+
+        [Fact]
+        public void AnAttackDamagesHeatsSpendsAmmoStripsADestroyedLocationAndKills()
+        {
+            Battle battle = Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            AttackDirector director = battle.Combat.AttackDirector;
+            int ammoBefore = attacker.ammoBoxes.Sum(b => b.CurrentAmmo);
+            float armorBefore = target.SummaryArmorCurrent;
+
+            AttackDirector.AttackSequence first = Fire(battle, attacker, target);
+
+            Assert.True(attacker.TempHeat > 0);
+            Assert.True(attacker.ammoBoxes.Sum(b => b.CurrentAmmo) < ammoBefore);
+            for (int i = 0; i < 20 && target.SummaryArmorCurrent >= armorBefore; i++)
+            {
+                Fire(battle, attacker, target);
+            }
+            Assert.True(target.SummaryArmorCurrent < armorBefore);
+            Assert.True(first.IsComplete);
+
+            // Bare the target: no armor and one point of structure everywhere.
+            foreach (ArmorLocation location in new[] { ArmorLocation.Head, ArmorLocation.LeftArm, ArmorLocation.LeftTorso, ArmorLocation.CenterTorso, ArmorLocation.RightTorso, ArmorLocation.RightArm, ArmorLocation.LeftLeg, ArmorLocation.RightLeg, ArmorLocation.LeftTorsoRear, ArmorLocation.CenterTorsoRear, ArmorLocation.RightTorsoRear })
+            {
+                target.StatCollection.Set<float>(target.GetStringForArmorLocation(location), 0f);
+            }
+            foreach (ChassisLocations location in new[] { ChassisLocations.Head, ChassisLocations.LeftArm, ChassisLocations.LeftTorso, ChassisLocations.CenterTorso, ChassisLocations.RightTorso, ChassisLocations.RightArm, ChassisLocations.LeftLeg, ChassisLocations.RightLeg })
+            {
+                target.StatCollection.Set<float>(target.GetStringForStructureLocation(location), 1f);
+            }
+            float structureBefore = target.SummaryStructureCurrent;
+            for (int i = 0; i < 30 && !target.IsDead; i++)
+            {
+                Fire(battle, attacker, target);
+            }
+
+            Assert.True(target.SummaryStructureCurrent < structureBefore);
+            List<MechComponent> lost = target.allComponents.Where(c => target.IsLocationDestroyed((ChassisLocations)c.Location)).ToList();
+            Assert.NotEmpty(lost);
+            Assert.All(lost, c => Assert.Equal(ComponentDamageLevel.Destroyed, c.DamageLevel));
+            Assert.True(target.IsDead);
+            Assert.True(target.IsFlaggedForDeath);
+        }
+
+        private static AttackDirector.AttackSequence Fire(Battle battle, Mech attacker, ICombatant target)
+        {
+            attacker.StatCollection.Set<int>("CurrentHeat", 0);
+            attacker.StatCollection.Set<int>("TempHeat", 0);
+            List<Weapon> weapons = attacker.Weapons.Where(w => w.CanFire).ToList();
+            AttackDirector.AttackSequence sequence = battle.Combat.AttackDirector.CreateAttackSequence(0, attacker, target, attacker.CurrentPosition, attacker.CurrentRotation, weapons, MeleeAttackType.NotSet, 0, false);
+            battle.Combat.AttackDirector.PerformAttack(sequence);
+            if (target is AbstractActor actor)
+            {
+                actor.HandleDeath(attacker.GUID);
+            }
+            return sequence;
+        }
+
+        [Fact]
+        public void MeleeOffersAttacksAtArmsLengthAndPilotingSkillRaisesTheCheck()
+        {
+            Battle battle = Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            target.TeleportActor(attacker.CurrentPosition + new Vector3(0f, 0f, 8f));
+            MeleeRules melee = new MeleeRules(battle.Combat);
+            PilotingRules piloting = new PilotingRules(battle.Combat);
+
+            float scale;
+            List<MeleeRules.MeleeWeight> choices = melee.GetValidMeleeAttackTypes(attacker, attacker.CurrentPosition, target, out scale);
+            MeleeAttackType chosen = melee.SelectRandomMeleeAttack(attacker, attacker.CurrentPosition, target, 0.5f);
+            float rookie = piloting.GetPilotingTestChance(attacker, PilotingCheckContext.NotSet);
+            attacker.GetPilot().StatCollection.Set<int>("Piloting", 9);
+            float ace = piloting.GetPilotingTestChance(attacker, PilotingCheckContext.NotSet);
+
+            Assert.NotEmpty(choices);
+            Assert.Contains(chosen, choices.Select(c => c.attackType));
+            Assert.NotEqual(MeleeAttackType.NotSet, chosen);
+            Assert.InRange(rookie, 0.01f, 1f);
+            Assert.True(ace > rookie);
+        }
+
+        // An ability def in the shipped JSON form: one statistic effect (AccuracyModifier -2) on
+        // the given targets, for one round, or for good when duration is -1.
+        private static Ability MakeAbility(CombatGameState combat, string id, string specialRules, string targetType, float range, int duration)
+        {
+            string json = "{ \"Description\": { \"Id\": \"" + id + "\", \"Name\": \"" + id + "\", \"Details\": \"\", \"Icon\": \"\" },"
+                + " \"ActivationTime\": \"ConsumedByFiring\", \"specialRules\": \"" + specialRules + "\", \"DurationActivations\": -1, \"NumberOfUses\": 0,"
+                + " \"EffectData\": [ { \"effectType\": \"StatisticEffect\", \"Description\": { \"Id\": \"" + id + "_effect\", \"Name\": \"" + id + "\", \"Details\": \"\", \"Icon\": \"\" },"
+                + " \"durationData\": { \"duration\": " + duration + ", \"ticksOnEndOfRound\": true },"
+                + " \"targetingData\": { \"effectTriggerType\": \"OnActivation\", \"effectTargetType\": \"" + targetType + "\", \"range\": " + range + " },"
+                + " \"statisticData\": { \"statName\": \"AccuracyModifier\", \"operation\": \"Float_Add\", \"modValue\": \"-2\", \"modType\": \"System.Single\" } } ] }";
+            AbilityDef def = new AbilityDef();
+            def.FromJSON(json);
+            Ability ability = new Ability(def);
+            ability.Init(combat);
+            return ability;
+        }
+
+        private static float Accuracy(AbstractActor actor)
+        {
+            return actor.StatCollection.GetValue<float>("AccuracyModifier");
+        }
+
+        [Fact]
+        public void EffectsAbilitiesAndAurasChangeAStatisticAndExpire()
+        {
+            Battle battle = Launch();
+            List<Mech> lance = battle.MechsOf(battle.Player);   // 30 m apart along x
+            Mech mech = lance[0];
+            EffectData data = new EffectData();
+            data.effectType = EffectType.StatisticEffect;
+            data.Description = new BaseDescriptionDef("effect_test_focus", "Focus", "", "");
+            data.durationData = new EffectDurationData(1, 1, false, false, true, false, false);
+            data.statisticData = new StatisticEffectData();
+            data.statisticData.statName = "AccuracyModifier";
+            data.statisticData.operation = StatCollection.StatOperation.Float_Add;
+            data.statisticData.modValue = "-2";
+            data.statisticData.modType = "System.Single";
+
+            battle.Combat.EffectManager.CreateEffect(data, "effect_test_focus", -1, mech, mech, default(WeaponHitInfo), 0);
+            battle.Combat.EffectManager.CreateEffect(data, "effect_test_focus", -1, mech, mech, default(WeaponHitInfo), 0);   // at its stack limit of 1
+            float withEffect = Accuracy(mech);
+            Ability focus = MakeAbility(battle.Combat, "abilitydef_test_focus", "NotSet", "Creator", 0f, 1);
+            Assert.True(focus.Activate(lance[1], lance[1]));
+            float withAbility = Accuracy(lance[1]);
+            battle.Combat.TurnDirector.EndCurrentRound();
+
+            Assert.Equal(-2f, withEffect);
+            Assert.Equal(-2f, withAbility);
+            Assert.Equal(0f, Accuracy(mech));
+            Assert.Equal(0f, Accuracy(lance[1]));
+            Assert.Empty(battle.Combat.EffectManager.GetAllEffectsWithID("effect_test_focus"));
+
+            Ability aura = MakeAbility(battle.Combat, "abilitydef_test_aura", "Aura", "AlliesWithinRange", 45f, -1);
+            lance[2].AuraAbilities.Add(aura);
+            AuraCache.UpdateAllAuras(battle.Combat.AllActors);
+            Assert.Equal(-2f, Accuracy(lance[1]));
+            Assert.Equal(-2f, Accuracy(lance[3]));
+            Assert.Equal(0f, Accuracy(lance[0]));
+            Assert.Equal(0f, Accuracy(battle.MechsOf(battle.Enemy)[2]));
+            lance[3].TeleportActor(lance[3].CurrentPosition + new Vector3(100f, 0f, 0f));
+            AuraCache.UpdateAllAuras(battle.Combat.AllActors);
+            Assert.Equal(0f, Accuracy(lance[3]));
+            Assert.Equal(-2f, Accuracy(lance[1]));
+        }
+
+        [Fact]
+        public void MoveAndJumpOrdersRunThroughTheInvocationHandlerAndTheStack()
+        {
+            Battle battle = Launch();
+            InvocationHandler handler = new InvocationHandler(battle.Combat);
+            Mech mech = battle.MechsOf(battle.Player)[0];
+            Vector3 walkTo = mech.CurrentPosition + new Vector3(0f, 0f, 20f);
+            Vector3 jumpTo = walkTo + new Vector3(30f, 0f, 0f);
+
+            MechMovementInvocation move = new MechMovementInvocation(mech.GUID, false, new List<WayPoint> { new WayPoint(walkTo, false) }, MoveType.Walking, walkTo + Vector3.forward, null);
+            battle.Combat.MessageCenter.PublishMessage(move);
+            Engine.RunUntil(() => !battle.Combat.StackManager.IsAnyOrderActive && mech.CurrentPosition == walkTo, 200);
+            Assert.Equal(walkTo, mech.CurrentPosition);
+            Assert.True(mech.HasMovedThisRound);
+
+            MechJumpInvocation jump = new MechJumpInvocation(mech, jumpTo, Quaternion.identity, false);
+            battle.Combat.MessageCenter.PublishMessage(jump);
+            Engine.RunUntil(() => !battle.Combat.StackManager.IsAnyOrderActive && mech.CurrentPosition == jumpTo, 200);
+            Assert.Equal(jumpTo, mech.CurrentPosition);
+            Assert.True(mech.JumpedLastRound);
+            handler.OnCombatGameDestroyed();
+        }
+
+        [Fact]
+        public void RoundsAdvanceAndALanceWipedOutLosesAndCompletesTheObjective()
+        {
+            Battle battle = Launch();
+            TurnDirector turns = battle.Combat.TurnDirector;
+            int firstPhase = turns.CurrentPhase;
+            ObjectiveStatusEvaluation succeeded = new ObjectiveStatusEvaluation();
+            succeeded.objective = new ObjectiveRef(battle.Objective);
+            succeeded.objectiveStatus = ObjectiveStatusEvaluationType.Success;
+            ObjectiveStatusCompoundConditional conditional = new ObjectiveStatusCompoundConditional();
+            conditional.objectiveList = new[] { succeeded };
+            bool resultFired = false;
+            SmartTriggerResponse trigger = new SmartTriggerResponse();
+            trigger.inputMessage = MessageCenterMessageType.OnObjectiveSucceeded;
+            trigger.conditionalbox = new DesignConditionalBox(conditional);
+            trigger.resultList.Add(new RecordingResult(() => resultFired = true));
+            trigger.AlwaysInit(battle.Combat);
+            trigger.ListenToMessages(battle.Combat.MessageCenter);
+
+            turns.EndCurrentPhase();
+            Assert.True(turns.CurrentPhase != firstPhase || turns.CurrentRound == 2);
+            while (turns.CurrentRound == 1)
+            {
+                turns.EndCurrentPhase();
+            }
+            Assert.Equal(2, turns.CurrentRound);
+            Assert.True(battle.Objective.IsInProgress);
+
+            foreach (Mech mech in battle.MechsOf(battle.Enemy))
+            {
+                mech.DEBUG_KillActor();
+            }
+
+            Assert.True(turns.CheckForMissionOver());
+            Assert.True(battle.Enemy.IsDefeated);
+            Assert.Same(battle.Player, turns.WinningTeam);
+            Assert.Equal(ObjectiveStatus.Succeeded, battle.Objective.CurrentObjectiveStatus);
+            Assert.True(resultFired);
+        }
+
+        private sealed class RecordingResult : DesignResult
+        {
+            private readonly System.Action onTrigger;
+
+            public RecordingResult(System.Action onTrigger)
+            {
+                this.onTrigger = onTrigger;
+            }
+
+            public override void Trigger(MessageCenterMessage inMessage)
+            {
+                this.onTrigger();
+            }
+        }
+
+        [Fact]
+        public void ValidationFindsOverweightAndUnarmedMechsAndChecksSkirmishLances()
+        {
+            StartTests.StartGame();
+            BattleTech.Data.DataManager dataManager = UnityGameInstance.BattleTechGame.DataManager;
+            dataManager.RequestResource(BattleTechResourceType.MechDef, "mechdef_trooper_TR-1");
+            dataManager.RequestResource(BattleTechResourceType.LanceDef, "lancedef_training");
+            Engine.RunUntil(() => !dataManager.IsLoading, 600);
+            MechDef valid = dataManager.MechDefs.Get("mechdef_trooper_TR-1");
+            string json = valid.ToJSON();
+            Newtonsoft.Json.Linq.JObject unarmedJson = Newtonsoft.Json.Linq.JObject.Parse(json);
+            Newtonsoft.Json.Linq.JArray inventory = (Newtonsoft.Json.Linq.JArray)unarmedJson["Inventory"];
+            foreach (Newtonsoft.Json.Linq.JToken item in inventory.Where(i => (string)i["ComponentDefType"] == "Weapon").ToList())
+            {
+                item.Remove();
+            }
+            Newtonsoft.Json.Linq.JObject heavyJson = Newtonsoft.Json.Linq.JObject.Parse(json);
+            Newtonsoft.Json.Linq.JArray heavyInventory = (Newtonsoft.Json.Linq.JArray)heavyJson["Inventory"];
+            Newtonsoft.Json.Linq.JToken cannon = heavyInventory.First(i => (string)i["ComponentDefID"] == "weapondef_autocannon_light");
+            for (int i = 0; i < 12; i++)
+            {
+                heavyInventory.Add(cannon.DeepClone());
+            }
+
+            Dictionary<MechValidationType, List<string>> validErrors = MechValidationRules.ValidateMechDef(MechValidationLevel.Full, dataManager, valid, null);
+            Dictionary<MechValidationType, List<string>> unarmedErrors = MechValidationRules.ValidateMechDef(MechValidationLevel.Full, dataManager, MechFromJson(dataManager, unarmedJson.ToString()), null);
+            Dictionary<MechValidationType, List<string>> heavyErrors = MechValidationRules.ValidateMechDef(MechValidationLevel.Full, dataManager, MechFromJson(dataManager, heavyJson.ToString()), null);
+
+            Assert.True(validErrors.Values.All(list => list.Count == 0), string.Join("; ", validErrors.Values.SelectMany(l => l)));
+            Assert.NotEmpty(unarmedErrors[MechValidationType.WeaponsMissing]);
+            Assert.NotEmpty(heavyErrors[MechValidationType.Overweight]);
+
+            LanceDef training = dataManager.LanceDefs.Get("lancedef_training");
+            Assert.False(MechValidationRules.LanceIsValidForSkirmish(training, false, true));
+            training.LanceTags.Add(MechValidationRules.LanceTag_Released);
+            training.LanceTags.Add(MechValidationRules.LanceTag_Skirmish);
+            Assert.True(MechValidationRules.LanceIsValidForSkirmish(training, false, true));
+            Assert.False(MechValidationRules.LanceIsValidForSkirmish(training, true, true));
+        }
+
+        private static MechDef MechFromJson(BattleTech.Data.DataManager dataManager, string json)
+        {
+            MechDef def = new MechDef();
+            def.FromJSON(json);
+            def.InitFromSave(dataManager);
+            return def;
+        }
+
+        [Fact]
+        public void ACombatSavedAndLoadedKeepsItsTeamsUnitsDamageAndTurn()
+        {
+            Battle battle = Launch();
+            Mech damaged = battle.MechsOf(battle.Enemy)[1];
+            string armorStat = damaged.GetStringForArmorLocation(ArmorLocation.CenterTorso);
+            damaged.StatCollection.Set<float>(armorStat, 7f);
+            byte[] bytes = new byte[battle.Combat.Size()];
+            using (SerializationStream stream = new SerializationStream(bytes))
+            {
+                battle.Combat.Save(stream);
+            }
+
+            CombatGameState loaded = new CombatGameState(battle.Game);
+            loaded.SetMapMetaData(battle.Combat.MapMetaData);
+            using (SerializationStream stream = new SerializationStream(bytes))
+            {
+                loaded.Load(stream);
+            }
+            loaded.LoadComplete();
+
+            Assert.Equal(battle.Combat.GUID, loaded.GUID);
+            Assert.Equal(2, loaded.Teams.Count);
+            Assert.Equal(8, loaded.AllMechs.Count);
+            Mech restored = (Mech)loaded.FindActorByGUID(damaged.GUID);
+            Assert.NotNull(restored);
+            Assert.Equal(7f, restored.GetCurrentArmor(ArmorLocation.CenterTorso));
+            Assert.Equal(Player2, restored.team.GUID);
+            Assert.Equal(4, loaded.FindTeamByGUID(Player1).units.Count);
+            Assert.Equal(1, loaded.TurnDirector.CurrentRound);
+            Assert.Equal(Player1, loaded.LocalPlayerTeamGuid);
+        }
+    }
+}

@@ -1,0 +1,579 @@
+using System.Collections.Generic;
+using System.Linq;
+using BattleTech;
+using BattleTech.Framework;
+using BattleTech.Rendering;
+using BattleTech.Rendering.Mood;
+using BattleTech.Rendering.MechCustomization;
+using FogOfWar;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using ZENVORIA.Util;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Weapon-fire effects, audio, destruction and the scene renderers' state: each run on the
+    /// engine stand-in as the game joins them, in a small combat launched from the shipped defs.
+    /// </summary>
+    public class RenderingTests
+    {
+        private const string Player1 = TeamDefinition.Player1TeamDefinitionGuid;
+        private const string Player2 = TeamDefinition.Player2TeamDefinitionGuid;
+
+        // 512 x 512 cells of 4 m, flat at 0 but for a 20 m wall across x = -8..8, z = 40..44.
+        private static readonly Vector3 WallCentre = new Vector3(0f, 10f, 42f);
+
+        private sealed class Battle
+        {
+            public GameInstance Game;
+            public CombatGameState Combat;
+            public Team Player;
+            public Team Enemy;
+
+            public List<Mech> MechsOf(Team team)
+            {
+                return team.units.OfType<Mech>().ToList();
+            }
+        }
+
+        private static MapMetaData BuildMap()
+        {
+            const int cells = 512;
+            MapMetaData source = new MapMetaData();
+            source.mapName = "testmap";
+            source.customDesignMaskName = string.Empty;
+            source.mapTerrainDataCells = new MapTerrainDataCell[cells, cells];
+            int zLow = source.GetZIndex(WallCentre.z - 2f);
+            int zHigh = source.GetZIndex(WallCentre.z + 2f);
+            int xLow = source.GetXIndex(-8f);
+            int xHigh = source.GetXIndex(8f);
+            for (int z = 0; z < cells; z++)
+            {
+                for (int x = 0; x < cells; x++)
+                {
+                    MapTerrainDataCell cell = new MapTerrainDataCell();
+                    cell.terrainHeight = z >= zLow && z <= zHigh && x >= xLow && x <= xHigh ? 20f : 0f;
+                    source.mapTerrainDataCells[z, x] = cell;
+                }
+            }
+            byte[] bytes = new byte[source.Size()];
+            using (SerializationStream stream = new SerializationStream(bytes))
+            {
+                source.Save(stream);
+            }
+            MapMetaData map = new MapMetaData();
+            using (SerializationStream stream = new SerializationStream(bytes))
+            {
+                map.Load(stream);
+            }
+            GameObject wallObject = new GameObject("Wall");
+            wallObject.transform.position = WallCentre;
+            wallObject.AddComponent<BoxCollider>().size = new Vector3(16f, 20f, 4f);
+            return map;
+        }
+
+        private static LanceSpawnerGameLogic AddLanceSpawner(Transform parent, string teamGuid, float z, float facing)
+        {
+            GameObject spawnerObject = new GameObject("Lance " + teamGuid);
+            spawnerObject.transform.SetParent(parent, false);
+            LanceSpawnerGameLogic spawner = spawnerObject.AddComponent<LanceSpawnerGameLogic>();
+            spawner.teamDefinitionGuid = teamGuid;
+            for (int i = 0; i < 4; i++)
+            {
+                GameObject pointObject = new GameObject("Spawn " + i);
+                pointObject.transform.SetParent(spawnerObject.transform, false);
+                pointObject.transform.position = new Vector3(-60f + i * 30f, 0f, z);
+                pointObject.transform.rotation = Quaternion.Euler(0f, facing, 0f);
+                pointObject.AddComponent<UnitSpawnPointGameLogic>();
+            }
+            return spawner;
+        }
+
+        /// <summary>
+        /// A generated contract's combat: defs through the DataManager, two teams, the lances
+        /// spawned on the encounter layer (player lance at z 0, enemy lance at z 120), turn 1.
+        /// </summary>
+        private static Battle Launch()
+        {
+            StartTests.StartGame();
+            Battle battle = new Battle();
+            battle.Game = UnityGameInstance.BattleTechGame;
+            Contract contract = ContractGenerator.Generate(battle.Game, "testmap", "maps/testmap.unity", "testmap-encounter");
+            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
+            BattleTech.Data.DataManager dataManager = battle.Game.DataManager;
+            Engine.RunUntil(() => !dataManager.IsLoading && !dataManager.IsLoadingAsync && dataManager.MechDefs.Exists("mechdef_panther_PNT-9R") && dataManager.PilotDefs.Exists("pilot_cvs4_overload"), 600);
+
+            CombatGameState combat = new CombatGameState(battle.Game);
+            battle.Combat = combat;
+            battle.Game.Combat = combat;
+            combat.ActiveContract = contract;
+            combat.SetMapMetaData(BuildMap());
+            battle.Player = new Team(combat, Player1, "Player 1", TeamController.Player1, Faction.Player1sMercUnit);
+            battle.Enemy = new Team(combat, Player2, "Player 2", TeamController.Player2, Faction.Player2sMercUnit);
+            combat.AddTeam(battle.Player);
+            combat.AddTeam(battle.Enemy);
+            combat.LocalPlayerTeamGuid = Player1;
+
+            GameObject layerObject = new GameObject("EncounterLayer");
+            EncounterLayerData layer = layerObject.AddComponent<EncounterLayerData>();
+            AddLanceSpawner(layerObject.transform, Player1, 0f, 0f);
+            AddLanceSpawner(layerObject.transform, Player2, 120f, 180f);
+            contract.ApplyLanceConfiguration(layer.BuildEncounterObjectDictionary().Values);
+            layer.InitializeEncounterObjects(combat, true);
+            contract.BeginMission();
+            combat.BeginCombat();
+            return battle;
+        }
+
+        /// <summary>
+        /// The weapon's scene object as its prefab would hold it: a WeaponRepresentation with the
+        /// effect on a child and the projectile prefab (for a laser, the beam's LineRenderer).
+        /// </summary>
+        private static T AttachEffect<T>(Weapon weapon, Vector3 muzzle, GameObject projectilePrefab) where T : WeaponEffect
+        {
+            GameObject parent = new GameObject("mech_arm");
+            parent.transform.position = muzzle;
+            GameObject repObject = new GameObject("weapon_" + weapon.Name);
+            WeaponRepresentation rep = repObject.AddComponent<WeaponRepresentation>();
+            GameObject effectObject = new GameObject("effect");
+            effectObject.transform.SetParent(repObject.transform, false);
+            T effect = effectObject.AddComponent<T>();
+            effect.projectilePrefab = projectilePrefab;
+            weapon.componentRep = rep;
+            rep.Init(weapon, parent.transform, true, "arm", weapon.Location);
+            return effect;
+        }
+
+        private static WeaponHitInfo OneShot(Mech attacker, ICombatant target, int sequenceId, int location)
+        {
+            WeaponHitInfo hitInfo = new WeaponHitInfo(7, sequenceId, 0, 0, attacker.GUID, target.GUID, 1);
+            hitInfo.hitLocations[0] = location;
+            hitInfo.hitPositions[0] = target.CurrentPosition;
+            return hitInfo;
+        }
+
+        [Fact]
+        public void ALaserRunsItsStatesPostsItsSoundsAndReportsTheHitToTheAttackSequence()
+        {
+            Battle battle = Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            Weapon laser = attacker.Weapons.First(w => w.Type == WeaponType.Laser);
+            GameObject beam = new GameObject("beam");
+            beam.AddComponent<LineRenderer>();
+            LaserEffect effect = AttachEffect<LaserEffect>(laser, attacker.CurrentPosition + new Vector3(0f, 8f, 0f), beam);
+            effect.preFireDuration = 0.1f;
+            effect.projectileSpeed = 0.3f;
+            effect.beamStartSFX = "laser_start";
+            effect.beamStopSFX = "laser_stop";
+            effect.weaponImpactType = "laser";
+            List<AttackSequenceImpactMessage> impacts = new List<AttackSequenceImpactMessage>();
+            List<AttackSequenceWeaponCompleteMessage> completes = new List<AttackSequenceWeaponCompleteMessage>();
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceImpact, m => impacts.Add((AttackSequenceImpactMessage)m));
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceWeaponComplete, m => completes.Add((AttackSequenceWeaponCompleteMessage)m));
+            GameObject weaponObject = laser.weaponRep.gameObject;
+
+            effect.Fire(OneShot(attacker, target, 42, (int)ArmorLocation.CenterTorso));
+
+            Assert.Equal(WeaponEffect.WeaponEffectState.PreFiring, effect.CurrentState);
+            Assert.Equal(1, AkSoundEngine.GetPlayingCount(weaponObject));
+            Assert.Empty(impacts);
+
+            Engine.RunUntil(() => impacts.Count > 0, 200);
+            Assert.Equal(WeaponEffect.WeaponEffectState.Firing, effect.CurrentState);
+            AttackSequenceImpactMessage impact = Assert.Single(impacts);
+            Assert.Equal(42, impact.hitInfo.attackSequenceId);
+            Assert.Equal(0, impact.hitIndex);
+            Assert.Equal(laser.DamagePerShotAdjusted(attacker.occupiedDesignMask), impact.hitDamage);
+            GameObject projectile = Object.FindObjectsOfType<LineRenderer>().Select(l => l.gameObject).First(g => g != beam);
+            Assert.True(Vector3.Distance(projectile.GetComponent<LineRenderer>().GetPosition(1), target.CurrentPosition) < 15f);
+            Assert.Equal("AudioSwitch_surface_type_metal", AkSoundEngine.GetSwitchName("AudioSwitchList_surface_type", projectile));
+            Assert.Equal("AudioSwitch_weapon_type_laser", AkSoundEngine.GetSwitchName("AudioSwitchList_weapon_type", projectile));
+            Assert.Empty(completes);
+
+            Engine.RunUntil(() => effect.CurrentState == WeaponEffect.WeaponEffectState.Complete, 200);
+            Assert.Equal(WeaponEffect.WeaponEffectState.Complete, effect.CurrentState);
+            Assert.True(effect.FiringComplete);
+            AttackSequenceWeaponCompleteMessage complete = Assert.Single(completes);
+            Assert.Equal(42, complete.sequenceId);
+            Assert.Single(impacts);
+        }
+
+        [Fact]
+        public void AnAutocannonFliesItsBulletToTheTargetAndReportsTheWeaponsDamageOnce()
+        {
+            Battle battle = Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            Weapon cannon = attacker.Weapons.First(w => w.Type == WeaponType.Autocannon);
+            GameObject bulletPrefab = new GameObject("bullet_test");
+            bulletPrefab.AddComponent<BulletEffect>().projectileSpeed = 200f;
+            battle.Game.DataManager.GameObjectPool.AddPrefabToPool("bullet_test", bulletPrefab);
+            BallisticEffect effect = AttachEffect<BallisticEffect>(cannon, attacker.CurrentPosition + new Vector3(0f, 8f, 0f), null);
+            effect.bulletPrefab = bulletPrefab;
+            effect.preFireDuration = 0.05f;
+            effect.shotDelay = 0.1f;
+            effect.firstShotSFX = "ac_fire_first";
+            List<AttackSequenceImpactMessage> impacts = new List<AttackSequenceImpactMessage>();
+            List<AttackSequenceWeaponCompleteMessage> completes = new List<AttackSequenceWeaponCompleteMessage>();
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceImpact, m => impacts.Add((AttackSequenceImpactMessage)m));
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceWeaponComplete, m => completes.Add((AttackSequenceWeaponCompleteMessage)m));
+
+            effect.Fire(OneShot(attacker, target, 9, (int)ArmorLocation.LeftArm));
+            BulletEffect bullet = Object.FindObjectsOfType<BulletEffect>().Single(b => b.gameObject != bulletPrefab);
+            Engine.RunUntil(() => bullet.CurrentState == WeaponEffect.WeaponEffectState.Firing, 100);
+            Assert.Equal(1, AkSoundEngine.GetPlayingCount(cannon.weaponRep.gameObject));
+            Transform round = GameObject.Find(bullet.name + "_projectile").transform;
+            Engine.Frame();
+            float before = Vector3.Distance(round.position, target.CurrentPosition);
+            Engine.Frame();
+            Assert.True(Vector3.Distance(round.position, target.CurrentPosition) < before);
+            Assert.Empty(impacts);
+
+            Engine.RunUntil(() => effect.CurrentState == WeaponEffect.WeaponEffectState.Complete, 400);
+
+            Assert.True(bullet.FiringComplete);
+            Assert.True(Vector3.Distance(round.position, target.CurrentPosition) < 15f);
+            Assert.Equal("AudioSwitch_surface_type_metal", AkSoundEngine.GetSwitchName("AudioSwitchList_surface_type", round.gameObject));
+            AttackSequenceImpactMessage impact = Assert.Single(impacts);
+            Assert.Equal(cannon.DamagePerShotAdjusted(attacker.occupiedDesignMask) * cannon.ShotsWhenFired, impact.hitDamage);
+            Assert.Equal(9, Assert.Single(completes).sequenceId);
+        }
+
+        [Fact]
+        public void SwitchesAndStatesReachTheSoundEngineAndAnEventsEndComesBack()
+        {
+            StartTests.StartGame();
+            GameObject music = WwiseManager.MusicAudioObject.gameObject;
+            List<AkCallbackType> ends = new List<AkCallbackType>();
+            object cookie = "cookie";
+            object seenCookie = null;
+            uint seenPlaying = 0;
+
+            AudioEventManager.SetMusicState(AudioState_Music_State.badlands_day, AudioSwitch_Mission_Status.ambient, AudioState_Player_State.alive, true);
+            uint playing = WwiseManager.PostEvent("ui_generic_confirm", null, (c, type, info) =>
+            {
+                ends.Add(type);
+                seenCookie = c;
+                seenPlaying = ((AkCallbackManager.AkEventCallbackInfo)info).playingID;
+            }, cookie);
+
+            Assert.Equal("AudioState_Music_State_badlands_day", AkSoundEngine.GetStateName("AudioStateList_Music_State"));
+            Assert.Equal("AudioState_Player_State_alive", AkSoundEngine.GetStateName("AudioStateList_Player_State"));
+            Assert.Equal("AudioSwitch_Mission_Status_ambient", AkSoundEngine.GetSwitchName("AudioSwitchList_Mission_Status", music));
+            Assert.True(AkSoundEngine.IsPlaying(playing));
+            Assert.Empty(ends);
+
+            Engine.RunUntil(() => ends.Count > 0, 10);
+
+            Assert.Equal(new[] { AkCallbackType.AK_EndOfEvent }, ends);
+            Assert.Same(cookie, seenCookie);
+            Assert.Equal(playing, seenPlaying);
+            Assert.False(AkSoundEngine.IsPlaying(playing));
+
+            // An unchanged music state is not sent again; a stored one comes back on restore.
+            AkSoundEngine.SetState("AudioStateList_Music_State", "AudioState_Music_State_None");
+            AudioEventManager.SetMusicState(AudioState_Music_State.badlands_day, AudioSwitch_Mission_Status.ambient, AudioState_Player_State.alive);
+            Assert.Equal("AudioState_Music_State_None", AkSoundEngine.GetStateName("AudioStateList_Music_State"));
+            AudioEventManager.StoreMusicState();
+            AudioEventManager.SetMusicState(AudioState_Music_State.badlands_night, AudioSwitch_Mission_Status.ambient, AudioState_Player_State.dead);
+            Assert.Equal("AudioState_Player_State_dead", AkSoundEngine.GetStateName("AudioStateList_Player_State"));
+            AudioEventManager.RestoreMusicState();
+            Assert.Equal("AudioState_Music_State_badlands_day", AkSoundEngine.GetStateName("AudioStateList_Music_State"));
+            Assert.Equal("AudioState_Player_State_alive", AkSoundEngine.GetStateName("AudioStateList_Player_State"));
+        }
+
+        [Fact]
+        public void AOneShotEmitterPlaysItsEventAndGoesBackToThePoolWhenItEnds()
+        {
+            Launch();
+
+            AudioEmitterObject first = AudioEventManager.SpawnAudioEmitter(AudioEventList_breakable.breakable_glass, new Vector3(5f, 0f, 5f));
+            GameObject firstSound = first.audioObject.gameObject;
+            Assert.Equal(1, AkSoundEngine.GetPlayingCount(firstSound));
+            Engine.RunUntil(() => AkSoundEngine.GetPlayingCount(firstSound) == 0 && first.audioObject == null, 10);
+            Assert.Null(first.audioObject);
+            AudioEmitterObject second = AudioEventManager.SpawnAudioEmitter(AudioEventList_breakable.breakable_metal, new Vector3(9f, 0f, 9f));
+
+            Assert.Same(first, second);
+            Assert.True(second.gameObject.activeSelf);
+            Assert.Equal(1, AkSoundEngine.GetPlayingCount(second.audioObject.gameObject));
+            Assert.Equal(new Vector3(9f, 0f, 9f), second.audioObject.transform.position);
+        }
+
+        /// <summary>
+        /// A scene object as the engine loads it: a copy of an inactive prefab, switched on.
+        /// </summary>
+        private static GameObject Spawn(GameObject prefab, Vector3 position)
+        {
+            GameObject go = Object.Instantiate(prefab, position, Quaternion.identity);
+            go.SetActive(true);
+            return go;
+        }
+
+        /// <summary>
+        /// A building as the scene holds it: a DestructibleObjectGroup over one target structure
+        /// whose damaged prefab has three loose pieces.
+        /// </summary>
+        private static DestructibleObjectGroup BuildBuilding(Vector3 position, out DestructibleObject structure, out PhysicsExplodeChild[] pieces)
+        {
+            GameObject damagedPrefab = new GameObject("building_damaged");
+            PhysicsExplodeChildren explode = damagedPrefab.AddComponent<PhysicsExplodeChildren>();
+            for (int i = 0; i < 3; i++)
+            {
+                GameObject piece = new GameObject("piece " + i);
+                piece.transform.SetParent(damagedPrefab.transform, false);
+                piece.transform.localPosition = new Vector3(i * 2f - 2f, 3f, 0f);
+                piece.AddComponent<MeshRenderer>();
+                piece.AddComponent<PhysicsExplodeChild>();
+            }
+            damagedPrefab.SetActive(false);
+
+            GameObject prefab = new GameObject("Building");
+            prefab.SetActive(false);
+            prefab.AddComponent<DestructibleObjectGroup>();
+            GameObject structureObject = new GameObject("structure");
+            structureObject.transform.SetParent(prefab.transform, false);
+            structureObject.AddComponent<MeshRenderer>();
+            DestructibleObject structurePrefab = structureObject.AddComponent<DestructibleObject>();
+            structurePrefab.destructType = DestructibleObject.DestructType.targetStruct;
+            structurePrefab.damagedPrefab = explode;
+            GameObject terrain = new GameObject("Terrain");
+            terrain.AddComponent<Terrain>();
+            terrain.AddComponent<DestructionConstants>();
+            GameObject parent = new GameObject("Buildings");
+            GameObject building = Spawn(prefab, position);
+            building.transform.SetParent(parent.transform, true);
+            structure = building.GetComponentInChildren<DestructibleObject>();
+            pieces = structure.damagedInstance.GetComponentsInChildren<PhysicsExplodeChild>(true);
+            return building.GetComponent<DestructibleObjectGroup>();
+        }
+
+        [Fact]
+        public void ABuildingHitPastItsHealthBreaksIntoItsPiecesAndAFlimsyFalls()
+        {
+            Battle battle = Launch();
+            DestructibleObject structure;
+            PhysicsExplodeChild[] pieces;
+            DestructibleObjectGroup building = BuildBuilding(new Vector3(30f, 0f, 60f), out structure, out pieces);
+            building.InitHealth(100f);
+
+            building.TakeDamage(structure.transform.position, Vector3.forward, 1f, 40f);
+
+            Assert.Equal(60f, building.health);
+            Assert.False(building.IsDestroyed);
+            Assert.False(structure.isCollapsed);
+            Assert.Equal(3, pieces.Length);
+
+            building.TakeDamage(structure.transform.position, Vector3.forward, 1f, 80f);
+
+            Assert.True(building.IsDestroyed);
+            Assert.True(structure.isCollapsed);
+            Assert.True(structure.structureCollapsed);
+            Assert.True(structure.damagedInstance.gameObject.activeSelf);
+            Assert.True(structure.damagedInstance.IsCollapsed);
+            Assert.False(structure.GetComponent<MeshRenderer>().enabled);
+            Assert.All(pieces, p => Assert.True(p.rsCollapsed));
+            Assert.All(pieces, p => Assert.False(p.GetComponent<Rigidbody>().isKinematic));
+            Assert.Contains(Object.FindObjectsOfType<AudioEmitterObject>(), e => e.name == "AudioEmitter_collapse_medium");
+            float healthAfter = building.health;
+            building.TakeDamage(structure.transform.position, Vector3.forward, 1f, 10f);
+            Assert.Equal(healthAfter, building.health);
+
+            // A flimsy lamp post knocked by a shot falls: its body wakes and is pushed away.
+            GameObject postPrefab = new GameObject("lamp post");
+            postPrefab.SetActive(false);
+            DestructibleObject flimsyPrefab = postPrefab.AddComponent<DestructibleObject>();
+            flimsyPrefab.isFlimsy = true;
+            flimsyPrefab.destructType = DestructibleObject.DestructType.flimsyObj;
+            flimsyPrefab.flimsyDestructType = FlimsyDestructType.smallMetal;
+            GameObject post = Spawn(postPrefab, new Vector3(-20f, 0f, 60f));
+            DestructibleObject flimsy = post.GetComponent<DestructibleObject>();
+            Assert.True(flimsy.rb.isKinematic);
+
+            flimsy.TakeDamage(post.transform.position + new Vector3(0f, 1f, -1f), Vector3.forward, 100f);
+
+            Assert.True(flimsy.isCollapsed);
+            Assert.False(flimsy.rb.isKinematic);
+            Assert.True(flimsy.rb.velocity.sqrMagnitude > 0f);
+            Assert.Contains(Object.FindObjectsOfType<AudioEmitterObject>(), e => e.name == "AudioEmitter_breakable_metal");
+            Vector3 velocity = flimsy.rb.velocity;
+            flimsy.TakeDamage(post.transform.position, Vector3.forward, 100f);
+            Assert.Equal(velocity, flimsy.rb.velocity);
+        }
+
+        [Fact]
+        public void FogOfWarRevealsCellsAroundAUnitButNotBehindTheWall()
+        {
+            Battle battle = Launch();
+            Mech mech = battle.MechsOf(battle.Player)[2];   // (0, 0, 0); the wall at z 40..44
+            GameObject eye = new GameObject("revealatron");
+            eye.transform.position = mech.CurrentPosition + new Vector3(0f, 4f, 0f);
+            FogOfWarRevealatron revealatron = eye.AddComponent<FogOfWarRevealatron>();
+            revealatron.radiusMeters = 100f;
+            FogOfWarView view = FogOfWarView.Instance;
+            view.FowSystem = FogOfWarSystem.Instance;
+
+            Engine.RunUntil(() => view.FowSystem.mergedVisibility != null, 10);
+            FogOfWarSystem fog = view.FowSystem;
+            int half = fog.mergedVisibility.GetLength(0) / 2;
+            System.Func<float, float, bool> seen = (x, z) => fog.mergedVisibility[Mathf.FloorToInt(x / fog.FogResolution) + half, Mathf.FloorToInt(z / fog.FogResolution) + half];
+
+            Assert.Equal(1, fog.ViewerCount);
+            Assert.True(seen(0f, 20f));      // open ground in front of the wall
+            Assert.True(seen(-40f, 0f));     // to the side
+            Assert.True(seen(30f, -60f));    // behind the unit
+            Assert.False(seen(0f, 70f));     // behind the wall
+            Assert.False(seen(0f, 150f));    // beyond the radius
+            Assert.Equal(FogOfWarState.Observed, fog.mergedFogOfWar[half, Mathf.FloorToInt(20f / fog.FogResolution) + half]);
+
+            // Moving past the wall's end sees what it hid; the old ground stays surveyed.
+            eye.transform.position = new Vector3(-40f, 4f, 40f);
+            Engine.Frame();
+            Assert.True(seen(0f, 70f));
+            Assert.False(seen(30f, -60f));
+            Assert.Equal(FogOfWarState.Surveyed, fog.mergedFogOfWar[Mathf.FloorToInt(30f / fog.FogResolution) + half, Mathf.FloorToInt(-60f / fog.FogResolution) + half]);
+        }
+
+        [Fact]
+        public void TheMoodControllerAppliesAMoodToTheSunAndThePostProcessState()
+        {
+            StartTests.StartGame();
+            GameObject cameraObject = new GameObject("Main Camera");
+            cameraObject.tag = "MainCamera";
+            cameraObject.AddComponent<Camera>();
+            BTPostProcess post = cameraObject.AddComponent<BTPostProcess>();
+            FogScattering fog = cameraObject.AddComponent<FogScattering>();
+            cameraObject.AddComponent<SkyScattering>();
+            GlobalAdjustments globals = cameraObject.AddComponent<GlobalAdjustments>();
+            cameraObject.AddComponent<UnityEngine.PostProcessing.PostProcessingBehaviour>();
+            GameObject strayObject = new GameObject("stray sun");
+            strayObject.AddComponent<Light>().type = LightType.Directional;
+            GameObject lampObject = new GameObject("lamp");
+            lampObject.AddComponent<Light>().type = LightType.Point;
+            MoodSettings mood = ScriptableObject.CreateInstance<MoodSettings>();
+            mood.name = "dusk";
+            mood.sunXRotation = 20f;
+            mood.sunYRotation = 135f;
+            mood.sunlight.sunColor = new Color(1f, 0.5f, 0.25f, 1f);
+            mood.sunlight.intensity = 2.5f;
+            mood.bloomSettings.intensity = 1.75f;
+            mood.fogSettings.heightFogStart = 12f;
+
+            MoodController.CreateInstance();
+            MoodController controller = MoodController.Instance;
+            Engine.Frame();
+            controller.CurrentMood = mood;
+
+            Light sun = controller.sunlight;
+            Assert.Equal(LightType.Directional, sun.type);
+            Assert.True(Quaternion.Angle(Quaternion.Euler(20f, 135f, 0f), sun.transform.rotation) < 0.01f);
+            Assert.Equal(2.5f, sun.intensity);
+            Assert.Equal(mood.sunlight.sunColor, sun.color);
+            Assert.Equal(1.75f, post.bloom.intensity);
+            Assert.True(post.IsDirty);
+            Assert.Equal(12f, fog.fogSettings.heightFogStart);
+            Assert.True(fog.skipTemporal);
+            Assert.Equal(mood.mechSettings, globals.Mech);
+            Assert.True(strayObject == null);
+            Assert.False(lampObject == null);
+        }
+
+        [Fact]
+        public void CullingGroupsMoveObjectsBetweenDistanceBandsAsTheCameraMoves()
+        {
+            Engine.Reset();
+            GameObject cameraObject = new GameObject("Main Camera");
+            cameraObject.tag = "MainCamera";
+            cameraObject.AddComponent<Camera>();
+            GameObject root = new GameObject("Props");
+            root.SetActive(false);
+            CullingGroupManager manager = root.AddComponent<CullingGroupManager>();
+            float[] distances = { 10f, 40f, 80f, 150f, 300f };
+            foreach (float z in distances)
+            {
+                GameObject prop = new GameObject("prop at " + z);
+                prop.transform.SetParent(root.transform, false);
+                prop.transform.position = new Vector3(0f, 0f, z);
+                prop.AddComponent<MeshRenderer>();
+            }
+            root.SetActive(true);
+
+            Engine.Frame();
+            Assert.Equal(new[] { 0, 1, 2, 3, -1 }, manager.activePositions);
+
+            cameraObject.transform.position = new Vector3(0f, 0f, 290f);
+            Engine.Frame();
+            Assert.Equal(new[] { -1, -1, -1, 3, 0 }, manager.activePositions);
+
+            manager.DestroyCullingGroup();
+            Assert.Null(manager.activePositions);
+            cameraObject.transform.position = Vector3.zero;
+            Engine.Frame();
+            Assert.Null(manager.activePositions);
+        }
+
+        [Fact]
+        public void HeraldryPaintsAndMarksTheMechsRenderersPropertyBlocks()
+        {
+            StartTests.StartGame();
+            BattleTech.Data.DataManager dataManager = UnityGameInstance.BattleTechGame.DataManager;
+            Color[] colors = { Color.red, Color.blue, Color.white };
+            string[] ids = { "swatch_test_red", "swatch_test_blue", "swatch_test_white" };
+            for (int i = 0; i < ids.Length; i++)
+            {
+                dataManager.ColorSwatches.GetOrCreate(ids[i]).paintLayer = new PaintLayer(colors[i], 0.1f * i, 0.5f);
+            }
+            Texture2D logo = new Texture2D(64, 64);
+            logo.name = "logo_test";
+            dataManager.TextureManager.InsertTexture("logo_test", logo);
+            HeraldryDef heraldry = new HeraldryDef(new DescriptionDef("heraldry_test", "Test", "", "", 0, 0f, true, "", "", ""), "logo_test", ids[0], ids[1], ids[2]);
+            heraldry.DataManager = dataManager;
+            heraldry.Refresh();
+
+            GameObject mechPrefab = new GameObject("mech_preview");
+            mechPrefab.SetActive(false);
+            mechPrefab.AddComponent<MechRepresentationSimGame>();
+            MechCustomization customizationPrefab = mechPrefab.AddComponent<MechCustomization>();
+            Texture2D pattern = new Texture2D(32, 32);
+            pattern.name = "camo";
+            customizationPrefab.paintPatterns = new[] { pattern };
+            Material body = new Material(Shader.Find("BattleTech Mech Standard"));
+            body.name = "mech_body";
+            Texture2D albedo = new Texture2D(128, 128);
+            albedo.name = "mech_albedo";
+            body.SetTexture("_MainTex", albedo);
+            for (int i = 0; i < 2; i++)
+            {
+                GameObject part = new GameObject("part " + i);
+                part.transform.SetParent(mechPrefab.transform, false);
+                SkinnedMeshRenderer skin = part.AddComponent<SkinnedMeshRenderer>();
+                skin.sharedMaterials = new[] { body };
+                skin.sharedMesh = new Mesh();
+            }
+            GameObject mechObject = Spawn(mechPrefab, Vector3.zero);
+            MechRepresentationSimGame rep = mechObject.GetComponent<MechRepresentationSimGame>();
+            Renderer[] renderers = mechObject.GetComponentsInChildren<SkinnedMeshRenderer>();
+            Assert.Equal(2, renderers.Length);
+
+            rep.Init(dataManager, null, null, heraldry);
+
+            foreach (Renderer renderer in renderers)
+            {
+                MaterialPropertyBlock block = new MaterialPropertyBlock();
+                renderer.GetPropertyBlock(block);
+                Assert.Equal(Color.red, block.GetColor("_PaintColor1"));
+                Assert.Equal(Color.blue, block.GetColor("_PaintColor2"));
+                Assert.Equal(Color.white, block.GetColor("_PaintColor3"));
+                Assert.Equal(0.2f, block.GetFloat("_PaintMetal3"), 3);
+                Assert.Same(pattern, block.GetTexture("_PaintScheme"));
+                Texture emblem = block.GetTexture("_EmblemMap");
+                Assert.NotNull(emblem);
+                Assert.Equal(128, emblem.width);
+            }
+            Assert.Same(heraldry, rep.Heraldry);
+        }
+    }
+}
