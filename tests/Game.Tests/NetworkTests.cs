@@ -13,9 +13,11 @@ using BattleTech.Network.Services;
 using BattleTech.Common.Events;
 using BattleTech.Save;
 using BattleTech.Save.Profiles;
+using BattleTech.UI;
 using LocalServices;
 using UnityEngine;
 using UnityEngine.StandIn;
+using ZENVORIA;
 using Xunit;
 
 namespace Game.Tests
@@ -421,6 +423,33 @@ namespace Game.Tests
                 Assert.Contains(log, l => l.Contains("SessionNumber: 1"));
                 Assert.DoesNotContain(log, l => l.Contains("Unknown command") || l.Contains("Error invoking"));
             }
+        }
+
+        /// <summary>
+        /// net.strategies in the started program opens the connection-strategy module, which lists
+        /// every strategy of the connection controller, one row each.
+        /// </summary>
+        [Fact]
+        public void NetStrategiesConsoleCommandListsTheStrategies()
+        {
+            StartTests.StartGame();
+            List<string> log = new List<string>();
+            Application.LogCallback record = (message, stack, type) => log.Add(message);
+            Application.logMessageReceived += record;
+            try
+            {
+                DebugBridge.RunCommand("net.strategies");
+            }
+            finally
+            {
+                Application.logMessageReceived -= record;
+            }
+
+            Assert.DoesNotContain(log, l => l.Contains("Unknown command") || l.Contains("Error invoking"));
+            ConnectionStrategyModule module = LazySingletonBehavior<UIManager>.Instance.GetFirstModule<ConnectionStrategyModule>();
+            List<IConnectionStrategy> strategies = UnityGameInstance.BattleTechGame.NetworkGameInstance.ConnectionController.GetStrategies();
+            Assert.NotEmpty(strategies);
+            Assert.Equal(strategies, module.gameObject.GetComponentInChildren<ConnectionStrategyListView>().Components.Select(row => row.Strategy));
         }
     }
 }

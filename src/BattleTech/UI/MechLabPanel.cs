@@ -185,7 +185,7 @@ namespace BattleTech.UI
         /// object per empty serialized GameObject, Transform or component field (four for an
         /// array), wired in turn down to the given depth.
         /// </summary>
-        private static void WirePrefabParts(Component owner, int depth)
+        internal static void WirePrefabParts(Component owner, int depth)
         {
             FieldInfo[] fields = owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             foreach (FieldInfo field in fields)

@@ -199,6 +199,7 @@ namespace BattleTech.UI
                 go.AddComponent<CanvasGroup>();
                 go.transform.SetParent(root, false);
                 module = go.AddComponent<T>();
+                MechLabPanel.WirePrefabParts(module, 2);
             }
             module.transform.SetParent(root, false);
             if (resort)
