@@ -38,6 +38,7 @@ public static class Program
         Application.streamingAssetsPath = assets;
         Application.dataPath = Path.GetDirectoryName(assets);
         Application.persistentDataPath = data;
+        Resources.StandInRoot = Path.Combine(Application.dataPath, "Resources");
 
         GameObject game = BuildStartupScene();
 

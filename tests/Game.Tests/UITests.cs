@@ -449,5 +449,53 @@ namespace Game.Tests
             Assert.Equal(Color.blue, UIHelpers.getLerpedColorFromArray(colors, 1.5f, false, 0));
             Assert.Equal(Color.black, UIHelpers.getLerpedColorFromArray(new[] { Color.red }, 0.5f, false, 0));
         }
+
+        [Fact]
+        public void HeraldryColourPickerLoadsShippedSwatchesAndReportsAPick()
+        {
+            StartTests.StartGame();
+            Resources.StandInRoot = System.IO.Path.Combine(StartTests.RepoRoot(), "src", "Resources");
+            GameObject go = new GameObject("heraldry");
+            go.SetActive(false);
+            HeraldryColorPickerWidget widget = go.AddComponent<HeraldryColorPickerWidget>();
+            HorizontalScrollSelectorColor[] pickers = new HorizontalScrollSelectorColor[3];
+            string[] fields = { "primaryColorPicker", "secondaryColorPicker", "accentColorPicker" };
+            for (int i = 0; i < 3; i++)
+            {
+                GameObject root = new GameObject(fields[i], typeof(RectTransform));
+                root.transform.SetParent(go.transform);
+                GameObject content = new GameObject("Content", typeof(RectTransform));
+                content.transform.SetParent(new GameObject("Viewport", typeof(RectTransform)).transform);
+                content.transform.parent.SetParent(new GameObject("Scroll View", typeof(RectTransform)).transform);
+                content.transform.parent.parent.SetParent(root.transform);
+                GameObject tracker = new GameObject("Swatch", typeof(RectTransform));
+                tracker.transform.SetParent(new GameObject("Slot", typeof(RectTransform)).transform);
+                tracker.transform.parent.SetParent(content.transform);
+                tracker.AddComponent<UnityEngine.UI.Image>();
+                tracker.AddComponent<UIColorRefTracker>();
+                pickers[i] = root.AddComponent<HorizontalScrollSelectorColor>();
+                pickers[i].contentRoot = (RectTransform)root.transform;
+                typeof(HeraldryColorPickerWidget).GetField(fields[i], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(widget, pickers[i]);
+            }
+            go.SetActive(true);
+            Engine.Frame();
+            int changes = 0;
+            widget.SetData("heraldry_navy", "heraldry_gold", "no_such_swatch", () => changes++);
+            Engine.RunUntil(() => changes > 0, 600);
+
+            // Only the "Heraldry" swatches, sorted by metallic then hue band; unknown ids keep the first.
+            Assert.Equal(new[] { "heraldry_crimson", "heraldry_navy", "heraldry_gold" }, HeraldryColorPickerWidget.primarySwatches.Select(s => s.name));
+            Assert.Equal(1, changes);
+            Assert.Equal("heraldry_navy", widget.selectedPrimaryColorId);
+            Assert.Equal("heraldry_gold", widget.selectedSecondaryColorId);
+            Assert.Equal("heraldry_crimson", widget.selectedAccentColorId);
+
+            pickers[0].SelectNext();
+            Assert.Equal(2, changes);
+            Assert.Equal("heraldry_gold", widget.selectedPrimaryColorId);
+            Assert.Same(HeraldryColorPickerWidget.primarySwatches[2], widget.selectedPrimaryColor);
+            Assert.Equal(0.6f, widget.selectedPrimaryColor.paintLayer.paintMetallic);
+            Assert.Equal(new Color(0.85f, 0.65f, 0.15f, 1f), pickers[0].contentScroller.GetChild(0).GetChild(0).GetComponent<UnityEngine.UI.Image>().color);
+        }
     }
 }
