@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using BattleTech;
 using BattleTech.Common.Models;
 using BattleTech.Network;
@@ -11,6 +13,7 @@ using BattleTech.Network.Models.Messages;
 using BattleTech.Network.Server;
 using BattleTech.Network.Services;
 using BattleTech.Common.Events;
+using BattleTech.Common.Events.Types;
 using BattleTech.Save;
 using BattleTech.Save.Profiles;
 using BattleTech.UI;
@@ -157,13 +160,122 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The direct endpoint over real TCP on 127.0.0.1, both ends in this process (each with its
-        /// own game instance and socket).
+        /// Entry point of the test assembly (run as its own process by the direct endpoint test):
+        /// "direct-host PORT PASSWORD" hosts through the direct endpoint, answers the first chat
+        /// line and exits 0 after the client's second line; with no arguments it does nothing.
+        /// </summary>
+        public static int Main(string[] args)
+        {
+            if (args.Length != 3 || args[0] != "direct-host")
+            {
+                return 0;
+            }
+            using (StartGameWithServices())
+            {
+                GameInstance host = UnityGameInstance.BattleTechGame;
+                GameServerConfiguration configuration = new GameServerConfiguration(VersionInfo.ProductVersion) { PasswordHash = LoginCrypto.SHA256(args[2]) };
+                NetworkGameInfo info = host.NetworkGameInstance.StartServer(configuration, null, true, int.Parse(args[1]));
+                ConnectionHandshakeResponse answer = Join(host, info, "host", args[2]);
+                if (!answer.IsAccepted || !answer.IsHost)
+                {
+                    Console.WriteLine("direct-host refused " + answer.Error);
+                    return 1;
+                }
+                List<ChatMessage> log = ChatLog(host);
+                Func<List<ChatMessage>> fromGuest = () => log.Where(m => m.PlayerID == "guest").ToList();
+                Console.WriteLine("direct-host ready " + info.ServerToken);
+                DateTime deadline = DateTime.UtcNow.AddSeconds(60);
+                Engine.RunUntil(() => fromGuest().Count >= 1 || DateTime.UtcNow > deadline, int.MaxValue);
+                if (fromGuest().Count >= 1)
+                {
+                    host.MessageCenter.PublishMessage(new ChatMessage("host", "Heard " + fromGuest()[0].Message.Length + " from guest"));
+                    Engine.RunUntil(() => fromGuest().Count >= 2 || DateTime.UtcNow > deadline, int.MaxValue);
+                }
+                host.NetworkGameInstance.ServerManager.StopAllServers();
+                Console.WriteLine("direct-host " + (fromGuest().Count >= 2 ? "done " + fromGuest()[1].Message : "timed out"));
+                return fromGuest().Count >= 2 ? 0 : 1;
+            }
+        }
+
+        /// <summary>
+        /// The direct endpoint over real TCP on 127.0.0.1 between two processes: this test
+        /// assembly started again as the host (Main), the client in this process.
         /// </summary>
         [Fact]
-        public void DirectEndpointOverTcpAuthenticatesAndChats()
+        public void DirectEndpointOverTcpAuthenticatesAndChatsBetweenTwoProcesses()
         {
-            HostJoinAndChat(true);
+            using (StartGameWithServices())
+            {
+                int port = nextPort++;
+                string dotnet = Environment.ProcessPath;
+                if (dotnet == null || Path.GetFileNameWithoutExtension(dotnet) != "dotnet")
+                {
+                    dotnet = Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet";
+                }
+                ProcessStartInfo start = new ProcessStartInfo(dotnet) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+                foreach (string arg in new[] { typeof(NetworkTests).Assembly.Location, "direct-host", port.ToString(), "lance" })
+                {
+                    start.ArgumentList.Add(arg);
+                }
+                List<string> output = new List<string>();
+                DataReceivedEventHandler collect = (sender, e) =>
+                {
+                    lock (output)
+                    {
+                        if (e.Data != null)
+                        {
+                            output.Add(e.Data);
+                        }
+                    }
+                };
+                Func<string, string> line = prefix =>
+                {
+                    lock (output)
+                    {
+                        return output.FirstOrDefault(l => l.StartsWith(prefix, StringComparison.Ordinal));
+                    }
+                };
+                Process child = Process.Start(start);
+                try
+                {
+                    child.OutputDataReceived += collect;
+                    child.ErrorDataReceived += collect;
+                    child.BeginOutputReadLine();
+                    child.BeginErrorReadLine();
+                    Assert.True(SpinWait.SpinUntil(() => line("direct-host ready ") != null || child.HasExited, TimeSpan.FromSeconds(120)), "host never got ready");
+                    string ready = line("direct-host ready ");
+                    Assert.True(ready != null, string.Join("\n", output));
+
+                    GameInstance client = UnityGameInstance.BattleTechGame;
+                    NetworkGameInfo info = new NetworkGameInfo { EndpointName = NetworkGameInstance.DIRECT, Host = "127.0.0.1", Port = port, LobbyId = new BTLobbyID(ready.Substring("direct-host ready ".Length)) };
+                    ConnectionHandshakeResponse answer = Join(client, info, "guest", "lance");
+                    Assert.True(answer.IsAccepted, answer.Error);
+                    Assert.False(answer.IsHost);
+                    Assert.True(client.NetworkGameInstance.IsNetworkGameActive());
+
+                    List<ChatMessage> atClient = ChatLog(client);
+                    string longLine = string.Concat(Enumerable.Repeat("Contact on the ridge, bearing two-seven-zero. ", 120));
+                    client.MessageCenter.PublishMessage(new ChatMessage("guest", longLine));
+                    Assert.True(Run(() => atClient.Count == 2));
+                    Assert.Equal(longLine, atClient[0].Message);
+                    Assert.Equal("Heard " + longLine.Length + " from guest", atClient[1].Message);
+                    Assert.Equal("host", atClient[1].PlayerID);
+                    client.MessageCenter.PublishMessage(new ChatMessage("guest", "Out."));
+
+                    Assert.True(Run(() => child.HasExited), "host did not exit");
+                    child.WaitForExit();
+                    Assert.True(child.ExitCode == 0, string.Join("\n", output));
+                    Assert.Equal("direct-host done Out.", line("direct-host done"));
+                }
+                finally
+                {
+                    if (!child.HasExited)
+                    {
+                        child.Kill(true);
+                    }
+                    child.Dispose();
+                }
+            }
         }
 
         [Fact]
