@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using BattleTech.Data;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -174,46 +173,10 @@ namespace BattleTech.UI
                 GameObject go = new GameObject(name);
                 go.transform.SetParent(base.transform, false);
                 widget = go.AddComponent<MechLabLocationWidget>();
-                MechLabPanel.WirePrefabParts(widget, 2);
+                UIManager.WirePrefabParts(widget, 2);
             }
             widget.Init(this);
             return widget;
-        }
-
-        /// <summary>
-        /// Prefabs are not written: a part made here gets what its prefab would wire, one child
-        /// object per empty serialized GameObject, Transform or component field (four for an
-        /// array), wired in turn down to the given depth.
-        /// </summary>
-        internal static void WirePrefabParts(Component owner, int depth)
-        {
-            FieldInfo[] fields = owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            foreach (FieldInfo field in fields)
-            {
-                if (!field.IsDefined(typeof(SerializeField), false) || field.GetValue(owner) != null)
-                {
-                    continue;
-                }
-                Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
-                if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
-                {
-                    continue;
-                }
-                Array parts = Array.CreateInstance(type, field.FieldType.IsArray ? 4 : 1);
-                for (int i = 0; i < parts.Length; i++)
-                {
-                    GameObject go = new GameObject(field.Name);
-                    go.transform.SetParent(owner.transform, false);
-                    go.AddComponent<CanvasGroup>();
-                    object part = type == typeof(GameObject) ? (object)go : (type == typeof(Transform) ? go.transform : go.GetComponent(type) ?? go.AddComponent(type));
-                    if (depth > 1 && part is MonoBehaviour)
-                    {
-                        MechLabPanel.WirePrefabParts((Component)part, depth - 1);
-                    }
-                    parts.SetValue(part, i);
-                }
-                field.SetValue(owner, field.FieldType.IsArray ? parts : parts.GetValue(0));
-            }
         }
 
         public void FlagAsModified()

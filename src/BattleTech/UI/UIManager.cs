@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using DG.Tweening;
 using UnityEngine;
 using ZENVORIA;
@@ -199,7 +200,7 @@ namespace BattleTech.UI
                 go.AddComponent<CanvasGroup>();
                 go.transform.SetParent(root, false);
                 module = go.AddComponent<T>();
-                MechLabPanel.WirePrefabParts(module, 2);
+                UIManager.WirePrefabParts(module, 2);
             }
             module.transform.SetParent(root, false);
             if (resort)
@@ -352,6 +353,42 @@ namespace BattleTech.UI
         public void ResetFader(UIManagerFader_Controller.FadeUIContainer uiContainer)
         {
             this.FaderController.ResetFader(uiContainer);
+        }
+
+        /// <summary>
+        /// Prefabs are not written: a module or part made without one gets what its prefab would
+        /// wire, one child object per empty serialized GameObject, Transform or component field (four
+        /// for an array), wired in turn down to the given depth.
+        /// </summary>
+        internal static void WirePrefabParts(Component owner, int depth)
+        {
+            FieldInfo[] fields = owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            foreach (FieldInfo field in fields)
+            {
+                if (!field.IsDefined(typeof(SerializeField), false) || field.GetValue(owner) != null)
+                {
+                    continue;
+                }
+                Type type = field.FieldType.IsArray ? field.FieldType.GetElementType() : field.FieldType;
+                if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type))
+                {
+                    continue;
+                }
+                Array parts = Array.CreateInstance(type, field.FieldType.IsArray ? 4 : 1);
+                for (int i = 0; i < parts.Length; i++)
+                {
+                    GameObject go = new GameObject(field.Name);
+                    go.transform.SetParent(owner.transform, false);
+                    go.AddComponent<CanvasGroup>();
+                    object part = type == typeof(GameObject) ? (object)go : (type == typeof(Transform) ? go.transform : go.GetComponent(type) ?? go.AddComponent(type));
+                    if (depth > 1 && part is MonoBehaviour)
+                    {
+                        UIManager.WirePrefabParts((Component)part, depth - 1);
+                    }
+                    parts.SetValue(part, i);
+                }
+                field.SetValue(owner, field.FieldType.IsArray ? parts : parts.GetValue(0));
+            }
         }
     }
 }
