@@ -36,13 +36,13 @@ abstract class MoveToDestinationNode : LeafBehaviorNode
 
         Vector3 destination = RegionUtil.MaybeClipMovementDestinationToStayInsideRegion(unit, waypoint.Position);
         float arrivalDistance = unit.Combat.HexGrid.HexWidth;
-        if (AIUtil.Get2DDistanceBetweenVector3s(unit.CurrentPosition, destination) <= arrivalDistance)
+        float distance = AIUtil.Get2DDistanceBetweenVector3s(unit.CurrentPosition, destination);
+        if (distance <= arrivalDistance)
         {
             this.OnArrived(destination, arrivalDistance);
             return new BehaviorTreeResults(BehaviorNodeState.Failure);
         }
 
-        float distance = AIUtil.Get2DDistanceBetweenVector3s(unit.CurrentPosition, destination);
         bool sprint = unit.CanSprint && distance > unit.MaxWalkDistance;
         if (sprint)
         {

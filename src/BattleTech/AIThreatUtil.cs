@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 namespace BattleTech
@@ -31,24 +32,10 @@ namespace BattleTech
         /// </summary>
         public static void SortHostileUnitsByThreat(AbstractActor unit, List<ICombatant> hostiles)
         {
-            List<KeyValuePair<ICombatant, float>> rated = new List<KeyValuePair<ICombatant, float>>();
-            for (int i = 0; i < hostiles.Count; i++)
-            {
-                rated.Add(new KeyValuePair<ICombatant, float>(hostiles[i], GetThreatRatio(unit, hostiles[i])));
-            }
-            List<KeyValuePair<ICombatant, float>> sorted = new List<KeyValuePair<ICombatant, float>>(rated);
-            // List.Sort is not stable; ordering by (threat, original index) keeps equal threats in
-            // their original order.
-            sorted.Sort((a, b) =>
-            {
-                int byThreat = b.Value.CompareTo(a.Value);
-                return byThreat != 0 ? byThreat : rated.IndexOf(a).CompareTo(rated.IndexOf(b));
-            });
+            // OrderByDescending is stable and rates each hostile once.
+            List<ICombatant> sorted = hostiles.OrderByDescending(h => GetThreatRatio(unit, h)).ToList();
             hostiles.Clear();
-            for (int i = 0; i < sorted.Count; i++)
-            {
-                hostiles.Add(sorted[i].Key);
-            }
+            hostiles.AddRange(sorted);
         }
     }
 }

@@ -1230,7 +1230,10 @@ namespace BattleTech
 
         public abstract int GetAdjacentHitLocation(Vector3 attackPosition, float randomRoll, int previousHitLocation, float originalMultiplier = 1f, float adjacentMultiplier = 1f);
 
-        public abstract Vector3 GetImpactPosition(AbstractActor attacker, Vector3 attackPosition, Weapon weapon, ref int hitLocation);
+        public virtual Vector3 GetImpactPosition(AbstractActor attacker, Vector3 attackPosition, Weapon weapon, ref int hitLocation)
+        {
+            return this.Combat.LOS.GetImpactPosition(attacker, this, attackPosition, weapon, ref hitLocation);
+        }
 
         public float ArmorDamageTakenThisRound { get; protected set; }
 

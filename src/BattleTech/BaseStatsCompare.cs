@@ -123,12 +123,7 @@ namespace BattleTech
             using (var sha = SHA256.Create())
             {
                 byte[] hash = sha.ComputeHash(Encoding.UTF8.GetBytes(text ?? string.Empty));
-                var builder = new StringBuilder(hash.Length * 2);
-                foreach (byte b in hash)
-                {
-                    builder.Append(b.ToString("x2"));
-                }
-                return builder.ToString();
+                return Convert.ToHexString(hash).ToLowerInvariant();
             }
         }
 

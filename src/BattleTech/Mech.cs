@@ -855,7 +855,7 @@ namespace BattleTech
 
         protected override float EvaluateExpectedArmorFromAttackDirection(AttackDirection attackDirection)
         {
-            Dictionary<ArmorLocation, int> table = this.Combat.Constants.GetMechHitTable(attackDirection);
+            Dictionary<ArmorLocation, int> table = this.Combat.HitLocation.GetMechHitTable(attackDirection, false);
             if (table == null)
             {
                 return 0f;
@@ -1088,11 +1088,6 @@ namespace BattleTech
         public override int GetAdjacentHitLocation(Vector3 attackPosition, float randomRoll, int previousHitLocation, float originalMultiplier = 1f, float adjacentMultiplier = 1f)
         {
             return (int)this.Combat.HitLocation.GetAdjacentHitLocation(attackPosition, this, randomRoll, (ArmorLocation)previousHitLocation, originalMultiplier, adjacentMultiplier, ArmorLocation.None, 0f);
-        }
-
-        public override Vector3 GetImpactPosition(AbstractActor attacker, Vector3 attackPosition, Weapon weapon, ref int hitLocation)
-        {
-            return this.Combat.LOS.GetImpactPosition(attacker, this, attackPosition, weapon, ref hitLocation);
         }
 
         public override string GetActorInfoFromVisLevel(VisibilityLevel visLevel)

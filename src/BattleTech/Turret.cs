@@ -324,11 +324,6 @@ namespace BattleTech
             return (int)BuildingLocation.Structure;
         }
 
-        public override Vector3 GetImpactPosition(AbstractActor attacker, Vector3 attackPosition, Weapon weapon, ref int hitLocation)
-        {
-            return this.Combat.LOS.GetImpactPosition(attacker, this, attackPosition, weapon, ref hitLocation);
-        }
-
         /// <summary>Components from the def inventory (ids are inventory indices), then the stats.</summary>
         public override void Init(Vector3 position, float facing, bool checkEncounterCells)
         {

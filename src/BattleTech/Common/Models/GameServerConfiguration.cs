@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Security.Cryptography;
-using System.Text;
 
 namespace BattleTech.Common.Models
 {
@@ -61,12 +60,7 @@ namespace BattleTech.Common.Models
             using (var sha = SHA256.Create())
             {
                 byte[] hash = sha.ComputeHash(data);
-                var builder = new StringBuilder(hash.Length * 2);
-                foreach (byte b in hash)
-                {
-                    builder.Append(b.ToString("x2"));
-                }
-                localCRC = builder.ToString();
+                localCRC = Convert.ToHexString(hash).ToLowerInvariant();
             }
             return localCRC;
         }

@@ -60,6 +60,7 @@ namespace UnityEngine.StandIn
             public float Due;
             public float Repeat;
             public bool Cancelled;
+            public MethodInfo Method;
         }
 
         private struct DestroyEntry
@@ -968,7 +969,8 @@ namespace UnityEngine.StandIn
                 {
                     e.Cancelled = true;
                 }
-                MethodInfo m = FindMethod(e.Owner.GetType(), e.MethodName, 0);
+                // The method depends only on the owner's type and name: found once per entry.
+                MethodInfo m = e.Method ?? (e.Method = FindMethod(e.Owner.GetType(), e.MethodName, 0));
                 if (m == null || m.GetParameters().Length != 0)
                 {
                     Debug.LogError("Trying to Invoke method: " + e.Owner.GetType().Name + "." + e.MethodName + " couldn't be called.");

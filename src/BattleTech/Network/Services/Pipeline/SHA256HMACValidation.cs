@@ -29,12 +29,7 @@ namespace BattleTech.Network.Services.Pipeline
             using (var hmac = new HMACSHA256(Encoding.UTF8.GetBytes(string.IsNullOrEmpty(key) ? "local" : key)))
             {
                 byte[] hash = hmac.ComputeHash(data ?? new byte[0]);
-                var builder = new StringBuilder(hash.Length * 2);
-                foreach (byte b in hash)
-                {
-                    builder.Append(b.ToString("x2"));
-                }
-                return builder.ToString();
+                return Convert.ToHexString(hash).ToLowerInvariant();
             }
         }
 
