@@ -44,8 +44,8 @@ namespace BattleTech
             if (this.defaultContext == null)
             {
                 this.defaultContext = new GameContext();
+                this.defaultContext.SetObject(GameContextObjectTagEnum.DataManager, this.DataManager);
             }
-            this.defaultContext.SetObject(GameContextObjectTagEnum.DataManager, this.DataManager);
             return this.defaultContext;
         }
 

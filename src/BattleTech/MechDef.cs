@@ -316,20 +316,15 @@ namespace BattleTech
         private Action onDependenciesLoaded;
         private DataManager.DataManagerLoadRequest loadRequest;
 
-        private static bool Exists(DataManager dataManager, BattleTechResourceType resourceType, string id)
-        {
-            return dataManager.Exists(resourceType, id);
-        }
-
         public bool DependenciesLoaded(uint loadWeight)
         {
             if (this.dataManager == null) return false;
-            if (!Exists(this.dataManager, BattleTechResourceType.ChassisDef, this.chassisID)) return false;
+            if (!this.dataManager.Exists(BattleTechResourceType.ChassisDef, this.chassisID)) return false;
             foreach (MechComponentRef componentRef in this.Inventory)
             {
-                if (!Exists(this.dataManager, BaseComponentRef.ResourceTypeOf(componentRef.ComponentDefType), componentRef.ComponentDefID)) return false;
+                if (!this.dataManager.Exists(BaseComponentRef.ResourceTypeOf(componentRef.ComponentDefType), componentRef.ComponentDefID)) return false;
             }
-            if (!string.IsNullOrEmpty(this.heraldryID) && !Exists(this.dataManager, BattleTechResourceType.HeraldryDef, this.heraldryID)) return false;
+            if (!string.IsNullOrEmpty(this.heraldryID) && !this.dataManager.Exists(BattleTechResourceType.HeraldryDef, this.heraldryID)) return false;
             this.Refresh();
             return true;
         }

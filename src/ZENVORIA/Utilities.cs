@@ -64,6 +64,29 @@ namespace ZENVORIA
         }
 
         /// <summary>
+        /// The assembly's types; when some can't load, those that did.
+        /// </summary>
+        public static IEnumerable<Type> GetLoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                List<Type> types = new List<Type>();
+                foreach (Type type in e.Types)
+                {
+                    if (type != null)
+                    {
+                        types.Add(type);
+                    }
+                }
+                return types;
+            }
+        }
+
+        /// <summary>
         /// An extension method called name, from any loaded assembly, whose first parameter takes
         /// type; null when there is none.
         /// </summary>
@@ -71,18 +94,9 @@ namespace ZENVORIA
         {
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                Type[] types;
-                try
+                foreach (Type t in GetLoadableTypes(assembly))
                 {
-                    types = assembly.GetTypes();
-                }
-                catch (ReflectionTypeLoadException e)
-                {
-                    types = e.Types;
-                }
-                foreach (Type t in types)
-                {
-                    if (t == null || !t.IsSealed || !t.IsAbstract || t.IsGenericType || t.IsNested
+                    if (!t.IsSealed || !t.IsAbstract || t.IsGenericType || t.IsNested
                         || !t.IsDefined(typeof(ExtensionAttribute), false))
                     {
                         continue;

@@ -37,7 +37,7 @@ namespace BattleTech.Data
             this.DatabasePath = databasePath;
             bool create = !File.Exists(databasePath);
             string directory = Path.GetDirectoryName(databasePath);
-            if (!string.IsNullOrEmpty(directory)) Directory.CreateDirectory(directory);
+            if (create && !string.IsNullOrEmpty(directory)) Directory.CreateDirectory(directory);
             SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder { DataSource = databasePath, Pooling = false };
             this.connection = new SqliteConnection(builder.ToString());
             this.connection.Open();

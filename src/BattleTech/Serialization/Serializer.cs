@@ -74,7 +74,7 @@ namespace BattleTech.Serialization
                     {
                         continue;
                     }
-                    foreach (Type type in GetLoadableTypes(assembly))
+                    foreach (Type type in ZENVORIA.Utilities.GetLoadableTypes(assembly))
                     {
                         if (typeof(IMessage).IsAssignableFrom(type) && !type.IsAbstract && !type.IsNested)
                         {
@@ -176,7 +176,7 @@ namespace BattleTech.Serialization
             }
             // A contract class from an assembly loaded after PrepareSerializer (e.g. a test) may
             // bring its own message.
-            foreach (Type type in GetLoadableTypes(classType.Assembly))
+            foreach (Type type in ZENVORIA.Utilities.GetLoadableTypes(classType.Assembly))
             {
                 if (type.Name == messageName && typeof(IMessage).IsAssignableFrom(type))
                 {
@@ -202,26 +202,6 @@ namespace BattleTech.Serialization
                 }
             }
             return false;
-        }
-
-        private static IEnumerable<Type> GetLoadableTypes(Assembly assembly)
-        {
-            try
-            {
-                return assembly.GetTypes();
-            }
-            catch (ReflectionTypeLoadException e)
-            {
-                List<Type> types = new List<Type>();
-                foreach (Type type in e.Types)
-                {
-                    if (type != null)
-                    {
-                        types.Add(type);
-                    }
-                }
-                return types;
-            }
         }
 
         private static ProtobufSerialization CreateSerialization()

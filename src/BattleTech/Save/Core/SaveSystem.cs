@@ -115,6 +115,10 @@ namespace BattleTech.Save.Core
             ThreadedSaveManagerRequest[] current;
             lock (this.queueLock)
             {
+                if (this.requests.Count == 0)
+                {
+                    return;
+                }
                 current = this.requests.ToArray();
             }
             for (int i = 0; i < current.Length; i++)
