@@ -55,7 +55,7 @@ namespace Game.Tests
             Application.logMessageReceived += record;
             try
             {
-                DebugBridge.RunCommand("echo \"hello there\"");
+                DebugBridge.RunCommand("echo hello there");
                 DebugBridge.RunCommand("commands");
                 DebugBridge.RunCommand("nosuchcommand");
             }

@@ -63,8 +63,15 @@ namespace ZENVORIA.Scripting.Reflection
 	
 	    public void Arg(object arg)
 	    {
-            // Arguments beyond the last parameter are silently dropped.
-            if (paramIndex >= parameters.Length) { return; }
+            // Arguments beyond the last parameter join a trailing string parameter, one space
+            // apart ("echo hello there" passes "hello there"); otherwise they are dropped.
+            if (paramIndex >= parameters.Length) {
+                int last = parameters.Length - 1;
+                if (last >= 0 && parameters[last].ParameterType == typeof(string)) {
+                    parameterValues[last] = parameterValues[last] + " " + arg;
+                }
+                return;
+            }
 		    if ( hasVarArg && paramIndex == parameters.Length - 1 ) {
 			    // handle a final vararg, conveniently it will be the only arg that ever needs this kind of processing
 			    if ( paramsCollector == null ) {
