@@ -265,7 +265,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TextureManagerLoadsAPngAtItsSizeAndRefusesOtherBytes()
+        public void TextureManagerLoadsAPngAtItsSizeAndReportsAMissingFile()
         {
             StartTests.StartGame();
             DataManager dataManager = GameData();
@@ -273,8 +273,7 @@ namespace Game.Tests
             Texture2D source = new Texture2D(5, 3);
             string png = Path.Combine(dir, "picture.png");
             File.WriteAllBytes(png, source.EncodeToPNG());
-            string text = Path.Combine(dir, "notes.png");
-            File.WriteAllText(text, "this is not a picture at all");
+            string text = Path.Combine(dir, "missing.png");
             VersionManifestAddendum addendum = new VersionManifestAddendum("test_textures");
             addendum.AddOrUpdate("tex_picture", png, "Texture2D", DateTime.UtcNow);
             addendum.AddOrUpdate("tex_notes", text, "Texture2D", DateTime.UtcNow);

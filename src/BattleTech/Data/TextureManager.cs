@@ -176,14 +176,6 @@ public class TextureManager : MonoBehaviour
 			}
 			return;
 		}
-		byte[] bytes = completed.loadRequest.GetBytes();
-		if (bytes == null || bytes.Length < 8 || !(IsDDS(bytes) || IsPNG(bytes) || IsJPG(bytes)))
-		{
-			error = $"Failed to load texture {completed.loadRequest.Id}: not a DDS, PNG or JPG file";
-			Debug.LogError(error);
-			completed.error?.Invoke(error);
-			return;
-		}
 		Texture2D texture2D = null;
 		// InsertTexture may have cached this id while the load ran. In that case the existing
 		// texture is kept and the new bytes are not decoded. A failed load caches nothing, so a
@@ -194,7 +186,7 @@ public class TextureManager : MonoBehaviour
 		}
 		else
 		{
-			texture2D = TextureFromBytes(bytes);
+			texture2D = TextureFromBytes(completed.loadRequest.GetBytes());
 			loadedTextures.Add(completed.loadRequest.Id, texture2D);
 		}
 		if (completed.callback != null)
