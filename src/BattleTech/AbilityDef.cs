@@ -9,7 +9,7 @@ namespace BattleTech
     /// (artillery, strafe ...) and free parameters those rules read.
     /// </summary>
     [SerializableContract("AbilityDef")]
-    public class AbilityDef : ISaveable, IJsonTemplated, BattleTech.Data.DataManager.ILoadDependencies
+    public class AbilityDef : DefWithoutDependencies, ISaveable, IJsonTemplated
     {
         public enum SpecialRules
         {
@@ -144,35 +144,5 @@ namespace BattleTech
         {
             return JSONSerializationUtility.ToJSON<AbilityDef>(new AbilityDef());
         }
-
-        #region ILoadDependencies
-        [Newtonsoft.Json.JsonIgnore]
-        private BattleTech.Data.DataManager dataManager;
-
-        [Newtonsoft.Json.JsonIgnore]
-        public BattleTech.Data.DataManager DataManager
-        {
-            get { return this.dataManager; }
-            set { this.dataManager = value; }
-        }
-
-        /// <summary>
-        /// Nothing further to load.
-        /// </summary>
-        public bool DependenciesLoaded(uint loadWeight)
-        {
-            return true;
-        }
-
-        public void CheckDependenciesAfterLoad(MessageCenterMessage message)
-        {
-        }
-
-        public void RequestDependencies(BattleTech.Data.DataManager dataManager, System.Action onDependenciesLoaded, BattleTech.Data.DataManager.DataManagerLoadRequest loadRequest)
-        {
-            this.dataManager = dataManager;
-            onDependenciesLoaded();
-        }
-        #endregion
     }
 }

@@ -331,19 +331,22 @@ namespace BattleTech
         /// <summary>The point attacks aim at: the centre of the unit's target points.</summary>
         public Vector3 TargetPosition
         {
-            get
+            get { return AbstractActor.CenterOfPoints(this.losTargetPositions, this.currentPosition); }
+        }
+
+        /// <summary>The average of the points, or fallback when there are none.</summary>
+        public static Vector3 CenterOfPoints(Vector3[] points, Vector3 fallback)
+        {
+            if (points == null || points.Length == 0)
             {
-                if (this.losTargetPositions == null || this.losTargetPositions.Length == 0)
-                {
-                    return this.currentPosition;
-                }
-                Vector3 sum = Vector3.zero;
-                for (int i = 0; i < this.losTargetPositions.Length; i++)
-                {
-                    sum += this.losTargetPositions[i];
-                }
-                return sum / (float)this.losTargetPositions.Length;
+                return fallback;
             }
+            Vector3 sum = Vector3.zero;
+            for (int i = 0; i < points.Length; i++)
+            {
+                sum += points[i];
+            }
+            return sum / (float)points.Length;
         }
 
         /// <summary>Where the unit is headed while a move runs (null when not moving).</summary>
@@ -1512,6 +1515,27 @@ namespace BattleTech
             {
                 this.allComponents[i].Hydrate(references);
             }
+        }
+
+        /// <summary>Hands the pilot's own references to the container, then the pilot itself (null too).</summary>
+        protected void DehydratePilot(BattleTech.Save.Test.SerializableReferenceContainer references, Pilot pilot)
+        {
+            if (pilot != null)
+            {
+                pilot.Dehydrate(references);
+            }
+            references.AddItem<Pilot>(this, "Pilot", pilot);
+        }
+
+        /// <summary>Takes back the pilot saved by DehydratePilot and hydrates it when there is one.</summary>
+        protected Pilot HydratePilot(BattleTech.Save.Test.SerializableReferenceContainer references, CombatGameState loadedState)
+        {
+            Pilot pilot = references.GetItem<Pilot>(this, "Pilot");
+            if (pilot != null)
+            {
+                pilot.Hydrate(loadedState, references);
+            }
+            return pilot;
         }
 
         public override string ToString()

@@ -246,19 +246,7 @@ namespace BattleTech
 
         public Vector3 TargetPosition
         {
-            get
-            {
-                if (this.losTargetPositions.Length == 0)
-                {
-                    return this.currentPosition;
-                }
-                Vector3 sum = Vector3.zero;
-                for (int i = 0; i < this.losTargetPositions.Length; i++)
-                {
-                    sum += this.losTargetPositions[i];
-                }
-                return sum / (float)this.losTargetPositions.Length;
-            }
+            get { return AbstractActor.CenterOfPoints(this.losTargetPositions, this.currentPosition); }
         }
 
         public Quaternion CurrentRotation

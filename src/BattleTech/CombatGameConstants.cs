@@ -133,19 +133,7 @@ namespace BattleTech
                     clusterTable.Add(kvp.Key, kvp.Value);
                     continue;
                 }
-                float multiplier;
-                if (kvp.Key == originalLocation)
-                {
-                    multiplier = this.ToHit.ClusterChanceOriginalLocationMultiplier;
-                }
-                else if ((adjacentLocations & kvp.Key) == kvp.Key)
-                {
-                    multiplier = this.ToHit.ClusterChanceAdjacentMultiplier;
-                }
-                else
-                {
-                    multiplier = this.ToHit.ClusterChanceNonadjacentMultiplier;
-                }
+                float multiplier = this.ClusterMultiplier(kvp.Key == originalLocation, (adjacentLocations & kvp.Key) == kvp.Key);
                 clusterTable.Add(kvp.Key, (int)(kvp.Value * multiplier));
             }
             return clusterTable;
@@ -163,22 +151,20 @@ namespace BattleTech
             Dictionary<VehicleChassisLocations, int> clusterTable = new Dictionary<VehicleChassisLocations, int>();
             foreach (KeyValuePair<VehicleChassisLocations, int> kvp in hitTable)
             {
-                float multiplier;
-                if (kvp.Key == originalLocation)
-                {
-                    multiplier = this.ToHit.ClusterChanceOriginalLocationMultiplier;
-                }
-                else if ((adjacentLocations & kvp.Key) == kvp.Key)
-                {
-                    multiplier = this.ToHit.ClusterChanceAdjacentMultiplier;
-                }
-                else
-                {
-                    multiplier = this.ToHit.ClusterChanceNonadjacentMultiplier;
-                }
+                float multiplier = this.ClusterMultiplier(kvp.Key == originalLocation, (adjacentLocations & kvp.Key) == kvp.Key);
                 clusterTable.Add(kvp.Key, (int)(kvp.Value * multiplier));
             }
             return clusterTable;
+        }
+
+        /// <summary>The cluster weight multiplier of the first hit location, an adjacent one or any other.</summary>
+        private float ClusterMultiplier(bool isOriginal, bool isAdjacent)
+        {
+            if (isOriginal)
+            {
+                return this.ToHit.ClusterChanceOriginalLocationMultiplier;
+            }
+            return isAdjacent ? this.ToHit.ClusterChanceAdjacentMultiplier : this.ToHit.ClusterChanceNonadjacentMultiplier;
         }
     }
 }

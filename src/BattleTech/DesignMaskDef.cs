@@ -6,7 +6,7 @@ namespace BattleTech
     /// Terrain effects of a map area: damage multipliers by weapon kind, to-hit and targetability
     /// modifiers, visibility and sensor multipliers, heat per turn.
     /// </summary>
-    public class DesignMaskDef : ISaveable, IJsonTemplated, BattleTech.Data.DataManager.ILoadDependencies
+    public class DesignMaskDef : DefWithoutDependencies, ISaveable, IJsonTemplated
     {
         public DesignMaskDef()
         {
@@ -57,35 +57,5 @@ namespace BattleTech
         {
             return JSONSerializationUtility.ToJSON<DesignMaskDef>(new DesignMaskDef());
         }
-
-        #region ILoadDependencies
-        [Newtonsoft.Json.JsonIgnore]
-        private BattleTech.Data.DataManager dataManager;
-
-        [Newtonsoft.Json.JsonIgnore]
-        public BattleTech.Data.DataManager DataManager
-        {
-            get { return this.dataManager; }
-            set { this.dataManager = value; }
-        }
-
-        /// <summary>
-        /// Nothing further to load.
-        /// </summary>
-        public bool DependenciesLoaded(uint loadWeight)
-        {
-            return true;
-        }
-
-        public void CheckDependenciesAfterLoad(MessageCenterMessage message)
-        {
-        }
-
-        public void RequestDependencies(BattleTech.Data.DataManager dataManager, System.Action onDependenciesLoaded, BattleTech.Data.DataManager.DataManagerLoadRequest loadRequest)
-        {
-            this.dataManager = dataManager;
-            onDependenciesLoaded();
-        }
-        #endregion
     }
 }

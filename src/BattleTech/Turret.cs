@@ -108,22 +108,14 @@ namespace BattleTech
         {
             base.Dehydrate(references);
             references.AddItem<TurretDef>(this, "TurretDef", this.TurretDef);
-            if (this.pilot != null)
-            {
-                this.pilot.Dehydrate(references);
-            }
-            references.AddItem<Pilot>(this, "Pilot", this.pilot);
+            this.DehydratePilot(references, this.pilot);
         }
 
         public override void Hydrate(BattleTech.Save.Test.SerializableReferenceContainer references, CombatGameState loadedState)
         {
             base.Hydrate(references, loadedState);
             this.TurretDef = references.GetItem<TurretDef>(this, "TurretDef");
-            this.pilot = references.GetItem<Pilot>(this, "Pilot");
-            if (this.pilot != null)
-            {
-                this.pilot.Hydrate(loadedState, references);
-            }
+            this.pilot = this.HydratePilot(references, loadedState);
         }
 
         public override Pilot GetPilot()

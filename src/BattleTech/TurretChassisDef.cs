@@ -6,7 +6,7 @@ namespace BattleTech
     /// <summary>
     /// A turret chassis: tonnage, armor and structure, and its prefab.
     /// </summary>
-    public class TurretChassisDef : ISaveable, IJsonTemplated, BattleTech.Data.DataManager.ILoadDependencies
+    public class TurretChassisDef : DefWithoutDependencies, ISaveable, IJsonTemplated
     {
         public TurretChassisDef()
         {
@@ -51,35 +51,5 @@ namespace BattleTech
         {
             return JSONSerializationUtility.ToJSON<TurretChassisDef>(new TurretChassisDef());
         }
-
-        #region ILoadDependencies
-        [Newtonsoft.Json.JsonIgnore]
-        private BattleTech.Data.DataManager dataManager;
-
-        [Newtonsoft.Json.JsonIgnore]
-        public BattleTech.Data.DataManager DataManager
-        {
-            get { return this.dataManager; }
-            set { this.dataManager = value; }
-        }
-
-        /// <summary>
-        /// Nothing further to load.
-        /// </summary>
-        public bool DependenciesLoaded(uint loadWeight)
-        {
-            return true;
-        }
-
-        public void CheckDependenciesAfterLoad(MessageCenterMessage message)
-        {
-        }
-
-        public void RequestDependencies(BattleTech.Data.DataManager dataManager, System.Action onDependenciesLoaded, BattleTech.Data.DataManager.DataManagerLoadRequest loadRequest)
-        {
-            this.dataManager = dataManager;
-            onDependenciesLoaded();
-        }
-        #endregion
     }
 }

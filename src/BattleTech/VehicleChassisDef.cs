@@ -99,8 +99,7 @@ namespace BattleTech
         #region ILoadDependencies
         [JsonIgnore]
         private BattleTech.Data.DataManager dataManager;
-        private Action onDependenciesLoaded;
-        private BattleTech.Data.DataManager.DataManagerLoadRequest loadRequest;
+        private DependencyLoad dependencyLoad;
 
         [JsonIgnore]
         public BattleTech.Data.DataManager DataManager
@@ -138,27 +137,13 @@ namespace BattleTech
 
         public void CheckDependenciesAfterLoad(MessageCenterMessage message)
         {
-            if (message is DataManagerRequestCompleteMessage && this.onDependenciesLoaded != null
-                && this.DependenciesLoaded(this.loadRequest.RequestWeight.AllowedWeight))
-            {
-                this.dataManager.MessageCenter.RemoveSubscriber(MessageCenterMessageType.DataManagerRequestCompleteMessage, new ReceiveMessageCenterMessage(this.CheckDependenciesAfterLoad));
-                Action callback = this.onDependenciesLoaded;
-                this.onDependenciesLoaded = null;
-                callback();
-            }
+            this.dependencyLoad.Check(this, message);
         }
 
         public void RequestDependencies(BattleTech.Data.DataManager dataManager, Action onDependenciesLoaded, BattleTech.Data.DataManager.DataManagerLoadRequest loadRequest)
         {
             this.dataManager = dataManager;
-            this.loadRequest = loadRequest;
-            if (this.DependenciesLoaded(loadRequest.RequestWeight.AllowedWeight))
-            {
-                onDependenciesLoaded();
-                return;
-            }
-            this.onDependenciesLoaded = onDependenciesLoaded;
-            this.dataManager.MessageCenter.AddSubscriber(MessageCenterMessageType.DataManagerRequestCompleteMessage, new ReceiveMessageCenterMessage(this.CheckDependenciesAfterLoad));
+            if (!this.dependencyLoad.Start(this, dataManager, onDependenciesLoaded, loadRequest)) return;
             if (!string.IsNullOrEmpty(this.HardpointDataDefID)) dataManager.RequestResource(BattleTechResourceType.HardpointDataDef, this.HardpointDataDefID, loadRequest.Prewarm);
             if (!string.IsNullOrEmpty(this.MovementCapDefID)) dataManager.RequestResource(BattleTechResourceType.MovementCapabilitiesDef, this.MovementCapDefID, loadRequest.Prewarm);
             if (!string.IsNullOrEmpty(this.PathingCapDefID)) dataManager.RequestResource(BattleTechResourceType.PathingCapabilitiesDef, this.PathingCapDefID, loadRequest.Prewarm);

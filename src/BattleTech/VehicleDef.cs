@@ -117,8 +117,7 @@ namespace BattleTech
         }
 
         #region ILoadDependencies
-        private Action onDependenciesLoaded;
-        private DataManager.DataManagerLoadRequest loadRequest;
+        private DependencyLoad dependencyLoad;
 
         public bool DependenciesLoaded(uint loadWeight)
         {
@@ -134,27 +133,13 @@ namespace BattleTech
 
         public void CheckDependenciesAfterLoad(MessageCenterMessage message)
         {
-            if (message is DataManagerRequestCompleteMessage && this.onDependenciesLoaded != null
-                && this.DependenciesLoaded(this.loadRequest.RequestWeight.AllowedWeight))
-            {
-                this.dataManager.MessageCenter.RemoveSubscriber(MessageCenterMessageType.DataManagerRequestCompleteMessage, new ReceiveMessageCenterMessage(this.CheckDependenciesAfterLoad));
-                Action callback = this.onDependenciesLoaded;
-                this.onDependenciesLoaded = null;
-                callback();
-            }
+            this.dependencyLoad.Check(this, message);
         }
 
         public void RequestDependencies(DataManager dataManager, Action onDependenciesLoaded, DataManager.DataManagerLoadRequest loadRequest)
         {
             this.dataManager = dataManager;
-            this.loadRequest = loadRequest;
-            if (this.DependenciesLoaded(loadRequest.RequestWeight.AllowedWeight))
-            {
-                onDependenciesLoaded();
-                return;
-            }
-            this.onDependenciesLoaded = onDependenciesLoaded;
-            dataManager.MessageCenter.AddSubscriber(MessageCenterMessageType.DataManagerRequestCompleteMessage, new ReceiveMessageCenterMessage(this.CheckDependenciesAfterLoad));
+            if (!this.dependencyLoad.Start(this, dataManager, onDependenciesLoaded, loadRequest)) return;
             dataManager.RequestResource(BattleTechResourceType.VehicleChassisDef, this.chassisID, loadRequest.Prewarm);
             foreach (VehicleComponentRef componentRef in this.Inventory)
             {

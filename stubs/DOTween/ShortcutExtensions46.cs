@@ -13,6 +13,7 @@ namespace DG.Tweening
             return TweenValues.Float(() => target.alpha, x => target.alpha = x, endValue, duration, false).SetTarget(target);
         }
 
+        // Image, Text and the other graphics tween their colour through these two.
         public static TweenerCore<Color, Color, ColorOptions> DOColor(this Graphic target, Color endValue, float duration)
         {
             return TweenValues.Color(() => target.color, x => target.color = x, endValue, duration).SetTarget(target);
@@ -23,30 +24,10 @@ namespace DG.Tweening
             return TweenValues.Alpha(() => target.color, x => target.color = x, endValue, duration).SetTarget(target);
         }
 
-        public static TweenerCore<Color, Color, ColorOptions> DOColor(this Image target, Color endValue, float duration)
-        {
-            return TweenValues.Color(() => target.color, x => target.color = x, endValue, duration).SetTarget(target);
-        }
-
-        public static TweenerCore<Color, Color, ColorOptions> DOFade(this Image target, float endValue, float duration)
-        {
-            return TweenValues.Alpha(() => target.color, x => target.color = x, endValue, duration).SetTarget(target);
-        }
-
         public static TweenerCore<float, float, FloatOptions> DOFillAmount(this Image target, float endValue, float duration)
         {
             float end = endValue < 0f ? 0f : (endValue > 1f ? 1f : endValue);
             return TweenValues.Float(() => target.fillAmount, x => target.fillAmount = x, end, duration, false).SetTarget(target);
-        }
-
-        public static TweenerCore<Color, Color, ColorOptions> DOColor(this Text target, Color endValue, float duration)
-        {
-            return TweenValues.Color(() => target.color, x => target.color = x, endValue, duration).SetTarget(target);
-        }
-
-        public static TweenerCore<Color, Color, ColorOptions> DOFade(this Text target, float endValue, float duration)
-        {
-            return TweenValues.Alpha(() => target.color, x => target.color = x, endValue, duration).SetTarget(target);
         }
 
         public static TweenerCore<string, string, StringOptions> DOText(this Text target, string endValue, float duration, bool richTextEnabled = true, ScrambleMode scrambleMode = ScrambleMode.None, string scrambleChars = null)

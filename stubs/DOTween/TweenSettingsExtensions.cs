@@ -5,31 +5,31 @@ namespace DG.Tweening
 {
     public static class TweenSettingsExtensions
     {
-        public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion = true) where T : Tween
+        /// <summary>
+        /// Applies set to the tween when there is one; returns the tween for chaining.
+        /// </summary>
+        private static T Apply<T>(T t, System.Action<T> set) where T : Tween
         {
             if (t != null)
             {
-                t.autoKill = autoKillOnCompletion;
+                set(t);
             }
             return t;
+        }
+
+        public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion = true) where T : Tween
+        {
+            return Apply(t, x => x.autoKill = autoKillOnCompletion);
         }
 
         public static T SetId<T>(this T t, object id) where T : Tween
         {
-            if (t != null)
-            {
-                t.id = id;
-            }
-            return t;
+            return Apply(t, x => x.id = id);
         }
 
         public static T SetTarget<T>(this T t, object target) where T : Tween
         {
-            if (t != null)
-            {
-                t.target = target;
-            }
-            return t;
+            return Apply(t, x => x.target = target);
         }
 
         /// <summary>
@@ -134,11 +134,7 @@ namespace DG.Tweening
         /// </summary>
         public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween
         {
-            if (t != null)
-            {
-                t.isIndependentUpdate = isIndependentUpdate;
-            }
-            return t;
+            return Apply(t, x => x.isIndependentUpdate = isIndependentUpdate);
         }
 
         public static T SetUpdate<T>(this T t, UpdateType updateType, bool isIndependentUpdate = false) where T : Tween
@@ -153,11 +149,7 @@ namespace DG.Tweening
 
         public static T From<T>(this T t) where T : Tweener
         {
-            if (t != null && t.active && !t.isFrom)
-            {
-                t.SetFrom(false);
-            }
-            return t;
+            return t.From(false);
         }
 
         public static T From<T>(this T t, bool isRelative) where T : Tweener
@@ -171,74 +163,42 @@ namespace DG.Tweening
 
         public static T OnStart<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onStart = action;
-            }
-            return t;
+            return Apply(t, x => x.onStart = action);
         }
 
         public static T OnPlay<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onPlay = action;
-            }
-            return t;
+            return Apply(t, x => x.onPlay = action);
         }
 
         public static T OnPause<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onPause = action;
-            }
-            return t;
+            return Apply(t, x => x.onPause = action);
         }
 
         public static T OnRewind<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onRewind = action;
-            }
-            return t;
+            return Apply(t, x => x.onRewind = action);
         }
 
         public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onUpdate = action;
-            }
-            return t;
+            return Apply(t, x => x.onUpdate = action);
         }
 
         public static T OnStepComplete<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onStepComplete = action;
-            }
-            return t;
+            return Apply(t, x => x.onStepComplete = action);
         }
 
         public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onComplete = action;
-            }
-            return t;
+            return Apply(t, x => x.onComplete = action);
         }
 
         public static T OnKill<T>(this T t, TweenCallback action) where T : Tween
         {
-            if (t != null)
-            {
-                t.onKill = action;
-            }
-            return t;
+            return Apply(t, x => x.onKill = action);
         }
 
         public static Sequence Append(this Sequence s, Tween t)
@@ -307,11 +267,7 @@ namespace DG.Tweening
 
         public static Sequence PrependCallback(this Sequence s, TweenCallback callback)
         {
-            if (s != null && s.active && !s.startupDone)
-            {
-                s.AddCallback(0f, callback);
-            }
-            return s;
+            return s.InsertCallback(0f, callback);
         }
 
         public static Sequence InsertCallback(this Sequence s, float atPosition, TweenCallback callback)

@@ -13,27 +13,24 @@ namespace InControl
         /// <summary>Engine key codes for an InControl key (a modifier like Shift maps to both sides); empty when the engine has no such key.</summary>
         internal static KeyCode[] KeyCodesFor(Key key)
         {
-            lock (keyCodes)
-            {
-                KeyCode[] codes;
-                if (!keyCodes.TryGetValue(key, out codes))
-                {
-                    codes = Resolve(KeyNames(key));
-                    keyCodes[key] = codes;
-                }
-                return codes;
-            }
+            return CodesFor(keyCodes, key, KeyNames);
         }
 
         internal static KeyCode[] KeyCodesFor(Mouse mouse)
         {
-            lock (mouseCodes)
+            return CodesFor(mouseCodes, mouse, MouseNames);
+        }
+
+        /// <summary>The codes for the names of input, resolved once and kept in cache.</summary>
+        private static KeyCode[] CodesFor<T>(Dictionary<T, KeyCode[]> cache, T input, Func<T, string[]> names)
+        {
+            lock (cache)
             {
                 KeyCode[] codes;
-                if (!mouseCodes.TryGetValue(mouse, out codes))
+                if (!cache.TryGetValue(input, out codes))
                 {
-                    codes = Resolve(MouseNames(mouse));
-                    mouseCodes[mouse] = codes;
+                    codes = Resolve(names(input));
+                    cache[input] = codes;
                 }
                 return codes;
             }

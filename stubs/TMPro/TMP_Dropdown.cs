@@ -11,13 +11,8 @@ namespace TMPro
     public class TMP_Dropdown : Selectable, IPointerClickHandler, ISubmitHandler, ICancelHandler
     {
         [Serializable]
-        public class OptionData
+        public class OptionData : Dropdown.OptionData
         {
-            [SerializeField]
-            private string m_Text;
-            [SerializeField]
-            private Sprite m_Image;
-
             /// <summary>
             /// A value the caller attaches to the option (e.g. a sort key or a number).
             /// </summary>
@@ -27,50 +22,21 @@ namespace TMPro
             {
             }
 
-            public OptionData(string text)
+            public OptionData(string text) : base(text)
             {
-                this.m_Text = text;
             }
 
-            public OptionData(Sprite image)
+            public OptionData(Sprite image) : base(image)
             {
-                this.m_Image = image;
             }
 
-            public OptionData(string text, Sprite image)
+            public OptionData(string text, Sprite image) : base(text, image)
             {
-                this.m_Text = text;
-                this.m_Image = image;
             }
 
-            public OptionData(string text, object data)
+            public OptionData(string text, object data) : base(text)
             {
-                this.m_Text = text;
                 this.data = data;
-            }
-
-            public string text
-            {
-                get
-                {
-                    return this.m_Text;
-                }
-                set
-                {
-                    this.m_Text = value;
-                }
-            }
-
-            public Sprite image
-            {
-                get
-                {
-                    return this.m_Image;
-                }
-                set
-                {
-                    this.m_Image = value;
-                }
             }
         }
 
@@ -234,8 +200,7 @@ namespace TMPro
 
         private void SetValue(int input, bool sendCallback)
         {
-            int count = this.options.Count;
-            int v = count == 0 ? 0 : Mathf.Clamp(input, 0, count - 1);
+            int v = DropdownShared.ClampIndex(input, this.options.Count);
             if (v == this.m_Value)
             {
                 return;
@@ -262,11 +227,7 @@ namespace TMPro
             {
                 this.m_CaptionText.text = data != null && data.text != null ? data.text : string.Empty;
             }
-            if (this.m_CaptionImage != null)
-            {
-                this.m_CaptionImage.sprite = data != null ? data.image : null;
-                this.m_CaptionImage.enabled = this.m_CaptionImage.sprite != null;
-            }
+            DropdownShared.ShowImage(this.m_CaptionImage, data);
         }
 
         public void AddOptions(List<OptionData> options)
@@ -277,19 +238,13 @@ namespace TMPro
 
         public void AddOptions(List<string> options)
         {
-            for (int i = 0; i < options.Count; i++)
-            {
-                this.options.Add(new OptionData(options[i]));
-            }
+            this.options.AddRange(options.ConvertAll(text => new OptionData(text)));
             this.RefreshShownValue();
         }
 
         public void AddOptions(List<Sprite> options)
         {
-            for (int i = 0; i < options.Count; i++)
-            {
-                this.options.Add(new OptionData(options[i]));
-            }
+            this.options.AddRange(options.ConvertAll(image => new OptionData(image)));
             this.RefreshShownValue();
         }
 

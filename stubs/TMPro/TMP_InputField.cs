@@ -1,6 +1,5 @@
 // Stand-in for TextMesh Pro's TMP_InputField (TMPro): an editable text whose changes, submit and end of edit raise their events.
 using System;
-using System.Text;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -308,29 +307,14 @@ namespace TMPro
             {
                 input = input.Replace("\n", string.Empty).Replace("\r", string.Empty);
             }
-            StringBuilder sb = new StringBuilder(input.Length);
-            for (int i = 0; i < input.Length; i++)
+            string result = InputFieldText.Filter(input, this.m_CharacterLimit, (text, pos, c) =>
             {
-                if (this.m_CharacterLimit > 0 && sb.Length >= this.m_CharacterLimit)
-                {
-                    break;
-                }
-                char c = input[i];
                 if (this.m_CharacterValidation != CharacterValidation.None)
                 {
-                    c = this.Validate(sb.ToString(), sb.Length, c);
+                    c = this.Validate(text, pos, c);
                 }
-                if (c != '\0' && this.onValidateInput != null)
-                {
-                    c = this.onValidateInput(sb.ToString(), sb.Length, c);
-                }
-                if (c == '\0')
-                {
-                    continue;
-                }
-                sb.Append(c);
-            }
-            string result = sb.ToString();
+                return c != '\0' && this.onValidateInput != null ? this.onValidateInput(text, pos, c) : c;
+            });
             if (this.m_Text == result)
             {
                 return;
@@ -354,23 +338,11 @@ namespace TMPro
                 case CharacterValidation.Digit:
                     return ch >= '0' && ch <= '9' ? ch : '\0';
                 case CharacterValidation.Integer:
-                    if (ch >= '0' && ch <= '9')
-                    {
-                        return ch;
-                    }
-                    return ch == '-' && pos == 0 && text.IndexOf('-') < 0 ? ch : '\0';
+                    return InputFieldText.ValidateInteger(text, pos, ch);
                 case CharacterValidation.Decimal:
-                    if (ch >= '0' && ch <= '9')
-                    {
-                        return ch;
-                    }
-                    if (ch == '-' && pos == 0 && text.IndexOf('-') < 0)
-                    {
-                        return ch;
-                    }
-                    return (ch == '.' || ch == ',') && text.IndexOf('.') < 0 && text.IndexOf(',') < 0 ? ch : '\0';
+                    return InputFieldText.ValidateDecimal(text, pos, ch);
                 case CharacterValidation.Alphanumeric:
-                    return char.IsLetterOrDigit(ch) && ch < 128 ? ch : '\0';
+                    return InputFieldText.ValidateAlphanumeric(ch);
                 case CharacterValidation.Name:
                     if (char.IsLetter(ch))
                     {
@@ -378,15 +350,7 @@ namespace TMPro
                     }
                     return (ch == ' ' || ch == '\'' || ch == '-') && pos > 0 && text[pos - 1] != ' ' ? ch : '\0';
                 case CharacterValidation.EmailAddress:
-                    if (char.IsLetterOrDigit(ch) && ch < 128)
-                    {
-                        return ch;
-                    }
-                    if (ch == '@')
-                    {
-                        return text.IndexOf('@') < 0 ? ch : '\0';
-                    }
-                    return "!#$%&'*+-/=?^_`{|}~.".IndexOf(ch) >= 0 ? ch : '\0';
+                    return InputFieldText.ValidateEmailAddress(text, ch);
                 default:
                     return ch;
             }

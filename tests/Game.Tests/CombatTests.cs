@@ -22,7 +22,7 @@ namespace Game.Tests
         // for a 20 m high wall of cells across x = -8..8 at z = 40..44 (world metres).
         private static readonly Vector3 WallCentre = new Vector3(0f, 10f, 42f);
 
-        private sealed class Battle
+        internal sealed class Battle
         {
             public GameInstance Game;
             public CombatGameState Combat;
@@ -104,7 +104,7 @@ namespace Game.Tests
         /// DataManager, the combat state built, the teams added, the encounter layer's lance
         /// spawners given the contract's units and started, then turn 1 begins.
         /// </summary>
-        private static Battle Launch()
+        internal static Battle Launch()
         {
             StartTests.StartGame();
             Battle battle = new Battle();

@@ -19,114 +19,6 @@ namespace Game.Tests
     /// </summary>
     public class RenderingTests
     {
-        private const string Player1 = TeamDefinition.Player1TeamDefinitionGuid;
-        private const string Player2 = TeamDefinition.Player2TeamDefinitionGuid;
-
-        // 512 x 512 cells of 4 m, flat at 0 but for a 20 m wall across x = -8..8, z = 40..44.
-        private static readonly Vector3 WallCentre = new Vector3(0f, 10f, 42f);
-
-        private sealed class Battle
-        {
-            public GameInstance Game;
-            public CombatGameState Combat;
-            public Team Player;
-            public Team Enemy;
-
-            public List<Mech> MechsOf(Team team)
-            {
-                return team.units.OfType<Mech>().ToList();
-            }
-        }
-
-        private static MapMetaData BuildMap()
-        {
-            const int cells = 512;
-            MapMetaData source = new MapMetaData();
-            source.mapName = "testmap";
-            source.customDesignMaskName = string.Empty;
-            source.mapTerrainDataCells = new MapTerrainDataCell[cells, cells];
-            int zLow = source.GetZIndex(WallCentre.z - 2f);
-            int zHigh = source.GetZIndex(WallCentre.z + 2f);
-            int xLow = source.GetXIndex(-8f);
-            int xHigh = source.GetXIndex(8f);
-            for (int z = 0; z < cells; z++)
-            {
-                for (int x = 0; x < cells; x++)
-                {
-                    MapTerrainDataCell cell = new MapTerrainDataCell();
-                    cell.terrainHeight = z >= zLow && z <= zHigh && x >= xLow && x <= xHigh ? 20f : 0f;
-                    source.mapTerrainDataCells[z, x] = cell;
-                }
-            }
-            byte[] bytes = new byte[source.Size()];
-            using (SerializationStream stream = new SerializationStream(bytes))
-            {
-                source.Save(stream);
-            }
-            MapMetaData map = new MapMetaData();
-            using (SerializationStream stream = new SerializationStream(bytes))
-            {
-                map.Load(stream);
-            }
-            GameObject wallObject = new GameObject("Wall");
-            wallObject.transform.position = WallCentre;
-            wallObject.AddComponent<BoxCollider>().size = new Vector3(16f, 20f, 4f);
-            return map;
-        }
-
-        private static LanceSpawnerGameLogic AddLanceSpawner(Transform parent, string teamGuid, float z, float facing)
-        {
-            GameObject spawnerObject = new GameObject("Lance " + teamGuid);
-            spawnerObject.transform.SetParent(parent, false);
-            LanceSpawnerGameLogic spawner = spawnerObject.AddComponent<LanceSpawnerGameLogic>();
-            spawner.teamDefinitionGuid = teamGuid;
-            for (int i = 0; i < 4; i++)
-            {
-                GameObject pointObject = new GameObject("Spawn " + i);
-                pointObject.transform.SetParent(spawnerObject.transform, false);
-                pointObject.transform.position = new Vector3(-60f + i * 30f, 0f, z);
-                pointObject.transform.rotation = Quaternion.Euler(0f, facing, 0f);
-                pointObject.AddComponent<UnitSpawnPointGameLogic>();
-            }
-            return spawner;
-        }
-
-        /// <summary>
-        /// A generated contract's combat: defs through the DataManager, two teams, the lances
-        /// spawned on the encounter layer (player lance at z 0, enemy lance at z 120), turn 1.
-        /// </summary>
-        private static Battle Launch()
-        {
-            StartTests.StartGame();
-            Battle battle = new Battle();
-            battle.Game = UnityGameInstance.BattleTechGame;
-            Contract contract = ContractGenerator.Generate(battle.Game, "testmap", "maps/testmap.unity", "testmap-encounter");
-            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
-            BattleTech.Data.DataManager dataManager = battle.Game.DataManager;
-            Engine.RunUntil(() => !dataManager.IsLoading && !dataManager.IsLoadingAsync && dataManager.MechDefs.Exists("mechdef_panther_PNT-9R") && dataManager.PilotDefs.Exists("pilot_cvs4_overload"), 600);
-
-            CombatGameState combat = new CombatGameState(battle.Game);
-            battle.Combat = combat;
-            battle.Game.Combat = combat;
-            combat.ActiveContract = contract;
-            combat.SetMapMetaData(BuildMap());
-            battle.Player = new Team(combat, Player1, "Player 1", TeamController.Player1, Faction.Player1sMercUnit);
-            battle.Enemy = new Team(combat, Player2, "Player 2", TeamController.Player2, Faction.Player2sMercUnit);
-            combat.AddTeam(battle.Player);
-            combat.AddTeam(battle.Enemy);
-            combat.LocalPlayerTeamGuid = Player1;
-
-            GameObject layerObject = new GameObject("EncounterLayer");
-            EncounterLayerData layer = layerObject.AddComponent<EncounterLayerData>();
-            AddLanceSpawner(layerObject.transform, Player1, 0f, 0f);
-            AddLanceSpawner(layerObject.transform, Player2, 120f, 180f);
-            contract.ApplyLanceConfiguration(layer.BuildEncounterObjectDictionary().Values);
-            layer.InitializeEncounterObjects(combat, true);
-            contract.BeginMission();
-            combat.BeginCombat();
-            return battle;
-        }
-
         /// <summary>
         /// The weapon's scene object as its prefab would hold it: a WeaponRepresentation with the
         /// effect on a child and the projectile prefab (for a laser, the beam's LineRenderer).
@@ -157,7 +49,7 @@ namespace Game.Tests
         [Fact]
         public void ALaserRunsItsStatesPostsItsSoundsAndReportsTheHitToTheAttackSequence()
         {
-            Battle battle = Launch();
+            CombatTests.Battle battle = CombatTests.Launch();
             Mech attacker = battle.MechsOf(battle.Player)[0];
             Mech target = battle.MechsOf(battle.Enemy)[0];
             Weapon laser = attacker.Weapons.First(w => w.Type == WeaponType.Laser);
@@ -204,7 +96,7 @@ namespace Game.Tests
         [Fact]
         public void AnAutocannonFliesItsBulletToTheTargetAndReportsTheWeaponsDamageOnce()
         {
-            Battle battle = Launch();
+            CombatTests.Battle battle = CombatTests.Launch();
             Mech attacker = battle.MechsOf(battle.Player)[0];
             Mech target = battle.MechsOf(battle.Enemy)[0];
             Weapon cannon = attacker.Weapons.First(w => w.Type == WeaponType.Autocannon);
@@ -288,7 +180,7 @@ namespace Game.Tests
         [Fact]
         public void AOneShotEmitterPlaysItsEventAndGoesBackToThePoolWhenItEnds()
         {
-            Launch();
+            CombatTests.Launch();
 
             AudioEmitterObject first = AudioEventManager.SpawnAudioEmitter(AudioEventList_breakable.breakable_glass, new Vector3(5f, 0f, 5f));
             GameObject firstSound = first.audioObject.gameObject;
@@ -354,7 +246,7 @@ namespace Game.Tests
         [Fact]
         public void ABuildingHitPastItsHealthBreaksIntoItsPiecesAndAFlimsyFalls()
         {
-            Battle battle = Launch();
+            CombatTests.Battle battle = CombatTests.Launch();
             DestructibleObject structure;
             PhysicsExplodeChild[] pieces;
             DestructibleObjectGroup building = BuildBuilding(new Vector3(30f, 0f, 60f), out structure, out pieces);
@@ -407,7 +299,7 @@ namespace Game.Tests
         [Fact]
         public void FogOfWarRevealsCellsAroundAUnitButNotBehindTheWall()
         {
-            Battle battle = Launch();
+            CombatTests.Battle battle = CombatTests.Launch();
             Mech mech = battle.MechsOf(battle.Player)[2];   // (0, 0, 0); the wall at z 40..44
             GameObject eye = new GameObject("revealatron");
             eye.transform.position = mech.CurrentPosition + new Vector3(0f, 4f, 0f);

@@ -331,38 +331,28 @@ namespace BattleTech.Data
                 case BattleTechResourceType.SVGAsset: return new SVGAssetLoadRequest(this, identifier, prewarm);
                 case BattleTechResourceType.Texture2D: return new Texture2DLoadRequest(this, identifier, prewarm);
                 case BattleTechResourceType.AmmunitionDef:
-                    return new JsonDefLoadRequest<AmmunitionDef>(this, resourceType, identifier, prewarm, this.ammoDefs,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<AmmunitionDef>(resourceType, identifier, prewarm, this.ammoDefs, def => def.Description.Id);
                 case BattleTechResourceType.AmmunitionBoxDef:
-                    return new JsonDefLoadRequest<AmmunitionBoxDef>(this, resourceType, identifier, prewarm, this.ammoBoxDefs,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<AmmunitionBoxDef>(resourceType, identifier, prewarm, this.ammoBoxDefs, def => def.Description.Id);
                 case BattleTechResourceType.JumpJetDef:
-                    return new JsonDefLoadRequest<JumpJetDef>(this, resourceType, identifier, prewarm, this.jumpJetDefs,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<JumpJetDef>(resourceType, identifier, prewarm, this.jumpJetDefs, def => def.Description.Id);
                 case BattleTechResourceType.HeatSinkDef:
-                    return new JsonDefLoadRequest<HeatSinkDef>(this, resourceType, identifier, prewarm, this.heatSinkDefs,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<HeatSinkDef>(resourceType, identifier, prewarm, this.heatSinkDefs, def => def.Description.Id);
                 case BattleTechResourceType.FactionDef:
-                    return new JsonDefLoadRequest<FactionDef>(this, resourceType, identifier, prewarm, this.factions,
-                        (def, json) => def.FromJSON(json), def => def.ID, (def, dm) => { });
+                    return this.CreateJsonDefRequest<FactionDef>(resourceType, identifier, prewarm, this.factions, def => def.ID);
                 case BattleTechResourceType.HeraldryDef:
                     return new JsonDefLoadRequest<HeraldryDef>(this, resourceType, identifier, prewarm, this.heraldries,
                         (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => def.DataManager = dm);
                 case BattleTechResourceType.BaseDescriptionDef:
-                    return new JsonDefLoadRequest<BaseDescriptionDef>(this, resourceType, identifier, prewarm, this.baseDescriptionDefs,
-                        (def, json) => def.FromJSON(json), def => def.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<BaseDescriptionDef>(resourceType, identifier, prewarm, this.baseDescriptionDefs, def => def.Id);
                 case BattleTechResourceType.MechLabIncludeDef:
-                    return new JsonDefLoadRequest<MechLabIncludeDef>(this, resourceType, identifier, prewarm, this.mechLabIncludeDefs,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<MechLabIncludeDef>(resourceType, identifier, prewarm, this.mechLabIncludeDefs, def => def.Description.Id);
                 case BattleTechResourceType.StarSystemDef:
-                    return new JsonDefLoadRequest<StarSystemDef>(this, resourceType, identifier, prewarm, this.systemDefs,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<StarSystemDef>(resourceType, identifier, prewarm, this.systemDefs, def => def.Description.Id);
                 case BattleTechResourceType.ShopDef:
-                    return new JsonDefLoadRequest<ShopDef>(this, resourceType, identifier, prewarm, this.shops,
-                        (def, json) => def.FromJSON(json), def => def.ID, (def, dm) => { });
+                    return this.CreateJsonDefRequest<ShopDef>(resourceType, identifier, prewarm, this.shops, def => def.ID);
                 case BattleTechResourceType.SimGameMilestoneDef:
-                    return new JsonDefLoadRequest<SimGameMilestoneDef>(this, resourceType, identifier, prewarm, this.simGameMilestones,
-                        (def, json) => def.FromJSON(json), def => def.Description.Id, (def, dm) => { });
+                    return this.CreateJsonDefRequest<SimGameMilestoneDef>(resourceType, identifier, prewarm, this.simGameMilestones, def => def.Description.Id);
                 case BattleTechResourceType.SimGameConversations:
                     return new JsonDefLoadRequest<isogame.Conversation>(this, resourceType, identifier, prewarm, this.simGameConversations,
                         (def, json) => Newtonsoft.Json.JsonConvert.PopulateObject(json, def), def => def.idRef == null ? null : def.idRef.id, (def, dm) => { });
@@ -371,6 +361,13 @@ namespace BattleTech.Data
                         (def, json) => def.FromJSON(json), def => def.ID, (def, dm) => { });
             }
             return null;
+        }
+
+        /// <summary>A request for a def that reads itself with its FromJSON and needs nothing attached.</summary>
+        private JsonDefLoadRequest<T> CreateJsonDefRequest<T>(BattleTechResourceType resourceType, string identifier, PrewarmRequest prewarm, DictionaryStore<T> store, Func<T, string> getId)
+            where T : class, ZENVORIA.Util.IJsonTemplated, new()
+        {
+            return new JsonDefLoadRequest<T>(this, resourceType, identifier, prewarm, store, (def, json) => def.FromJSON(json), getId, (def, dm) => { });
         }
 
         /// <summary>
@@ -732,6 +729,16 @@ namespace BattleTech.Data
                 }, this);
             }
 
+            /// <summary>Hands the manifest entry's file to onLoaded; only a request not yet under way reads it.</summary>
+            protected void LoadFile(Action<string> onLoaded)
+            {
+                if (this.State == RequestState.Unstarted || this.State == RequestState.RequestedAsync)
+                {
+                    this.State = RequestState.Processing;
+                    this.dataManager.dataLoader.LoadResource(this.manifestEntry.FilePath, onLoaded);
+                }
+            }
+
             protected override void PublishComplete()
             {
                 this.dataManager.MessageCenter.PublishMessage(new DataManagerRequestCompleteMessage<T>(this.resourceType, this.resourceId, this.GetResource()));
@@ -771,11 +778,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (this.State == RequestState.Unstarted || this.State == RequestState.RequestedAsync)
-                {
-                    this.State = RequestState.Processing;
-                    this.dataManager.dataLoader.LoadResource(this.manifestEntry.FilePath, this.OnLoadedWithJSON);
-                }
+                this.LoadFile(this.OnLoadedWithJSON);
             }
 
             public override void OnLoaded()
@@ -811,11 +814,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (this.State == RequestState.Unstarted || this.State == RequestState.RequestedAsync)
-                {
-                    this.State = RequestState.Processing;
-                    this.dataManager.dataLoader.LoadResource(this.manifestEntry.FilePath, this.OnLoadedWithJSON);
-                }
+                this.LoadFile(this.OnLoadedWithJSON);
             }
         }
 
@@ -824,11 +823,7 @@ namespace BattleTech.Data
             public override void Load()
             {
                 base.Load();
-                if (this.State == RequestState.Unstarted || this.State == RequestState.RequestedAsync)
-                {
-                    this.State = RequestState.Processing;
-                    this.dataManager.dataLoader.LoadResource(this.manifestEntry.FilePath, this.OnLoadedWithJSON);
-                }
+                this.LoadFile(this.OnLoadedWithJSON);
             }
 
             public override void OnLoaded()

@@ -54,8 +54,7 @@ namespace BattleTech.Data
         {
             get
             {
-                string root = string.IsNullOrEmpty(Application.persistentDataPath) ? Path.GetTempPath() : Application.persistentDataPath;
-                return Path.Combine(root, DATABASE_FILE_NAME);
+                return Path.Combine(BattleTech.Save.SaveManager.PersistentDataPathOr(Path.GetTempPath()), DATABASE_FILE_NAME);
             }
         }
 

@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
-using BattleTech.Framework.Save;
 using BattleTech.Serialization;
 using fastJSON;
-using UnityEngine;
 using ZENVORIA.Logging;
 using ZENVORIA.Util;
 
@@ -15,15 +12,11 @@ namespace BattleTech.Framework
     /// </summary>
     [Serializable]
     [SerializableContract("DesignResult")]
-    public class DesignResult : ScriptableObject, ISaveable, IJsonTemplated, IReferenceHolder, IFrameworkSave
+    public class DesignResult : DesignFrameworkObject
     {
         [NonSerialized]
         [JsonIgnore]
         protected static readonly ILog resultLogger = Logger.GetLogger("EncounterLogic");
-
-        [NonSerialized]
-        [JsonIgnore]
-        protected CombatGameState combat;
 
         public DesignResult()
         {
@@ -41,79 +34,9 @@ namespace BattleTech.Framework
         {
         }
 
-        public virtual List<EncounterObjectValidationEntry> Validate(Dictionary<string, EncounterObjectGameLogic> encounterObjectDict, EncounterObjectGameLogic containingObject)
-        {
-            return new List<EncounterObjectValidationEntry>();
-        }
-
-        public virtual void ReattachReferences(Dictionary<string, EncounterObjectGameLogic> encounterObjectDictionary)
-        {
-        }
-
-        public virtual void AlwaysInit(CombatGameState combat)
-        {
-            this.combat = combat;
-        }
-
-        public virtual void ContractInitialize()
-        {
-        }
-
-        public virtual void BeforeSave()
-        {
-        }
-
-        public virtual void WillLoadFromSave()
-        {
-        }
-
-        public virtual void EncounterResume()
-        {
-        }
-
-        public virtual void SaveSerialBoxData()
-        {
-        }
-
-        public virtual void LoadSerialBoxData()
-        {
-        }
-
-        public virtual int Size()
-        {
-            return 0;
-        }
-
-        public virtual bool ShouldSave()
-        {
-            return true;
-        }
-
-        public virtual void Save(SerializationStream stream)
-        {
-        }
-
-        public virtual void Load(SerializationStream stream)
-        {
-        }
-
-        public virtual void LoadComplete()
-        {
-        }
-
-        public virtual string ToJSON()
-        {
-            return JSONSerializationUtility.ToJSON(this);
-        }
-
-        public virtual void FromJSON(string json)
+        public override void FromJSON(string json)
         {
             JSONSerializationUtility.FromJSON(this, json);
-        }
-
-        public virtual string GenerateJSONTemplate()
-        {
-            return this.ToJSON();
         }
     }
 }

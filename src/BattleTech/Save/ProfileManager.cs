@@ -29,7 +29,7 @@ namespace BattleTech.Save
         private readonly Dictionary<string, HeraldryDef> multiplayerHeraldry = new Dictionary<string, HeraldryDef>();
 
         public ProfileManager(MessageCenter messageCenter)
-            : this(messageCenter, Path.Combine(string.IsNullOrEmpty(UnityEngine.Application.persistentDataPath) ? Path.GetTempPath() : UnityEngine.Application.persistentDataPath, PROFILE_FOLDER))
+            : this(messageCenter, Path.Combine(SaveManager.PersistentDataPathOr(Path.GetTempPath()), PROFILE_FOLDER))
         {
         }
 

@@ -22,7 +22,7 @@ namespace BattleTech.Save
         private bool lastBusy;
 
         public SaveManager(MessageCenter messageCenter)
-            : this(messageCenter, DefaultRootPath())
+            : this(messageCenter, PersistentDataPathOr(Path.Combine(Path.GetTempPath(), "persistent")))
         {
         }
 
@@ -37,10 +37,14 @@ namespace BattleTech.Save
             Publish(new SaveManagerAvailable(true));
         }
 
-        private static string DefaultRootPath()
+        /// <summary>
+        /// Application.persistentDataPath, or fallback when the engine has none; the roots of the
+        /// saves, the profiles and the metadata database.
+        /// </summary>
+        public static string PersistentDataPathOr(string fallback)
         {
             string persistent = UnityEngine.Application.persistentDataPath;
-            return string.IsNullOrEmpty(persistent) ? Path.Combine(Path.GetTempPath(), "persistent") : persistent;
+            return string.IsNullOrEmpty(persistent) ? fallback : persistent;
         }
 
         public WriteLocation.Platform Platform { get; private set; }

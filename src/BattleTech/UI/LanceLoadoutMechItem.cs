@@ -1,5 +1,4 @@
 using BattleTech.Data;
-using UnityEngine;
 using UnityEngine.EventSystems;
 
 namespace BattleTech.UI
@@ -9,58 +8,23 @@ namespace BattleTech.UI
     /// LanceLoadoutSlot. While it sits in a slot, its list entry is shown unavailable (when
     /// duplicates are not allowed).
     /// </summary>
-    public class LanceLoadoutMechItem : MonoBehaviour, IMechLabDraggableItem
+    public class LanceLoadoutMechItem : MechLabDraggableItemBase
     {
         public ZENVORIARadioButton toggleObj;
         public MechBayMechUnitElement mechElement;
 
-        private IMechLabDropTarget dropParent;
-        private MechLabDropTargetType originalDropParentType = MechLabDropTargetType.NOT_SET;
-        private bool allowDrag;
+        private MechDef mechDef;
 
-        public GameObject GameObject
+        public override MechLabDraggableItemType ItemType { get; set; } = MechLabDraggableItemType.Mech;
+
+        public override MechDef MechDef
         {
-            get { return base.gameObject; }
+            get { return this.mechDef; }
         }
 
-        public MechLabDraggableItemType ItemType { get; set; } = MechLabDraggableItemType.Mech;
-
-        public IMechLabDropTarget DropParent
-        {
-            get { return this.dropParent; }
-            set { this.dropParent = value; }
-        }
-
-        public MechLabDropTargetType OriginalDropParentType
-        {
-            get { return this.originalDropParentType; }
-        }
-
-        public MechComponentRef ComponentRef
-        {
-            get { return null; }
-        }
-
-        public ChassisLocations MountedLocation { get; set; }
-
-        public MechDef MechDef { get; private set; }
-
-        public ChassisDef ChassisDef
+        public override ChassisDef ChassisDef
         {
             get { return this.MechDef != null ? this.MechDef.Chassis : null; }
-        }
-
-        public CanvasGroup CanvasGroup
-        {
-            get { return base.GetComponent<CanvasGroup>(); }
-        }
-
-        public bool HandledDrop { get; set; }
-
-        public bool AllowDrag
-        {
-            get { return this.allowDrag; }
-            set { this.allowDrag = value; }
         }
 
         public bool IsAvailable { get; private set; } = true;
@@ -71,9 +35,8 @@ namespace BattleTech.UI
 
         public void SetData(IMechLabDropTarget dropParent, DataManager dataManager, MechDef mechDef, bool allowDrag, bool showFullData)
         {
-            this.dropParent = dropParent;
-            this.originalDropParentType = dropParent != null ? dropParent.dropTargetType : MechLabDropTargetType.NOT_SET;
-            this.MechDef = mechDef;
+            this.SetDropParent(dropParent);
+            this.mechDef = mechDef;
             this.allowDrag = allowDrag;
             this.IsAvailable = true;
             this.FullDataShown = showFullData;
@@ -100,31 +63,12 @@ namespace BattleTech.UI
             this.FullDataShown = show;
         }
 
-        public bool RemoveFromParent(bool validate)
+        public override void OnBeginDrag(PointerEventData eventData)
         {
-            return this.dropParent != null && this.dropParent.OnRemoveItem(this, validate);
-        }
-
-        public void RepairComponent(bool validate)
-        {
-        }
-
-        public void SetDraggable(bool isDraggable)
-        {
-            this.allowDrag = isDraggable;
-        }
-
-        public void OnBeginDrag(PointerEventData eventData)
-        {
-            if (this.allowDrag && this.IsAvailable && this.dropParent != null)
+            if (this.IsAvailable)
             {
-                this.HandledDrop = false;
-                this.dropParent.OnItemGrab(this, eventData);
+                base.OnBeginDrag(eventData);
             }
-        }
-
-        public void OnEndDrag(PointerEventData eventData)
-        {
         }
     }
 }

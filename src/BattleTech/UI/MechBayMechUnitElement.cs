@@ -1,6 +1,5 @@
 using BattleTech.Data;
 using UnityEngine;
-using UnityEngine.EventSystems;
 
 namespace BattleTech.UI
 {
@@ -8,58 +7,23 @@ namespace BattleTech.UI
     /// A mech in a mech bay or storage list: its icon tile, bay, state marks, and the radio
     /// toggle that selects it. It can be dragged between bays and lists.
     /// </summary>
-    public class MechBayMechUnitElement : MonoBehaviour, IMechLabDraggableItem
+    public class MechBayMechUnitElement : MechLabDraggableItemBase
     {
         public ZENVORIARadioButton toggleObj;
         public MechUnitElementWidget mechIcon;
 
-        private IMechLabDropTarget dropParent;
-        private MechLabDropTargetType originalDropParentType = MechLabDropTargetType.NOT_SET;
-        private bool allowDrag;
+        private MechDef mechDef;
 
-        public GameObject GameObject
+        public override MechLabDraggableItemType ItemType { get; set; } = MechLabDraggableItemType.Mech;
+
+        public override MechDef MechDef
         {
-            get { return base.gameObject; }
+            get { return this.mechDef; }
         }
 
-        public MechLabDraggableItemType ItemType { get; set; } = MechLabDraggableItemType.Mech;
-
-        public IMechLabDropTarget DropParent
-        {
-            get { return this.dropParent; }
-            set { this.dropParent = value; }
-        }
-
-        public MechLabDropTargetType OriginalDropParentType
-        {
-            get { return this.originalDropParentType; }
-        }
-
-        public MechComponentRef ComponentRef
-        {
-            get { return null; }
-        }
-
-        public ChassisLocations MountedLocation { get; set; }
-
-        public MechDef MechDef { get; private set; }
-
-        public ChassisDef ChassisDef
+        public override ChassisDef ChassisDef
         {
             get { return this.MechDef != null ? this.MechDef.Chassis : null; }
-        }
-
-        public CanvasGroup CanvasGroup
-        {
-            get { return base.GetComponent<CanvasGroup>(); }
-        }
-
-        public bool HandledDrop { get; set; }
-
-        public bool AllowDrag
-        {
-            get { return this.allowDrag; }
-            set { this.allowDrag = value; }
         }
 
         public int BaySlot { get; private set; }
@@ -76,10 +40,9 @@ namespace BattleTech.UI
 
         public void SetData(IMechLabDropTarget dropParent, DataManager dataManager, int baySlot, MechDef mechDef, bool inMaintenance, bool isFieldable, bool hasFieldableWarnings, bool interactable, bool allowDrag, bool selectable)
         {
-            this.dropParent = dropParent;
-            this.originalDropParentType = dropParent != null ? dropParent.dropTargetType : MechLabDropTargetType.NOT_SET;
+            this.SetDropParent(dropParent);
             this.BaySlot = baySlot;
-            this.MechDef = mechDef;
+            this.mechDef = mechDef;
             this.InMaintenance = inMaintenance;
             this.IsFieldable = isFieldable;
             this.HasFieldableWarnings = hasFieldableWarnings;
@@ -119,33 +82,6 @@ namespace BattleTech.UI
                 this.mechIcon = base.GetComponent<MechUnitElementWidget>() ?? base.gameObject.AddComponent<MechUnitElementWidget>();
             }
             this.mechIcon.ShowStockIcon(show);
-        }
-
-        public bool RemoveFromParent(bool validate)
-        {
-            return this.dropParent != null && this.dropParent.OnRemoveItem(this, validate);
-        }
-
-        public void RepairComponent(bool validate)
-        {
-        }
-
-        public void SetDraggable(bool isDraggable)
-        {
-            this.allowDrag = isDraggable;
-        }
-
-        public void OnBeginDrag(PointerEventData eventData)
-        {
-            if (this.allowDrag && this.dropParent != null)
-            {
-                this.HandledDrop = false;
-                this.dropParent.OnItemGrab(this, eventData);
-            }
-        }
-
-        public void OnEndDrag(PointerEventData eventData)
-        {
         }
     }
 }

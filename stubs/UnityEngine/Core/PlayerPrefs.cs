@@ -133,11 +133,7 @@ namespace UnityEngine
 
         public static int GetInt(string key, int defaultValue)
         {
-            lock (s_Lock)
-            {
-                object v;
-                return Values.TryGetValue(key, out v) && v is int ? (int)v : defaultValue;
-            }
+            return Get(key, defaultValue);
         }
 
         public static int GetInt(string key)
@@ -147,11 +143,7 @@ namespace UnityEngine
 
         public static float GetFloat(string key, float defaultValue)
         {
-            lock (s_Lock)
-            {
-                object v;
-                return Values.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
-            }
+            return Get(key, defaultValue);
         }
 
         public static float GetFloat(string key)
@@ -161,10 +153,16 @@ namespace UnityEngine
 
         public static string GetString(string key, string defaultValue)
         {
+            return Get(key, defaultValue);
+        }
+
+        /// <summary>The value under key when it is a T, else defaultValue.</summary>
+        private static T Get<T>(string key, T defaultValue)
+        {
             lock (s_Lock)
             {
                 object v;
-                return Values.TryGetValue(key, out v) && v is string ? (string)v : defaultValue;
+                return Values.TryGetValue(key, out v) && v is T ? (T)v : defaultValue;
             }
         }
 

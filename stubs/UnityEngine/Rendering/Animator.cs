@@ -15,8 +15,6 @@ namespace UnityEngine
             public float startNormalized;
         }
 
-        private static uint[] crcTable;
-
         private readonly Dictionary<int, AnimatorControllerParameter> parameterMap = new Dictionary<int, AnimatorControllerParameter>();
         private readonly List<AnimatorControllerParameter> parameterOrder = new List<AnimatorControllerParameter>();
         private readonly Dictionary<int, StateEntry> layerStates = new Dictionary<int, StateEntry>();
@@ -41,26 +39,7 @@ namespace UnityEngine
         // CRC-32 of the name, as the engine hashes state and parameter names.
         public static int StringToHash(string name)
         {
-            if (crcTable == null)
-            {
-                uint[] table = new uint[256];
-                for (uint n = 0; n < 256; n++)
-                {
-                    uint c = n;
-                    for (int k = 0; k < 8; k++)
-                    {
-                        c = (c & 1) != 0 ? 0xEDB88320u ^ (c >> 1) : c >> 1;
-                    }
-                    table[n] = c;
-                }
-                crcTable = table;
-            }
-            uint crc = 0xFFFFFFFFu;
-            foreach (byte b in Encoding.UTF8.GetBytes(name ?? string.Empty))
-            {
-                crc = crcTable[(crc ^ b) & 0xFF] ^ (crc >> 8);
-            }
-            return (int)(crc ^ 0xFFFFFFFFu);
+            return (int)(PngCodec.Crc(Encoding.UTF8.GetBytes(name ?? string.Empty), 0xFFFFFFFFu) ^ 0xFFFFFFFFu);
         }
 
         public bool isHuman

@@ -257,7 +257,8 @@ namespace UnityEngine
             s.Write(tail, 0, 4);
         }
 
-        private static uint Crc(byte[] data, uint crc)
+        // CRC-32 update (PNG chunks; Animator.StringToHash too).
+        internal static uint Crc(byte[] data, uint crc)
         {
             if (crcTable == null)
             {

@@ -871,42 +871,30 @@ namespace UnityEngine.StandIn
 
         internal static void StopCoroutines(MonoBehaviour owner)
         {
-            foreach (Routine r in s_Routines)
-            {
-                if ((object)r.Owner == owner)
-                {
-                    Finish(r);
-                }
-            }
+            StopRoutines(owner, r => true);
         }
 
         internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
-            foreach (Routine r in s_Routines)
-            {
-                if ((object)r.Owner == owner && r.Root == routine)
-                {
-                    Finish(r);
-                }
-            }
+            StopRoutines(owner, r => r.Root == routine);
         }
 
         internal static void StopCoroutine(MonoBehaviour owner, Coroutine handle)
         {
-            foreach (Routine r in s_Routines)
-            {
-                if ((object)r.Owner == owner && r.Handle == handle)
-                {
-                    Finish(r);
-                }
-            }
+            StopRoutines(owner, r => r.Handle == handle);
         }
 
         internal static void StopCoroutine(MonoBehaviour owner, string methodName)
         {
+            StopRoutines(owner, r => r.MethodName == methodName);
+        }
+
+        /// Finishes the owner's coroutines that match.
+        private static void StopRoutines(MonoBehaviour owner, Predicate<Routine> match)
+        {
             foreach (Routine r in s_Routines)
             {
-                if ((object)r.Owner == owner && r.MethodName == methodName)
+                if ((object)r.Owner == owner && match(r))
                 {
                     Finish(r);
                 }

@@ -174,11 +174,7 @@ namespace UnityEngine.UI
         /// <summary>Clamps to the option range; a change updates the caption and raises onValueChanged.</summary>
         private void Set(int input, bool sendCallback)
         {
-            int clamped = Mathf.Clamp(input, 0, this.options.Count - 1);
-            if (this.options.Count == 0)
-            {
-                clamped = 0;
-            }
+            int clamped = DropdownShared.ClampIndex(input, this.options.Count);
             if (this.m_Value == clamped)
             {
                 return;
@@ -193,20 +189,12 @@ namespace UnityEngine.UI
 
         public void RefreshShownValue()
         {
-            OptionData data = null;
-            if (this.options.Count > 0)
-            {
-                data = this.options[Mathf.Clamp(this.m_Value, 0, this.options.Count - 1)];
-            }
+            OptionData data = this.options.Count > 0 ? this.options[DropdownShared.ClampIndex(this.m_Value, this.options.Count)] : null;
             if (this.m_CaptionText != null)
             {
                 this.m_CaptionText.text = data != null && data.text != null ? data.text : string.Empty;
             }
-            if (this.m_CaptionImage != null)
-            {
-                this.m_CaptionImage.sprite = data != null ? data.image : null;
-                this.m_CaptionImage.enabled = this.m_CaptionImage.sprite != null;
-            }
+            DropdownShared.ShowImage(this.m_CaptionImage, data);
         }
 
         public void AddOptions(List<OptionData> options)
@@ -217,19 +205,13 @@ namespace UnityEngine.UI
 
         public void AddOptions(List<string> options)
         {
-            for (int i = 0; i < options.Count; i++)
-            {
-                this.options.Add(new OptionData(options[i]));
-            }
+            this.options.AddRange(options.ConvertAll(text => new OptionData(text)));
             this.RefreshShownValue();
         }
 
         public void AddOptions(List<Sprite> options)
         {
-            for (int i = 0; i < options.Count; i++)
-            {
-                this.options.Add(new OptionData(options[i]));
-            }
+            this.options.AddRange(options.ConvertAll(image => new OptionData(image)));
             this.RefreshShownValue();
         }
 
@@ -274,6 +256,26 @@ namespace UnityEngine.UI
         public virtual void OnCancel(BaseEventData eventData)
         {
             this.Hide();
+        }
+    }
+
+    /// <summary>Index and caption handling shared by Dropdown and TMPro's TMP_Dropdown.</summary>
+    internal static class DropdownShared
+    {
+        /// <summary>input clamped to the indices of count options; 0 when there are none.</summary>
+        internal static int ClampIndex(int input, int count)
+        {
+            return count == 0 ? 0 : Mathf.Clamp(input, 0, count - 1);
+        }
+
+        /// <summary>Shows the option's image in the caption image, enabled only when there is one.</summary>
+        internal static void ShowImage(Image captionImage, Dropdown.OptionData data)
+        {
+            if (captionImage != null)
+            {
+                captionImage.sprite = data != null ? data.image : null;
+                captionImage.enabled = captionImage.sprite != null;
+            }
         }
     }
 }

@@ -210,21 +210,7 @@ namespace UnityEngine.UI
             {
                 input = input.Replace("\n", string.Empty).Replace("\t", string.Empty);
             }
-            StringBuilder sb = new StringBuilder(input.Length);
-            for (int i = 0; i < input.Length; i++)
-            {
-                char c = this.m_CharacterValidation != CharacterValidation.None ? this.Validate(sb.ToString(), sb.Length, input[i]) : input[i];
-                if (c == '\0')
-                {
-                    continue;
-                }
-                sb.Append(c);
-                if (this.m_CharacterLimit > 0 && sb.Length >= this.m_CharacterLimit)
-                {
-                    break;
-                }
-            }
-            string result = sb.ToString();
+            string result = InputFieldText.Filter(input, this.m_CharacterLimit, this.m_CharacterValidation != CharacterValidation.None ? this.Validate : null);
             if (this.m_Text == result)
             {
                 return;
@@ -244,31 +230,11 @@ namespace UnityEngine.UI
             switch (this.m_CharacterValidation)
             {
                 case CharacterValidation.Integer:
-                    if (ch >= '0' && ch <= '9')
-                    {
-                        return ch;
-                    }
-                    if (ch == '-' && pos == 0 && text.IndexOf('-') < 0)
-                    {
-                        return ch;
-                    }
-                    return '\0';
+                    return InputFieldText.ValidateInteger(text, pos, ch);
                 case CharacterValidation.Decimal:
-                    if (ch >= '0' && ch <= '9')
-                    {
-                        return ch;
-                    }
-                    if (ch == '-' && pos == 0 && text.IndexOf('-') < 0)
-                    {
-                        return ch;
-                    }
-                    if ((ch == '.' || ch == ',') && text.IndexOf('.') < 0 && text.IndexOf(',') < 0)
-                    {
-                        return ch;
-                    }
-                    return '\0';
+                    return InputFieldText.ValidateDecimal(text, pos, ch);
                 case CharacterValidation.Alphanumeric:
-                    return char.IsLetterOrDigit(ch) && ch < 128 ? ch : '\0';
+                    return InputFieldText.ValidateAlphanumeric(ch);
                 case CharacterValidation.Name:
                     if (char.IsLetter(ch))
                     {
@@ -284,19 +250,7 @@ namespace UnityEngine.UI
                     }
                     return '\0';
                 case CharacterValidation.EmailAddress:
-                    if (char.IsLetterOrDigit(ch) && ch < 128)
-                    {
-                        return ch;
-                    }
-                    if (ch == '@' && text.IndexOf('@') < 0)
-                    {
-                        return ch;
-                    }
-                    if ("!#$%&'*+-/=?^_`{|}~.".IndexOf(ch) >= 0)
-                    {
-                        return ch;
-                    }
-                    return '\0';
+                    return InputFieldText.ValidateEmailAddress(text, ch);
                 default:
                     return ch;
             }
@@ -443,6 +397,66 @@ namespace UnityEngine.UI
         {
             this.m_AllowInput = false;
             base.OnDisable();
+        }
+    }
+
+    /// <summary>Text filtering and character validation shared by InputField and TMPro's TMP_InputField.</summary>
+    internal static class InputFieldText
+    {
+        /// <summary>The characters of input that validate keeps (it returns '\0' to drop one), up to limit (0: no limit); null validate keeps all.</summary>
+        internal static string Filter(string input, int limit, Func<string, int, char, char> validate)
+        {
+            StringBuilder sb = new StringBuilder(input.Length);
+            for (int i = 0; i < input.Length; i++)
+            {
+                char c = validate != null ? validate(sb.ToString(), sb.Length, input[i]) : input[i];
+                if (c == '\0')
+                {
+                    continue;
+                }
+                sb.Append(c);
+                if (limit > 0 && sb.Length >= limit)
+                {
+                    break;
+                }
+            }
+            return sb.ToString();
+        }
+
+        internal static char ValidateInteger(string text, int pos, char ch)
+        {
+            if (ch >= '0' && ch <= '9')
+            {
+                return ch;
+            }
+            return ch == '-' && pos == 0 && text.IndexOf('-') < 0 ? ch : '\0';
+        }
+
+        internal static char ValidateDecimal(string text, int pos, char ch)
+        {
+            if (ValidateInteger(text, pos, ch) != '\0')
+            {
+                return ch;
+            }
+            return (ch == '.' || ch == ',') && text.IndexOf('.') < 0 && text.IndexOf(',') < 0 ? ch : '\0';
+        }
+
+        internal static char ValidateAlphanumeric(char ch)
+        {
+            return char.IsLetterOrDigit(ch) && ch < 128 ? ch : '\0';
+        }
+
+        internal static char ValidateEmailAddress(string text, char ch)
+        {
+            if (char.IsLetterOrDigit(ch) && ch < 128)
+            {
+                return ch;
+            }
+            if (ch == '@')
+            {
+                return text.IndexOf('@') < 0 ? ch : '\0';
+            }
+            return "!#$%&'*+-/=?^_`{|}~.".IndexOf(ch) >= 0 ? ch : '\0';
         }
     }
 }

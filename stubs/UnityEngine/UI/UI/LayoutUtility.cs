@@ -28,13 +28,7 @@ namespace UnityEngine.UI
         /// <summary>The larger of min and preferred width; the rect's own width when no element gives one.</summary>
         public static float GetPreferredWidth(RectTransform rect)
         {
-            ILayoutElement source;
-            float preferred = GetLayoutProperty(rect, e => e.preferredWidth, 0f, out source);
-            if (source == null && rect != null)
-            {
-                preferred = rect.rect.width;
-            }
-            return Mathf.Max(GetLayoutProperty(rect, e => e.minWidth, 0f), preferred);
+            return GetPreferred(rect, e => e.preferredWidth, e => e.minWidth, r => r.width);
         }
 
         public static float GetFlexibleWidth(RectTransform rect)
@@ -50,13 +44,18 @@ namespace UnityEngine.UI
         /// <summary>The larger of min and preferred height; the rect's own height when no element gives one.</summary>
         public static float GetPreferredHeight(RectTransform rect)
         {
+            return GetPreferred(rect, e => e.preferredHeight, e => e.minHeight, r => r.height);
+        }
+
+        private static float GetPreferred(RectTransform rect, Func<ILayoutElement, float> preferredOf, Func<ILayoutElement, float> minOf, Func<Rect, float> own)
+        {
             ILayoutElement source;
-            float preferred = GetLayoutProperty(rect, e => e.preferredHeight, 0f, out source);
+            float preferred = GetLayoutProperty(rect, preferredOf, 0f, out source);
             if (source == null && rect != null)
             {
-                preferred = rect.rect.height;
+                preferred = own(rect.rect);
             }
-            return Mathf.Max(GetLayoutProperty(rect, e => e.minHeight, 0f), preferred);
+            return Mathf.Max(GetLayoutProperty(rect, minOf, 0f), preferred);
         }
 
         public static float GetFlexibleHeight(RectTransform rect)

@@ -128,24 +128,13 @@ namespace UnityEngine.UI
             {
                 return;
             }
-            RectTransform rt = this.transform as RectTransform;
-            Vector2 local;
-            if (rt == null || !RectTransformUtility.ScreenPointToLocalPointInRectangle(rt, eventData.position, eventData.pressEventCamera, out local))
-            {
-                return;
-            }
-            Rect r = rt.rect;
             bool horizontal = this.m_Direction == Direction.LeftToRight || this.m_Direction == Direction.RightToLeft;
-            float length = (horizontal ? r.width : r.height) * (1f - this.m_Size);
-            if (length <= 0f)
-            {
-                return;
-            }
-            float offset = horizontal ? local.x - r.xMin : local.y - r.yMin;
-            offset -= (horizontal ? r.width : r.height) * this.m_Size * 0.5f;
-            float t = Mathf.Clamp01(offset / length);
             bool reverse = this.m_Direction == Direction.RightToLeft || this.m_Direction == Direction.TopToBottom;
-            this.Set(reverse ? 1f - t : t, true);
+            float value;
+            if (SliderDrag.PointerValue(this.transform as RectTransform, eventData, eventData.pressEventCamera, horizontal, reverse, this.m_Size, out value))
+            {
+                this.Set(value, true);
+            }
         }
 
         public virtual void OnInitializePotentialDrag(PointerEventData eventData)

@@ -189,24 +189,11 @@ namespace UnityEngine.UI
         private void UpdateDrag(PointerEventData eventData, Camera cam)
         {
             RectTransform clickRect = this.m_FillRect != null && this.m_FillRect.parent != null ? this.m_FillRect.parent as RectTransform : this.transform as RectTransform;
-            if (clickRect == null)
+            float value;
+            if (SliderDrag.PointerValue(clickRect, eventData, cam, this.axis == 0, this.reverseValue, 0f, out value))
             {
-                return;
+                this.normalizedValue = value;
             }
-            Vector2 localCursor;
-            if (!RectTransformUtility.ScreenPointToLocalPointInRectangle(clickRect, eventData.position, cam, out localCursor))
-            {
-                return;
-            }
-            Rect r = clickRect.rect;
-            float size = this.axis == 0 ? r.width : r.height;
-            if (size <= 0f)
-            {
-                return;
-            }
-            float offset = this.axis == 0 ? localCursor.x - r.xMin : localCursor.y - r.yMin;
-            float t = Mathf.Clamp01(offset / size);
-            this.normalizedValue = this.reverseValue ? 1f - t : t;
         }
 
         public virtual void OnDrag(PointerEventData eventData)
@@ -263,6 +250,35 @@ namespace UnityEngine.UI
         public virtual void OnInitializePotentialDrag(PointerEventData eventData)
         {
             eventData.useDragThreshold = false;
+        }
+    }
+
+    /// <summary>Pointer placing shared by Slider and Scrollbar.</summary>
+    internal static class SliderDrag
+    {
+        /// <summary>
+        /// The pointer's place along rect as 0..1 (1 - that when reverse), for a handle handleSize of the length wide
+        /// centred on the pointer; false when the pointer misses the rect's plane or no length is left.
+        /// </summary>
+        internal static bool PointerValue(RectTransform rect, PointerEventData eventData, Camera cam, bool horizontal, bool reverse, float handleSize, out float value)
+        {
+            value = 0f;
+            Vector2 local;
+            if (rect == null || !RectTransformUtility.ScreenPointToLocalPointInRectangle(rect, eventData.position, cam, out local))
+            {
+                return false;
+            }
+            Rect r = rect.rect;
+            float length = (horizontal ? r.width : r.height) * (1f - handleSize);
+            if (length <= 0f)
+            {
+                return false;
+            }
+            float offset = horizontal ? local.x - r.xMin : local.y - r.yMin;
+            offset -= (horizontal ? r.width : r.height) * handleSize * 0.5f;
+            float t = Mathf.Clamp01(offset / length);
+            value = reverse ? 1f - t : t;
+            return true;
         }
     }
 }
