@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using BattleTech;
 using UnityEngine;
 
@@ -8,7 +7,7 @@ using UnityEngine;
 /// at its last point (and the node fails, so the tree falls through), a circuit wraps around, a
 /// ping-pong route turns back at either end.
 /// </summary>
-class MoveAlongRouteNode : LeafBehaviorNode
+class MoveAlongRouteNode : MoveToPointNode
 {
     public MoveAlongRouteNode(string name, BehaviorTree tree, AbstractActor unit) : base(name, tree, unit)
     {
@@ -66,24 +65,6 @@ class MoveAlongRouteNode : LeafBehaviorNode
             targetPoint = route.routePointList[targetIndex].Position;
         }
 
-        unit.Pathing.SetWalking();
-        float moveBudget = unit.MaxWalkDistance;
-        List<Vector3> path = DynamicLongRangePathfinder.GetPathToDestination(targetPoint, moveBudget, unit, false, arrivalDistance * 0.5f);
-        if (path == null || path.Count == 0)
-        {
-            LogAI("no path to route point " + targetIndex, "AI.BehaviorNodes");
-            return new BehaviorTreeResults(BehaviorNodeState.Failure);
-        }
-        PathNode destNode = AIUtil.GetPrunedClosestValidPathNode(unit, unit.Pathing.CurrentGrid, unit.Combat, moveBudget, path);
-        if (destNode == null)
-        {
-            return new BehaviorTreeResults(BehaviorNodeState.Failure);
-        }
-
-        BehaviorTreeResults results = new BehaviorTreeResults(BehaviorNodeState.Success);
-        MovementOrderInfo order = new MovementOrderInfo(destNode.Position, targetPoint);
-        results.orderInfo = order;
-        results.debugOrderString = string.Format("{0}: moving along route toward point {1} at {2}", name, targetIndex, targetPoint);
-        return results;
+        return this.MoveToward(targetPoint, false, "no path to route point " + targetIndex, string.Format("{0}: moving along route toward point {1} at {2}", name, targetIndex, targetPoint));
     }
 }

@@ -9,7 +9,7 @@ using UnityEngine;
 /// branches, and the destination is cleared: for a unit move at once, for a lance move when every
 /// living lancemate has arrived.
 /// </summary>
-abstract class MoveToDestinationNode : LeafBehaviorNode
+abstract class MoveToDestinationNode : MoveToPointNode
 {
     protected readonly bool isLanceMove;
 
@@ -44,33 +44,7 @@ abstract class MoveToDestinationNode : LeafBehaviorNode
         }
 
         bool sprint = unit.CanSprint && distance > unit.MaxWalkDistance;
-        if (sprint)
-        {
-            unit.Pathing.SetSprinting();
-        }
-        else
-        {
-            unit.Pathing.SetWalking();
-        }
-        float moveBudget = sprint ? unit.MaxSprintDistance : unit.MaxWalkDistance;
-        List<Vector3> path = DynamicLongRangePathfinder.GetPathToDestination(destination, moveBudget, unit, sprint, arrivalDistance * 0.5f);
-        if (path == null || path.Count == 0)
-        {
-            LogAI("no path to destination " + bvValue.StringVal, "AI.BehaviorNodes");
-            return new BehaviorTreeResults(BehaviorNodeState.Failure);
-        }
-        PathNode destNode = AIUtil.GetPrunedClosestValidPathNode(unit, unit.Pathing.CurrentGrid, unit.Combat, moveBudget, path);
-        if (destNode == null)
-        {
-            return new BehaviorTreeResults(BehaviorNodeState.Failure);
-        }
-
-        BehaviorTreeResults results = new BehaviorTreeResults(BehaviorNodeState.Success);
-        MovementOrderInfo order = new MovementOrderInfo(destNode.Position, destination);
-        order.IsSprinting = sprint;
-        results.orderInfo = order;
-        results.debugOrderString = string.Format("{0}: moving to {1} sprint:{2}", name, destination, sprint);
-        return results;
+        return this.MoveToward(destination, sprint, "no path to destination " + bvValue.StringVal, string.Format("{0}: moving to {1} sprint:{2}", name, destination, sprint));
     }
 
     private void OnArrived(Vector3 destination, float arrivalDistance)

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using BattleTech;
 using UnityEngine;
 
@@ -7,7 +6,7 @@ using UnityEngine;
 /// inside the region on the way to the region's centre, sprinting when the unit can. Fails when
 /// the unit has no region or no path.
 /// </summary>
-class MoveToStayInsideRegionNode : LeafBehaviorNode
+class MoveToStayInsideRegionNode : MoveToPointNode
 {
     public MoveToStayInsideRegionNode(string name, BehaviorTree tree, AbstractActor unit) : base(name, tree, unit)
     {
@@ -26,32 +25,6 @@ class MoveToStayInsideRegionNode : LeafBehaviorNode
             return new BehaviorTreeResults(BehaviorNodeState.Failure);
         }
 
-        bool sprint = unit.CanSprint;
-        if (sprint)
-        {
-            unit.Pathing.SetSprinting();
-        }
-        else
-        {
-            unit.Pathing.SetWalking();
-        }
-        float moveBudget = sprint ? unit.MaxSprintDistance : unit.MaxWalkDistance;
-        List<Vector3> path = DynamicLongRangePathfinder.GetPathToDestination(destination, moveBudget, unit, sprint, unit.Combat.HexGrid.HexWidth * 0.5f);
-        if (path == null || path.Count == 0)
-        {
-            return new BehaviorTreeResults(BehaviorNodeState.Failure);
-        }
-        PathNode destNode = AIUtil.GetPrunedClosestValidPathNode(unit, unit.Pathing.CurrentGrid, unit.Combat, moveBudget, path);
-        if (destNode == null)
-        {
-            return new BehaviorTreeResults(BehaviorNodeState.Failure);
-        }
-
-        BehaviorTreeResults results = new BehaviorTreeResults(BehaviorNodeState.Success);
-        MovementOrderInfo order = new MovementOrderInfo(destNode.Position, destination);
-        order.IsSprinting = sprint;
-        results.orderInfo = order;
-        results.debugOrderString = string.Format("{0}: returning to region {1} toward {2}", name, regionGUID, destination);
-        return results;
+        return this.MoveToward(destination, unit.CanSprint, null, string.Format("{0}: returning to region {1} toward {2}", name, regionGUID, destination));
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BattleTech.Serialization;
-using ZENVORIA.Util;
 
 namespace BattleTech
 {
@@ -9,7 +8,7 @@ namespace BattleTech
     /// (artillery, strafe ...) and free parameters those rules read.
     /// </summary>
     [SerializableContract("AbilityDef")]
-    public class AbilityDef : DefWithoutDependencies, ISaveable, IJsonTemplated
+    public class AbilityDef : DefWithoutDependencies<AbilityDef>
     {
         public enum SpecialRules
         {
@@ -102,47 +101,10 @@ namespace BattleTech
 
         public string Id { get { return this.Description == null ? null : this.Description.Id; } }
 
-        /// <summary>
-        /// The binary cache holds the def's JSON text, so effects and all else come back as read.
-        /// </summary>
-        public int Size()
+        public override void FromJSON(string json)
         {
-            return ZENVORIA.Util.Serialization.StorageSpaceString(this.ToJSON());
-        }
-
-        public bool ShouldSave()
-        {
-            return true;
-        }
-
-        public void Save(SerializationStream stream)
-        {
-            stream.PutString(this.ToJSON());
-        }
-
-        public void Load(SerializationStream stream)
-        {
-            this.FromJSON(stream.GetString());
-        }
-
-        public void LoadComplete()
-        {
-        }
-
-        public string ToJSON()
-        {
-            return JSONSerializationUtility.ToJSON<AbilityDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<AbilityDef>(this, json);
+            base.FromJSON(json);
             if (this.EffectData == null) this.EffectData = new List<EffectData>();
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<AbilityDef>(new AbilityDef());
         }
     }
 }

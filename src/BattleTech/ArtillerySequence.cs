@@ -7,14 +7,13 @@ namespace BattleTech
     /// An artillery strike of a team's support weapon on a point: every living combatant within
     /// radius is attacked by the weapon (fired from above the point).
     /// </summary>
-    public class ArtillerySequence : SequenceBase
+    public class ArtillerySequence : SingleUpdateSequence
     {
         private readonly string teamGUID;
         private readonly Weapon weapon;
         private readonly string vfxName;
         private readonly Vector3 targetPosition;
         private readonly float radius;
-        private bool done;
 
         public ArtillerySequence(CombatGameState combat, string teamGUID, Weapon weapon, string vfxName, Vector3 targetPosition, float radius) : base(combat)
         {
@@ -25,18 +24,8 @@ namespace BattleTech
             this.radius = radius;
         }
 
-        public override bool IsComplete
+        protected override void Run()
         {
-            get { return this.done; }
-        }
-
-        public override void OnUpdate()
-        {
-            base.OnUpdate();
-            if (this.done || this.IsPaused)
-            {
-                return;
-            }
             AbstractActor owner = this.weapon == null ? null : this.weapon.parent;
             if (owner != null)
             {
@@ -48,7 +37,6 @@ namespace BattleTech
                     this.Combat.AttackDirector.PerformAttack(attack);
                 }
             }
-            this.done = true;
         }
 
         private static float HorizontalDistance(Vector3 a, Vector3 b)

@@ -7,14 +7,13 @@ namespace BattleTech
     /// Carries an attack order on the stack: each target's weapons fire as one attack sequence
     /// through the AttackDirector, in order. The attacker has fired this round afterwards.
     /// </summary>
-    public class AttackStackSequence : SequenceBase
+    public class AttackStackSequence : SingleUpdateSequence
     {
         private readonly AbstractActor owningActor;
         private readonly List<KeyValuePair<ICombatant, List<Weapon>>> targets;
         private readonly MeleeAttackType meleeAttackType;
         private readonly int calledShotLocation;
         public readonly bool isMoraleAttack;
-        private bool done;
 
         public AttackStackSequence(AbstractActor owningActor, List<KeyValuePair<ICombatant, List<Weapon>>> targets, MeleeAttackType meleeAttackType, int calledShotLocation, bool isMoraleAttack) : base(owningActor.Combat)
         {
@@ -25,18 +24,8 @@ namespace BattleTech
             this.isMoraleAttack = isMoraleAttack;
         }
 
-        public override bool IsComplete
+        protected override void Run()
         {
-            get { return this.done; }
-        }
-
-        public override void OnUpdate()
-        {
-            base.OnUpdate();
-            if (this.done || this.IsPaused)
-            {
-                return;
-            }
             for (int i = 0; i < this.targets.Count; i++)
             {
                 ICombatant target = this.targets[i].Key;
@@ -47,7 +36,6 @@ namespace BattleTech
                 AttackDirector.AttackSequence attack = this.Combat.AttackDirector.CreateAttackSequence(this.SequenceGUID, this.owningActor, target, this.owningActor.CurrentPosition, this.owningActor.CurrentRotation, this.targets[i].Value, this.meleeAttackType, this.calledShotLocation, this.isMoraleAttack);
                 this.Combat.AttackDirector.PerformAttack(attack);
             }
-            this.done = true;
         }
     }
 }

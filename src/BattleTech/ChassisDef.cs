@@ -3,7 +3,6 @@ using BattleTech.Data;
 using Newtonsoft.Json;
 using UnityEngine;
 using ZENVORIA.Collections;
-using ZENVORIA.Util;
 
 namespace BattleTech
 {
@@ -12,7 +11,7 @@ namespace BattleTech
     /// death-from-above values, and the ids of its hardpoint, movement and pathing defs, which are
     /// loaded with it.
     /// </summary>
-    public class ChassisDef : IJsonTemplated, DataManager.ILoadDependencies
+    public class ChassisDef : JsonDef<ChassisDef>, DataManager.ILoadDependencies
     {
         public ChassisDef()
         {
@@ -86,21 +85,11 @@ namespace BattleTech
             return default(LocationDef);
         }
 
-        public string ToJSON()
+        public override void FromJSON(string json)
         {
-            return JSONSerializationUtility.ToJSON<ChassisDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<ChassisDef>(this, json);
+            base.FromJSON(json);
             if (this.ChassisTags == null) this.ChassisTags = new TagSet();
             if (this.Locations == null) this.Locations = new LocationDef[0];
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<ChassisDef>(new ChassisDef());
         }
 
         #region ILoadDependencies

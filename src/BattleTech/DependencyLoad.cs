@@ -51,10 +51,10 @@ namespace BattleTech
     }
 
     /// <summary>
-    /// Base of the defs that load nothing further: the data manager they were loaded by is kept and
-    /// the load completes at once.
+    /// Base of the JSON-cached defs that load nothing further: the data manager they were loaded by
+    /// is kept and the load completes at once.
     /// </summary>
-    public abstract class DefWithoutDependencies : DataManager.ILoadDependencies
+    public abstract class DefWithoutDependencies<T> : JsonCachedDef<T>, DataManager.ILoadDependencies where T : DefWithoutDependencies<T>, new()
     {
         [JsonIgnore]
         protected DataManager dataManager;

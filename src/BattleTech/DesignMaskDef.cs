@@ -1,12 +1,10 @@
-using ZENVORIA.Util;
-
 namespace BattleTech
 {
     /// <summary>
     /// Terrain effects of a map area: damage multipliers by weapon kind, to-hit and targetability
     /// modifiers, visibility and sensor multipliers, heat per turn.
     /// </summary>
-    public class DesignMaskDef : DefWithoutDependencies, ISaveable, IJsonTemplated
+    public class DesignMaskDef : DefWithoutDependencies<DesignMaskDef>
     {
         public DesignMaskDef()
         {
@@ -33,29 +31,5 @@ namespace BattleTech
         /// for none.
         /// </summary>
         public EffectData stickyEffect;
-
-        /// <summary>
-        /// The binary cache holds the def's JSON text.
-        /// </summary>
-        public int Size() { return ZENVORIA.Util.Serialization.StorageSpaceString(this.ToJSON()); }
-        public bool ShouldSave() { return true; }
-        public void Save(SerializationStream stream) { stream.PutString(this.ToJSON()); }
-        public void Load(SerializationStream stream) { this.FromJSON(stream.GetString()); }
-        public void LoadComplete() { }
-
-        public string ToJSON()
-        {
-            return JSONSerializationUtility.ToJSON<DesignMaskDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<DesignMaskDef>(this, json);
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<DesignMaskDef>(new DesignMaskDef());
-        }
     }
 }

@@ -4,11 +4,10 @@ namespace BattleTech
     /// The pilot of a unit ejects: the pilot leaves and the unit is flagged dead (ejection) and
     /// resolved at once.
     /// </summary>
-    public class EjectSequence : SequenceBase
+    public class EjectSequence : SingleUpdateSequence
     {
         private readonly AbstractActor actor;
         private readonly bool isSilent;
-        private bool done;
 
         public EjectSequence(AbstractActor actor, bool isSilent) : base(actor.Combat)
         {
@@ -16,18 +15,8 @@ namespace BattleTech
             this.isSilent = isSilent;
         }
 
-        public override bool IsComplete
+        protected override void Run()
         {
-            get { return this.done; }
-        }
-
-        public override void OnUpdate()
-        {
-            base.OnUpdate();
-            if (this.done || this.IsPaused)
-            {
-                return;
-            }
             Pilot pilot = this.actor.GetPilot();
             if (pilot != null && !pilot.HasEjected)
             {
@@ -35,7 +24,6 @@ namespace BattleTech
             }
             this.actor.FlagForDeath("Pilot Ejected", this.isSilent ? DeathMethod.PilotEjectionNoMessage : DeathMethod.PilotEjection, 0, this.SequenceGUID, this.actor.GUID, this.isSilent);
             this.actor.HandleDeath(this.actor.GUID);
-            this.done = true;
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ZENVORIA.Util;
 
 namespace BattleTech
 {
@@ -7,7 +6,7 @@ namespace BattleTech
     /// Named options (voices, portraits ...) each marked for a gender; options for no particular
     /// gender go with every gender.
     /// </summary>
-    public class GenderedOptionsListDef : ISaveable, IJsonTemplated
+    public class GenderedOptionsListDef : JsonCachedDef<GenderedOptionsListDef>
     {
         public class GenderedOption
         {
@@ -34,30 +33,6 @@ namespace BattleTech
                 if (option.gender == gender || option.gender == Gender.INVALID_UNSET || option.gender == Gender.None) result.Add(option.id);
             }
             return result;
-        }
-
-        /// <summary>
-        /// The binary cache holds the def's JSON text.
-        /// </summary>
-        public int Size() { return ZENVORIA.Util.Serialization.StorageSpaceString(this.ToJSON()); }
-        public bool ShouldSave() { return true; }
-        public void Save(SerializationStream stream) { stream.PutString(this.ToJSON()); }
-        public void Load(SerializationStream stream) { this.FromJSON(stream.GetString()); }
-        public void LoadComplete() { }
-
-        public string ToJSON()
-        {
-            return JSONSerializationUtility.ToJSON<GenderedOptionsListDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<GenderedOptionsListDef>(this, json);
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<GenderedOptionsListDef>(new GenderedOptionsListDef());
         }
     }
 }

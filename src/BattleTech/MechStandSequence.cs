@@ -3,33 +3,21 @@ namespace BattleTech
     /// <summary>
     /// A prone mech stands up.
     /// </summary>
-    public class MechStandSequence : SequenceBase
+    public class MechStandSequence : SingleUpdateSequence
     {
         private readonly Mech mech;
-        private bool done;
 
         public MechStandSequence(Mech mech) : base(mech.Combat)
         {
             this.mech = mech;
         }
 
-        public override bool IsComplete
+        protected override void Run()
         {
-            get { return this.done; }
-        }
-
-        public override void OnUpdate()
-        {
-            base.OnUpdate();
-            if (this.done || this.IsPaused)
-            {
-                return;
-            }
             if (this.mech.IsProne)
             {
                 this.mech.StandFromProne();
             }
-            this.done = true;
         }
     }
 }

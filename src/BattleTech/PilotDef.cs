@@ -4,7 +4,6 @@ using BattleTech.Data;
 using BattleTech.Serialization;
 using Newtonsoft.Json;
 using ZENVORIA.Collections;
-using ZENVORIA.Util;
 
 namespace BattleTech
 {
@@ -13,7 +12,7 @@ namespace BattleTech
     /// tags and the ids of the abilities the pilot has. Loading a pilot loads those abilities.
     /// </summary>
     [SerializableContract("PilotDef")]
-    public class PilotDef : IJsonTemplated, DataManager.ILoadDependencies
+    public class PilotDef : JsonDef<PilotDef>, DataManager.ILoadDependencies
     {
         public PilotDef()
         {
@@ -152,21 +151,11 @@ namespace BattleTech
             }
         }
 
-        public string ToJSON()
+        public override void FromJSON(string json)
         {
-            return JSONSerializationUtility.ToJSON<PilotDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<PilotDef>(this, json);
+            base.FromJSON(json);
             if (this.abilityDefNames == null) this.abilityDefNames = new List<string>();
             if (this.PilotTags == null) this.PilotTags = new TagSet();
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<PilotDef>(new PilotDef());
         }
 
         #region ILoadDependencies

@@ -4,11 +4,10 @@ namespace BattleTech
     /// A unit sensor-locks a target: the target counts one more lock (SensorLockCount) until the
     /// end of the round, which makes it visible to the locking team.
     /// </summary>
-    public class SensorLockSequence : SequenceBase
+    public class SensorLockSequence : SingleUpdateSequence
     {
         private readonly AbstractActor source;
         private readonly ICombatant target;
-        private bool done;
 
         public SensorLockSequence(AbstractActor source, ICombatant target) : base(source.Combat)
         {
@@ -16,18 +15,8 @@ namespace BattleTech
             this.target = target;
         }
 
-        public override bool IsComplete
+        protected override void Run()
         {
-            get { return this.done; }
-        }
-
-        public override void OnUpdate()
-        {
-            base.OnUpdate();
-            if (this.done || this.IsPaused)
-            {
-                return;
-            }
             EffectData lockData = this.Combat.Constants.Visibility.SensorLockSingleStepEffect;
             if (lockData == null)
             {
@@ -40,7 +29,6 @@ namespace BattleTech
                 lockData.statisticData = new StatisticEffectData { statName = "SensorLockCount", operation = StatCollection.StatOperation.Int_Add, modValue = "1", modType = "System.Int32" };
             }
             this.Combat.EffectManager.CreateEffect(lockData, this.source.GUID + ".SensorLock", this.SequenceGUID, this.source, this.target, default(WeaponHitInfo), 0, false);
-            this.done = true;
         }
     }
 }

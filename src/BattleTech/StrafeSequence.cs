@@ -8,13 +8,12 @@ namespace BattleTech
     /// support unit attacks each living combatant within radius of that line, one attack per
     /// target.
     /// </summary>
-    public class StrafeSequence : SequenceBase
+    public class StrafeSequence : SingleUpdateSequence
     {
         private readonly AbstractActor attacker;
         private readonly Vector3 positionA;
         private readonly Vector3 positionB;
         private readonly float radius;
-        private bool done;
 
         public StrafeSequence(AbstractActor attacker, Vector3 positionA, Vector3 positionB, float radius) : base(attacker.Combat)
         {
@@ -24,18 +23,8 @@ namespace BattleTech
             this.radius = radius;
         }
 
-        public override bool IsComplete
+        protected override void Run()
         {
-            get { return this.done; }
-        }
-
-        public override void OnUpdate()
-        {
-            base.OnUpdate();
-            if (this.done || this.IsPaused)
-            {
-                return;
-            }
             List<ICombatant> targets = this.Combat.GetAllCombatants().FindAll(x => !x.IsDead && x != this.attacker && DistanceToSegment(x.CurrentPosition, this.positionA, this.positionB) <= this.radius);
             Quaternion heading = Quaternion.LookRotation(this.positionB - this.positionA);
             for (int i = 0; i < targets.Count; i++)
@@ -44,7 +33,6 @@ namespace BattleTech
                 AttackDirector.AttackSequence attack = this.Combat.AttackDirector.CreateAttackSequence(this.SequenceGUID, this.attacker, targets[i], attackPosition, heading, this.attacker.Weapons, MeleeAttackType.NotSet, 0, false);
                 this.Combat.AttackDirector.PerformAttack(attack);
             }
-            this.done = true;
         }
 
         private static Vector3 ClosestPointOnSegment(Vector3 point, Vector3 a, Vector3 b)

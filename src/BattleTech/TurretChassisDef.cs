@@ -1,12 +1,11 @@
 using ZENVORIA.Collections;
-using ZENVORIA.Util;
 
 namespace BattleTech
 {
     /// <summary>
     /// A turret chassis: tonnage, armor and structure, and its prefab.
     /// </summary>
-    public class TurretChassisDef : DefWithoutDependencies, ISaveable, IJsonTemplated
+    public class TurretChassisDef : DefWithoutDependencies<TurretChassisDef>
     {
         public TurretChassisDef()
         {
@@ -27,29 +26,10 @@ namespace BattleTech
         public float SensorRangeMultiplier { get; private set; }
         public TagSet ChassisTags { get; private set; }
 
-        /// <summary>
-        /// The binary cache holds the def's JSON text.
-        /// </summary>
-        public int Size() { return ZENVORIA.Util.Serialization.StorageSpaceString(this.ToJSON()); }
-        public bool ShouldSave() { return true; }
-        public void Save(SerializationStream stream) { stream.PutString(this.ToJSON()); }
-        public void Load(SerializationStream stream) { this.FromJSON(stream.GetString()); }
-        public void LoadComplete() { }
-
-        public string ToJSON()
+        public override void FromJSON(string json)
         {
-            return JSONSerializationUtility.ToJSON<TurretChassisDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<TurretChassisDef>(this, json);
+            base.FromJSON(json);
             if (this.ChassisTags == null) this.ChassisTags = new TagSet();
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<TurretChassisDef>(new TurretChassisDef());
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using ZENVORIA.Collections;
-using ZENVORIA.Util;
 
 namespace BattleTech
 {
@@ -10,7 +9,7 @@ namespace BattleTech
     /// the ids of its hardpoint, movement and pathing defs, which are resolved through the
     /// DataManager once loaded.
     /// </summary>
-    public class VehicleChassisDef : ISaveable, IJsonTemplated, BattleTech.Data.DataManager.ILoadDependencies
+    public class VehicleChassisDef : JsonCachedDef<VehicleChassisDef>, BattleTech.Data.DataManager.ILoadDependencies
     {
         public VehicleChassisDef()
         {
@@ -68,32 +67,13 @@ namespace BattleTech
             return default(VehicleLocationDef);
         }
 
-        /// <summary>
-        /// The binary cache holds the def's JSON text.
-        /// </summary>
-        public int Size() { return ZENVORIA.Util.Serialization.StorageSpaceString(this.ToJSON()); }
-        public bool ShouldSave() { return true; }
-        public void Save(SerializationStream stream) { stream.PutString(this.ToJSON()); }
-        public void Load(SerializationStream stream) { this.FromJSON(stream.GetString()); }
-        public void LoadComplete() { }
-
-        public string ToJSON()
+        public override void FromJSON(string json)
         {
-            return JSONSerializationUtility.ToJSON<VehicleChassisDef>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<VehicleChassisDef>(this, json);
+            base.FromJSON(json);
             if (this.ChassisTags == null) this.ChassisTags = new TagSet();
             if (this.Locations == null) this.Locations = new VehicleLocationDef[0];
             if (this.LOSSourcePositions == null) this.LOSSourcePositions = new FakeVector3[0];
             if (this.LOSTargetPositions == null) this.LOSTargetPositions = new FakeVector3[0];
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<VehicleChassisDef>(new VehicleChassisDef());
         }
 
         #region ILoadDependencies

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -9,7 +8,6 @@ using System.Threading;
 using BattleTech.Common.Models;
 using BattleTech.Network.Models;
 using BattleTech.Serialization;
-using Newtonsoft.Json;
 using ZENVORIA.Logging;
 
 namespace BattleTech.Network
@@ -21,7 +19,7 @@ namespace BattleTech.Network
     /// Port after Start). Socket threads only queue what arrives; handshakes are approved, and
     /// connection events published, on the thread that calls ReadMessage.
     /// </summary>
-    public class DirectSocketEndpoint : ISocketEndpoint
+    public class DirectSocketEndpoint : SocketEndpointBase
     {
         private const byte FRAME_HAIL = 1;
         private const byte FRAME_HAIL_RESPONSE = 2;
@@ -31,20 +29,11 @@ namespace BattleTech.Network
         private const int DISCOVERY_WAIT_MS = 500;
 
         private static readonly ILog logger = Logger.GetLogger("Network.Direct");
-        private static long nextConnectionID = 1;
 
-        private readonly MessageCenter messageCenter;
         private readonly IPAddress address;
-        private readonly bool listen;
-        private readonly ConcurrentQueue<SocketMessage> inbox = new ConcurrentQueue<SocketMessage>();
-        private readonly ConcurrentQueue<Action> pending = new ConcurrentQueue<Action>();
         private readonly Dictionary<long, Peer> connections = new Dictionary<long, Peer>();
-        private readonly List<SocketConnection> peers = new List<SocketConnection>();
-        private IAuthenticationHandler authenticationHandler;
-        private NetworkGameInfo serverInfo;
         private TcpListener listener;
         private UdpClient discovery;
-        private volatile bool running;
 
         private class Peer
         {
@@ -57,34 +46,12 @@ namespace BattleTech.Network
         }
 
         public DirectSocketEndpoint(MessageCenter messageCenter, int port = NetworkConstants.SERVER_PORT, bool listen = false, IPAddress address = null)
+            : base(messageCenter, port, listen, "direct")
         {
-            this.messageCenter = messageCenter;
-            this.Port = port;
-            this.listen = listen;
             this.address = address ?? IPAddress.Loopback;
-            this.UniqueIdentifier = "direct-" + Guid.NewGuid().ToString("N");
         }
 
-        public int Port { get; private set; }
-
-        public string UniqueIdentifier { get; private set; }
-
-        public List<SocketConnection> Peers
-        {
-            get { return this.peers; }
-        }
-
-        public bool AcceptingConnections
-        {
-            get { return this.listen && this.running; }
-        }
-
-        public bool IsRunning
-        {
-            get { return this.running; }
-        }
-
-        public void Start()
+        public override void Start()
         {
             if (this.running)
             {
@@ -101,16 +68,6 @@ namespace BattleTech.Network
             this.discovery = new UdpClient(new IPEndPoint(this.address, this.Port));
             StartThread(AcceptLoop, "direct-accept");
             StartThread(DiscoveryLoop, "direct-discovery");
-        }
-
-        public void SetAuthenticationHandler(IAuthenticationHandler authenticationHandler)
-        {
-            this.authenticationHandler = authenticationHandler;
-        }
-
-        public void RegisterServer(NetworkGameInfo serverInfo)
-        {
-            this.serverInfo = serverInfo;
         }
 
         ///// DISCOVERY (UDP) /////
@@ -142,7 +99,7 @@ namespace BattleTech.Network
         /// Asks the server port of this machine for its game; the answers arrive as DiscoveryResponse
         /// messages (the game info as JSON) within half a second.
         /// </summary>
-        public void DiscoverGames()
+        public override void DiscoverGames()
         {
             var target = new IPEndPoint(this.address, this.Port);
             StartThread(() =>
@@ -161,7 +118,7 @@ namespace BattleTech.Network
                             {
                                 byte[] payload = new byte[data.Length - 1];
                                 Array.Copy(data, 1, payload, 0, payload.Length);
-                                this.inbox.Enqueue(new SocketMessage(SocketMessageType.DiscoveryResponse, null, payload) { RemoteEndPoint = from.ToString() });
+                                QueueDiscoveryResponse(payload, from.ToString());
                             }
                         }
                     }
@@ -172,9 +129,9 @@ namespace BattleTech.Network
             }, "direct-discover");
         }
 
-        public void SendDiscoveryResponse(IPEndPoint endpoint, NetworkGameInfo gameInfo)
+        public override void SendDiscoveryResponse(IPEndPoint endpoint, NetworkGameInfo gameInfo)
         {
-            byte[] json = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(gameInfo));
+            byte[] json = GameInfoBytes(gameInfo);
             byte[] data = new byte[json.Length + 1];
             data[0] = (byte)LidgrenUnconnectedData.Pong;
             Array.Copy(json, 0, data, 1, json.Length);
@@ -212,36 +169,20 @@ namespace BattleTech.Network
                 {
                     Client = client,
                     Stream = client.GetStream(),
-                    Connection = new SocketConnection
-                    {
-                        ID = NewConnectionID(),
-                        EndPoint = client.Client.RemoteEndPoint.ToString(),
-                        IPEndPoint = client.Client.RemoteEndPoint as IPEndPoint,
-                        Socket = this,
-                        IsClient = false,
-                        Status = SocketConnectionStatus.Connecting
-                    }
+                    Connection = NewConnection(client.Client.RemoteEndPoint.ToString(), client.Client.RemoteEndPoint as IPEndPoint, false)
                 };
                 StartThread(() => ReadLoop(peer), "direct-read");
             }
         }
 
-        public SocketConnection Connect(IPEndPoint endpoint, NetworkGameInfo targetServer, object outgoingHail = null, Action<byte[]> remoteHailCallback = null)
+        public override SocketConnection Connect(IPEndPoint endpoint, NetworkGameInfo targetServer, object outgoingHail = null, Action<byte[]> remoteHailCallback = null)
         {
             if (endpoint == null)
             {
                 endpoint = new IPEndPoint(targetServer != null && !string.IsNullOrEmpty(targetServer.Host) ? IPAddress.Parse(targetServer.Host) : this.address,
                     targetServer != null && targetServer.Port != 0 ? targetServer.Port : this.Port);
             }
-            var connection = new SocketConnection
-            {
-                ID = NewConnectionID(),
-                EndPoint = endpoint.ToString(),
-                IPEndPoint = endpoint,
-                Socket = this,
-                IsClient = true,
-                Status = SocketConnectionStatus.Connecting
-            };
+            var connection = NewConnection(endpoint.ToString(), endpoint, true);
             this.running = true;
             var client = new TcpClient(endpoint.AddressFamily);
             try
@@ -261,8 +202,7 @@ namespace BattleTech.Network
             {
                 this.connections[connection.ID] = peer;
             }
-            byte[] hail = outgoingHail == null ? new byte[0] : Serializer.Serialize(outgoingHail, SerializationTarget.Networking, TargetMaskOperation.HAS_ANY);
-            WriteFrame(peer, FRAME_HAIL, hail);
+            WriteFrame(peer, FRAME_HAIL, HailBytes(outgoingHail));
             StartThread(() => ReadLoop(peer), "direct-read");
             return connection;
         }
@@ -313,59 +253,32 @@ namespace BattleTech.Network
 
         private void Approve(Peer peer, byte[] hail)
         {
-            ConnectionHandshakeResponse response;
-            if (this.authenticationHandler == null)
-            {
-                response = new ConnectionHandshakeResponse { IsAccepted = true };
-            }
-            else
-            {
-                var handshake = hail.Length == 0 ? new ConnectionHandshake() : Serializer.Deserialize<ConnectionHandshake>(hail, SerializationTarget.Networking);
-                response = this.authenticationHandler.HandleApprovalRequest(handshake, this, peer.Connection);
-            }
-            WriteFrame(peer, FRAME_HAIL_RESPONSE, Serializer.Serialize(response, SerializationTarget.Networking, TargetMaskOperation.HAS_ANY));
+            byte[] responseBytes;
+            ConnectionHandshakeResponse response = ApproveHail(hail, peer.Connection, out responseBytes);
+            WriteFrame(peer, FRAME_HAIL_RESPONSE, responseBytes);
             if (!response.IsAccepted)
             {
                 Close(peer);
                 return;
             }
-            peer.Connection.Status = SocketConnectionStatus.Connected;
             lock (this.connections)
             {
                 this.connections[peer.Connection.ID] = peer;
             }
-            this.peers.Add(peer.Connection);
-            Publish(NetworkEventType.ClientConnected, peer.Connection, "Client connected");
+            AcceptPeer(peer.Connection);
         }
 
         private void Answered(Peer peer, byte[] responseBytes)
         {
             var response = Serializer.Deserialize<ConnectionHandshakeResponse>(responseBytes, SerializationTarget.Networking);
-            if (response.IsAccepted)
+            CompleteHandshake(peer.Connection, response, responseBytes, peer.HailCallback);
+            if (!response.IsAccepted)
             {
-                peer.Connection.Status = SocketConnectionStatus.Connected;
-                this.peers.Add(peer.Connection);
-            }
-            else
-            {
-                peer.Connection.Status = SocketConnectionStatus.Disconnected;
-            }
-            if (peer.HailCallback != null)
-            {
-                peer.HailCallback(responseBytes);
-            }
-            if (response.IsAccepted)
-            {
-                Publish(NetworkEventType.Connected, peer.Connection, "Connected");
-            }
-            else
-            {
-                Publish(NetworkEventType.ConnectionFailed, peer.Connection, response.Error);
                 Drop(peer, response.Error, true);
             }
         }
 
-        public void SendMessage(SocketConnection connection, byte[] message)
+        public override void SendMessage(SocketConnection connection, byte[] message)
         {
             Peer peer = Find(connection);
             if (peer == null)
@@ -376,24 +289,13 @@ namespace BattleTech.Network
             WriteFrame(peer, FRAME_DATA, message);
         }
 
-        public SocketMessage ReadMessage()
-        {
-            Action action;
-            while (this.pending.TryDequeue(out action))
-            {
-                action();
-            }
-            SocketMessage message;
-            return this.inbox.TryDequeue(out message) ? message : null;
-        }
-
-        public bool IsConnected(SocketConnection connection)
+        public override bool IsConnected(SocketConnection connection)
         {
             Peer peer = Find(connection);
             return peer != null && !peer.Closed && connection.Status == SocketConnectionStatus.Connected;
         }
 
-        public void Disconnect(SocketConnection connection)
+        public override void Disconnect(SocketConnection connection)
         {
             Peer peer = Find(connection);
             if (peer == null)
@@ -404,7 +306,7 @@ namespace BattleTech.Network
             Drop(peer, "Disconnected", true);
         }
 
-        public void Kick(SocketConnection connection)
+        public override void Kick(SocketConnection connection)
         {
             Peer peer = Find(connection);
             if (peer == null)
@@ -415,7 +317,7 @@ namespace BattleTech.Network
             Drop(peer, "Kicked", true);
         }
 
-        public void ObliterateConnections()
+        public override void ObliterateConnections()
         {
             List<Peer> all;
             lock (this.connections)
@@ -428,7 +330,7 @@ namespace BattleTech.Network
             }
         }
 
-        public void Shutdown()
+        public override void Shutdown()
         {
             ObliterateConnections();
             this.running = false;
@@ -532,22 +434,9 @@ namespace BattleTech.Network
             return buffer;
         }
 
-        private void Publish(NetworkEventType type, SocketConnection connection, string message)
-        {
-            if (this.messageCenter != null)
-            {
-                this.messageCenter.PublishMessage(new NetworkEventMessage { EventType = type, Connection = connection, Message = message });
-            }
-        }
-
         private static void StartThread(ThreadStart start, string name)
         {
             new Thread(start) { IsBackground = true, Name = name }.Start();
-        }
-
-        private static long NewConnectionID()
-        {
-            return Interlocked.Increment(ref nextConnectionID);
         }
     }
 }

@@ -30,27 +30,41 @@ namespace BattleTech.Network.Services.Pipeline
 
         private static bool OnAfterResponse(IPipeline pipeline, HTTPResponseEventArgs e)
         {
+            string ticket = ReplyString(e, reply => reply["BattleTechSessionTicket"]);
+            if (ticket != null)
+            {
+                SessionTicket = ticket;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The string that select finds in a successful reply holding a JSON object; null for
+        /// any other reply, or when select finds no string.
+        /// </summary>
+        internal static string ReplyString(HTTPResponseEventArgs e, Func<JObject, JToken> select)
+        {
             if (e.Response == null || !e.Response.IsSuccess)
             {
-                return true;
+                return null;
             }
             string text = e.Response.DataAsText;
             if (string.IsNullOrEmpty(text) || !text.TrimStart().StartsWith("{", StringComparison.Ordinal))
             {
-                return true;
+                return null;
             }
             try
             {
-                JToken ticket = JObject.Parse(text)["BattleTechSessionTicket"];
-                if (ticket != null && ticket.Type == JTokenType.String)
+                JToken token = select(JObject.Parse(text));
+                if (token != null && token.Type == JTokenType.String)
                 {
-                    SessionTicket = (string)ticket;
+                    return (string)token;
                 }
             }
             catch (Newtonsoft.Json.JsonException)
             {
             }
-            return true;
+            return null;
         }
     }
 }

@@ -1,6 +1,3 @@
-using System;
-using Newtonsoft.Json.Linq;
-
 namespace BattleTech.Network.Services.Pipeline
 {
     /// <summary>
@@ -47,25 +44,10 @@ namespace BattleTech.Network.Services.Pipeline
 
         private static bool OnAfterResponse(IPipeline pipeline, HTTPResponseEventArgs e)
         {
-            if (e.Response == null || !e.Response.IsSuccess)
+            string token = BattleTechAuth.ReplyString(e, reply => reply.SelectToken("session.token"));
+            if (token != null)
             {
-                return true;
-            }
-            string text = e.Response.DataAsText;
-            if (string.IsNullOrEmpty(text) || !text.TrimStart().StartsWith("{", StringComparison.Ordinal))
-            {
-                return true;
-            }
-            try
-            {
-                JToken token = JObject.Parse(text).SelectToken("session.token");
-                if (token != null && token.Type == JTokenType.String)
-                {
-                    SessionToken = (string)token;
-                }
-            }
-            catch (Newtonsoft.Json.JsonException)
-            {
+                SessionToken = token;
             }
             return true;
         }
