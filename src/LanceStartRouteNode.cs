@@ -23,16 +23,18 @@ class LanceStartRouteNode : LeafBehaviorNode
             return new BehaviorTreeResults(BehaviorNodeState.Failure);
         }
         RouteGameLogic route = RoutingUtil.FindRouteByGUID(tree, routeValue.StringVal);
-        if (route == null || route.routePointList == null || route.routePointList.Length == 0)
+        // routePointList builds a new array on every read: read it once.
+        RoutePointGameLogic[] routePoints = route == null ? null : route.routePointList;
+        if (routePoints == null || routePoints.Length == 0)
         {
             return new BehaviorTreeResults(BehaviorNodeState.Failure);
         }
 
         int nearestIndex = 0;
         float nearestDistance = float.MaxValue;
-        for (int i = 0; i < route.routePointList.Length; i++)
+        for (int i = 0; i < routePoints.Length; i++)
         {
-            float distance = (route.routePointList[i].Position - unit.CurrentPosition).magnitude;
+            float distance = (routePoints[i].Position - unit.CurrentPosition).magnitude;
             if (distance < nearestDistance)
             {
                 nearestDistance = distance;

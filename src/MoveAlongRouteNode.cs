@@ -25,7 +25,9 @@ class MoveAlongRouteNode : MoveToPointNode
             return new BehaviorTreeResults(BehaviorNodeState.Failure);
         }
         RouteGameLogic route = RoutingUtil.FindRouteByGUID(tree, routeValue.StringVal);
-        if (route == null || route.routePointList == null || route.routePointList.Length == 0)
+        // routePointList builds a new array on every read: read it once.
+        RoutePointGameLogic[] routePoints = route == null ? null : route.routePointList;
+        if (routePoints == null || routePoints.Length == 0)
         {
             return new BehaviorTreeResults(BehaviorNodeState.Failure);
         }
@@ -33,14 +35,14 @@ class MoveAlongRouteNode : MoveToPointNode
         BehaviorVariableScope lanceVariables = unit.lance.BehaviorVariables;
         BehaviorVariableValue targetValue = lanceVariables.GetVariable(BehaviorVariableName.Int_RouteTargetPoint);
         BehaviorVariableValue forwardValue = lanceVariables.GetVariable(BehaviorVariableName.Bool_RouteFollowingForward);
-        int targetIndex = targetValue == null ? 0 : Mathf.Clamp(targetValue.IntVal, 0, route.routePointList.Length - 1);
+        int targetIndex = targetValue == null ? 0 : Mathf.Clamp(targetValue.IntVal, 0, routePoints.Length - 1);
         bool forward = forwardValue == null || forwardValue.BoolVal;
 
-        Vector3 targetPoint = route.routePointList[targetIndex].Position;
+        Vector3 targetPoint = routePoints[targetIndex].Position;
         float arrivalDistance = unit.Combat.HexGrid.HexWidth;
         if (AIUtil.Get2DDistanceBetweenVector3s(unit.CurrentPosition, targetPoint) <= arrivalDistance)
         {
-            int count = route.routePointList.Length;
+            int count = routePoints.Length;
             int nextIndex = forward ? targetIndex + 1 : targetIndex - 1;
             if (nextIndex < 0 || nextIndex >= count)
             {
@@ -62,7 +64,7 @@ class MoveAlongRouteNode : MoveToPointNode
             targetIndex = nextIndex;
             lanceVariables.SetVariable(BehaviorVariableName.Int_RouteTargetPoint, new BehaviorVariableValue(targetIndex));
             lanceVariables.SetVariable(BehaviorVariableName.Bool_RouteFollowingForward, new BehaviorVariableValue(forward));
-            targetPoint = route.routePointList[targetIndex].Position;
+            targetPoint = routePoints[targetIndex].Position;
         }
 
         return this.MoveToward(targetPoint, false, "no path to route point " + targetIndex, string.Format("{0}: moving along route toward point {1} at {2}", name, targetIndex, targetPoint));

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using ZENVORIA.Extensions;
 
 /// <summary>
 /// The broken version of a destructible: a set of rigid pieces kept still at their snapshot
@@ -175,11 +176,7 @@ public class PhysicsExplodeChildren : MonoBehaviour
         child.rsHealth = 0f;
         if (child.rsRigidbody == null)
         {
-            child.rsRigidbody = child.gameObject.GetComponent<Rigidbody>();
-            if (child.rsRigidbody == null)
-            {
-                child.rsRigidbody = child.gameObject.AddComponent<Rigidbody>();
-            }
+            child.rsRigidbody = child.gameObject.GetOrAddComponent<Rigidbody>();
         }
         child.rsRigidbody.isKinematic = false;
         child.rsRigidbody.useGravity = true;

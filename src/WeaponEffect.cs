@@ -2,6 +2,7 @@ using System;
 using BattleTech;
 using BattleTech.Rendering;
 using UnityEngine;
+using ZENVORIA.Extensions;
 using ZENVORIA.Logging;
 
 /// <summary>
@@ -22,11 +23,6 @@ public class WeaponEffect : MonoBehaviour
         WaitingForImpact,
         Complete
     }
-
-    /// <summary>
-    /// Hit location of a shot that struck the ground instead of a unit.
-    /// </summary>
-    protected const int TerrainHitLocation = 65536;
 
     protected static readonly ILog logger = ZENVORIA.Logging.Logger.GetLogger(LoggerNames.COMBATLOG_ATTACKING);
 
@@ -144,11 +140,7 @@ public class WeaponEffect : MonoBehaviour
             this.numberOfEmitters = this.weaponRep.vfxTransforms.Length;
         }
         GameObject audioHost = this.weaponRep != null ? this.weaponRep.gameObject : base.gameObject;
-        this.parentAudioObject = audioHost.GetComponent<AkGameObj>();
-        if (this.parentAudioObject == null)
-        {
-            this.parentAudioObject = audioHost.AddComponent<AkGameObj>();
-        }
+        this.parentAudioObject = audioHost.GetOrAddComponent<AkGameObj>();
         if (!string.IsNullOrEmpty(this.impactVFXBase) && this.Combat != null && this.Combat.DataManager != null)
         {
             this.Combat.DataManager.PrecachePrefabAsync(this.impactVFXBase, BattleTechResourceType.Prefab, this.ImpactPrecacheCount);
@@ -185,7 +177,7 @@ public class WeaponEffect : MonoBehaviour
         {
             return this.startPos + this.startingTransform.forward * 100f;
         }
-        int location = this.hitInfo.hitLocations != null && this.hitIndex < this.hitInfo.hitLocations.Length ? this.hitInfo.hitLocations[this.hitIndex] : 0;
+        int location = this.CurrentHitLocation;
         return target.GetImpactPosition(this.weapon.parent, this.startPos, this.weapon, ref location);
     }
 
@@ -208,11 +200,7 @@ public class WeaponEffect : MonoBehaviour
         this.spawnedFrom = this.projectilePrefab;
         this.projectileTransform = this.projectile.transform;
         this.projectileParticles = this.projectile.GetComponentInChildren<ParticleSystem>(true);
-        this.projectileAudioObject = this.projectile.GetComponent<AkGameObj>();
-        if (this.projectileAudioObject == null)
-        {
-            this.projectileAudioObject = this.projectile.AddComponent<AkGameObj>();
-        }
+        this.projectileAudioObject = this.projectile.GetOrAddComponent<AkGameObj>();
         MeshRenderer mesh = this.projectile.GetComponentInChildren<MeshRenderer>(true);
         this.projectileMeshObject = mesh != null ? mesh.gameObject : null;
         Light light = this.projectile.GetComponentInChildren<Light>(true);
@@ -273,7 +261,7 @@ public class WeaponEffect : MonoBehaviour
     protected virtual void PlayImpact()
     {
         int location = this.CurrentHitLocation;
-        if (location == TerrainHitLocation)
+        if (location == WeaponHitInfo.NoDamageLocation)
         {
             this.PlayTerrainImpactVFX();
         }
@@ -306,11 +294,7 @@ public class WeaponEffect : MonoBehaviour
         go.transform.position = this.endPos;
         go.transform.LookAt(this.startingTransform.position);
         ParticleSystem particles = go.GetComponent<ParticleSystem>();
-        AutoPoolObject autoPoolObject = go.GetComponent<AutoPoolObject>();
-        if (autoPoolObject == null)
-        {
-            autoPoolObject = go.AddComponent<AutoPoolObject>();
-        }
+        AutoPoolObject autoPoolObject = go.GetOrAddComponent<AutoPoolObject>();
         if (particles != null)
         {
             particles.Stop(true);
@@ -341,7 +325,7 @@ public class WeaponEffect : MonoBehaviour
     protected virtual void PlayImpactDamageOverlay()
     {
         int location = this.CurrentHitLocation;
-        if (location == 0 || location == TerrainHitLocation || location == (int)ArmorLocation.None || this.Combat == null)
+        if (!WeaponHitInfo.IsHit(location) || location == (int)ArmorLocation.None || this.Combat == null)
         {
             return;
         }
@@ -364,7 +348,7 @@ public class WeaponEffect : MonoBehaviour
         }
         int location = this.CurrentHitLocation;
         this.projectileAudioObject.transform.position = this.endPos;
-        if (location != 0 && location != TerrainHitLocation && this.Combat != null)
+        if (WeaponHitInfo.IsHit(location) && this.Combat != null)
         {
             ICombatant target = this.Combat.FindCombatantByGUID(this.hitInfo.targetId);
             AudioSwitch_surface_type surface = AudioSwitch_surface_type.metal;

@@ -12,17 +12,11 @@ namespace BattleTech
     {
         private readonly CombatGameState combat;
         private readonly Dictionary<string, StringBuilder> logs = new Dictionary<string, StringBuilder>();
-        private readonly List<string> order = new List<string>();
         private int nextLogNumber;
 
         public AILogCache(CombatGameState combat)
         {
             this.combat = combat;
-        }
-
-        public List<string> Filenames
-        {
-            get { return new List<string>(this.order); }
         }
 
         public string MakeFilename(string key)
@@ -40,7 +34,6 @@ namespace BattleTech
             {
                 builder = new StringBuilder();
                 this.logs.Add(filename, builder);
-                this.order.Add(filename);
             }
             builder.Append(text);
         }
@@ -54,7 +47,6 @@ namespace BattleTech
         public void Clear()
         {
             this.logs.Clear();
-            this.order.Clear();
         }
     }
 }

@@ -1215,9 +1215,7 @@ namespace BattleTech
         /// <summary>Melee damage taken, scaled by the damage-reduction stat.</summary>
         public virtual float GetAdjustedDamageForMelee(float incomingDamage, WeaponCategory category)
         {
-            float multiplier = this.statCollection.ContainsStatistic("DamageReductionMultiplierMelee")
-                ? this.statCollection.GetValue<float>("DamageReductionMultiplierMelee") : 1f;
-            return incomingDamage * multiplier;
+            return incomingDamage * this.GetStatOrOne("DamageReductionMultiplierMelee");
         }
 
         // Hit locations

@@ -106,21 +106,6 @@ namespace BattleTech
                 this.attackDestroyedWeapon = true;
             }
 
-            public void FlagAttackDestroyedLocation()
-            {
-                this.attackDestroyedAnyLocation = true;
-            }
-
-            public void FlagAttackCausedAmmoExplosion()
-            {
-                this.attackCausedAmmoExplosion = true;
-            }
-
-            public void FlagAttackCausedKnockdown()
-            {
-                this.attackCausedKnockdown = true;
-            }
-
             /// <summary>
             /// Rolls every weapon's shots (spending ammunition); a weapon that can't fire gets no
             /// hit info.

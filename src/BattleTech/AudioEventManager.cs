@@ -487,16 +487,6 @@ namespace BattleTech
             queue.AddQueueData(new QueuedVOData(voEvent, default(ComputerVOEvents), false, actor));
         }
 
-        public static void QueueComputerVOEvent(string queueId, ComputerVOEvents voEvent)
-        {
-            VOQueue queue;
-            if (!voQueues.TryGetValue(queueId, out queue))
-            {
-                queue = CreateVOQueue(queueId);
-            }
-            queue.AddQueueData(new QueuedVOData(default(VOEvents), voEvent, true, null));
-        }
-
         /// <summary>
         /// Starts the last created queue, or keeps it waiting while another one is active.
         /// </summary>

@@ -121,16 +121,6 @@ namespace BattleTech
             return new List<VersionManifestEntry>(byId.Values).ToArray();
         }
 
-        public VersionManifestEntry[] AllEntries()
-        {
-            List<VersionManifestEntry> result = new List<VersionManifestEntry>();
-            foreach (Dictionary<string, VersionManifestEntry> byId in this.entriesByType.Values)
-            {
-                result.AddRange(byId.Values);
-            }
-            return result.ToArray();
-        }
-
         public VersionManifestAddendum GetAddendumByName(string name)
         {
             return this.addenda.Find(x => x.Name == name);

@@ -154,7 +154,6 @@ namespace BattleTech
         /// </summary>
         public void OnActivationComplete()
         {
-            this.unit.EvaluateExpectedArmor();
             this.previousAverageArmor = this.unit.averageArmor;
         }
 

@@ -32,14 +32,6 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Replaces the global defaults (a scope loaded elsewhere, e.g. through the DataManager).
-        /// </summary>
-        public static void SetGlobalScope(BehaviorVariableScope scope)
-        {
-            globalScope = scope;
-        }
-
-        /// <summary>
         /// Reads a scope from a JSON file; a missing file gives an empty scope.
         /// </summary>
         public static BehaviorVariableScope LoadScope(string path, BehaviorVariableScope.ScopeKind kind)

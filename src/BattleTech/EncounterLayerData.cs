@@ -160,14 +160,6 @@ namespace BattleTech
         public override void AlwaysInit(CombatGameState combat)
         {
             base.AlwaysInit(combat);
-            if (combat.EncounterLayerData == null)
-            {
-                combat.EncounterLayerData = this;
-            }
-            if (this.mapEncounterLayerDataCells == null && combat.MapMetaData != null && combat.MapMetaData.mapTerrainDataCells != null)
-            {
-                this.InitMapEncounterLayerDataCells(combat.MapMetaData);
-            }
             this.messageMemory.TrackMethod(MessageCenterMessageType.OnActorDestroyed, this.OnActorDestroyed);
             this.messageMemory.TrackMethod(MessageCenterMessageType.OnObjectiveSucceeded, this.OnObjectiveSucceeded);
         }

@@ -69,11 +69,6 @@ namespace BattleTech
             return this.objects.ContainsKey(tag);
         }
 
-        public void RemoveObject(GameContextObjectTagEnum tag)
-        {
-            this.objects.Remove(tag);
-        }
-
         public void Clear()
         {
             this.objects.Clear();

@@ -79,14 +79,6 @@ namespace BattleTech
             return new Vector2(rx, rz);
         }
 
-        /// <summary>Number of steps between two (rounded) axial hexes.</summary>
-        public int HexDistance(Vector2 a, Vector2 b)
-        {
-            float dq = a.x - b.x;
-            float dr = a.y - b.y;
-            return Mathf.RoundToInt((Mathf.Abs(dq) + Mathf.Abs(dr) + Mathf.Abs(dq + dr)) / 2f);
-        }
-
         /// <summary>The centre of the hex holding the point.</summary>
         public Vector3 GetClosestPointOnGrid(Vector3 worldPos)
         {

@@ -115,15 +115,5 @@ namespace BattleTech
         {
             return this.IsFriendly(this.combat.LocalPlayerTeamGuid, teamGuid);
         }
-
-        public bool IsLocalPlayerEnemy(string teamGuid)
-        {
-            return this.IsEnemy(this.combat.LocalPlayerTeamGuid, teamGuid);
-        }
-
-        public bool IsLocalPlayerNeutral(string teamGuid)
-        {
-            return this.IsNeutral(this.combat.LocalPlayerTeamGuid, teamGuid);
-        }
     }
 }

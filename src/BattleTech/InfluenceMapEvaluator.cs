@@ -59,10 +59,7 @@ namespace BattleTech
         public void InitializeEvaluationForUnit(AbstractActor unit)
         {
             this.unit = unit;
-            this.evaluationStarted = false;
-            this.factorIndex = 0;
-            this.entryIndex = 0;
-            this.sprintPass = false;
+            this.Reset();
         }
 
         /// <summary>
@@ -143,10 +140,6 @@ namespace BattleTech
             {
                 this.positionalFactors[i].InitEvaluationForPhaseForUnit(this.unit);
             }
-            this.factorIndex = 0;
-            this.entryIndex = 0;
-            this.sprintPass = false;
-            this.rawValues.Clear();
             this.evaluationStarted = true;
         }
 

@@ -19,12 +19,6 @@ namespace BattleTech
             }
         }
 
-        private static readonly ChassisLocations[] AllLocations =
-        {
-            ChassisLocations.Head, ChassisLocations.CenterTorso, ChassisLocations.LeftTorso, ChassisLocations.RightTorso,
-            ChassisLocations.LeftArm, ChassisLocations.RightArm, ChassisLocations.LeftLeg, ChassisLocations.RightLeg
-        };
-
         /// <summary>Value over fullValue on the stat scale, clamped to 0..scale.</summary>
         private static float Rate(float value, float fullValue, MechStatisticsConstantsDef constants)
         {
@@ -107,7 +101,7 @@ namespace BattleTech
             float points = ArmorPoints(mechDef);
             if (mechDef.Chassis != null)
             {
-                foreach (ChassisLocations location in AllLocations)
+                foreach (ChassisLocations location in MechStructureRules.Locations)
                 {
                     points += mechDef.Chassis.GetLocationDef(location).InternalStructure;
                 }
@@ -198,7 +192,7 @@ namespace BattleTech
         private static float ArmorPoints(MechDef mechDef)
         {
             float points = 0f;
-            foreach (ChassisLocations location in AllLocations)
+            foreach (ChassisLocations location in MechStructureRules.Locations)
             {
                 LocationLoadoutDef loadout = mechDef.GetLocationLoadoutDef(location);
                 if (loadout != null)

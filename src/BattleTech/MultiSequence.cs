@@ -62,11 +62,6 @@ namespace BattleTech
             sequence.OnAdded();
         }
 
-        public override void OnAdded()
-        {
-            base.OnAdded();
-        }
-
         /// <summary>
         /// Updates the camera, then every child still running; finished children complete and
         /// leave the list.

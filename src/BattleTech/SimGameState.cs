@@ -1226,15 +1226,7 @@ namespace BattleTech
             List<SimGameEventOption> options = new List<SimGameEventOption>();
             foreach (SimGameEventOption option in def.Options)
             {
-                bool available = true;
-                if (option.RequirementList != null)
-                {
-                    foreach (RequirementDef requirement in option.RequirementList)
-                    {
-                        available &= this.MeetsRequirements(requirement);
-                    }
-                }
-                if (available)
+                if (this.MeetsRequirements(option.RequirementList))
                 {
                     options.Add(option);
                 }
@@ -1438,15 +1430,7 @@ namespace BattleTech
                 {
                     continue;
                 }
-                bool met = true;
-                if (milestone.Requirements != null)
-                {
-                    foreach (RequirementDef requirement in milestone.Requirements)
-                    {
-                        met &= this.MeetsRequirements(requirement);
-                    }
-                }
-                if (!met || (milestone.UseRandomInvocation && this.NetworkRandom.Float() > milestone.InvokeChance))
+                if (!this.MeetsRequirements(milestone.Requirements) || (milestone.UseRandomInvocation && this.NetworkRandom.Float() > milestone.InvokeChance))
                 {
                     continue;
                 }

@@ -202,8 +202,9 @@ namespace BattleTech
                     {
                         continue;
                     }
-                    float total = dist[current.ID] + Starmap.Distance(current, node);
-                    if (Starmap.Distance(current, node) <= maxJump && total < dist[node.ID])
+                    float jump = Starmap.Distance(current, node);
+                    float total = dist[current.ID] + jump;
+                    if (jump <= maxJump && total < dist[node.ID])
                     {
                         dist[node.ID] = total;
                         previous[node.ID] = current;

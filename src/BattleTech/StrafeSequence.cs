@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using ZENVORIA.Math;
 
 namespace BattleTech
 {
@@ -29,27 +30,15 @@ namespace BattleTech
             Quaternion heading = Quaternion.LookRotation(this.positionB - this.positionA);
             for (int i = 0; i < targets.Count; i++)
             {
-                Vector3 attackPosition = ClosestPointOnSegment(targets[i].CurrentPosition, this.positionA, this.positionB);
+                Vector3 attackPosition = NvMath.NearestPointStrict(this.positionA, this.positionB, targets[i].CurrentPosition);
                 AttackDirector.AttackSequence attack = this.Combat.AttackDirector.CreateAttackSequence(this.SequenceGUID, this.attacker, targets[i], attackPosition, heading, this.attacker.Weapons, MeleeAttackType.NotSet, 0, false);
                 this.Combat.AttackDirector.PerformAttack(attack);
             }
         }
 
-        private static Vector3 ClosestPointOnSegment(Vector3 point, Vector3 a, Vector3 b)
-        {
-            Vector3 ab = b - a;
-            float lengthSq = ab.sqrMagnitude;
-            if (lengthSq < 0.0001f)
-            {
-                return a;
-            }
-            float t = Mathf.Clamp01(Vector3.Dot(point - a, ab) / lengthSq);
-            return a + ab * t;
-        }
-
         private static float DistanceToSegment(Vector3 point, Vector3 a, Vector3 b)
         {
-            Vector3 closest = ClosestPointOnSegment(point, a, b);
+            Vector3 closest = NvMath.NearestPointStrict(a, b, point);
             point.y = 0f;
             closest.y = 0f;
             return Vector3.Distance(point, closest);

@@ -163,17 +163,24 @@ namespace BattleTech
             return string.Format("{0}_Support_{1}", this.GUID, this.supportUnitCount);
         }
 
-        /// <summary>
-        /// The first living unit of this team or its support team made from the def with the given
-        /// id; null when there is none.
-        /// </summary>
-        public AbstractActor FindSupportActor(string actorDefId)
+        /// <summary>This team's units followed by its support team's.</summary>
+        private List<AbstractActor> GetUnitsWithSupportTeam()
         {
             List<AbstractActor> candidates = new List<AbstractActor>(this.units);
             if (this.SupportTeam != null && this.SupportTeam != this)
             {
                 candidates.AddRange(this.SupportTeam.units);
             }
+            return candidates;
+        }
+
+        /// <summary>
+        /// The first living unit of this team or its support team made from the def with the given
+        /// id; null when there is none.
+        /// </summary>
+        public AbstractActor FindSupportActor(string actorDefId)
+        {
+            List<AbstractActor> candidates = this.GetUnitsWithSupportTeam();
             for (int i = 0; i < candidates.Count; i++)
             {
                 AbstractActor actor = candidates[i];
@@ -192,11 +199,7 @@ namespace BattleTech
         /// </summary>
         public Weapon FindSupportWeapon(string weaponDefId)
         {
-            List<AbstractActor> candidates = new List<AbstractActor>(this.units);
-            if (this.SupportTeam != null && this.SupportTeam != this)
-            {
-                candidates.AddRange(this.SupportTeam.units);
-            }
+            List<AbstractActor> candidates = this.GetUnitsWithSupportTeam();
             for (int i = 0; i < candidates.Count; i++)
             {
                 if (candidates[i].IsDead)

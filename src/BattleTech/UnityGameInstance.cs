@@ -1,5 +1,6 @@
 using UnityEngine;
 using ZENVORIA;
+using ZENVORIA.Extensions;
 
 namespace BattleTech
 {
@@ -54,11 +55,7 @@ namespace BattleTech
             {
                 this.internetProbe = System.Threading.Tasks.Task.Run(() => ProbeServer(server.Hostname, server.Port));
             }
-            OnGameShutdown onGameShutdown = GetComponent<OnGameShutdown>();
-            if (onGameShutdown == null)
-            {
-                onGameShutdown = this.gameObject.AddComponent<OnGameShutdown>();
-            }
+            OnGameShutdown onGameShutdown = this.gameObject.GetOrAddComponent<OnGameShutdown>();
             onGameShutdown.Init(this.Game.MessageCenter);
         }
 

@@ -7,9 +7,8 @@ namespace FogOfWar
     /// <summary>
     /// The fog of war of a combat: one visibility layer per viewer (each enabled revealatron), all
     /// on the same grid of FogResolution metres. UpdateAllViewers moves each layer to its viewer,
-    /// recomputes the layers that changed and merges them: a cell any viewer sees now is Observed
-    ///, a cell seen before but
-    /// not now is Surveyed, a cell never seen stays Unknown.
+    /// recomputes the layers that changed and merges them: a cell any viewer sees now is Observed,
+    /// a cell seen before but not now is Surveyed, a cell never seen stays Unknown.
     /// </summary>
     public class FogOfWarSystem
     {
@@ -91,9 +90,13 @@ namespace FogOfWar
             {
                 return;
             }
-            float radius = revealatron.radiusMeters > 0f ? revealatron.radiusMeters : FogOfWarRevealatron.defaultRadiusMeters;
-            FogOfWarLayer layer = new FogOfWarLayer(this.combat, this.downsampleFactor, radius);
+            FogOfWarLayer layer = new FogOfWarLayer(this.combat, this.downsampleFactor, ViewRadius(revealatron));
             this.viewers.Add(new Viewer { revealatron = revealatron, layer = layer });
+        }
+
+        private static float ViewRadius(FogOfWarRevealatron revealatron)
+        {
+            return revealatron.radiusMeters > 0f ? revealatron.radiusMeters : FogOfWarRevealatron.defaultRadiusMeters;
         }
 
         public void UpdateAllViewers()
@@ -111,8 +114,7 @@ namespace FogOfWar
                     continue;
                 }
                 viewer.layer.ViewerWorldPosition = viewer.revealatron.transform.position;
-                float radius = viewer.revealatron.radiusMeters > 0f ? viewer.revealatron.radiusMeters : FogOfWarRevealatron.defaultRadiusMeters;
-                viewer.layer.ViewWorldRadius = radius;
+                viewer.layer.ViewWorldRadius = ViewRadius(viewer.revealatron);
                 changed |= viewer.layer.CalcVisibilityIfDirty();
             }
             if (changed || this.mergedVisibility == null)

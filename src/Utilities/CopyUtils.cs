@@ -16,13 +16,7 @@ namespace Utilities
 
         public static T[] CopyArrayByReference<T>(T[] source)
         {
-            if (source == null)
-            {
-                return null;
-            }
-            T[] copy = new T[source.Length];
-            System.Array.Copy(source, copy, source.Length);
-            return copy;
+            return ZENVORIA.Util.ArrayUtil.Clone(source);
         }
 
         public static T[] CopyArray<T>(T[] source)

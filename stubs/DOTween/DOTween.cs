@@ -20,7 +20,6 @@ namespace DG.Tweening
 
         private static readonly List<Tween> activeTweens = new List<Tween>();
         private static DOTweenComponent instance;
-        private static bool initialized;
 
         /// <summary>
         /// Creates the hidden "[DOTween]" object whose Update/LateUpdate/FixedUpdate advance the
@@ -28,7 +27,6 @@ namespace DG.Tweening
         /// </summary>
         public static void Init()
         {
-            initialized = true;
             if (instance != null)
             {
                 return;
@@ -40,10 +38,7 @@ namespace DG.Tweening
 
         internal static void Register(Tween t)
         {
-            if (!initialized || instance == null)
-            {
-                Init();
-            }
+            Init();
             bool isSequence = t is Sequence;
             t.isPlaying = defaultAutoPlay == AutoPlay.All
                 || (defaultAutoPlay == AutoPlay.AutoPlaySequences && isSequence)
@@ -186,22 +181,22 @@ namespace DG.Tweening
 
         public static int PlayForward(object targetOrId)
         {
-            return ForEach(t => t.Matches(targetOrId), PlayForward);
+            return ForEach(t => t.Matches(targetOrId), t => t.PlayForward());
         }
 
         public static int PlayForward(object target, object id)
         {
-            return ForEach(t => object.Equals(t.target, target) && object.Equals(t.id, id), PlayForward);
+            return ForEach(t => object.Equals(t.target, target) && object.Equals(t.id, id), t => t.PlayForward());
         }
 
         public static int PlayBackwards(object targetOrId)
         {
-            return ForEach(t => t.Matches(targetOrId), PlayBackwards);
+            return ForEach(t => t.Matches(targetOrId), t => t.PlayBackwards());
         }
 
         public static int PlayBackwards(object target, object id)
         {
-            return ForEach(t => object.Equals(t.target, target) && object.Equals(t.id, id), PlayBackwards);
+            return ForEach(t => object.Equals(t.target, target) && object.Equals(t.id, id), t => t.PlayBackwards());
         }
 
         public static int Restart(object targetOrId, bool includeDelay = true)
@@ -226,17 +221,7 @@ namespace DG.Tweening
 
         public static int TogglePause(object targetOrId)
         {
-            return ForEach(t => t.Matches(targetOrId), t =>
-            {
-                if (t.isPlaying)
-                {
-                    t.DoPause();
-                }
-                else
-                {
-                    t.DoPlay();
-                }
-            });
+            return ForEach(t => t.Matches(targetOrId), t => t.TogglePause());
         }
 
         public static bool IsTweening(object targetOrId, bool alsoCheckIfIsPlaying = false)
@@ -278,18 +263,6 @@ namespace DG.Tweening
         public static List<Tween> TweensByTarget(object target, bool playingOnly = false)
         {
             return activeTweens.FindAll(t => t.active && object.Equals(t.target, target) && (!playingOnly || t.isPlaying));
-        }
-
-        private static void PlayForward(Tween t)
-        {
-            t.isBackwards = false;
-            t.DoPlay();
-        }
-
-        private static void PlayBackwards(Tween t)
-        {
-            t.isBackwards = true;
-            t.DoPlay();
         }
 
         internal static void Restart(Tween t, bool includeDelay)

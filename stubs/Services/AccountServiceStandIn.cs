@@ -57,15 +57,6 @@ namespace LocalServices
             }
         }
 
-        public Account FindAccount(string email)
-        {
-            lock (this.accountsByEmail)
-            {
-                Account account;
-                return this.accountsByEmail.TryGetValue(email, out account) ? account : null;
-            }
-        }
-
         /// <summary>The hash the game's client sends for a password.</summary>
         public static string HashPassword(string password)
         {

@@ -229,9 +229,6 @@ namespace LocalServices
             {
                 // The listener was stopped while the reply was being written.
             }
-            catch (ObjectDisposedException)
-            {
-            }
         }
 
         /// <summary>Answers one request, or null for "no such route". Calls are serialized.</summary>

@@ -17,7 +17,6 @@ namespace LocalServices
     {
         private class Member
         {
-            public string PlayerID;
             public string ServerToken;
             public TcpClient Client;
             public NetworkStream Stream;
@@ -108,7 +107,6 @@ namespace LocalServices
                     client.Close();
                     return;
                 }
-                member.PlayerID = parts[0];
                 member.ServerToken = parts[1];
                 lock (this.members)
                 {

@@ -105,10 +105,7 @@ namespace UIWidgets
             }
             if (!this.multiple)
             {
-                while (this.selectedIndices.Count > 0)
-                {
-                    this.Deselect(this.selectedIndices[0]);
-                }
+                this.DeselectAll();
             }
             this.selectedIndices.Add(index);
             this.OnSelect.Invoke(index, this.GetItem(index));

@@ -91,17 +91,6 @@ public static class AkCallbackManager
         }
     }
 
-    internal static int PendingCount
-    {
-        get
-        {
-            lock (sync)
-            {
-                return pending.Count;
-            }
-        }
-    }
-
     private static void EnsureDispatcher()
     {
         if (dispatcher != null)

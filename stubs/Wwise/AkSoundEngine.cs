@@ -291,33 +291,28 @@ public static class AkSoundEngine
                 return AKRESULT.AK_Success;
             }
             gameObjectIDs.Remove(gameObject);
-            var keys = new List<(ulong, uint)>();
-            foreach (var key in switches.Keys)
-            {
-                if (key.Item1 == id)
-                {
-                    keys.Add(key);
-                }
-            }
-            foreach (var key in keys)
-            {
-                switches.Remove(key);
-            }
-            keys.Clear();
-            foreach (var key in objectRTPCs.Keys)
-            {
-                if (key.Item1 == id)
-                {
-                    keys.Add(key);
-                }
-            }
-            foreach (var key in keys)
-            {
-                objectRTPCs.Remove(key);
-            }
+            RemoveObjectEntries(switches, id);
+            RemoveObjectEntries(objectRTPCs, id);
             defaultListeners.Remove(id);
         }
         return AKRESULT.AK_Success;
+    }
+
+    /// <summary>Drops the per-object entries (switches or RTPC values) of one game object id.</summary>
+    private static void RemoveObjectEntries<T>(Dictionary<(ulong, uint), T> entries, ulong id)
+    {
+        var keys = new List<(ulong, uint)>();
+        foreach (var key in entries.Keys)
+        {
+            if (key.Item1 == id)
+            {
+                keys.Add(key);
+            }
+        }
+        foreach (var key in keys)
+        {
+            entries.Remove(key);
+        }
     }
 
     public static AKRESULT UnregisterAllGameObj()

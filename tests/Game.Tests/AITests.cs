@@ -89,7 +89,7 @@ namespace Game.Tests
         }
 
         /// <summary>A flat, open map of cells at height 0.</summary>
-        private static MapMetaData FlatMap()
+        internal static MapMetaData FlatMap()
         {
             int cells = (int)(2 * MapMetaData.HALF_WIDTH / MapMetaDataExporter.cellSize);
             MapMetaData map = new MapMetaData();

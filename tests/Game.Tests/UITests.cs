@@ -263,16 +263,7 @@ namespace Game.Tests
             GameInstance game = UnityGameInstance.BattleTechGame;
             CombatGameState combat = new CombatGameState(game);
             game.Combat = combat;
-            int cells = (int)(2 * MapMetaData.HALF_WIDTH / MapMetaDataExporter.cellSize);
-            MapMetaData map = new MapMetaData();
-            map.mapTerrainDataCells = new MapTerrainDataCell[cells, cells];
-            for (int z = 0; z < cells; z++)
-            {
-                for (int x = 0; x < cells; x++)
-                {
-                    map.mapTerrainDataCells[z, x] = new MapTerrainDataCell { mapMetaData = map };
-                }
-            }
+            MapMetaData map = AITests.FlatMap();
             combat.SetMapMetaData(map);
             EncounterLayerData encounter = new GameObject("EncounterLayer").AddComponent<EncounterLayerData>();
             encounter.InitMapEncounterLayerDataCells(map);

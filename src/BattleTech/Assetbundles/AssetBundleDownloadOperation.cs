@@ -26,11 +26,6 @@ namespace BattleTech.Assetbundles
         /// </summary>
         public string Error { get; private set; }
 
-        public bool HasError
-        {
-            get { return !string.IsNullOrEmpty(this.Error); }
-        }
-
         /// <summary>
         /// Steps the download. Returns true while it still runs; on the step that finishes it the
         /// completion callback is called once.

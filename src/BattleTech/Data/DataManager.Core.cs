@@ -451,8 +451,6 @@ namespace BattleTech.Data
         public void StoreSimGameStringList(SimGameStringList def) { this.simGameStringLists.Add(def.ID, def); }
         public void StoreContractOverride(ContractOverride def) { this.contractOverrides.Add(def.ID, def); }
         public void StorePortraitSettings(PortraitSettings def) { this.portraitSettings.Add(def.Description.Id, def); }
-        public void StoreFactionDef(FactionDef def) { this.factions.Add(def.ID, def); }
-        public void StoreHeraldryDef(HeraldryDef def) { this.heraldries.Add(def.Description.Id, def); }
 
         /// <summary>
         /// The loaded description def with this id, or null.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using UnityEngine;
 
 namespace BattleTech.Data
 {
@@ -22,7 +21,7 @@ namespace BattleTech.Data
             get
             {
                 string root = Environment.GetEnvironmentVariable(ROOT_ENVIRONMENT_VARIABLE);
-                return string.IsNullOrEmpty(root) ? Path.Combine(Application.persistentDataPath ?? Path.GetTempPath(), "s3") : root;
+                return string.IsNullOrEmpty(root) ? Path.Combine(BattleTech.Save.SaveManager.PersistentDataPathOr(Path.GetTempPath()), "s3") : root;
             }
         }
 

@@ -237,7 +237,7 @@ namespace BattleTech.Network
                             this.inbox.Enqueue(new SocketMessage(SocketMessageType.Data, peer.Connection, payload));
                             break;
                         case FRAME_DISCONNECT:
-                            this.pending.Enqueue(() => Drop(peer, Encoding.UTF8.GetString(payload), false));
+                            this.pending.Enqueue(() => Drop(peer, Encoding.UTF8.GetString(payload)));
                             return;
                     }
                 }
@@ -248,7 +248,7 @@ namespace BattleTech.Network
             catch (ObjectDisposedException)
             {
             }
-            this.pending.Enqueue(() => Drop(peer, "The connection was lost.", false));
+            this.pending.Enqueue(() => Drop(peer, "The connection was lost."));
         }
 
         private void Approve(Peer peer, byte[] hail)
@@ -274,7 +274,7 @@ namespace BattleTech.Network
             CompleteHandshake(peer.Connection, response, responseBytes, peer.HailCallback);
             if (!response.IsAccepted)
             {
-                Drop(peer, response.Error, true);
+                Drop(peer, response.Error);
             }
         }
 
@@ -303,7 +303,7 @@ namespace BattleTech.Network
                 return;
             }
             WriteFrame(peer, FRAME_DISCONNECT, Encoding.UTF8.GetBytes("Disconnected"));
-            Drop(peer, "Disconnected", true);
+            Drop(peer, "Disconnected");
         }
 
         public override void Kick(SocketConnection connection)
@@ -314,7 +314,7 @@ namespace BattleTech.Network
                 return;
             }
             WriteFrame(peer, FRAME_DISCONNECT, Encoding.UTF8.GetBytes("You were removed from the game."));
-            Drop(peer, "Kicked", true);
+            Drop(peer, "Kicked");
         }
 
         public override void ObliterateConnections()
@@ -346,7 +346,7 @@ namespace BattleTech.Network
             }
         }
 
-        private void Drop(Peer peer, string reason, bool local)
+        private void Drop(Peer peer, string reason)
         {
             bool wasKnown;
             lock (this.connections)
@@ -358,7 +358,7 @@ namespace BattleTech.Network
             peer.Connection.Status = SocketConnectionStatus.Disconnected;
             if (wasKnown && wasConnected)
             {
-                Publish(peer.Connection.IsClient ? NetworkEventType.Disconnected : NetworkEventType.ClientDisconnected, peer.Connection, local ? reason : reason);
+                Publish(peer.Connection.IsClient ? NetworkEventType.Disconnected : NetworkEventType.ClientDisconnected, peer.Connection, reason);
             }
         }
 
@@ -421,16 +421,8 @@ namespace BattleTech.Network
         private static byte[] ReadExactly(Stream stream, int count)
         {
             byte[] buffer = new byte[count];
-            int read = 0;
-            while (read < count)
-            {
-                int n = stream.Read(buffer, read, count - read);
-                if (n <= 0)
-                {
-                    throw new IOException("Connection closed");
-                }
-                read += n;
-            }
+            // Throws EndOfStreamException (an IOException) when the connection closes.
+            stream.ReadExactly(buffer, 0, count);
             return buffer;
         }
 

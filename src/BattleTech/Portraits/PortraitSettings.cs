@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BattleTech.Rendering.MechCustomization;
-using ZENVORIA.Util;
 
 namespace BattleTech.Portraits
 {
@@ -9,7 +8,7 @@ namespace BattleTech.Portraits
     /// shows and the pilot ages it fits (minAge..maxAge; a maxAge of 0 or less means no upper
     /// bound). Recruit generation picks portraits by gender and age.
     /// </summary>
-    public class PortraitSettings : IJsonTemplated
+    public class PortraitSettings : JsonDef<PortraitSettings>
     {
         public BaseDescriptionDef Description = new BaseDescriptionDef();
 
@@ -47,21 +46,6 @@ namespace BattleTech.Portraits
                 }
             }
             return result;
-        }
-
-        public string ToJSON()
-        {
-            return JSONSerializationUtility.ToJSON<PortraitSettings>(this);
-        }
-
-        public void FromJSON(string json)
-        {
-            JSONSerializationUtility.FromJSON<PortraitSettings>(this, json);
-        }
-
-        public string GenerateJSONTemplate()
-        {
-            return JSONSerializationUtility.ToJSON<PortraitSettings>(new PortraitSettings());
         }
     }
 }

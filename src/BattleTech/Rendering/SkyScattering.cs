@@ -55,14 +55,6 @@ namespace BattleTech.Rendering
             get { return base.transform.position.y; }
         }
 
-        /// <summary>
-        /// Transmittance by view angle: entry i looks at the cosine -1 + 2i/(LUTSize-1).
-        /// </summary>
-        public float[] TransmittanceLUT
-        {
-            get { return this.transmittance; }
-        }
-
         public void RebuildSkyLUTs(float height)
         {
             this.skySettings.Validate();

@@ -15,11 +15,6 @@ namespace BattleTech.Rendering
 
         private GameObject generated;
 
-        public GameObject GeneratedMesh
-        {
-            get { return this.generated; }
-        }
-
         public void GenerateWaterMesh()
         {
             if (this.waterPlane == null)

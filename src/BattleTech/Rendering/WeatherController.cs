@@ -53,11 +53,6 @@ namespace BattleTech.Rendering
 
         private WeatherEffect activeEffect = WeatherEffect.None;
 
-        public ParticleSystem WeatherParticles
-        {
-            get { return this.weatherParticles; }
-        }
-
         public void UpdateWeather()
         {
             WeatherEffect effect = this.weatherSettings.weatherEffectIntensity > 0f ? this.weatherSettings.weatherEffect : WeatherEffect.None;

@@ -802,9 +802,9 @@ namespace BattleTech.Serialization
             {
                 return SerializeToContract(value, contract).ToByteArray();
             }
-            if (this.factoryManager != null && this.factoryManager.CanHandleType(type))
+            ISerializationFactory factory = this.factoryManager != null ? this.factoryManager.GetFactoryForType(type) : null;
+            if (factory != null)
             {
-                ISerializationFactory factory = this.factoryManager.GetFactoryForType(type);
                 factory.Pack(type, value);
                 DataContract factoryContract = this.contractLookup(factory.GetType());
                 if (factoryContract == null)
@@ -847,9 +847,9 @@ namespace BattleTech.Serialization
                 }
                 return DeserializeFromContract(message, contract, instance);
             }
-            if (this.factoryManager != null && this.factoryManager.CanHandleType(plain))
+            ISerializationFactory factory = this.factoryManager != null ? this.factoryManager.GetFactoryForType(plain) : null;
+            if (factory != null)
             {
-                ISerializationFactory factory = this.factoryManager.GetFactoryForType(plain);
                 DataContract factoryContract = this.contractLookup(factory.GetType());
                 if (factoryContract == null)
                 {

@@ -98,11 +98,6 @@ namespace BattleTech.UI
             }
         }
 
-        public new void PlayAudioEvent(AudioEventList_ui audioEvent)
-        {
-            WwiseManager.PostEvent<AudioEventList_ui>(audioEvent, WwiseManager.GlobalAudioObject, null, null);
-        }
-
         public void ShowFireButton(CombatHUDFireButton.FireMode mode, string text, bool showHeatWarnings)
         {
             if (this.FireButton != null)

@@ -34,11 +34,6 @@ namespace BattleTech.UI
         /// <summary>The last invocation a state published (AttackInvocation, SensorLockInvocation ...).</summary>
         public MessageCenterMessage LastInvocation { get; private set; }
 
-        public List<SelectionState> SelectionStack
-        {
-            get { return this.selectionStack; }
-        }
-
         public SelectionState ActiveState
         {
             get { return this.selectionStack.Count > 0 ? this.selectionStack[this.selectionStack.Count - 1] : null; }

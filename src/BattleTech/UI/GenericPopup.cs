@@ -25,11 +25,6 @@ namespace BattleTech.UI
         public string Title { get; private set; }
         public string Content { get; private set; }
 
-        public List<PopupButton> Buttons
-        {
-            get { return new List<PopupButton>(this.buttons); }
-        }
-
         public void SetData(GenericPopupType popupType, string title, string content, List<PopupButton> popupButtons, bool fader)
         {
             this.PopupType = popupType;

@@ -64,11 +64,6 @@ namespace BattleTech.UI
 
         public bool ContractDetailsShown { get; private set; }
 
-        public int MaxUnits
-        {
-            get { return this.slotMechs.Length; }
-        }
-
         public List<MechDef> AvailableMechs { get; private set; } = new List<MechDef>();
 
         public List<Pilot> AvailablePilots { get; private set; } = new List<Pilot>();
@@ -107,16 +102,6 @@ namespace BattleTech.UI
             }
             this.RefreshLanceValue();
             this.Visible = true;
-        }
-
-        public MechDef GetSlotMech(int slot)
-        {
-            return this.slotMechs[slot];
-        }
-
-        public Pilot GetSlotPilot(int slot)
-        {
-            return this.slotPilots[slot];
         }
 
         /// <summary>

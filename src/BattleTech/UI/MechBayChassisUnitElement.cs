@@ -25,11 +25,6 @@ namespace BattleTech.UI
 
         public int ChassisQuantity { get; private set; }
 
-        public bool CanBeBuilt
-        {
-            get { return this.PartsMax > 0 && this.PartsCount >= this.PartsMax; }
-        }
-
         public void SetData(IMechLabDropTarget dropParent, ChassisDef chassisDef, DataManager dataManager, int partsCount, int partsMax, int chassisQuantity)
         {
             this.SetDropParent(dropParent);

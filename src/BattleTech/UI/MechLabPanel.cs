@@ -89,12 +89,6 @@ namespace BattleTech.UI
 
         public bool LoadoutValid { get; private set; }
 
-        /// <summary>Components taken off the mech in this session (forced out of a location).</summary>
-        public List<MechComponentRef> LooseInventory
-        {
-            get { return this.looseInventory; }
-        }
-
         public Dictionary<MechValidationType, List<string>> ValidationErrors
         {
             get { return this.validationErrors; }

@@ -12,16 +12,6 @@ namespace BattleTech.UI
 
         public int Difficulty { get; private set; }
 
-        public int FullPips
-        {
-            get { return this.Difficulty / 2; }
-        }
-
-        public bool HasHalfPip
-        {
-            get { return this.Difficulty % 2 == 1; }
-        }
-
         public void SetDifficulty(int difficulty)
         {
             this.Difficulty = Mathf.Clamp(difficulty, 0, this.MaxDifficulty);

@@ -15,11 +15,6 @@ namespace BattleTech.UI
 
         public SimGameDifficulty.DifficultySetting Setting { get; private set; }
 
-        public int CurrentIndex
-        {
-            get { return this.curIdx; }
-        }
-
         public virtual void Initialize(SimGameDifficultySettingsModule module, SimGameDifficulty.DifficultySetting setting, int defaultIndex)
         {
             this.thisModule = module;

@@ -16,11 +16,6 @@ namespace BattleTech.UI
 
         public string CurrentText { get; private set; }
 
-        public int QueuedCount
-        {
-            get { return this.queue.Count; }
-        }
-
         public void Init()
         {
             this.queue.Clear();

@@ -14,11 +14,6 @@ namespace BattleTech.UI
 
         public bool CanModifyStartSettings { get; set; }
 
-        public List<SGDifficultySettingObject> SettingObjects
-        {
-            get { return this.settingObjects; }
-        }
-
         public int ChangeCount { get; private set; }
 
         public void AddSetting(SGDifficultySettingObject settingObject, SimGameDifficulty.DifficultySetting setting, int currentIndex)

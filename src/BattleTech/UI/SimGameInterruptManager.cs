@@ -74,11 +74,6 @@ namespace BattleTech.UI
 
         public event Action<Entry> EntryShown;
 
-        public int QueuedCount
-        {
-            get { return this.queue.Count; }
-        }
-
         public bool IsOpen
         {
             get { return this.ActiveEntry != null; }

@@ -14,16 +14,6 @@ namespace BattleTech.UI
         public List<MechDef> mechDefs = new List<MechDef>();
         public List<LanceDef> lanceDefs = new List<LanceDef>();
 
-        public static List<string> DisallowedUnitIds
-        {
-            get { return disallowedUnitIds; }
-        }
-
-        public static List<string> DisallowedUnitTags
-        {
-            get { return disallowedUnitTags; }
-        }
-
         public static void LEGACY_SetDisallowedUnitIds(List<string> ids)
         {
             disallowedUnitIds.Clear();

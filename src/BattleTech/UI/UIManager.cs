@@ -37,14 +37,6 @@ namespace BattleTech.UI
         public Transform InWorldRoot { get { this.EnsureSetup(); return this.inWorldRoot; } }
 
         /// <summary>
-        /// The modules handed out and not pooled, oldest first.
-        /// </summary>
-        public List<UIModule> ActiveModules
-        {
-            get { return new List<UIModule>(this.activeModules); }
-        }
-
-        /// <summary>
         /// Made on first use, with one fader per root.
         /// </summary>
         public UIManagerFader_Controller FaderController

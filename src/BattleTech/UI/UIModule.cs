@@ -184,7 +184,7 @@ namespace BattleTech.UI
             }
         }
 
-        protected void PlayAudioEvent(AudioEventList_ui audioEvent)
+        public void PlayAudioEvent(AudioEventList_ui audioEvent)
         {
             WwiseManager.PostEvent<AudioEventList_ui>(audioEvent, WwiseManager.GlobalAudioObject, null, null);
         }

@@ -24,11 +24,6 @@ namespace BattleTech.UI
             }
         }
 
-        public int ShownTargetingLineCount
-        {
-            get { return this.targetingLines.Count; }
-        }
-
         public void ShowTargetingLine(CombatGameState combat, AbstractActor actor, ICombatant target)
         {
             if (actor == null || target == null)

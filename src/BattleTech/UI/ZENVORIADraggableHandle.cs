@@ -12,14 +12,6 @@ namespace BattleTech.UI
     {
         private static object draggedData;
 
-        /// <summary>
-        /// What is being dragged now, or null.
-        /// </summary>
-        public static object DraggedData
-        {
-            get { return draggedData; }
-        }
-
         public abstract bool ValidDropZone();
 
         public abstract void ReceiveDropHandle(TData data);

@@ -66,14 +66,6 @@ namespace BattleTech.UI
             get { return this.selectedIndex >= 0 && this.selectedIndex < this.DataSource.Count ? this.DataSource[this.selectedIndex] : default(TData); }
         }
 
-        /// <summary>
-        /// The rows now bound, in data order.
-        /// </summary>
-        public List<TView> VisibleRows
-        {
-            get { return this.rows.GetRange(0, this.BoundRowCount()); }
-        }
-
         protected virtual void Awake()
         {
             if (this.content == null)

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using ZENVORIA.Extensions;
 
 namespace ZENVORIA.Pooling
 {
@@ -31,7 +32,7 @@ namespace ZENVORIA.Pooling
 
             GameObjectPool<T> pool = new GameObjectPool<T>(name, sourcePrefab);
             GameObject holder = pool.gameObject;
-            reference = holder.GetComponent<GameObjectPoolReference>() ?? holder.AddComponent<GameObjectPoolReference>();
+            reference = holder.GetOrAddComponent<GameObjectPoolReference>();
             reference.Init(pool, lifetime);
             if (lifetime == GameObjectPoolLifetime.Management)
             {

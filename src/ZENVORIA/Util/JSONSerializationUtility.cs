@@ -249,18 +249,7 @@ namespace ZENVORIA.Util
             /// </summary>
             private static bool IsSceneReference(Type type)
             {
-                if (typeof(Delegate).IsAssignableFrom(type))
-                {
-                    return true;
-                }
-                for (Type t = type; t != null; t = t.BaseType)
-                {
-                    if (t.FullName == "UnityEngine.Object")
-                    {
-                        return true;
-                    }
-                }
-                return false;
+                return typeof(Delegate).IsAssignableFrom(type) || typeof(UnityEngine.Object).IsAssignableFrom(type);
             }
 
             private static bool IsSystemType(Type type)

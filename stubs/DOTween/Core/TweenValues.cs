@@ -8,11 +8,6 @@ namespace DG.Tweening.Core
 {
     internal static class TweenValues
     {
-        private static float Lerp(float a, float b, float t)
-        {
-            return a + (b - a) * t;
-        }
-
         private static float Snap(float v, bool snapping)
         {
             return snapping ? (float)Math.Round(v) : v;
@@ -22,7 +17,7 @@ namespace DG.Tweening.Core
         {
             TweenerCore<float, float, FloatOptions> t = new TweenerCore<float, float, FloatOptions>(getter, setter, endValue, duration,
                 v => v,
-                (s, e, k) => Snap(Lerp(s, e, k), snapping),
+                (s, e, k) => Snap(Mathf.LerpUnclamped(s, e, k), snapping),
                 (a, b) => a + b,
                 (a, b) => a - b,
                 (a, b) => Math.Abs(b - a));
@@ -44,10 +39,10 @@ namespace DG.Tweening.Core
         {
             TweenerCore<Vector2, Vector2, VectorOptions> t = new TweenerCore<Vector2, Vector2, VectorOptions>(getter, setter, endValue, duration,
                 v => v,
-                (s, e, k) => new Vector2(Snap(Lerp(s.x, e.x, k), snapping), Snap(Lerp(s.y, e.y, k), snapping)),
-                (a, b) => new Vector2(a.x + b.x, a.y + b.y),
-                (a, b) => new Vector2(a.x - b.x, a.y - b.y),
-                (a, b) => (float)Math.Sqrt((b.x - a.x) * (b.x - a.x) + (b.y - a.y) * (b.y - a.y)));
+                (s, e, k) => new Vector2(Snap(Mathf.LerpUnclamped(s.x, e.x, k), snapping), Snap(Mathf.LerpUnclamped(s.y, e.y, k), snapping)),
+                (a, b) => a + b,
+                (a, b) => a - b,
+                UnityEngine.Vector2.Distance);
             t.plugOptions.snapping = snapping;
             return t;
         }
@@ -56,10 +51,10 @@ namespace DG.Tweening.Core
         {
             TweenerCore<Vector3, Vector3, VectorOptions> t = new TweenerCore<Vector3, Vector3, VectorOptions>(getter, setter, endValue, duration,
                 v => v,
-                (s, e, k) => new Vector3(Snap(Lerp(s.x, e.x, k), snapping), Snap(Lerp(s.y, e.y, k), snapping), Snap(Lerp(s.z, e.z, k), snapping)),
-                AddV3,
-                SubV3,
-                (a, b) => Length(SubV3(b, a)));
+                (s, e, k) => new Vector3(Snap(Mathf.LerpUnclamped(s.x, e.x, k), snapping), Snap(Mathf.LerpUnclamped(s.y, e.y, k), snapping), Snap(Mathf.LerpUnclamped(s.z, e.z, k), snapping)),
+                (a, b) => a + b,
+                (a, b) => a - b,
+                UnityEngine.Vector3.Distance);
             t.plugOptions.snapping = snapping;
             return t;
         }
@@ -68,9 +63,9 @@ namespace DG.Tweening.Core
         {
             return new TweenerCore<Vector4, Vector4, VectorOptions>(getter, setter, endValue, duration,
                 v => v,
-                (s, e, k) => new Vector4(Lerp(s.x, e.x, k), Lerp(s.y, e.y, k), Lerp(s.z, e.z, k), Lerp(s.w, e.w, k)),
-                (a, b) => new Vector4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w),
-                (a, b) => new Vector4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w),
+                (s, e, k) => new Vector4(Mathf.LerpUnclamped(s.x, e.x, k), Mathf.LerpUnclamped(s.y, e.y, k), Mathf.LerpUnclamped(s.z, e.z, k), Mathf.LerpUnclamped(s.w, e.w, k)),
+                (a, b) => a + b,
+                (a, b) => a - b,
                 null);
         }
 
@@ -78,9 +73,9 @@ namespace DG.Tweening.Core
         {
             return new TweenerCore<Color, Color, ColorOptions>(getter, setter, endValue, duration,
                 v => v,
-                (s, e, k) => new Color(Lerp(s.r, e.r, k), Lerp(s.g, e.g, k), Lerp(s.b, e.b, k), Lerp(s.a, e.a, k)),
-                (a, b) => new Color(a.r + b.r, a.g + b.g, a.b + b.b, a.a + b.a),
-                (a, b) => new Color(a.r - b.r, a.g - b.g, a.b - b.b, a.a - b.a),
+                UnityEngine.Color.LerpUnclamped,
+                (a, b) => a + b,
+                (a, b) => a - b,
                 null);
         }
 
@@ -96,7 +91,7 @@ namespace DG.Tweening.Core
                 (s, e, k) =>
                 {
                     Color c = getter();
-                    c.a = Lerp(s.a, e.a, k);
+                    c.a = Mathf.LerpUnclamped(s.a, e.a, k);
                     return c;
                 },
                 (a, b) => new Color(a.r, a.g, a.b, a.a + b.a),
@@ -110,7 +105,7 @@ namespace DG.Tweening.Core
         {
             return new TweenerCore<Rect, Rect, RectOptions>(getter, setter, endValue, duration,
                 v => v,
-                (s, e, k) => new Rect(Lerp(s.x, e.x, k), Lerp(s.y, e.y, k), Lerp(s.width, e.width, k), Lerp(s.height, e.height, k)),
+                (s, e, k) => new Rect(Mathf.LerpUnclamped(s.x, e.x, k), Mathf.LerpUnclamped(s.y, e.y, k), Mathf.LerpUnclamped(s.width, e.width, k), Mathf.LerpUnclamped(s.height, e.height, k)),
                 (a, b) => new Rect(a.x + b.x, a.y + b.y, a.width + b.width, a.height + b.height),
                 (a, b) => new Rect(a.x - b.x, a.y - b.y, a.width - b.width, a.height - b.height),
                 null);
@@ -130,10 +125,10 @@ namespace DG.Tweening.Core
                     {
                         return new Vector3(s.x + DeltaAngle(s.x, e.x) * k, s.y + DeltaAngle(s.y, e.y) * k, s.z + DeltaAngle(s.z, e.z) * k);
                     }
-                    return new Vector3(Lerp(s.x, e.x, k), Lerp(s.y, e.y, k), Lerp(s.z, e.z, k));
+                    return UnityEngine.Vector3.LerpUnclamped(s, e, k);
                 },
-                AddV3,
-                SubV3,
+                (a, b) => a + b,
+                (a, b) => a - b,
                 null);
             t.plugOptions.rotateMode = mode;
             if (mode == RotateMode.WorldAxisAdd || mode == RotateMode.LocalAxisAdd)
@@ -211,7 +206,7 @@ namespace DG.Tweening.Core
                     float fade = fadeOut ? 1f - k : 1f;
                     Vector3 a = offsets[i];
                     Vector3 b = offsets[i + 1];
-                    return new Vector3(Snap(s.x + Lerp(a.x, b.x, f) * fade, snapping), Snap(s.y + Lerp(a.y, b.y, f) * fade, snapping), Snap(s.z + Lerp(a.z, b.z, f) * fade, snapping));
+                    return new Vector3(Snap(s.x + Mathf.LerpUnclamped(a.x, b.x, f) * fade, snapping), Snap(s.y + Mathf.LerpUnclamped(a.y, b.y, f) * fade, snapping), Snap(s.z + Mathf.LerpUnclamped(a.z, b.z, f) * fade, snapping));
                 },
                 null,
                 null,
@@ -329,21 +324,6 @@ namespace DG.Tweening.Core
                 i++;
             }
             return sb.ToString();
-        }
-
-        private static Vector3 AddV3(Vector3 a, Vector3 b)
-        {
-            return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
-        }
-
-        private static Vector3 SubV3(Vector3 a, Vector3 b)
-        {
-            return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
-        }
-
-        private static float Length(Vector3 v)
-        {
-            return (float)Math.Sqrt(v.x * v.x + v.y * v.y + v.z * v.z);
         }
 
         private static float DeltaAngle(float from, float to)

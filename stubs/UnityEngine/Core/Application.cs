@@ -164,13 +164,5 @@ namespace UnityEngine
                 handler(condition, stackTrace, type);
             }
         }
-
-        internal static void ClearEvents()
-        {
-            logMessageReceived = null;
-            logMessageReceivedThreaded = null;
-            quitting = null;
-            wantsToQuit = null;
-        }
     }
 }

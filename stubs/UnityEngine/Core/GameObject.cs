@@ -28,24 +28,8 @@ namespace UnityEngine
         }
 
         public GameObject(string name, params Type[] components)
+            : this(name, components != null && Array.IndexOf(components, typeof(RectTransform)) >= 0 ? new RectTransform() : new Transform())
         {
-            this.name = name;
-            bool rect = false;
-            if (components != null)
-            {
-                foreach (Type t in components)
-                {
-                    if (t == typeof(RectTransform))
-                    {
-                        rect = true;
-                    }
-                }
-            }
-            this.m_Transform = rect ? new RectTransform() : new Transform();
-            this.m_Transform.m_GameObject = this;
-            this.m_Components.Add(this.m_Transform);
-            this.m_SceneHandle = SceneManager.ActiveSceneHandle;
-            Engine.RegisterGameObject(this);
             if (components != null)
             {
                 foreach (Type t in components)
@@ -58,7 +42,7 @@ namespace UnityEngine
             }
         }
 
-        /// Used by Instantiate: a GameObject with the given transform type and no lifecycle yet.
+        /// Used by the constructor above and by Instantiate: a GameObject with the given transform and no lifecycle yet.
         internal GameObject(string name, Transform transform)
         {
             this.name = name;

@@ -46,12 +46,11 @@ namespace UnityEngine
 
         public override bool Equals(object other)
         {
-            Object otherObject = other as Object;
-            if (otherObject == null && other != null && !(other is Object))
+            if (other != null && !(other is Object))
             {
                 return false;
             }
-            return CompareBaseObjects(this, otherObject);
+            return CompareBaseObjects(this, other as Object);
         }
 
         public override string ToString()
@@ -108,11 +107,6 @@ namespace UnityEngine
             clone.m_Destroyed = false;
             clone.m_DestroyQueued = false;
             return clone;
-        }
-
-        internal void AssignNewInstanceID()
-        {
-            this.m_InstanceID = Interlocked.Increment(ref s_NextInstanceID);
         }
 
         public static void Destroy(Object obj, float t)

@@ -9,8 +9,8 @@ namespace UnityEngine
     {
         private sealed class StateEntry
         {
-            public int fullPathHash;
-            public int shortNameHash;
+            // States are played by one hash, which serves as both the full path and the short name.
+            public int stateHash;
             public float startTime;
             public float startNormalized;
         }
@@ -157,8 +157,7 @@ namespace UnityEngine
         public void Play(int stateNameHash, int layer, float normalizedTime)
         {
             StateEntry entry = new StateEntry();
-            entry.fullPathHash = stateNameHash;
-            entry.shortNameHash = stateNameHash;
+            entry.stateHash = stateNameHash;
             entry.startTime = Time.time;
             entry.startNormalized = float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime;
             this.layerStates[layer < 0 ? 0 : layer] = entry;
@@ -176,7 +175,7 @@ namespace UnityEngine
         public bool HasState(int layerIndex, int stateID)
         {
             StateEntry entry;
-            return this.layerStates.TryGetValue(layerIndex, out entry) && (entry.fullPathHash == stateID || entry.shortNameHash == stateID);
+            return this.layerStates.TryGetValue(layerIndex, out entry) && entry.stateHash == stateID;
         }
 
         // States have no clips in the stand-in: each lasts one second of animator time.
@@ -189,8 +188,8 @@ namespace UnityEngine
             info.m_SpeedMultiplier = 1f;
             if (this.layerStates.TryGetValue(layerIndex, out entry))
             {
-                info.m_FullPath = entry.fullPathHash;
-                info.m_Name = entry.shortNameHash;
+                info.m_FullPath = entry.stateHash;
+                info.m_Name = entry.stateHash;
                 info.m_NormalizedTime = entry.startNormalized + (Time.time - entry.startTime) * this.speed / info.m_Length;
             }
             return info;

@@ -107,10 +107,10 @@ namespace UnityEngine
             Vector3 entryNormal = Vector3.zero;
             for (int axis = 0; axis < 3; axis++)
             {
-                float oa = axis == 0 ? o.x : (axis == 1 ? o.y : o.z);
-                float da = axis == 0 ? d.x : (axis == 1 ? d.y : d.z);
-                float mn = axis == 0 ? min.x : (axis == 1 ? min.y : min.z);
-                float mx = axis == 0 ? max.x : (axis == 1 ? max.y : max.z);
+                float oa = o[axis];
+                float da = d[axis];
+                float mn = min[axis];
+                float mx = max[axis];
                 if (Math.Abs(da) < 1e-12f)
                 {
                     if (oa < mn || oa > mx)
@@ -156,6 +156,12 @@ namespace UnityEngine
             return HitKind.Hit;
         }
 
+        // A world distance (a swept sphere's radius) along each local axis of a transform with this lossy scale.
+        internal static Vector3 LocalGrowth(Vector3 lossyScale, float radius)
+        {
+            return new Vector3(radius / Math.Max(Math.Abs(lossyScale.x), 1e-6f), radius / Math.Max(Math.Abs(lossyScale.y), 1e-6f), radius / Math.Max(Math.Abs(lossyScale.z), 1e-6f));
+        }
+
         // A world ray in the transform's local space; the local parameter equals the world distance.
         internal static void ToLocal(Transform tr, Vector3 origin, Vector3 dir, out Vector3 lo, out Vector3 ld)
         {
@@ -182,7 +188,7 @@ namespace UnityEngine
             ToLocal(tr, origin, dir, out lo, out ld);
             Vector3 s = tr.lossyScale;
             // A swept sphere is taken as the ray against the box grown by the radius (rounded corners ignored).
-            Vector3 grow = new Vector3(radius / Math.Max(Math.Abs(s.x), 1e-6f), radius / Math.Max(Math.Abs(s.y), 1e-6f), radius / Math.Max(Math.Abs(s.z), 1e-6f));
+            Vector3 grow = LocalGrowth(s, radius);
             Vector3 half = new Vector3(Math.Abs(this.size.x) * 0.5f, Math.Abs(this.size.y) * 0.5f, Math.Abs(this.size.z) * 0.5f) + grow;
             Vector3 localNormal;
             HitKind kind = RayBox(lo, ld, this.center - half, this.center + half, out t, out localNormal);
@@ -361,8 +367,7 @@ namespace UnityEngine
                 Vector3 lo, ld;
                 ToLocal(tr, origin, dir, out lo, out ld);
                 Bounds lb = this.sharedMesh.bounds;
-                Vector3 s = tr.lossyScale;
-                Vector3 grow = new Vector3(radius / Math.Max(Math.Abs(s.x), 1e-6f), radius / Math.Max(Math.Abs(s.y), 1e-6f), radius / Math.Max(Math.Abs(s.z), 1e-6f));
+                Vector3 grow = LocalGrowth(tr.lossyScale, radius);
                 Vector3 localNormal;
                 HitKind kind = RayBox(lo, ld, lb.min - grow, lb.max + grow, out t, out localNormal);
                 if (kind == HitKind.Hit)

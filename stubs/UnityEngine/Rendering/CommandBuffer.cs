@@ -65,11 +65,6 @@ namespace UnityEngine.Rendering
             get { return this.commands.Count * 16; }
         }
 
-        internal int commandCount
-        {
-            get { return this.commands.Count; }
-        }
-
         public void Clear()
         {
             this.commands.Clear();

@@ -57,7 +57,7 @@ namespace UnityEngine
             {
                 Vector3 n = p.normal;
                 float r = e.x * Mathf.Abs(n.x) + e.y * Mathf.Abs(n.y) + e.z * Mathf.Abs(n.z);
-                if (Vector3.Dot(n, c) + p.distance + r < 0f)
+                if (p.GetDistanceToPoint(c) + r < 0f)
                 {
                     return false;
                 }
@@ -69,7 +69,7 @@ namespace UnityEngine
         {
             foreach (Plane p in planes)
             {
-                if (Vector3.Dot(p.normal, center) + p.distance + radius < 0f)
+                if (p.GetDistanceToPoint(center) + radius < 0f)
                 {
                     return false;
                 }

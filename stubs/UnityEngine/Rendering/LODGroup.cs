@@ -27,9 +27,6 @@ namespace UnityEngine
         public LODFadeMode fadeMode = LODFadeMode.None;
         public bool animateCrossFading;
 
-        // The level forced by ForceLOD, or -1 when the group chooses by screen size.
-        internal int forcedLevel = -1;
-
         public bool enabled
         {
             get { return this.groupEnabled; }
@@ -66,9 +63,9 @@ namespace UnityEngine
             }
         }
 
+        // Nothing is drawn, so there is no level to force.
         public void ForceLOD(int index)
         {
-            this.forcedLevel = index;
         }
 
         // Fits reference point and size to the world bounds of the group's renderers.

@@ -129,12 +129,9 @@ namespace UnityEngine
         public static float updateThreshold = 1f;
         public static bool synchronousMode;
 
-        // Environment lighting is not computed by the stand-in; counts requests for the code to read.
-        internal static int environmentUpdates;
-
+        // Environment lighting is not computed by the stand-in.
         public static void UpdateEnvironment()
         {
-            environmentUpdates++;
         }
     }
 

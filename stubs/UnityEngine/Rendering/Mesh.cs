@@ -93,7 +93,7 @@ namespace UnityEngine
                 Color32[] result = new Color32[this.meshColors.Length];
                 for (int i = 0; i < result.Length; i++)
                 {
-                    result[i] = Texture2D.ToColor32(this.meshColors[i]);
+                    result[i] = this.meshColors[i];
                 }
                 return result;
             }
@@ -102,7 +102,7 @@ namespace UnityEngine
                 this.meshColors = new Color[value != null ? value.Length : 0];
                 for (int i = 0; i < this.meshColors.Length; i++)
                 {
-                    this.meshColors[i] = new Color(value[i].r / 255f, value[i].g / 255f, value[i].b / 255f, value[i].a / 255f);
+                    this.meshColors[i] = value[i];
                 }
             }
         }
@@ -414,8 +414,8 @@ namespace UnityEngine
             Vector3 max = min;
             foreach (Vector3 v in this.meshVertices)
             {
-                min = new Vector3(Math.Min(min.x, v.x), Math.Min(min.y, v.y), Math.Min(min.z, v.z));
-                max = new Vector3(Math.Max(max.x, v.x), Math.Max(max.y, v.y), Math.Max(max.z, v.z));
+                min = Vector3.Min(min, v);
+                max = Vector3.Max(max, v);
             }
             this.meshBounds = new Bounds((min + max) * 0.5f, max - min);
         }

@@ -15,9 +15,9 @@ namespace UnityEngine
 
         private State state = State.Stopped;
         private bool emitting;
-        private bool touched;
         private float systemTime;
         private float emitAccumulator;
+        // Game time of the last advance; NaN until the system is first touched.
         private float lastUpdate = float.NaN;
         private readonly List<float> lifetimes = new List<float>();
 
@@ -131,7 +131,6 @@ namespace UnityEngine
         private void PlaySelf()
         {
             this.Advance();
-            this.touched = true;
             if (this.state == State.Stopped)
             {
                 this.systemTime = 0f;
@@ -156,7 +155,6 @@ namespace UnityEngine
             foreach (ParticleSystem ps in this.Systems(withChildren))
             {
                 ps.Advance();
-                ps.touched = true;
                 ps.state = State.Stopped;
                 ps.emitting = false;
                 if (stopBehavior == ParticleSystemStopBehavior.StopEmittingAndClear)
@@ -176,7 +174,6 @@ namespace UnityEngine
             foreach (ParticleSystem ps in this.Systems(withChildren))
             {
                 ps.Advance();
-                ps.touched = true;
                 ps.state = State.Paused;
             }
         }
@@ -216,7 +213,6 @@ namespace UnityEngine
         public void Emit(int count)
         {
             this.Advance();
-            this.touched = true;
             this.Spawn(count);
         }
 
@@ -241,7 +237,6 @@ namespace UnityEngine
             foreach (ParticleSystem ps in this.Systems(withChildren))
             {
                 ps.Advance();
-                ps.touched = true;
                 if (restart)
                 {
                     ps.lifetimes.Clear();
@@ -268,20 +263,14 @@ namespace UnityEngine
         private void Advance()
         {
             float now = Time.time;
-            if (!this.touched)
+            if (float.IsNaN(this.lastUpdate))
             {
-                this.touched = true;
                 this.lastUpdate = now;
                 if (this.playOnAwake && this.gameObject != null && this.gameObject.activeInHierarchy)
                 {
                     this.state = State.Playing;
                     this.emitting = true;
                 }
-                return;
-            }
-            if (float.IsNaN(this.lastUpdate))
-            {
-                this.lastUpdate = now;
                 return;
             }
             float dt = now - this.lastUpdate;

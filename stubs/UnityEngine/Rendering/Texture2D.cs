@@ -186,7 +186,7 @@ namespace UnityEngine
             Color32[] result = new Color32[this.pixels.Length];
             for (int i = 0; i < result.Length; i++)
             {
-                result[i] = ToColor32(this.pixels[i]);
+                result[i] = this.pixels[i];
             }
             return result;
         }
@@ -195,19 +195,8 @@ namespace UnityEngine
         {
             for (int i = 0; i < this.pixels.Length && i < colors.Length; i++)
             {
-                Color32 c = colors[i];
-                this.pixels[i] = new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
+                this.pixels[i] = colors[i];
             }
-        }
-
-        internal static Color32 ToColor32(Color c)
-        {
-            return new Color32(ToByte(c.r), ToByte(c.g), ToByte(c.b), ToByte(c.a));
-        }
-
-        private static byte ToByte(float f)
-        {
-            return (byte)Math.Round(Math.Clamp(f, 0f, 1f) * 255f);
         }
 
         public void Apply()

@@ -27,56 +27,15 @@ namespace BattleTech.Common.Remote
             this.compares.Add(statsCompare);
         }
 
-        /// <summary>
-        /// The keys whose values are not the same for every client, in the source of truth's order
-        /// and then the others'.
-        /// </summary>
-        public List<string> GetDifferingKeys()
-        {
-            List<Dictionary<string, string>> tables = this.compares.Select(ToTable).ToList();
-            var keys = new List<string>();
-            foreach (Dictionary<string, string> table in tables)
-            {
-                foreach (string key in table.Keys)
-                {
-                    if (!keys.Contains(key))
-                    {
-                        keys.Add(key);
-                    }
-                }
-            }
-            return keys.Where(key =>
-            {
-                string first = null;
-                for (int i = 0; i < tables.Count; i++)
-                {
-                    string value;
-                    if (!tables[i].TryGetValue(key, out value))
-                    {
-                        return true;
-                    }
-                    if (i == 0)
-                    {
-                        first = value;
-                    }
-                    else if (!string.Equals(first, value, StringComparison.Ordinal))
-                    {
-                        return true;
-                    }
-                }
-                return false;
-            }).ToList();
-        }
-
         public string ToHTMLString(bool errorsOnly)
         {
             List<Dictionary<string, string>> tables = this.compares.Select(ToTable).ToList();
-            HashSet<string> differing = new HashSet<string>(GetDifferingKeys());
             var keys = new List<string>();
             foreach (Dictionary<string, string> table in tables)
             {
                 keys.AddRange(table.Keys.Where(k => !keys.Contains(k)));
             }
+            HashSet<string> differing = new HashSet<string>(keys.Where(key => Differs(tables, key)));
 
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<html><head><meta charset=\"utf-8\"><title>Stats compare</title></head><body>");
@@ -111,6 +70,29 @@ namespace BattleTech.Common.Remote
             }
             sb.AppendLine("</table></body></html>");
             return sb.ToString();
+        }
+
+        /// <summary>Whether some table lacks the key or holds another value than the first.</summary>
+        private static bool Differs(List<Dictionary<string, string>> tables, string key)
+        {
+            string first = null;
+            for (int i = 0; i < tables.Count; i++)
+            {
+                string value;
+                if (!tables[i].TryGetValue(key, out value))
+                {
+                    return true;
+                }
+                if (i == 0)
+                {
+                    first = value;
+                }
+                else if (!string.Equals(first, value, StringComparison.Ordinal))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         private static Dictionary<string, string> ToTable(BaseStatsCompare compare)

@@ -22,11 +22,6 @@ namespace BattleTech.Network.Client
             return this.connectionController.SendMessage(message);
         }
 
-        public bool SendLobbyReady(bool isReady)
-        {
-            return SendCommand(isReady ? NetworkCommand.LobbyReady : NetworkCommand.LobbyNotReady);
-        }
-
         public bool SendMatchLoaded()
         {
             return SendCommand(NetworkCommand.MatchLoaded);
@@ -35,20 +30,6 @@ namespace BattleTech.Network.Client
         public bool SendMatchEnding()
         {
             return SendCommand(NetworkCommand.MissionEnding);
-        }
-
-        public bool SendBeginGame()
-        {
-            return SendCommand(NetworkCommand.BeginGame);
-        }
-
-        public bool SendChat(string senderName, string text)
-        {
-            ChatNetworkMessage message = this.connectionController.CreateMessage<ChatNetworkMessage>();
-            message.SenderName = senderName;
-            message.Message = text;
-            message.TimeStamp = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-            return this.connectionController.SendMessage(message);
         }
 
         public bool SendLeave(string reason)

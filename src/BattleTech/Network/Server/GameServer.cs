@@ -96,17 +96,8 @@ namespace BattleTech.Network.Server
 
         public NetworkGameInfo GetGameInfo()
         {
-            int port = 0;
-            var direct = this.endpoint.Socket as DirectSocketEndpoint;
-            var loopback = this.endpoint.Socket as LoopbackSocketEndpoint;
-            if (direct != null)
-            {
-                port = direct.Port;
-            }
-            else if (loopback != null)
-            {
-                port = loopback.Port;
-            }
+            var socket = this.endpoint.Socket as SocketEndpointBase;
+            int port = socket != null ? socket.Port : 0;
             return new NetworkGameInfo
             {
                 Name = this.SessionState.LobbySettings.LobbyName,

@@ -24,11 +24,6 @@ namespace BattleTech.Rendering.UI
 
         private RenderTexture uiTexture;
 
-        public RenderTexture UITexture
-        {
-            get { return this.uiTexture; }
-        }
-
         private void Awake()
         {
             Instance = this;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Threading;
 using System.Threading.Tasks;
 using BattleTech.Serialization;
 using ZENVORIA.Logging;
@@ -152,29 +151,6 @@ namespace BattleTech.Save.Core
             {
                 this.messageCenter.PublishMessage(message);
             }
-        }
-
-        /// <summary>
-        /// Runs Update until no request is left or the timeout passes; returns whether all
-        /// finished.
-        /// </summary>
-        public bool WaitForRequests(int timeoutMilliseconds)
-        {
-            DateTime end = DateTime.UtcNow.AddMilliseconds(timeoutMilliseconds);
-            while (this.IsProcessingRequests)
-            {
-                Update();
-                if (!this.IsProcessingRequests)
-                {
-                    break;
-                }
-                if (DateTime.UtcNow > end)
-                {
-                    return false;
-                }
-                Thread.Sleep(1);
-            }
-            return true;
         }
 
         /// <summary>Cancels queued requests and waits for the one running to end.</summary>

@@ -162,7 +162,7 @@ namespace UnityEngine.SceneManagement
         {
             foreach (SceneData d in s_Scenes)
             {
-                if (d.Name == name || ("Assets/Scenes/" + d.Name + ".unity") == name)
+                if (d.Name == name || new Scene(d.Handle).path == name)
                 {
                     return new Scene(d.Handle);
                 }
@@ -387,12 +387,9 @@ namespace UnityEngine.SceneManagement
 
         private static void DestroyRoots(int handle)
         {
-            foreach (GameObject go in Engine.AllGameObjects())
+            foreach (GameObject go in new Scene(handle).GetRootGameObjects())
             {
-                if ((object)go.transform.parent == null && go.m_SceneHandle == handle && !go.m_Destroyed)
-                {
-                    go.DestroyNow();
-                }
+                go.DestroyNow();
             }
         }
 

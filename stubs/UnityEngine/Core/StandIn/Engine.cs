@@ -551,10 +551,6 @@ namespace UnityEngine.StandIn
 
         internal static void RegisterBehaviour(MonoBehaviour b)
         {
-            if (b.m_Info == null)
-            {
-                b.m_Info = GetScriptInfo(b.GetType());
-            }
             s_Behaviours.Add(b);
             if (b.m_Info.Update != null)
             {
@@ -968,20 +964,6 @@ namespace UnityEngine.StandIn
                 CallMethod(e.Owner, m, null);
             }
             s_Invokes.RemoveAll(x => x.Cancelled);
-        }
-
-        // ---- input feeding (forwarded to Input) ----
-
-        /// Holds a key down from the next frame on (GetKeyDown true for one frame).
-        public static void PressKey(KeyCode key)
-        {
-            Input.StandInPressKey(key);
-        }
-
-        /// Releases a held key (GetKeyUp true for one frame).
-        public static void ReleaseKey(KeyCode key)
-        {
-            Input.StandInReleaseKey(key);
         }
     }
 }

@@ -10,12 +10,9 @@ namespace UnityEngine.PostProcessing
         public Transform dofTarget;
         public bool useMotionBlur = true;
 
-        // Frames since the temporal effects (anti-aliasing, motion blur history) were last reset.
-        internal int temporalResets;
-
+        // No temporal effects (anti-aliasing, motion blur history) run, so there is nothing to reset.
         public void ResetTemporalEffects()
         {
-            this.temporalResets++;
         }
     }
 

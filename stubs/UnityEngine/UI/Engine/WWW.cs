@@ -11,9 +11,8 @@ namespace UnityEngine
         private readonly UnityWebRequest m_Request;
 
         public WWW(string url)
+            : this(url, null, null)
         {
-            this.m_Request = new UnityWebRequest(url, UnityWebRequest.kHttpVerbGET, new DownloadHandlerBuffer(), null);
-            this.m_Request.SendWebRequest();
         }
 
         public WWW(string url, byte[] postData)
@@ -95,12 +94,7 @@ namespace UnityEngine
         {
             get
             {
-                if (!this.m_Request.isDone)
-                {
-                    return string.Empty;
-                }
-                byte[] data = this.bytes;
-                return Encoding.UTF8.GetString(data);
+                return Encoding.UTF8.GetString(this.bytes);
             }
         }
 

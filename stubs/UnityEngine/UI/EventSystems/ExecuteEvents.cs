@@ -51,37 +51,32 @@ namespace UnityEngine.EventSystems
 
         public static EventFunction<ICancelHandler> cancelHandler { get; } = (h, d) => h.OnCancel(d);
 
-        private static void GetEventList<T>(GameObject go, List<IEventSystemHandler> results) where T : IEventSystemHandler
+        private static void GetEventList<T>(GameObject go, List<T> results) where T : IEventSystemHandler
         {
             if (go == null || !go.activeInHierarchy)
             {
                 return;
             }
-            Component[] components = go.GetComponents<Component>();
-            for (int i = 0; i < components.Length; i++)
+            T[] handlers = go.GetComponents<T>();
+            for (int i = 0; i < handlers.Length; i++)
             {
-                Component component = components[i];
-                if (!(component is T))
-                {
-                    continue;
-                }
-                Behaviour behaviour = component as Behaviour;
+                Behaviour behaviour = handlers[i] as Behaviour;
                 if (behaviour != null && !behaviour.isActiveAndEnabled)
                 {
                     continue;
                 }
-                results.Add((IEventSystemHandler)component);
+                results.Add(handlers[i]);
             }
         }
 
         /// <summary>Calls the functor on every active handler of type T on the target; true if there was one.</summary>
         public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
         {
-            List<IEventSystemHandler> handlers = new List<IEventSystemHandler>();
-            GetEventList<T>(target, handlers);
+            List<T> handlers = new List<T>();
+            GetEventList(target, handlers);
             for (int i = 0; i < handlers.Count; i++)
             {
-                functor((T)handlers[i], eventData);
+                functor(handlers[i], eventData);
             }
             return handlers.Count > 0;
         }
@@ -103,8 +98,8 @@ namespace UnityEngine.EventSystems
 
         public static bool CanHandleEvent<T>(GameObject go) where T : IEventSystemHandler
         {
-            List<IEventSystemHandler> handlers = new List<IEventSystemHandler>();
-            GetEventList<T>(go, handlers);
+            List<T> handlers = new List<T>();
+            GetEventList(go, handlers);
             return handlers.Count > 0;
         }
 

@@ -35,8 +35,6 @@ namespace UnityEngine.Networking
 
         private Dictionary<string, string> m_ResponseHeaders;
 
-        private Task m_Task;
-
         private CancellationTokenSource m_Cancel;
 
         private long m_ResponseCode;
@@ -303,7 +301,7 @@ namespace UnityEngine.Networking
             this.m_Sent = true;
             this.m_Cancel = this.timeout > 0 ? new CancellationTokenSource(TimeSpan.FromSeconds(this.timeout)) : new CancellationTokenSource();
             CancellationToken token = this.m_Cancel.Token;
-            this.m_Task = Task.Run(() => this.Run(token));
+            Task.Run(() => this.Run(token));
             return new UnityWebRequestAsyncOperation(this);
         }
 

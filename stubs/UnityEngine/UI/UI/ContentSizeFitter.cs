@@ -39,16 +39,7 @@ namespace UnityEngine.UI
                 return;
             }
             float size = fitting == FitMode.MinSize ? LayoutUtility.GetMinSize(rt, axis) : LayoutUtility.GetPreferredSize(rt, axis);
-            Vector2 sizeDelta = rt.sizeDelta;
-            float parentSize = 0f;
-            RectTransform parent = rt.parent as RectTransform;
-            if (parent != null)
-            {
-                parentSize = parent.rect.size[axis];
-            }
-            // sizeDelta is the size minus the part the anchors already give.
-            sizeDelta[axis] = size - (rt.anchorMax[axis] - rt.anchorMin[axis]) * parentSize;
-            rt.sizeDelta = sizeDelta;
+            rt.SetSizeWithCurrentAnchors((RectTransform.Axis)axis, size);
         }
 
         public virtual void SetLayoutHorizontal()

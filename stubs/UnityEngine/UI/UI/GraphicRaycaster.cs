@@ -65,23 +65,13 @@ namespace UnityEngine.UI
             }
             Camera cam = this.eventCamera;
             IList<Graphic> graphics = GraphicRegistry.GetGraphicsForCanvas(c);
-            List<Graphic> hits = new List<Graphic>();
             for (int i = 0; i < graphics.Count; i++)
             {
                 Graphic g = graphics[i];
-                if (!g.raycastTarget)
+                if (!g.raycastTarget || !g.Raycast(eventData.position, cam) || !RaycastAllowedByParents(g, eventData.position, cam))
                 {
                     continue;
                 }
-                if (!g.Raycast(eventData.position, cam) || !RaycastAllowedByParents(g, eventData.position, cam))
-                {
-                    continue;
-                }
-                hits.Add(g);
-            }
-            for (int i = 0; i < hits.Count; i++)
-            {
-                Graphic g = hits[i];
                 float distance = 0f;
                 if (cam != null)
                 {

@@ -63,12 +63,12 @@ namespace UnityEngine.UI
                     continue;
                 }
                 bool ignore = false;
-                Component[] components = rect.GetComponents<Component>();
-                for (int j = 0; j < components.Length; j++)
+                ILayoutIgnorer[] ignorers = rect.GetComponents<ILayoutIgnorer>();
+                for (int j = 0; j < ignorers.Length; j++)
                 {
-                    ILayoutIgnorer ignorer = components[j] as ILayoutIgnorer;
-                    Behaviour behaviour = components[j] as Behaviour;
-                    if (ignorer != null && ignorer.ignoreLayout && (behaviour == null || behaviour.isActiveAndEnabled))
+                    ILayoutIgnorer ignorer = ignorers[j];
+                    Behaviour behaviour = ignorer as Behaviour;
+                    if (ignorer.ignoreLayout && (behaviour == null || behaviour.isActiveAndEnabled))
                     {
                         ignore = true;
                         break;

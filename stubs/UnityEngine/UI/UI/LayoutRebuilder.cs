@@ -26,16 +26,12 @@ namespace UnityEngine.UI
         {
         }
 
-        private static List<Component> GetActiveComponents<T>(RectTransform rect) where T : class
+        private static List<T> GetActiveComponents<T>(RectTransform rect) where T : class
         {
-            List<Component> result = new List<Component>();
-            Component[] components = rect.GetComponents<Component>();
+            List<T> result = new List<T>();
+            T[] components = rect.GetComponents<T>();
             for (int i = 0; i < components.Length; i++)
             {
-                if (!(components[i] is T))
-                {
-                    continue;
-                }
                 Behaviour behaviour = components[i] as Behaviour;
                 if (behaviour != null && !behaviour.isActiveAndEnabled)
                 {
@@ -52,7 +48,7 @@ namespace UnityEngine.UI
             {
                 return;
             }
-            List<Component> controllers = GetActiveComponents<ILayoutController>(rect);
+            List<ILayoutController> controllers = GetActiveComponents<ILayoutController>(rect);
             if (controllers.Count == 0)
             {
                 return;
@@ -62,14 +58,14 @@ namespace UnityEngine.UI
             {
                 if (controllers[i] is ILayoutSelfController)
                 {
-                    action((ILayoutController)controllers[i]);
+                    action(controllers[i]);
                 }
             }
             for (int i = 0; i < controllers.Count; i++)
             {
                 if (!(controllers[i] is ILayoutSelfController))
                 {
-                    action((ILayoutController)controllers[i]);
+                    action(controllers[i]);
                 }
             }
             for (int i = 0; i < rect.childCount; i++)
@@ -84,7 +80,7 @@ namespace UnityEngine.UI
             {
                 return;
             }
-            List<Component> elements = GetActiveComponents<ILayoutElement>(rect);
+            List<ILayoutElement> elements = GetActiveComponents<ILayoutElement>(rect);
             // A rect without a layout group still passes through, since its children may have their own.
             for (int i = 0; i < rect.childCount; i++)
             {
@@ -92,7 +88,7 @@ namespace UnityEngine.UI
             }
             for (int i = 0; i < elements.Count; i++)
             {
-                action((ILayoutElement)elements[i]);
+                action(elements[i]);
             }
         }
     }

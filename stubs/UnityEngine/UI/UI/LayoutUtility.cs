@@ -82,15 +82,11 @@ namespace UnityEngine.UI
             }
             float min = defaultValue;
             int maxPriority = int.MinValue;
-            Component[] components = rect.GetComponents<Component>();
+            ILayoutElement[] components = rect.GetComponents<ILayoutElement>();
             for (int i = 0; i < components.Length; i++)
             {
-                ILayoutElement layoutComp = components[i] as ILayoutElement;
-                if (layoutComp == null)
-                {
-                    continue;
-                }
-                Behaviour behaviour = components[i] as Behaviour;
+                ILayoutElement layoutComp = components[i];
+                Behaviour behaviour = layoutComp as Behaviour;
                 if (behaviour != null && !behaviour.isActiveAndEnabled)
                 {
                     continue;

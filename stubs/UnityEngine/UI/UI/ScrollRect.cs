@@ -183,14 +183,8 @@ namespace UnityEngine.UI
             {
                 return;
             }
-            Rect r = this.m_Content.rect;
-            Vector3[] corners = new Vector3[]
-            {
-                new Vector3(r.xMin, r.yMin, 0f),
-                new Vector3(r.xMin, r.yMax, 0f),
-                new Vector3(r.xMax, r.yMax, 0f),
-                new Vector3(r.xMax, r.yMin, 0f)
-            };
+            Vector3[] corners = new Vector3[4];
+            this.m_Content.GetLocalCorners(corners);
             min = new Vector2(float.MaxValue, float.MaxValue);
             max = new Vector2(float.MinValue, float.MinValue);
             for (int i = 0; i < corners.Length; i++)

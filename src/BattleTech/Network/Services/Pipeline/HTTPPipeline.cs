@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using BattleTech.Common.Events;
 using BattleTech.Common.Json;
 using BattleTech.Common.Messages;
 using BattleTech.Common.Models;
@@ -296,19 +297,21 @@ namespace BattleTech.Network.Services.Pipeline
                 baseResponse.Errors.Add(message ?? code);
                 return true;
             }
-            bool marked = SetMember(dto, "IsError", true);
-            if (marked)
+            var accountResponse = dto as ParadoxResponseBase;
+            if (accountResponse == null)
             {
-                if (string.IsNullOrEmpty(GetMember(dto, "ErrorCode") as string))
-                {
-                    SetMember(dto, "ErrorCode", code);
-                }
-                if (string.IsNullOrEmpty(GetMember(dto, "ErrorMessage") as string))
-                {
-                    SetMember(dto, "ErrorMessage", message);
-                }
+                return false;
             }
-            return marked;
+            accountResponse.IsError = true;
+            if (string.IsNullOrEmpty(accountResponse.ErrorCode))
+            {
+                accountResponse.ErrorCode = code;
+            }
+            if (string.IsNullOrEmpty(accountResponse.ErrorMessage))
+            {
+                accountResponse.ErrorMessage = message;
+            }
+            return true;
         }
 
         private static bool SetMember(object target, string member, object value)
@@ -320,12 +323,6 @@ namespace BattleTech.Network.Services.Pipeline
             }
             property.SetValue(target, value, null);
             return true;
-        }
-
-        private static object GetMember(object target, string member)
-        {
-            PropertyInfo property = target.GetType().GetProperty(member, BindingFlags.Public | BindingFlags.Instance);
-            return property == null ? null : property.GetValue(target, null);
         }
 
         private static HTTPMethods GetMethod(Type requestType)
