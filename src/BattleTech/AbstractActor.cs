@@ -1323,9 +1323,14 @@ namespace BattleTech
             this.HandleDeath(sourceID);
         }
 
+        /// <summary>
+        /// Whether the region with this GUID counts the unit among its occupants (it checks them
+        /// whenever a unit ends a move).
+        /// </summary>
         public virtual bool IsInRegion(string regionGuid)
         {
-            return false;
+            RegionGameLogic region = regionGuid == null ? null : this.Combat.ItemRegistry.GetItemByGUID<RegionGameLogic>(regionGuid);
+            return region != null && region.IsOccupiedBy(this.GUID);
         }
 
         // Heat (units without heat ignore it)

@@ -607,7 +607,7 @@ namespace BattleTech
 
         public override bool IsInRegion(string regionGuid)
         {
-            return this.occupiedRegionGuids.Contains(regionGuid);
+            return this.occupiedRegionGuids.Contains(regionGuid) || base.IsInRegion(regionGuid);
         }
 
         public bool CanBeHeadShot

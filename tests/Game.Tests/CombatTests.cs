@@ -261,6 +261,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AUnitEndingAMoveInsideARegionIsInItUntilItMovesOut()
+        {
+            Battle battle = Launch();
+            GameObject regionObject = new GameObject("Region");
+            regionObject.transform.SetParent(battle.Layer.transform, false);
+            RegionGameLogic region = regionObject.AddComponent<RegionGameLogic>();
+            foreach (Vector3 corner in new[] { new Vector3(100f, 0f, -10f), new Vector3(140f, 0f, -10f), new Vector3(140f, 0f, 10f), new Vector3(100f, 0f, 10f) })
+            {
+                GameObject pointObject = new GameObject("RegionPoint");
+                pointObject.transform.SetParent(regionObject.transform, false);
+                pointObject.transform.position = corner;
+                pointObject.AddComponent<RegionPointGameLogic>();
+            }
+            region.BuildItemRegistry(battle.Combat);
+            region.AlwaysInit(battle.Combat);
+            region.SetState(EncounterObjectStatus.Active);
+            Mech mech = battle.MechsOf(battle.Player)[0];
+            Vector3 inside = new Vector3(120f, 0f, 0f);
+            Vector3 outside = new Vector3(120f, 0f, 30f);
+
+            mech.OnMoveComplete(new List<WayPoint> { new WayPoint(inside, false) }, inside, Quaternion.identity, -1, null);
+            Assert.True(mech.IsInRegion(region.encounterObjectGuid));
+            mech.OnMoveComplete(new List<WayPoint> { new WayPoint(outside, false) }, outside, Quaternion.identity, -1, null);
+            Assert.False(mech.IsInRegion(region.encounterObjectGuid));
+        }
+
+        [Fact]
         public void AnAttackDamagesHeatsSpendsAmmoStripsADestroyedLocationAndKills()
         {
             Battle battle = Launch();
