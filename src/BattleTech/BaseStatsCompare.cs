@@ -86,16 +86,7 @@ namespace BattleTech
         /// </summary>
         public virtual List<KeyValuePair<string, string>> GetEntries()
         {
-            var entries = new List<KeyValuePair<string, string>>();
-            MultiStatsCompare multi = this as MultiStatsCompare;
-            if (multi != null)
-            {
-                foreach (KeyValuePair<string, StatsCompare> kvp in multi.data)
-                {
-                    entries.AddRange(kvp.Value.GetEntries());
-                }
-            }
-            return entries;
+            return new List<KeyValuePair<string, string>>();
         }
 
         /// <summary>

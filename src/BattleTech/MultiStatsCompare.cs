@@ -204,5 +204,15 @@ namespace BattleTech
 		{
 			return Serializer.Serialize(this, SerializationTarget.All, TargetMaskOperation.HAS_ANY);
 		}
+
+		public override List<KeyValuePair<string, string>> GetEntries()
+		{
+			var entries = new List<KeyValuePair<string, string>>();
+			foreach (KeyValuePair<string, StatsCompare> kvp in data)
+			{
+				entries.AddRange(kvp.Value.GetEntries());
+			}
+			return entries;
+		}
 	}
 }
