@@ -15,6 +15,8 @@ namespace BattleTech
             this.MechStatisticsConstants = MechStatisticsConstantsDef.CreateFromSaved(this);
             this.NetworkServerManager = new BattleTech.Network.Server.NetworkServerManager(this.MessageCenter);
             this.NetworkGameInstance = new BattleTech.Network.Client.NetworkGameInstance(this, this.ProfileManager, this.NetworkServerManager);
+            this.Achievements = new BattleTech.Achievements.BattleTechAchievmentsAPI(this);
+            this.MessageCenter.AddSubscriber(MessageCenterMessageType.LevelLoadComplete, this.StartCareerOnSimGameLoad);
         }
 
         private GameContext defaultContext;
@@ -68,10 +70,9 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Continues a saved game: a campaign save gets a new SimGameState, which queues the
-        /// career's data and is rebuilt from the save's SimGameSave (Rehydrate) once the
-        /// DataManager has loaded it (at once when nothing is left to load); a combat saved with it
-        /// becomes the combat in progress.
+        /// Continues a saved game: a campaign save gets a new SimGameState, which is rebuilt from
+        /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenCareerDataLoaded); a
+        /// combat saved with it becomes the combat in progress.
         /// </summary>
         public void Load(BattleTech.Save.GameInstanceSave save)
         {
@@ -83,28 +84,59 @@ namespace BattleTech
             {
                 BattleTech.Save.SimGameStructure.SimGameSave simGameSave = save.SimGameSave;
                 SimGameState simulation = new SimGameState(this, this.DataManager);
-                bool rehydrated = false;
-                System.Func<MessageCenterMessage, bool> rehydrate = delegate (MessageCenterMessage message)
-                {
-                    if (!rehydrated)
-                    {
-                        rehydrated = true;
-                        simulation.Rehydrate(simGameSave);
-                    }
-                    return true;
-                };
-                // Subscribed before the loads start: defs already cached may complete at once.
-                this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerLoadCompleteMessage, rehydrate);
-                simulation.RequestCareerData();
-                this.DataManager.ProcessRequests();
-                if (!this.DataManager.IsLoading)
-                {
-                    rehydrate(null);
-                }
+                this.WhenCareerDataLoaded(simulation, delegate { simulation.Rehydrate(simGameSave); });
             }
             if (save.CombatGameState != null)
             {
                 this.Combat = save.CombatGameState;
+            }
+        }
+
+        /// <summary>
+        /// When the SimGame scene has loaded and no career is running, a new career is made as
+        /// Load makes a saved one, filled from the shipped start data (CreateCareer) and written
+        /// as its first save.
+        /// </summary>
+        private void StartCareerOnSimGameLoad(MessageCenterMessage message)
+        {
+            if (((LevelLoadCompleteMessage)message).Level != SceneNameConstants.SIM_GAME_SCENE || this.Simulation != null)
+            {
+                return;
+            }
+            SimGameState simulation = new SimGameState(this, this.DataManager);
+            this.WhenCareerDataLoaded(simulation, delegate
+            {
+                simulation.CreateCareer();
+                string instanceGUID = System.Guid.NewGuid().ToString();
+                BattleTech.Save.SimGameStructure.SimGameSave simGameSave = new BattleTech.Save.SimGameStructure.SimGameSave(instanceGUID);
+                simulation.Dehydrate(simGameSave);
+                this.SaveManager.SaveGameInstance(new BattleTech.Save.GameInstanceSave(instanceGUID, BattleTech.Save.SaveGameStructure.SaveReason.SIM_GAME_FIRST_SAVE, simGameSave, null));
+            });
+        }
+
+        /// <summary>
+        /// Queues the career's data (RequestCareerData) and runs ready once the DataManager has
+        /// loaded it (at once when nothing is left to load).
+        /// </summary>
+        private void WhenCareerDataLoaded(SimGameState simulation, System.Action ready)
+        {
+            bool done = false;
+            System.Func<MessageCenterMessage, bool> run = delegate (MessageCenterMessage message)
+            {
+                if (!done)
+                {
+                    done = true;
+                    ready();
+                }
+                return true;
+            };
+            // Subscribed before the loads start: defs already cached may complete at once.
+            this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerLoadCompleteMessage, run);
+            simulation.RequestCareerData();
+            this.DataManager.ProcessRequests();
+            if (!this.DataManager.IsLoading)
+            {
+                run(null);
             }
         }
 
@@ -120,5 +152,10 @@ namespace BattleTech
         public BattleTech.Network.Server.NetworkServerManager NetworkServerManager { get; set; }
 
         public BattleTech.Save.ProfileManager ProfileManager { get; set; }
+
+        /// <summary>
+        /// The achievements, following the game's messages from the start.
+        /// </summary>
+        public BattleTech.Achievements.BattleTechAchievmentsAPI Achievements { get; private set; }
     }
 }

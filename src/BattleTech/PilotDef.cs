@@ -52,6 +52,14 @@ namespace BattleTech
         {
         }
 
+        /// <summary>The whole def as JSON, under its contract name: a saved pilot keeps its def.</summary>
+        [SerializableMember(SerializationTarget.SaveGame)]
+        private string serializedJSONString
+        {
+            get { return this.ToJSON(); }
+            set { this.FromJSON(value); }
+        }
+
         public HumanDescriptionDef Description { get; private set; }
         public int BaseGunnery { get; private set; }
         public int BonusGunnery { get; private set; }

@@ -245,13 +245,14 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Starts a new career from the loaded defs: the start system and its shop, the
-        /// commander, the starting pilots and mechs, the starting funds and tags, the ability
-        /// tree and the daily event tracker.
+        /// Starts a new career from the loaded defs, its random generator on a seed of its own:
+        /// the start system and its shop, the commander, the starting pilots and mechs, the
+        /// starting funds and tags, the ability tree and the daily event tracker.
         /// </summary>
         public void CreateCareer()
         {
             CareerStartConstantsDef start = this.Constants.CareerStart;
+            this.NetworkRandom.seed = Environment.TickCount;
 
             this.SetCurrentSystem(this.DataManager.SystemDefs.Get(start.StartingSystem));
 
@@ -855,9 +856,9 @@ namespace BattleTech
         #region save
 
         /// <summary>
-        /// Writes the career into save: day, funds and other company stats, tags, commander,
-        /// roster, graveyard, mechs, work orders, event trackers, milestones and the current
-        /// system. Work orders and trackers put what they share into save.GlobalReferences.
+        /// Writes the career into save: day, random generator, funds and other company stats,
+        /// tags, commander, roster, graveyard, mechs, work orders, event trackers, milestones and
+        /// the current system. Work orders and trackers put what they share into save.GlobalReferences.
         /// </summary>
         public void Dehydrate(SimGameSave save)
         {
@@ -865,6 +866,8 @@ namespace BattleTech
             save.IsCampaign = true;
             save.Day = this.DaysPassed;
             save.UIDCount = (uint)this.uidCounter;
+            save.Seed = this.NetworkRandom.seed;
+            save.RandomCalls = this.NetworkRandom.randomCalls;
             save.CurrentSystemName = this.CurSystem != null ? this.CurSystem.Name : string.Empty;
             save.CompanyStats = this.CompanyStats;
             save.CompanyTags = this.CompanyTags;
@@ -925,6 +928,13 @@ namespace BattleTech
         {
             this.DaysPassed = save.Day;
             this.uidCounter = (int)save.UIDCount;
+            // Each Int or Float draw counts two calls, so drawing Floats up to the saved count
+            // brings the generator to where the career left it.
+            this.NetworkRandom.seed = save.Seed;
+            while (this.NetworkRandom.randomCalls < save.RandomCalls)
+            {
+                this.NetworkRandom.Float();
+            }
             if (save.CompanyStats != null)
             {
                 this.CompanyStats = save.CompanyStats;

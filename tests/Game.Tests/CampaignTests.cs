@@ -4,6 +4,8 @@ using BattleTech;
 using BattleTech.Achievements;
 using BattleTech.Data;
 using BattleTech.Framework;
+using BattleTech.Save.SaveGameStructure;
+using BattleTech.Save.SaveGameStructure.Messages;
 using BattleTech.UI;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -46,6 +48,35 @@ namespace Game.Tests
             Assert.Equal("starsystemdef_harbor", sim.CurSystem.ID);
         }
     
+
+        [Fact]
+        public void SimGameSceneLoadStartsACareerWhoseFirstSaveLoadsBackWithItsRandomSequence()
+        {
+            StartTests.StartGame();
+            GameInstance game = UnityGameInstance.BattleTechGame;
+            SaveGameStructure saves = game.SaveManager.GameInstanceSaves;
+
+            Assert.True(SerializationTests.RunUntilMessage<StructureSaveComplete>(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete,
+                () => LevelLoader.LoadScene(SceneNameConstants.SIM_GAME_SCENE) ? 0 : -1).Success);
+            SimGameState sim = game.Simulation;
+            Assert.Equal("Boss", sim.Commander.Callsign);
+
+            // Listed from disk and loaded back into the game as a career like the one started.
+            SerializationTests.RunUntilMessage<StructureRefreshedMessage>(MessageCenterMessageType.SaveGameStructure_StructureRefreshedMessage, () => { saves.Refresh(); return 0; });
+            SlotModel slot = saves.MostRecentCampaignSave;
+            Assert.Equal(SaveReason.SIM_GAME_FIRST_SAVE, slot.SaveReason);
+            StructureLoadComplete loaded = SerializationTests.RunUntilMessage<StructureLoadComplete>(MessageCenterMessageType.SaveGameStructure_StructureLoadComplete,
+                () => { game.SaveManager.LoadGameInstance(slot); return 0; });
+            game.Load(loaded.GameInstanceSave);
+            SimGameState back = game.Simulation;
+            Engine.RunUntil(() => back.Commander != null, 600);
+            Assert.NotSame(sim, back);
+            Assert.Equal("Boss", back.Commander.Callsign);
+            Assert.Equal(sim.Funds, back.Funds);
+            Assert.Equal(sim.PilotRoster.Select(p => p.Callsign), back.PilotRoster.Select(p => p.Callsign));
+            Assert.Equal(sim.ActiveMechs.Values.Select(m => m.Description.Id), back.ActiveMechs.Values.Select(m => m.Description.Id));
+            Assert.Equal(Enumerable.Range(0, 5).Select(i => sim.NetworkRandom.Int()), Enumerable.Range(0, 5).Select(i => back.NetworkRandom.Int()));
+        }
 
         /// <summary>
         /// Days pass until the daily tracker raises an event (its chance grows each miss).
@@ -93,6 +124,8 @@ namespace Game.Tests
             List<LifepathNodeDef> paths = sim.Constants.CareerStart.LifepathNodes.Select(id => dm.LifepathNodeDefs.Get(id)).ToList();
             List<SimGameStringList> names = sim.Constants.CareerStart.NameLists.Select(id => dm.SimGameStringLists.Get(id)).ToList();
             PilotGenerator generator = new PilotGenerator(sim, paths, names);
+            // A career draws on its own seed; a fixed one makes the two dozen draws repeat.
+            sim.NetworkRandom.seed = 0;
 
             List<PilotDef> ronin;
             List<PilotDef> recruits = generator.GeneratePilots(24, 1, 0f, out ronin);
@@ -202,7 +235,7 @@ namespace Game.Tests
         {
             SimGameState sim = StartCareer();
             GameInstance game = UnityGameInstance.BattleTechGame;
-            BattleTechAchievmentsAPI api = new BattleTechAchievmentsAPI(game);
+            BattleTechAchievmentsAPI api = game.Achievements;
             List<AchievementID> awarded = new List<AchievementID>();
             game.MessageCenter.AddSubscriber(MessageCenterMessageType.UpdateAchievements,
                 m => awarded.Add(((UpdateAchievementMessage)m).updatedAchievement.AchievementId));

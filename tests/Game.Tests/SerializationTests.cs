@@ -47,7 +47,7 @@ namespace Game.Tests
         }
 
         /// <summary>Runs frames until the message of the type arrives on the game's MessageCenter.</summary>
-        private static T RunUntilMessage<T>(MessageCenterMessageType type, Func<int> start, Func<T, bool> accept = null) where T : MessageCenterMessage
+        internal static T RunUntilMessage<T>(MessageCenterMessageType type, Func<int> start, Func<T, bool> accept = null) where T : MessageCenterMessage
         {
             MessageCenter center = UnityGameInstance.BattleTechGame.MessageCenter;
             T received = null;

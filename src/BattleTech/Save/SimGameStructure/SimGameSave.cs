@@ -33,6 +33,13 @@ namespace BattleTech.Save.SimGameStructure
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private bool isIronmanCampaign;
 
+        /// <summary>The career's random generator: its seed and the calls drawn since.</summary>
+        [SerializableMember(SerializationTarget.SaveGame)]
+        private int seed;
+
+        [SerializableMember(SerializationTarget.SaveGame)]
+        private int randomCalls;
+
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private int day;
 
@@ -138,6 +145,18 @@ namespace BattleTech.Save.SimGameStructure
         {
             get { return this.isIronmanCampaign; }
             set { this.isIronmanCampaign = value; }
+        }
+
+        public int Seed
+        {
+            get { return this.seed; }
+            set { this.seed = value; }
+        }
+
+        public int RandomCalls
+        {
+            get { return this.randomCalls; }
+            set { this.randomCalls = value; }
         }
 
         public int Day
