@@ -27,7 +27,7 @@ namespace BattleTech
         private const string GeneralHelp =
             "Type a command and its arguments separated by spaces; quote an argument that holds spaces: echo \"some text\".\n" +
             "'commands' lists every command, 'commands match' those whose name contains match, 'help command' describes one.\n" +
-            "'name = value' sets a variable; $name or ${name} inserts its value.";
+            "'name = value' sets a bound static field or property; any other name is refused. $name or ${name} inserts its value.";
 
         private static IScriptEngine engine;
 
@@ -99,8 +99,8 @@ namespace BattleTech
 
         /// <summary>
         /// Runs one console line (or several, separated by newlines). The result of a command that
-        /// returns something is logged; a scripting error, such as an unknown command, is logged
-        /// as an error. Returns the last command's result.
+        /// returns something is logged; a line the engine rejects, such as an unknown command or
+        /// an assignment to an unbound name, is logged as an error. Returns the last command's result.
         /// </summary>
         public static object RunCommand(string line)
         {
@@ -122,6 +122,10 @@ namespace BattleTech
                 logger.LogError(e.Message);
             }
             catch (FormatException e)
+            {
+                logger.LogError(e.Message);
+            }
+            catch (ArgumentException e)
             {
                 logger.LogError(e.Message);
             }

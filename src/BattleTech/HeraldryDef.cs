@@ -1,3 +1,4 @@
+using System;
 using BattleTech.Data;
 using BattleTech.Rendering.MechCustomization;
 using Newtonsoft.Json;
@@ -9,10 +10,10 @@ namespace BattleTech
 {
     /// <summary>
     /// A unit's colours and logo: three colour swatch ids and a logo texture id, resolved through
-    /// the DataManager by Refresh.
+    /// the DataManager by Refresh. Loaded as a def, its swatches are its dependencies.
     /// </summary>
     [SerializableContract("HeraldryDef")]
-    public class HeraldryDef : IJsonTemplated
+    public class HeraldryDef : IJsonTemplated, DataManager.ILoadDependencies
     {
         public const string heraldrydef_default = "heraldrydef_default";
         public const string HeraldyrDef_SinglePlayerSkirmishPlayer1 = "heraldrydef_skirmish_player1";
@@ -119,6 +120,34 @@ namespace BattleTech
             if (!string.IsNullOrEmpty(this.secondaryMechColorID)) dataManager.RequestResource(BattleTechResourceType.ColorSwatch, this.secondaryMechColorID, null);
             if (!string.IsNullOrEmpty(this.tertiaryMechColorID)) dataManager.RequestResource(BattleTechResourceType.ColorSwatch, this.tertiaryMechColorID, null);
             if (!string.IsNullOrEmpty(this.textureLogoID)) dataManager.RequestResource(BattleTechResourceType.Texture2D, this.textureLogoID, null);
+        }
+
+        private DependencyLoad dependencyLoad;
+
+        /// <summary>
+        /// True once every named swatch is loaded; the swatches are then picked up.
+        /// </summary>
+        public bool DependenciesLoaded(uint loadWeight)
+        {
+            if (this.DataManager == null) return false;
+            foreach (string id in new[] { this.primaryMechColorID, this.secondaryMechColorID, this.tertiaryMechColorID })
+            {
+                if (!string.IsNullOrEmpty(id) && !this.DataManager.ColorSwatches.Exists(id)) return false;
+            }
+            this.Refresh();
+            return true;
+        }
+
+        public void CheckDependenciesAfterLoad(MessageCenterMessage message)
+        {
+            this.dependencyLoad.Check(this, message);
+        }
+
+        public void RequestDependencies(DataManager dataManager, Action onDependenciesLoaded, DataManager.DataManagerLoadRequest loadRequest)
+        {
+            this.DataManager = dataManager;
+            if (!this.dependencyLoad.Start(this, dataManager, onDependenciesLoaded, loadRequest)) return;
+            this.RequestResources(dataManager);
         }
 
         private ColorSwatch GetSwatch(string id)

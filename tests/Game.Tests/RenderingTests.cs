@@ -358,6 +358,8 @@ namespace Game.Tests
             MoodController controller = MoodController.Instance;
             Engine.Frame();
             controller.CurrentMood = mood;
+            controller.SetMoodByName("no_such_mood");
+            Assert.Same(mood, controller.CurrentMood);
 
             Light sun = controller.sunlight;
             Assert.Equal(LightType.Directional, sun.type);
@@ -412,17 +414,13 @@ namespace Game.Tests
         {
             StartTests.StartGame();
             BattleTech.Data.DataManager dataManager = UnityGameInstance.BattleTechGame.DataManager;
-            Color[] colors = { Color.red, Color.blue, Color.white };
-            string[] ids = { "swatch_test_red", "swatch_test_blue", "swatch_test_white" };
-            for (int i = 0; i < ids.Length; i++)
-            {
-                dataManager.ColorSwatches.GetOrCreate(ids[i]).paintLayer = new PaintLayer(colors[i], 0.1f * i, 0.5f);
-            }
             Texture2D logo = new Texture2D(64, 64);
             logo.name = "logo_test";
             dataManager.TextureManager.InsertTexture("logo_test", logo);
-            HeraldryDef heraldry = new HeraldryDef(new DescriptionDef("heraldry_test", "Test", "", "", 0, 0f, true, "", "", ""), "logo_test", ids[0], ids[1], ids[2]);
-            heraldry.DataManager = dataManager;
+            dataManager.RequestResource(BattleTechResourceType.HeraldryDef, HeraldryDef.heraldrydef_default);
+            Engine.RunUntil(() => !dataManager.IsLoading, 600);
+            HeraldryDef heraldry = dataManager.Heraldries.Get(HeraldryDef.heraldrydef_default);
+            heraldry.textureLogoID = "logo_test";
             heraldry.Refresh();
 
             GameObject mechPrefab = new GameObject("mech_preview");
@@ -456,10 +454,10 @@ namespace Game.Tests
             {
                 MaterialPropertyBlock block = new MaterialPropertyBlock();
                 renderer.GetPropertyBlock(block);
-                Assert.Equal(Color.red, block.GetColor("_PaintColor1"));
-                Assert.Equal(Color.blue, block.GetColor("_PaintColor2"));
-                Assert.Equal(Color.white, block.GetColor("_PaintColor3"));
-                Assert.Equal(0.2f, block.GetFloat("_PaintMetal3"), 3);
+                Assert.Equal(new Color(0.1f, 0.15f, 0.45f, 1f), block.GetColor("_PaintColor1"));
+                Assert.Equal(new Color(0.85f, 0.65f, 0.15f, 1f), block.GetColor("_PaintColor2"));
+                Assert.Equal(new Color(0.7f, 0.08f, 0.1f, 1f), block.GetColor("_PaintColor3"));
+                Assert.Equal(0.6f, block.GetFloat("_PaintMetal2"), 3);
                 Assert.Same(pattern, block.GetTexture("_PaintScheme"));
                 Texture emblem = block.GetTexture("_EmblemMap");
                 Assert.NotNull(emblem);

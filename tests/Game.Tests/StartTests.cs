@@ -20,6 +20,7 @@ namespace Game.Tests
         {
             Engine.Reset();
             Application.streamingAssetsPath = Path.Combine(RepoRoot(), "src", "StreamingAssets");
+            Resources.StandInRoot = Path.Combine(RepoRoot(), "src", "Resources");
             Application.persistentDataPath = Directory.CreateTempSubdirectory("game-tests").FullName;
             GameObject game = Program.BuildStartupScene();
             Engine.RunUntil(() => game.activeSelf && DebugBridge.Initialized && SceneManager.GetActiveScene().name == "MainMenu" && LevelLoader.CanLoadScene(), 600);
@@ -58,6 +59,8 @@ namespace Game.Tests
                 DebugBridge.RunCommand("echo hello there");
                 DebugBridge.RunCommand("commands");
                 DebugBridge.RunCommand("nosuchcommand");
+                DebugBridge.RunCommand("x = 5");
+                DebugBridge.RunCommand("dbg.rect_size_tests");
             }
             finally
             {
@@ -67,6 +70,8 @@ namespace Game.Tests
             Assert.Contains(log, l => l.EndsWith("hello there"));
             Assert.Contains(log, l => l.Contains("echo") && l.Contains("quit") && l.Contains("version"));
             Assert.Contains(log, l => l.Contains("Unknown command: nosuchcommand"));
+            Assert.Contains(log, l => l.Contains("not a supported type"));
+            Assert.Contains(log, l => l.Contains("[Image 2A] Rect Height"));
 
             DebugBridge.RunCommand("quit");
             Engine.RunUntil(() => false, 10);

@@ -382,7 +382,7 @@ namespace Game.Tests
             int cap = scout.Description.Cost + trooper.Description.Cost - 1;
 
             LanceConfiguratorPanel panel = UIManager.Instance.GetOrCreateUIModule<LanceConfiguratorPanel>();
-            panel.SetData(null, null, "player1", new List<MechDef> { scout, trooper }, new List<Pilot> { rookie, veteran }, true, false, cap, 4, false, null, null, "Test", null, null);
+            panel.SetData(null, null, "player1", new List<MechDef> { scout, trooper }, new List<Pilot> { rookie, veteran }, true, false, cap, 4, true, null, null, "Test", null, null);
             Assert.True(panel.SetSlotMech(0, scout));
             Assert.False(panel.SetSlotMech(1, scout));
             Assert.False(panel.ValidateLance());
@@ -400,6 +400,7 @@ namespace Game.Tests
             Assert.False(panel.ValidateLance());
             Assert.Equal("Lance is over its value limit", panel.LastError);
             Assert.Equal(UIHelpers.GetMoneyString(cap + 1), panel.currentLanceValueText);
+            Assert.False(panel.OnConfirmClicked());
         }
 
         [Fact]
@@ -445,7 +446,6 @@ namespace Game.Tests
         public void HeraldryColourPickerLoadsShippedSwatchesAndReportsAPick()
         {
             StartTests.StartGame();
-            Resources.StandInRoot = System.IO.Path.Combine(StartTests.RepoRoot(), "src", "Resources");
             GameObject go = new GameObject("heraldry");
             go.SetActive(false);
             HeraldryColorPickerWidget widget = go.AddComponent<HeraldryColorPickerWidget>();

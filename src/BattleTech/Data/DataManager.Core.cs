@@ -330,6 +330,7 @@ namespace BattleTech.Data
                 case BattleTechResourceType.Sprite: return new SpriteLoadRequest(this, identifier, prewarm);
                 case BattleTechResourceType.SVGAsset: return new SVGAssetLoadRequest(this, identifier, prewarm);
                 case BattleTechResourceType.Texture2D: return new Texture2DLoadRequest(this, identifier, prewarm);
+                case BattleTechResourceType.ColorSwatch: return new ColorSwatchLoadRequest(this, identifier, prewarm);
                 case BattleTechResourceType.AmmunitionDef:
                     return this.CreateJsonDefRequest<AmmunitionDef>(resourceType, identifier, prewarm, this.ammoDefs, def => def.Description.Id);
                 case BattleTechResourceType.AmmunitionBoxDef:
@@ -791,6 +792,51 @@ namespace BattleTech.Data
             public override T GetResource()
             {
                 return this.AlreadyLoaded ? this.store.Get(this.resourceId) : this.resource;
+            }
+        }
+
+        /// <summary>
+        /// A colour swatch: a Resources asset named by its manifest entry, kept in the swatch store.
+        /// </summary>
+        private class ColorSwatchLoadRequest : ResourceLoadRequest<ColorSwatch>
+        {
+            public ColorSwatchLoadRequest(DataManager dataManager, string resourceId, PrewarmRequest prewarm)
+                : base(dataManager, BattleTechResourceType.ColorSwatch, resourceId, 10u, prewarm)
+            {
+            }
+
+            public override void Load()
+            {
+                base.Load();
+                if (this.State == RequestState.Unstarted || this.State == RequestState.RequestedAsync)
+                {
+                    this.State = RequestState.Processing;
+                    this.dataManager.RequestResourcesLoad<ColorSwatch>(this.manifestEntry.ResourcesLoadPath, this.AssetLoaded);
+                }
+            }
+
+            private void AssetLoaded(ColorSwatch swatch)
+            {
+                if (swatch == null)
+                {
+                    this.NotifyLoadFailed();
+                    return;
+                }
+                this.resource = swatch;
+                this.OnLoaded();
+            }
+
+            public override void OnLoaded()
+            {
+                this.dataManager.colorSwatches.Add(this.resourceId, this.resource);
+                this.NotifyLoadComplete();
+            }
+
+            public override bool AlreadyLoaded { get { return this.dataManager.colorSwatches.Exists(this.resourceId); } }
+
+            public override ColorSwatch GetResource()
+            {
+                return this.AlreadyLoaded ? this.dataManager.colorSwatches.Get(this.resourceId) : this.resource;
             }
         }
 

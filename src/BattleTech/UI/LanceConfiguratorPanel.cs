@@ -12,7 +12,7 @@ namespace BattleTech.UI
     /// least one complete slot, every slot with a mech has a pilot (and the reverse), no mech
     /// or pilot is used twice (unless duplicates are allowed), all slots are filled unless
     /// uneven lances are allowed, and the value stays within maxLanceValue (a negative
-    /// maxLanceValue means no cap). Confirm is taken only for a valid lance in the sim game.
+    /// maxLanceValue means no cap). Confirm is taken only for a valid lance.
     /// </summary>
     [PrefabNameAttr("uixPrfPanl_LC_LanceConfigurator")]
     public class LanceConfiguratorPanel : UIModule
@@ -266,10 +266,10 @@ namespace BattleTech.UI
             this.ContractDetailsShown = show && this.ActiveContract != null;
         }
 
-        /// <summary>Confirm: in the sim game only a valid lance is taken.</summary>
+        /// <summary>Confirm: only a valid lance is taken.</summary>
         public bool OnConfirmClicked()
         {
-            if (this.IsSimGame && !this.ValidateLance())
+            if (!this.ValidateLance())
             {
                 return false;
             }

@@ -349,8 +349,8 @@ namespace BattleTech.UI
 
         /// <summary>
         /// Prefabs are not written: a module or part made without one gets what its prefab would
-        /// wire, one child object per empty serialized GameObject, Transform or component field (four
-        /// for an array), wired in turn down to the given depth.
+        /// wire, one UI child object (RectTransform) per empty serialized GameObject, Transform or
+        /// component field (four for an array), wired in turn down to the given depth.
         /// </summary>
         internal static void WirePrefabParts(Component owner, int depth)
         {
@@ -370,6 +370,7 @@ namespace BattleTech.UI
                 for (int i = 0; i < parts.Length; i++)
                 {
                     GameObject go = new GameObject(field.Name);
+                    go.AddComponent<RectTransform>();
                     go.transform.SetParent(owner.transform, false);
                     go.AddComponent<CanvasGroup>();
                     object part = type == typeof(GameObject) ? (object)go : (type == typeof(Transform) ? go.transform : go.GetComponent(type) ?? go.AddComponent(type));
