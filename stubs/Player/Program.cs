@@ -95,6 +95,8 @@ public static class Program
     /// </summary>
     public static GameObject BuildStartupScene()
     {
+        // The web services are the local stand-ins on 127.0.0.1 unless their settings are given.
+        LocalServices.LocalServiceSet.StartForUnsetSettings();
         // A fresh start: a game shut down earlier in this process (tests) leaves Main's static flag set.
         BattleTech.Main.ShuttingDown = false;
         new GameObject("WwiseManager").AddComponent<WwiseManager>();

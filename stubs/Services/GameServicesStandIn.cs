@@ -7,9 +7,9 @@ using System.Text.Json.Nodes;
 namespace LocalServices
 {
     /// <summary>
-    /// POST /api/login gives a session ticket to a player whose account session the account
-    /// stand-in (when one is linked) knows; GET/POST /api/games list and register lobbies (GET
-    /// /api/games/enhanced gives the same list);
+    /// POST /api/login gives a session ticket to a player whose account session the linked account
+    /// stand-in knows (without one, every login is refused); GET/POST /api/games list and register
+    /// lobbies (GET /api/games/enhanced gives the same list);
     /// POST /api/pbp/send and /api/pbp/read keep numbered messages per lobby and socket.
     /// </summary>
     public class GameServicesStandIn : LocalHttpService
@@ -79,13 +79,10 @@ namespace LocalServices
             {
                 return Fail(400, "PlayerId and AccountTicket are required.");
             }
-            if (this.accounts != null)
+            AccountServiceStandIn.Account account = this.accounts == null ? null : this.accounts.FindSession(accountTicket);
+            if (account == null || account.UserId != playerId)
             {
-                AccountServiceStandIn.Account account = this.accounts.FindSession(accountTicket);
-                if (account == null || account.UserId != playerId)
-                {
-                    return Fail(401, "The account session is not valid.");
-                }
+                return Fail(401, "The account session is not valid.");
             }
             string ticket = Guid.NewGuid().ToString("N");
             lock (this.tickets)

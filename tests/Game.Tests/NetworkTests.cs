@@ -16,8 +16,10 @@ using BattleTech.Common.Events;
 using BattleTech.Common.Events.Types;
 using BattleTech.Save;
 using BattleTech.Save.Profiles;
+using BattleTech.Rendering.Mood;
 using BattleTech.UI;
 using LocalServices;
+using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.StandIn;
 using ZENVORIA;
@@ -68,6 +70,7 @@ namespace Game.Tests
         {
             ConnectionController controller = game.NetworkGameInstance.ConnectionController;
             PlayerProfile profile = new PlayerProfile(id, "Pilot " + id, ProfileType.Local);
+            profile.MultiplayerHeraldry = new HeraldryDef(new DescriptionDef(), "logo_" + id, "red", "grey", "black");
             game.ProfileManager.LoadProfile(profile);
             game.NetworkGameInstance.JoinGame(info, profile, password == null ? null : LoginCrypto.SHA256(password));
             Assert.True(Run(() => controller.LastHandshakeResponse != null, others.Append(game).Where(g => g != UnityGameInstance.BattleTechGame).ToArray()));
@@ -90,8 +93,9 @@ namespace Game.Tests
 
         /// <summary>
         /// Host, wrong password, banned player, wrong version, other files, second player and a
-        /// third one over one endpoint; then chat each way (one line long enough to be compressed,
-        /// one the moderation stand-in redacts).
+        /// third one over one endpoint (the second player gets the lobby settings, the host its
+        /// heraldry); then chat each way (one line long enough to be compressed, one the moderation
+        /// stand-in redacts).
         /// </summary>
         private static void HostJoinAndChat(bool direct)
         {
@@ -100,9 +104,15 @@ namespace Game.Tests
                 GameInstance host = UnityGameInstance.BattleTechGame;
                 GameInstance client = new GameInstance();
                 GameInstance third = new GameInstance();
-                GameServerConfiguration configuration = new GameServerConfiguration(VersionInfo.ProductVersion) { PasswordHash = LoginCrypto.SHA256("lance") };
+                GameServerConfiguration configuration = new GameServerConfiguration(VersionInfo.ProductVersion) { PasswordHash = LoginCrypto.SHA256("lance"), LobbyName = "Ridge" };
                 configuration.BanList.Add("banned");
-                NetworkGameInfo info = host.NetworkGameInstance.StartServer(configuration, null, direct, nextPort++);
+                MultiplayerLobbySettings settings = new MultiplayerLobbySettings { LobbyPasswordHash = configuration.PasswordHash, PhaseLength = 30, TurnLimit = 5, Mood = new BattleMood { Name = "Dawn", Index = 2 } };
+                List<MultiplayerLobbySettings> atClientSettings = new List<MultiplayerLobbySettings>();
+                client.MessageCenter.AddSubscriber(MessageCenterMessageType.OnLobbySettingsUpdate, m => atClientSettings.Add(((LobbySettingsUpdateMessage)m).Settings));
+                List<string> log = new List<string>();
+                Application.LogCallback record = (message, stack, type) => log.Add(message);
+                Application.logMessageReceived += record;
+                NetworkGameInfo info = host.NetworkGameInstance.StartServer(configuration, settings, direct, nextPort++);
                 Assert.Equal(direct ? NetworkGameInstance.DIRECT : NetworkGameInstance.LOOPBACK, info.EndpointName);
 
                 ConnectionHandshakeResponse answer = Join(host, info, "host", "lance", client, third);
@@ -132,6 +142,11 @@ namespace Game.Tests
                 Assert.True(answer.IsAccepted, answer.Error);
                 Assert.False(answer.IsHost);
                 Assert.True(client.NetworkGameInstance.IsNetworkGameActive());
+                Assert.True(Run(() => atClientSettings.Count == 1 && host.NetworkGameInstance.ActiveSession.RemotePlayers.Count == 1, client, third));
+                Assert.Equal(JsonConvert.SerializeObject(settings), JsonConvert.SerializeObject(atClientSettings[0]));
+                Assert.Equal(client.ProfileManager.ActiveSession.MultiplayerHeraldry.ToJSON(), host.NetworkGameInstance.ActiveSession.RemotePlayers[0].HeraldryDefJson);
+                Application.logMessageReceived -= record;
+                Assert.DoesNotContain(log, l => l.Contains("HeraldryDef") || l.Contains("No client handler") || l.Contains("Could not read member"));
 
                 answer = Join(third, info, "late", "lance", client);
                 Assert.False(answer.IsAccepted);
@@ -504,6 +519,22 @@ namespace Game.Tests
                 Assert.True(UnityGameInstance.Instance.InternetAvailable);
                 Assert.DoesNotContain("pilot-while-down", BattleTechAPI.Analytics.ToJson());
             }
+        }
+
+        /// <summary>
+        /// With no service setting given, the started program's services are the local stand-ins
+        /// on 127.0.0.1 (never the hosts named in the code), and they answer.
+        /// </summary>
+        [Fact]
+        public void StartWithoutSettingsUsesTheLocalStandIns()
+        {
+            foreach (string setting in new[] { ServicesServerPool.SERVICES_URL_SETTING, ServicesServerPool.ACCOUNT_URL_SETTING, ServicesServerPool.ANALYTICS_URL_SETTING, ServicesServerPool.MODERATION_URL_SETTING })
+            {
+                Environment.SetEnvironmentVariable(setting, null);
+            }
+            StartTests.StartGame();
+            Assert.Equal("127.0.0.1", ServicesServerPool.GetSettingUri(ServicesServerPool.ANALYTICS_URL_SETTING).Host);
+            Assert.True(Run(() => UnityGameInstance.Instance.InternetAvailable));
         }
 
         /// <summary>

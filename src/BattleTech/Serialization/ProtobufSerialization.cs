@@ -10,6 +10,7 @@ using BattleTech.Serialization.Handlers;
 using BattleTech.Serialization.Models;
 using BattleTech.Serialization.Utility;
 using Google.Protobuf;
+using Newtonsoft.Json;
 using ZENVORIA.Logging;
 
 namespace BattleTech.Serialization
@@ -393,7 +394,8 @@ namespace BattleTech.Serialization
                 {
                     return string.Empty;
                 }
-                return value as string ?? Convert.ToString(value, CultureInfo.InvariantCulture);
+                // A class kept in a string field (the lobby settings' mood) is written as its JSON.
+                return value as string ?? (value.GetType().IsClass ? JsonConvert.SerializeObject(value) : Convert.ToString(value, CultureInfo.InvariantCulture));
             }
             if (value == null)
             {
@@ -447,6 +449,11 @@ namespace BattleTech.Serialization
             if (declaredType == typeof(string) || declaredType == typeof(object))
             {
                 return contractValue;
+            }
+            string json = contractValue as string;
+            if (json != null && declaredType.IsClass)
+            {
+                return json.Length == 0 ? null : JsonConvert.DeserializeObject(json, declaredType);
             }
             return ConvertScalar(contractValue, declaredType);
         }

@@ -43,6 +43,7 @@ namespace BattleTech.Network.Client
             this.ConnectionController.RegisterHandler(NetworkMessageType.Join, new JoinMessageHandler(this.messageCenter, this));
             this.ConnectionController.RegisterHandler(NetworkMessageType.Leave, new DisconnectMessageHandler(this.messageCenter, this, profileManager));
             this.ConnectionController.RegisterHandler(NetworkMessageType.GameCommand, new GameCommandMessageHandler(this.messageCenter, this));
+            this.ConnectionController.RegisterHandler(NetworkMessageType.GameContract, new GameContractMessageHandler(this.messageCenter));
             this.ConnectionController.RegisterHandler(NetworkMessageType.MessageCenterMessage, new MessageCenterMessageHandler(this.messageCenter, this.ConnectionController));
             this.ConnectionController.RegisterHandler(NetworkMessageType.NetSynchronizeMessageRequest, new NetworkSynchronizationMessageHandler(this.messageCenter, this.ConnectionController));
             this.ConnectionController.RegisterHandler(NetworkMessageType.StatsCompareMessage, new StatsCompareMessageHandler(gameInstance));

@@ -13,7 +13,8 @@ namespace BattleTech.Network.Client
     /// <summary>
     /// Connects to a game server through one socket endpoint (loopback or direct) and is viable for
     /// the games whose EndpointName is its Name. The handshake carries the profile's id and
-    /// callsign, the password hash, the game version and the local file checksum.
+    /// callsign, the password hash, the game version, the local file checksum and the profile's
+    /// multiplayer heraldry and unlock as JSON.
     /// </summary>
     public class SocketConnectionStrategy : IConnectionStrategy
     {
@@ -63,7 +64,9 @@ namespace BattleTech.Network.Client
                 PasswordHash = passwordHash,
                 ServerToken = networkGameInfo.ServerToken,
                 Version = VersionInfo.ProductVersion,
-                CRC = GameServerConfiguration.ComputeLocalCRC()
+                CRC = GameServerConfiguration.ComputeLocalCRC(),
+                HeraldryJson = activeProfile.MultiplayerHeraldry == null ? null : activeProfile.MultiplayerHeraldry.ToJSON(),
+                MPUnlockJson = activeProfile.BackerUnlock == null ? null : activeProfile.BackerUnlock.ToJSON()
             };
             if (!this.socket.IsRunning)
             {
