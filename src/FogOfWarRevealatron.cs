@@ -18,20 +18,21 @@ public class FogOfWarRevealatron : MonoBehaviour
     }
 
     /// <summary>
-    /// Registers once, on the first Update; nothing here resets enableCalled, so re-enabling after
-    /// OnDisable does not register again.
+    /// Registers on the first Update once a combat's fog takes it (one switched on before the
+    /// combat exists tries again each frame); OnDisable resets enableCalled, so switching it on
+    /// again registers again.
     /// </summary>
     public void Update()
     {
         if (!this.enableCalled)
         {
-            this.enableCalled = true;
-            FogOfWar.FogOfWarSystem.Instance.EnableRevealatron(this, true);
+            this.enableCalled = FogOfWar.FogOfWarSystem.Instance.EnableRevealatron(this, true);
         }
     }
 
     public void OnDisable()
     {
+        this.enableCalled = false;
         FogOfWar.FogOfWarSystem.Instance.EnableRevealatron(this, false);
     }
 }

@@ -324,9 +324,13 @@ namespace BattleTech
             return related;
         }
 
-        /// <summary>Starts the turn order: round 1 begins.</summary>
+        /// <summary>
+        /// Starts the combat: its fog of war joins the scene's view, and the turn order begins
+        /// with round 1.
+        /// </summary>
         public void BeginCombat()
         {
+            FogOfWar.FogOfWarView.Instance.FowSystem = new FogOfWar.FogOfWarSystem(this, 1);
             this.RebuildAllVisibility();
             this.TurnDirector.StartFirstRound();
         }

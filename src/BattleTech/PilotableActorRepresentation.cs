@@ -61,6 +61,11 @@ namespace BattleTech
             {
                 this.VisibleObject = base.gameObject;
             }
+            FogOfWarRevealatron revealatron = base.GetComponentInChildren<FogOfWarRevealatron>(true);
+            if (revealatron != null && actor != null)
+            {
+                revealatron.GUID = actor.GUID;
+            }
         }
 
         public void SetHighlightColor(CombatGameState combat, Team team)

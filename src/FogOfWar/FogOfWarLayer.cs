@@ -75,12 +75,14 @@ namespace FogOfWar
             }
 
             // Tries the cached span, then the span one step right, before falling back to a full
-            // search.
+            // search. Only a position strictly inside a cached span is taken from the cache: one
+            // on a datum goes to the full search, which reports it as that datum, so AddSample
+            // updates it instead of inserting a second datum at the same angle.
             if (USE_PREVIOUS_SAMPLE && this.lastLeft >= 0 && this.lastRight >= 0)
             {
                 HorizonDatum tempLeftData = this.horizonValues[lastLeft];
                 HorizonDatum tempRightData = this.horizonValues[lastRight];
-                if (scanPos >= tempLeftData.horizontalReference && scanPos <= tempRightData.horizontalReference)
+                if (scanPos > tempLeftData.horizontalReference && scanPos < tempRightData.horizontalReference)
                 {
                     left = this.lastLeft;
                     right = this.lastRight;
@@ -88,14 +90,13 @@ namespace FogOfWar
                 }
                 else if ((this.lastRight + 1) < this.horizonValues.Count)
                 {
-                    // Both move together, so a cached exact hit (left == right) only matches the
-                    // next datum's exact value.
+                    // Both move together, so a cached exact hit (left == right) never matches.
                     this.lastLeft++;
                     this.lastRight++;
 
                     tempLeftData = this.horizonValues[lastLeft];
                     tempRightData = this.horizonValues[lastRight];
-                    if (scanPos >= tempLeftData.horizontalReference && scanPos <= tempRightData.horizontalReference)
+                    if (scanPos > tempLeftData.horizontalReference && scanPos < tempRightData.horizontalReference)
                     {
                         left = this.lastLeft;
                         right = this.lastRight;
@@ -195,14 +196,20 @@ namespace FogOfWar
             return lerpingValue * (dataRight.terrainHeight - dataLeft.terrainHeight) + dataLeft.terrainHeight;
         }
 
-        public void AddSample(float scanPos, float normalizedTerrainHeight, float normalizedCanopyHeight)
+        /// <summary>
+        /// Stores a cell's heights at its angle. The cell covers the angles within halfWidth of
+        /// scanPos, so the data of nearer rows inside it are raised to its heights: the horizon at
+        /// an angle is the highest seen along it, not the last value stored there.
+        /// </summary>
+        public void AddSample(float scanPos, float normalizedTerrainHeight, float normalizedCanopyHeight, float halfWidth = 0f)
         {
             int left, right;
             bool foundExactMatch = findSpan(scanPos, out left, out right);
             HorizonDatum newData = new HorizonDatum(scanPos, normalizedTerrainHeight, normalizedCanopyHeight);
 
-            // A miss inserts at left (start or end), a hit on one datum overwrites it, and a span
-            // inserts between its two ends, keeping the list sorted.
+            // A miss inserts at left (start or end), a hit on one datum keeps the higher of its
+            // heights and the new ones, and a span inserts between its two ends, keeping the list
+            // sorted.
             if (!foundExactMatch)
             {
                 this.horizonValues.Insert(left, newData);
@@ -211,11 +218,20 @@ namespace FogOfWar
             {
                 if (left == right)
                 {
-                    this.horizonValues[left] = newData;
+                    HorizonDatum stored = this.horizonValues[left];
+                    this.horizonValues[left] = new HorizonDatum(scanPos, Mathf.Max(stored.terrainHeight, normalizedTerrainHeight), Mathf.Max(stored.treeCanopyHeight, normalizedCanopyHeight));
                 }
                 else
                 {
                     this.horizonValues.Insert(left + 1, newData);
+                }
+            }
+            for (int i = 0; i < this.horizonValues.Count; i++)
+            {
+                HorizonDatum datum = this.horizonValues[i];
+                if (Mathf.Abs(datum.horizontalReference - scanPos) < halfWidth)
+                {
+                    this.horizonValues[i] = new HorizonDatum(datum.horizontalReference, Mathf.Max(datum.terrainHeight, normalizedTerrainHeight), Mathf.Max(datum.treeCanopyHeight, normalizedCanopyHeight));
                 }
             }
         }
@@ -458,7 +474,7 @@ namespace FogOfWar
                     if (terrainNormalizedHeight > foundCanopyHeight)
                     {
                         this.recordVisiblePos(samplePosition, directionIndex, depthIndex, scanIndex);
-                        scanline.AddSample(scanFraction, terrainNormalizedHeight, canopyNormalizedHeight);
+                        scanline.AddSample(scanFraction, terrainNormalizedHeight, canopyNormalizedHeight, 0.5f / depthIndex);
                     }
                     else if (terrainNormalizedHeight > foundHeight)
                     {
@@ -471,14 +487,14 @@ namespace FogOfWar
                             scanlinesByDepthIndex))
                         {
                             this.recordVisiblePos(samplePosition, directionIndex, depthIndex, scanIndex);
-                            scanline.AddSample(scanFraction, terrainNormalizedHeight, canopyNormalizedHeight);
+                            scanline.AddSample(scanFraction, terrainNormalizedHeight, canopyNormalizedHeight, 0.5f / depthIndex);
                         }
                         else
                         {
                             // A hidden cell raises the horizon to the highest of the four values
                             // for both terrain and canopy, so it blocks as solid ground.
                             var sampleAt = Mathf.Max(terrainNormalizedHeight, canopyNormalizedHeight, foundCanopyHeight, foundHeight);
-                            scanline.AddSample(scanFraction, sampleAt, sampleAt);
+                            scanline.AddSample(scanFraction, sampleAt, sampleAt, 0.5f / depthIndex);
                         }
                     }
                 }

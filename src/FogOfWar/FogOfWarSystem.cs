@@ -46,7 +46,7 @@ namespace FogOfWar
                 // not create the game singleton again.
                 GameInstance game = UnityGameInstance.HasInstance ? UnityGameInstance.BattleTechGame : null;
                 CombatGameState current = game != null ? game.Combat : null;
-                if (instance == null || (current != null && instance.combat != current))
+                if (instance == null || instance.combat != current)
                 {
                     instance = new FogOfWarSystem(current, 1);
                 }
@@ -73,9 +73,10 @@ namespace FogOfWar
         }
 
         /// <summary>
-        /// Adds or removes the revealatron as a viewer.
+        /// Adds or removes the revealatron as a viewer; true when it is a viewer afterwards (a fog
+        /// without a combat takes none).
         /// </summary>
-        public void EnableRevealatron(FogOfWarRevealatron revealatron, bool enable)
+        public bool EnableRevealatron(FogOfWarRevealatron revealatron, bool enable)
         {
             int index = this.viewers.FindIndex(v => v.revealatron == revealatron);
             if (!enable)
@@ -84,14 +85,15 @@ namespace FogOfWar
                 {
                     this.viewers.RemoveAt(index);
                 }
-                return;
+                return false;
             }
             if (index >= 0 || this.combat == null)
             {
-                return;
+                return index >= 0;
             }
             FogOfWarLayer layer = new FogOfWarLayer(this.combat, this.downsampleFactor, ViewRadius(revealatron));
             this.viewers.Add(new Viewer { revealatron = revealatron, layer = layer });
+            return true;
         }
 
         private static float ViewRadius(FogOfWarRevealatron revealatron)
@@ -113,7 +115,10 @@ namespace FogOfWar
                 {
                     continue;
                 }
-                viewer.layer.ViewerWorldPosition = viewer.revealatron.transform.position;
+                // A unit's revealatron (its GUID set by the unit's representation) sees from the
+                // unit's eye wherever the unit now stands.
+                AbstractActor unit = this.combat.FindActorByGUID(viewer.revealatron.GUID);
+                viewer.layer.ViewerWorldPosition = unit != null ? unit.CurrentPosition + unit.HighestLOSPosition : viewer.revealatron.transform.position;
                 viewer.layer.ViewWorldRadius = ViewRadius(viewer.revealatron);
                 changed |= viewer.layer.CalcVisibilityIfDirty();
             }

@@ -297,19 +297,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FogOfWarRevealsCellsAroundAUnitButNotBehindTheWall()
+        public void TheCombatsFogFollowsAUnitsRevealatronAndKeepsTheWallsShadowHidden()
         {
             CombatTests.Battle battle = CombatTests.Launch();
-            Mech mech = battle.MechsOf(battle.Player)[2];   // (0, 0, 0); the wall at z 40..44
+            Mech mech = battle.MechsOf(battle.Player)[2];   // (0, 0, 0); the wall at z 40..44, x -8..8
+            GameObject repObject = new GameObject("mech_rep");
+            MechRepresentation rep = repObject.AddComponent<MechRepresentation>();
             GameObject eye = new GameObject("revealatron");
-            eye.transform.position = mech.CurrentPosition + new Vector3(0f, 4f, 0f);
-            FogOfWarRevealatron revealatron = eye.AddComponent<FogOfWarRevealatron>();
-            revealatron.radiusMeters = 100f;
-            FogOfWarView view = FogOfWarView.Instance;
-            view.FowSystem = FogOfWarSystem.Instance;
+            eye.transform.SetParent(repObject.transform, false);
+            eye.AddComponent<FogOfWarRevealatron>().radiusMeters = 100f;
+            rep.Init(mech, null, false);
 
-            Engine.RunUntil(() => view.FowSystem.mergedVisibility != null, 10);
-            FogOfWarSystem fog = view.FowSystem;
+            FogOfWarSystem fog = FogOfWarView.Instance.FowSystem;
+            Engine.RunUntil(() => fog.mergedVisibility != null, 10);
             int half = fog.mergedVisibility.GetLength(0) / 2;
             System.Func<float, float, bool> seen = (x, z) => fog.mergedVisibility[Mathf.FloorToInt(x / fog.FogResolution) + half, Mathf.FloorToInt(z / fog.FogResolution) + half];
 
@@ -317,13 +317,25 @@ namespace Game.Tests
             Assert.True(seen(0f, 20f));      // open ground in front of the wall
             Assert.True(seen(-40f, 0f));     // to the side
             Assert.True(seen(30f, -60f));    // behind the unit
-            Assert.False(seen(0f, 70f));     // behind the wall
             Assert.False(seen(0f, 150f));    // beyond the radius
-            Assert.Equal(FogOfWarState.Observed, fog.mergedFogOfWar[half, Mathf.FloorToInt(20f / fog.FogResolution) + half]);
+            for (float z = 50f; z <= 90f; z += 4f)
+            {
+                foreach (float x in new[] { -6f, -2f, 2f, 6f })
+                {
+                    Assert.False(seen(x, z), "seen behind the wall at " + x + ", " + z);
+                }
+            }
 
-            // Moving past the wall's end sees what it hid; the old ground stays surveyed.
-            eye.transform.position = new Vector3(-40f, 4f, 40f);
-            Engine.Frame();
+            // Switched off and on, it counts again. Walking past the wall's end sees what it hid;
+            // the old ground stays surveyed.
+            eye.SetActive(false);
+            Assert.Equal(0, fog.ViewerCount);
+            eye.SetActive(true);
+            Vector3 pastTheEnd = new Vector3(-40f, 0f, 40f);
+            mech.OnMoveComplete(new List<WayPoint> { new WayPoint(pastTheEnd, false) }, pastTheEnd, Quaternion.identity, -1, null);
+            Engine.Frame();   // registers again
+            Engine.Frame();   // the fog updates
+            Assert.Equal(1, fog.ViewerCount);
             Assert.True(seen(0f, 70f));
             Assert.False(seen(30f, -60f));
             Assert.Equal(FogOfWarState.Surveyed, fog.mergedFogOfWar[Mathf.FloorToInt(30f / fog.FogResolution) + half, Mathf.FloorToInt(-60f / fog.FogResolution) + half]);
