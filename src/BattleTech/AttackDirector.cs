@@ -12,9 +12,11 @@ namespace BattleTech
     /// hit table, ammunition is spent and the weapons' heat builds up on the attacker. The shots
     /// then land in order (AttackSequenceImpactMessage: the target takes the damage at the
     /// location) and each weapon's damage is resolved (AttackSequenceResolveDamageMessage); the
-    /// MessageCoordinator keeps impacts and resolutions in the order they were rolled. Finally the
-    /// target resolves the whole attack (a unit flagged dead dies) and the attack is announced
-    /// complete.
+    /// MessageCoordinator keeps impacts and resolutions in the order they were rolled. A weapon
+    /// whose representation holds an effect plays it instead, and the effect's own messages land
+    /// the shots and complete the weapon over the following frames. Finally the target resolves
+    /// the whole attack (a unit flagged dead dies), the attack is announced complete and leaves
+    /// the director's list.
     /// </summary>
     public class AttackDirector
     {
@@ -67,6 +69,14 @@ namespace BattleTech
 
             private readonly AttackDirector director;
             private readonly MessageCoordinator messageCoordinator = new MessageCoordinator();
+
+            private int currentGroup;
+            private int currentSlot;
+            private int currentShot;
+            private int lastImpactShot;
+            private WeaponEffect currentEffect;
+            private float armorBefore;
+            private float structureBefore;
 
             public AttackSequence(AttackDirector director, int id, int stackItemUID, AbstractActor attacker, ICombatant target, Vector3 attackPosition, Quaternion attackRotation, List<Weapon> selectedWeapons, MeleeAttackType meleeAttackType, int calledShotLocation, bool isMoraleAttack)
             {
@@ -166,8 +176,10 @@ namespace BattleTech
             }
 
             /// <summary>
-            /// The whole attack, in order: begin, roll, heat, each weapon's shots and resolution,
-            /// the target's resolution, end.
+            /// Starts the attack: begin, roll, then the weapons fire in the coordinator's order
+            /// (group by group, slot by slot). A weapon whose representation holds an effect plays
+            /// it over the frames and the effect's impact and complete messages carry the attack
+            /// on; a weapon without one resolves at once. The end follows the last weapon.
             /// </summary>
             public void Execute()
             {
@@ -176,36 +188,102 @@ namespace BattleTech
                 this.GenerateHitInfo();
                 this.messageCoordinator.Initialize(this, this.weaponHitInfo);
                 messageCenter.PublishMessage(new AttackSequenceSetupCompleteMessage(this.stackItemUID, this.id));
-                float armorBefore = this.target.SummaryArmorCurrent;
-                float structureBefore = this.target.SummaryStructureCurrent;
-                for (int group = 0; group < this.weaponHitInfo.Length; group++)
+                this.armorBefore = this.target.SummaryArmorCurrent;
+                this.structureBefore = this.target.SummaryStructureCurrent;
+                this.currentGroup = 0;
+                this.currentSlot = -1;
+                if (this.weaponHitInfo.Length > 0)
                 {
-                    messageCenter.PublishMessage(new AttackSequenceGroupBeginMessage(this.stackItemUID, this.id, group));
-                    for (int slot = 0; slot < this.weaponHitInfo[group].Length; slot++)
-                    {
-                        WeaponHitInfo? maybeHitInfo = this.weaponHitInfo[group][slot];
-                        if (!maybeHitInfo.HasValue)
-                        {
-                            continue;
-                        }
-                        WeaponHitInfo hitInfo = maybeHitInfo.Value;
-                        Weapon weapon = this.sortedWeapons[group][slot];
-                        this.attacker.AddWeaponHeat(weapon, (int)weapon.HeatGenerated);
-                        messageCenter.PublishMessage(new AttackSequenceFireMessage(this.stackItemUID, this.id, group, slot));
-                        messageCenter.PublishMessage(new AttackSequenceWeaponPreFireCompleteMessage(this.stackItemUID, this.id, group, slot));
-                        float damage = weapon.DamagePerShotAdjusted();
-                        for (int shot = 0; shot < hitInfo.hitLocations.Length; shot++)
-                        {
-                            this.attackTotalShotsFired++;
-                            messageCenter.PublishMessage(new AttackSequenceImpactMessage(hitInfo, shot, damage));
-                        }
-                        messageCenter.PublishMessage(new AttackSequenceResolveDamageMessage(hitInfo));
-                        messageCenter.PublishMessage(new AttackSequenceWeaponCompleteMessage(this.stackItemUID, this.id, group, slot));
-                    }
-                    messageCenter.PublishMessage(new AttackSequenceGroupEndMessage(this.stackItemUID, this.id, group));
+                    messageCenter.PublishMessage(new AttackSequenceGroupBeginMessage(this.stackItemUID, this.id, 0));
                 }
-                this.attackArmorDamage = Mathf.Max(0f, armorBefore - this.target.SummaryArmorCurrent);
-                this.attackStructureDamage = Mathf.Max(0f, structureBefore - this.target.SummaryStructureCurrent);
+                this.FireNextWeapon();
+            }
+
+            /// <summary>
+            /// Fires the weapons after the current one: heat, fire message, then either the
+            /// weapon's effect starts (and the sequence waits for its complete message) or the
+            /// shots' impacts, the damage resolution and the weapon's completion are sent here.
+            /// </summary>
+            private void FireNextWeapon()
+            {
+                MessageCenter messageCenter = this.Combat.MessageCenter;
+                for (this.currentSlot++; this.currentGroup < this.weaponHitInfo.Length; this.currentSlot++)
+                {
+                    if (this.currentSlot >= this.weaponHitInfo[this.currentGroup].Length)
+                    {
+                        messageCenter.PublishMessage(new AttackSequenceGroupEndMessage(this.stackItemUID, this.id, this.currentGroup));
+                        this.currentGroup++;
+                        this.currentSlot = -1;
+                        if (this.currentGroup < this.weaponHitInfo.Length)
+                        {
+                            messageCenter.PublishMessage(new AttackSequenceGroupBeginMessage(this.stackItemUID, this.id, this.currentGroup));
+                        }
+                        continue;
+                    }
+                    WeaponHitInfo? maybeHitInfo = this.weaponHitInfo[this.currentGroup][this.currentSlot];
+                    if (!maybeHitInfo.HasValue)
+                    {
+                        continue;
+                    }
+                    WeaponHitInfo hitInfo = maybeHitInfo.Value;
+                    Weapon weapon = this.sortedWeapons[this.currentGroup][this.currentSlot];
+                    this.attacker.AddWeaponHeat(weapon, (int)weapon.HeatGenerated);
+                    messageCenter.PublishMessage(new AttackSequenceFireMessage(this.stackItemUID, this.id, this.currentGroup, this.currentSlot));
+                    this.currentEffect = weapon.weaponRep != null ? weapon.weaponRep.weaponEffect : null;
+                    if (this.currentEffect != null)
+                    {
+                        this.attackTotalShotsFired += hitInfo.hitLocations.Length;
+                        this.currentShot = 0;
+                        this.lastImpactShot = -1;
+                        this.currentEffect.Fire(hitInfo, 0, 0);
+                        return;
+                    }
+                    messageCenter.PublishMessage(new AttackSequenceWeaponPreFireCompleteMessage(this.stackItemUID, this.id, this.currentGroup, this.currentSlot));
+                    float damage = weapon.DamagePerShotAdjusted();
+                    for (int shot = 0; shot < hitInfo.hitLocations.Length; shot++)
+                    {
+                        this.attackTotalShotsFired++;
+                        messageCenter.PublishMessage(new AttackSequenceImpactMessage(hitInfo, shot, damage));
+                    }
+                    messageCenter.PublishMessage(new AttackSequenceResolveDamageMessage(hitInfo));
+                    messageCenter.PublishMessage(new AttackSequenceWeaponCompleteMessage(this.stackItemUID, this.id, this.currentGroup, this.currentSlot));
+                }
+                this.Finish();
+            }
+
+            /// <summary>
+            /// The current weapon's effect is done (its missiles or bullets report too, while the
+            /// effect itself is still running): an effect that played one shot plays the next,
+            /// then the weapon's damage is resolved and the next weapon fires.
+            /// </summary>
+            public void OnAttackSequenceWeaponComplete(MessageCenterMessage message)
+            {
+                AttackSequenceWeaponCompleteMessage completeMessage = message as AttackSequenceWeaponCompleteMessage;
+                if (completeMessage == null || this.currentEffect == null || !this.currentEffect.FiringComplete || completeMessage.groupIdx != this.currentGroup || completeMessage.weaponIdx != this.currentSlot)
+                {
+                    return;
+                }
+                WeaponHitInfo hitInfo = this.weaponHitInfo[this.currentGroup][this.currentSlot].Value;
+                this.currentShot = Mathf.Max(this.currentShot + 1, this.lastImpactShot + 1);
+                if (this.currentShot < hitInfo.hitLocations.Length)
+                {
+                    this.currentEffect.Fire(hitInfo, this.currentShot, this.currentShot);
+                    return;
+                }
+                this.currentEffect = null;
+                this.Combat.MessageCenter.PublishMessage(new AttackSequenceResolveDamageMessage(hitInfo));
+                this.FireNextWeapon();
+            }
+
+            /// <summary>
+            /// After the last weapon: the damage done, the target's resolution of the whole attack,
+            /// the end messages; the sequence then leaves the director's list.
+            /// </summary>
+            private void Finish()
+            {
+                MessageCenter messageCenter = this.Combat.MessageCenter;
+                this.attackArmorDamage = Mathf.Max(0f, this.armorBefore - this.target.SummaryArmorCurrent);
+                this.attackStructureDamage = Mathf.Max(0f, this.structureBefore - this.target.SummaryStructureCurrent);
                 if (this.attackArmorDamage > 0f || this.attackStructureDamage > 0f)
                 {
                     this.attackDidDamage = true;
@@ -224,6 +302,7 @@ namespace BattleTech
                 this.IsComplete = true;
                 messageCenter.PublishMessage(new AttackSequenceEndMessage(this.stackItemUID, this.id));
                 messageCenter.PublishMessage(new AttackCompleteMessage(this.stackItemUID, this.id, this));
+                this.director.attackSequences.Remove(this.id);
             }
 
             /// <summary>
@@ -236,6 +315,10 @@ namespace BattleTech
                 if (impactMessage == null)
                 {
                     return;
+                }
+                if (this.currentEffect != null && impactMessage.hitInfo.attackGroupIndex == this.currentGroup && impactMessage.hitInfo.attackWeaponIndex == this.currentSlot)
+                {
+                    this.lastImpactShot = Mathf.Max(this.lastImpactShot, impactMessage.hitIndex);
                 }
                 if (!this.messageCoordinator.CanProcessMessage(impactMessage))
                 {
@@ -301,6 +384,7 @@ namespace BattleTech
             this.subscribed = subscribe;
             this.combat.MessageCenter.Subscribe(MessageCenterMessageType.OnAttackSequenceImpact, this.OnAttackSequenceImpact, subscribe);
             this.combat.MessageCenter.Subscribe(MessageCenterMessageType.OnAttackSequenceResolveDamage, this.OnAttackSequenceResolveDamage, subscribe);
+            this.combat.MessageCenter.Subscribe(MessageCenterMessageType.OnAttackSequenceWeaponComplete, this.OnAttackSequenceWeaponComplete, subscribe);
         }
 
         public AttackSequence CreateAttackSequence(int stackItemUID, AbstractActor attacker, ICombatant target, Vector3 attackPosition, Quaternion attackRotation, List<Weapon> selectedWeapons, MeleeAttackType meleeAttackType, int calledShotLocation, bool isMoraleAttack)
@@ -312,19 +396,13 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Runs the attack to its end; it leaves the active list when done.
+        /// Starts the attack; it leaves the active list when its last weapon is done (at once when
+        /// no weapon plays an effect).
         /// </summary>
         public void PerformAttack(AttackSequence sequence)
         {
-            try
-            {
-                attackLogger.Log(string.Format("Attack {0}: {1} fires {2} weapon group(s) at {3}", sequence.id, sequence.attacker.DisplayName, sequence.sortedWeapons.Count, sequence.target.DisplayName));
-                sequence.Execute();
-            }
-            finally
-            {
-                this.attackSequences.Remove(sequence.id);
-            }
+            attackLogger.Log(string.Format("Attack {0}: {1} fires {2} weapon group(s) at {3}", sequence.id, sequence.attacker.DisplayName, sequence.sortedWeapons.Count, sequence.target.DisplayName));
+            sequence.Execute();
         }
 
         public AttackSequence GetAttackSequence(int sequenceId)
@@ -363,6 +441,20 @@ namespace BattleTech
             if (sequence != null)
             {
                 sequence.OnAttackSequenceResolveDamage(message);
+            }
+        }
+
+        public void OnAttackSequenceWeaponComplete(MessageCenterMessage message)
+        {
+            AttackSequenceWeaponCompleteMessage completeMessage = message as AttackSequenceWeaponCompleteMessage;
+            if (completeMessage == null)
+            {
+                return;
+            }
+            AttackSequence sequence = this.GetAttackSequence(completeMessage.sequenceId);
+            if (sequence != null)
+            {
+                sequence.OnAttackSequenceWeaponComplete(message);
             }
         }
     }

@@ -24,6 +24,14 @@ namespace BattleTech
             this.isMoraleAttack = isMoraleAttack;
         }
 
+        /// <summary>
+        /// Done once its attacks are: weapon effects may play them over the following frames.
+        /// </summary>
+        public override bool IsComplete
+        {
+            get { return base.IsComplete && !this.Combat.AttackDirector.IsAnyAttackSequenceActive; }
+        }
+
         protected override void Run()
         {
             for (int i = 0; i < this.targets.Count; i++)

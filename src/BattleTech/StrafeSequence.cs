@@ -24,6 +24,14 @@ namespace BattleTech
             this.radius = radius;
         }
 
+        /// <summary>
+        /// Done once its attacks are: weapon effects may play them over the following frames.
+        /// </summary>
+        public override bool IsComplete
+        {
+            get { return base.IsComplete && !this.Combat.AttackDirector.IsAnyAttackSequenceActive; }
+        }
+
         protected override void Run()
         {
             List<ICombatant> targets = this.Combat.GetAllCombatants().FindAll(x => !x.IsDead && x != this.attacker && DistanceToSegment(x.CurrentPosition, this.positionA, this.positionB) <= this.radius);

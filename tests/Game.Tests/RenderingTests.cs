@@ -135,6 +135,60 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnAttackOrderPlaysItsWeaponsEffectsAndLandsTheirImpactsBeforeItCompletes()
+        {
+            CombatTests.Battle battle = CombatTests.Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            target.StatCollection.Set<float>("ToHitThisActor", -20f);
+            Weapon laser = attacker.Weapons.First(w => w.Type == WeaponType.Laser);
+            Weapon srm = attacker.Weapons.First(w => w.Type == WeaponType.SRM);
+            Vector3 muzzle = attacker.CurrentPosition + new Vector3(0f, 8f, 0f);
+            GameObject beam = new GameObject("beam");
+            beam.AddComponent<LineRenderer>();
+            LaserEffect laserEffect = AttachEffect<LaserEffect>(laser, muzzle, beam);
+            laserEffect.preFireDuration = 0.1f;
+            laserEffect.projectileSpeed = 0.3f;
+            laserEffect.beamStartSFX = "laser_start";
+            GameObject missilePrefab = new GameObject("missile_test");   // a blank placeholder with its effect
+            missilePrefab.AddComponent<MissileEffect>();
+            battle.Game.DataManager.GameObjectPool.AddPrefabToPool(missilePrefab.name, missilePrefab);
+            MissileLauncherEffect launcher = AttachEffect<MissileLauncherEffect>(srm, muzzle, null);
+            launcher.MissilePrefab = missilePrefab;
+            launcher.isSRM = true;
+            launcher.projectileSpeed = 200f;
+            List<float> armorAtImpacts = new List<float>();
+            bool completed = false;
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceImpact, m => armorAtImpacts.Add(completed ? -1f : target.SummaryArmorCurrent));
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackComplete, m => completed = true);
+            float armorBefore = target.SummaryArmorCurrent;
+            AttackStackSequence order = new AttackStackSequence(attacker, new List<KeyValuePair<ICombatant, List<Weapon>>> { new KeyValuePair<ICombatant, List<Weapon>>(target, new List<Weapon> { laser, srm }) }, MeleeAttackType.NotSet, 0, false);
+
+            battle.Combat.MessageCenter.PublishMessage(new AddSequenceToStackMessage(order));
+            Engine.Frame();
+
+            Assert.Equal(WeaponEffect.WeaponEffectState.PreFiring, laserEffect.CurrentState);
+            Assert.Equal(1, AkSoundEngine.GetPlayingCount(laser.weaponRep.gameObject));
+            Assert.True(battle.Combat.AttackDirector.IsAnyAttackSequenceActive);
+            Assert.Empty(armorAtImpacts);
+            Assert.Equal(armorBefore, target.SummaryArmorCurrent);
+
+            Engine.RunUntil(() => launcher.CurrentState != WeaponEffect.WeaponEffectState.NotStarted, 200);
+            Assert.True(Assert.Single(armorAtImpacts) < armorBefore);   // the beam's hit
+            Assert.True(AkSoundEngine.GetPlayingCount(srm.weaponRep.gameObject) > 0);
+            Assert.True(battle.Combat.StackManager.Contains(order));
+
+            Engine.RunUntil(() => completed, 600);
+            Engine.Frame();
+            Assert.Equal(5, armorAtImpacts.Count);   // one beam, four missiles, all before the end
+            Assert.True(armorAtImpacts[4] < armorAtImpacts[0]);
+            Assert.Equal(armorAtImpacts[4], target.SummaryArmorCurrent);
+            Assert.Equal(WeaponEffect.WeaponEffectState.Complete, launcher.CurrentState);
+            Assert.False(battle.Combat.AttackDirector.IsAnyAttackSequenceActive);
+            Assert.False(battle.Combat.StackManager.Contains(order));
+        }
+
+        [Fact]
         public void SwitchesAndStatesReachTheSoundEngineAndAnEventsEndComesBack()
         {
             StartTests.StartGame();
