@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
+using BattleTech.Serialization;
 using UnityEngine;
 
 namespace BattleTech
@@ -9,6 +10,7 @@ namespace BattleTech
     /// ThinkForUnit runs the unit's tree until it yields an order, and IssueOrderForUnit turns that
     /// order into the combat's invocation and publishes it through the combat's MessageCenter.
     /// </summary>
+    [SerializableContract("AITeam")]
     public class AITeam : Team
     {
         public Dictionary<Lance, AbstractActor> DesignatedTargetForLance = new Dictionary<Lance, AbstractActor>();
@@ -110,6 +112,11 @@ namespace BattleTech
             {
                 return false;
             }
+            if (order is MovementOrderInfo && unit.HasMovedThisRound)
+            {
+                // One move per activation: a tree that asks for another ends the activation.
+                order = new OrderInfo(OrderType.Brace);
+            }
             AIUtil.LogAI(string.Format("order: {0}", order), unit);
             InvocationMessage invocation = this.MakeInvocationFromOrderInfo(unit, order);
             unit.BehaviorTree.OnActivationComplete();
@@ -200,9 +207,9 @@ namespace BattleTech
 
         /// <summary>
         /// One frame of the team's turn, called by the combat's frame loop: while the team is
-        /// activated and no order is being carried out, the first available unit gets its next
-        /// order (a unit keeps acting, e.g. move then attack, until its activation ends). Returns
-        /// true when an invocation was published this frame.
+        /// activated and no order is being carried out, the first available unit begins its
+        /// activation and gets its next order (a unit keeps acting, e.g. move then attack, until
+        /// its activation ends). Returns true when an invocation was published this frame.
         /// </summary>
         public bool OnUpdate()
         {
@@ -210,7 +217,7 @@ namespace BattleTech
             {
                 return false;
             }
-            if (this.actingUnit != null && !this.actingUnit.IsAvailableThisPhase)
+            if (this.actingUnit != null && (!this.actingUnit.IsAvailableThisPhase || !this.actingUnit.HasBegunActivation))
             {
                 this.actingUnit = null;
             }
@@ -222,6 +229,7 @@ namespace BattleTech
                     return false;
                 }
                 this.actingUnit = available[0];
+                this.actingUnit.BeginActivation();
                 this.ordersForActingUnit = 0;
             }
             if (this.ordersForActingUnit >= MaxOrdersPerActivation)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using BattleTech.Data;
 using BattleTech.DataObjects;
+using BattleTech.Framework;
 using BattleTech.Save.Test;
 using BattleTech.Serialization;
 using UnityEngine;
@@ -324,10 +325,18 @@ namespace BattleTech
             return related;
         }
 
-        /// <summary>Starts the turn order: round 1 begins.</summary>
+        /// <summary>
+        /// Starts the turn order: lances that already see an enemy are alerted (the check a move
+        /// runs), then round 1 begins.
+        /// </summary>
         public void BeginCombat()
         {
             this.RebuildAllVisibility();
+            AbstractActor observer = this.allActors.Find(a => a.VisibilityCache != null);
+            if (observer != null)
+            {
+                observer.VisibilityCache.checkForAlert();
+            }
             this.TurnDirector.StartFirstRound();
         }
 
@@ -417,10 +426,14 @@ namespace BattleTech
         // random state, then the reference container: every team and unit under this combat's
         // GUID, each unit's team (the same team object, kept once by its GUID) and what each unit
         // hands over in Dehydrate (statistics, def, pilot). Lances travel inside their team and
-        // find their units again by GUID.
+        // find their units again by GUID. After it: the active contract (its map, encounter,
+        // type, difficulty and salvage; its override as JSON in the reference container) and the
+        // encounter layer (SaveEncounterLayer).
 
         private byte[] pendingContractBytes;
         private byte[] pendingReferenceBytes;
+        private byte[] pendingEncounterBytes;
+        private byte[] loadedEncounterBytes;
 
         private void BuildSaveData()
         {
@@ -437,7 +450,102 @@ namespace BattleTech
                 references.AddItem<Team>(actor, "Team", actor.team);
                 actor.Dehydrate(references);
             }
+            references.AddItem<ContractOverride>(this.GUID + ".ContractOverride", this.ActiveContract == null ? null : this.ActiveContract.Override);
             this.pendingReferenceBytes = references.ToBytes();
+            this.pendingEncounterBytes = this.SaveEncounterLayer();
+        }
+
+        private int ContractSize()
+        {
+            Contract contract = this.ActiveContract;
+            if (contract == null)
+            {
+                return ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL;
+            }
+            return ZENVORIA.Util.Serialization.STORAGE_SPACE_BOOL
+                + ZENVORIA.Util.Serialization.StorageSpaceString(contract.mapName)
+                + ZENVORIA.Util.Serialization.StorageSpaceString(contract.mapPath)
+                + ZENVORIA.Util.Serialization.StorageSpaceString(contract.encounterObjectGuid)
+                + ZENVORIA.Util.Serialization.StorageSpaceEnum(contract.ContractType)
+                + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT * 2;
+        }
+
+        /// <summary>
+        /// The encounter layer's GUID, then each encounter object's GUID and what its own Save
+        /// writes (its state, an objective's status, a spawner's spawned flag ...).
+        /// </summary>
+        private byte[] SaveEncounterLayer()
+        {
+            if (this.EncounterLayerData == null)
+            {
+                return new byte[0];
+            }
+            List<EncounterObjectGameLogic> objects = new List<EncounterObjectGameLogic>(this.EncounterLayerData.BuildEncounterObjectDictionary().Values);
+            objects.RemoveAll(o => !o.ShouldSave());
+            List<byte[]> saved = new List<byte[]>();
+            int size = ZENVORIA.Util.Serialization.StorageSpaceString(this.EncounterLayerData.encounterObjectGuid) + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT;
+            for (int i = 0; i < objects.Count; i++)
+            {
+                byte[] bytes = new byte[objects[i].Size()];
+                using (SerializationStream objectStream = new SerializationStream(bytes))
+                {
+                    objects[i].Save(objectStream);
+                }
+                saved.Add(bytes);
+                size += ZENVORIA.Util.Serialization.StorageSpaceString(objects[i].encounterObjectGuid) + ZENVORIA.Util.Serialization.StorageSpaceByteArray(bytes);
+            }
+            byte[] layerBytes = new byte[size];
+            using (SerializationStream layerStream = new SerializationStream(layerBytes))
+            {
+                layerStream.PutString(this.EncounterLayerData.encounterObjectGuid);
+                layerStream.PutInt(objects.Count);
+                for (int i = 0; i < objects.Count; i++)
+                {
+                    layerStream.PutString(objects[i].encounterObjectGuid);
+                    layerStream.PutByteArray(saved[i]);
+                }
+            }
+            return layerBytes;
+        }
+
+        /// <summary>
+        /// The saved layer's objects in the loaded scene take back their saved state, then the
+        /// layer resumes (InitializeEncounterObjects of a loaded encounter).
+        /// </summary>
+        private void LoadEncounterLayer(byte[] layerBytes)
+        {
+            if (layerBytes == null || layerBytes.Length == 0)
+            {
+                return;
+            }
+            using (SerializationStream layerStream = new SerializationStream(layerBytes))
+            {
+                string layerGuid = layerStream.GetString();
+                EncounterLayerData layer = System.Array.Find(Object.FindObjectsOfType<EncounterLayerData>(), l => l.encounterObjectGuid == layerGuid);
+                if (layer == null)
+                {
+                    gameInfoLogger.LogError("The saved encounter layer " + layerGuid + " is not in the loaded scene");
+                    return;
+                }
+                Dictionary<string, EncounterObjectGameLogic> objects = layer.BuildEncounterObjectDictionary();
+                int count = layerStream.GetInt();
+                for (int i = 0; i < count; i++)
+                {
+                    string guid = layerStream.GetString();
+                    byte[] bytes = layerStream.GetByteArray();
+                    EncounterObjectGameLogic item;
+                    if (objects.TryGetValue(guid, out item))
+                    {
+                        using (SerializationStream objectStream = new SerializationStream(bytes))
+                        {
+                            item.Load(objectStream);
+                        }
+                        item.LoadComplete();
+                    }
+                }
+                this.EncounterLayerData = layer;
+                layer.InitializeEncounterObjects(this, false);
+            }
         }
 
         public bool ShouldSave()
@@ -450,7 +558,9 @@ namespace BattleTech
             this.BuildSaveData();
             return ZENVORIA.Util.Serialization.StorageSpaceByteArray(this.pendingContractBytes)
                 + ZENVORIA.Util.Serialization.STORAGE_SPACE_INT * 4
-                + ZENVORIA.Util.Serialization.StorageSpaceByteArray(this.pendingReferenceBytes);
+                + ZENVORIA.Util.Serialization.StorageSpaceByteArray(this.pendingReferenceBytes)
+                + this.ContractSize()
+                + ZENVORIA.Util.Serialization.StorageSpaceByteArray(this.pendingEncounterBytes);
         }
 
         public void Save(SerializationStream stream)
@@ -465,8 +575,21 @@ namespace BattleTech
             stream.PutInt(this.NetworkRandom.seed);
             stream.PutInt(this.NetworkRandom.randomCalls);
             stream.PutByteArray(this.pendingReferenceBytes);
+            Contract contract = this.ActiveContract;
+            stream.PutBool(contract != null);
+            if (contract != null)
+            {
+                stream.PutString(contract.mapName);
+                stream.PutString(contract.mapPath);
+                stream.PutString(contract.encounterObjectGuid);
+                stream.PutEnum(contract.ContractType);
+                stream.PutInt(contract.Difficulty);
+                stream.PutInt(contract.SalvagePotential);
+            }
+            stream.PutByteArray(this.pendingEncounterBytes);
             this.pendingContractBytes = null;
             this.pendingReferenceBytes = null;
+            this.pendingEncounterBytes = null;
         }
 
         /// <summary>
@@ -521,6 +644,18 @@ namespace BattleTech
                     pilot.Init(this, actor);
                 }
             }
+            if (stream.GetBool())
+            {
+                string mapName = stream.GetString();
+                string mapPath = stream.GetString();
+                string encounterGuid = stream.GetString();
+                ContractType contractType = stream.GetEnum<ContractType>();
+                int difficulty = stream.GetInt();
+                int salvagePotential = stream.GetInt();
+                ContractOverride contractOverride = references.GetItem<ContractOverride>(this.GUID + ".ContractOverride");
+                this.ActiveContract = new Contract(mapName, mapPath, encounterGuid, contractType, this.BattleTechGame, contractOverride, null, true, difficulty, salvagePotential, null);
+            }
+            this.loadedEncounterBytes = stream.GetByteArray();
             for (int i = 0; i < this.teams.Count; i++)
             {
                 for (int j = 0; j < this.teams[i].lances.Count; j++)
@@ -538,8 +673,11 @@ namespace BattleTech
             }
         }
 
+        /// <summary>The loaded scene is there: the saved encounter layer resumes in it.</summary>
         public void LoadComplete()
         {
+            this.LoadEncounterLayer(this.loadedEncounterBytes);
+            this.loadedEncounterBytes = null;
             this.IsLoadingFromSave = false;
         }
     }

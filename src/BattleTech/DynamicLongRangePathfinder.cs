@@ -69,7 +69,8 @@ namespace BattleTech
             CombatGameState combat = unit.Combat;
             PathNodeGrid lattice = new PathNodeGrid(combat, unit, MoveType.Walking, spacing);
             Vector3 start = unit.CurrentPosition;
-            float radius = Mathf.Max(destinationRadius, spacing * 0.5f);
+            // Every point lies within spacing / sqrt(3) of a node of the hex lattice.
+            float radius = Mathf.Max(destinationRadius, spacing / Mathf.Sqrt(3.0f));
 
             Dictionary<Point, SearchNode> nodes = new Dictionary<Point, SearchNode>();
             PriorityQueue<SearchNode, float> open = new PriorityQueue<SearchNode, float>();

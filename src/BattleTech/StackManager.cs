@@ -216,10 +216,14 @@ namespace BattleTech
 
         private void FinishSequence(IStackSequence sequence)
         {
+            // The callback runs once, here: taken off first so a sequence's own OnComplete
+            // (AutoCompleteSequence calls it too) does not run it a second time.
+            SequenceFinished callback = sequence.CompletedCallback;
+            sequence.CompletedCallback = null;
             sequence.OnComplete();
-            if (sequence.CompletedCallback != null)
+            if (callback != null)
             {
-                sequence.CompletedCallback();
+                callback();
             }
             if (this.combat.MessageCenter != null)
             {

@@ -77,7 +77,7 @@ namespace BattleTech
         }
 
         // check to see if any new visibility combinations require an alert of other units
-        private void checkForAlert()
+        internal void checkForAlert()
         {
             for (var b = 0; b < this.Combat.TurnDirector.TurnActors.Count; b++)
             {

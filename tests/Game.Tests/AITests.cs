@@ -148,7 +148,7 @@ namespace Game.Tests
             {
                 foreach (Mech mech in new[] { ai1, ai2 })
                 {
-                    if (mech.HasActivatedThisRound) acted.Add(mech);
+                    if (mech.HasBegunActivation || mech.HasActivatedThisRound) acted.Add(mech);
                     if (mech.HasMovedThisRound || mech.HasFiredThisRound) movedOrFired.Add(mech);
                 }
                 return battle.Combat.TurnDirector.CurrentRound > 1;
@@ -202,7 +202,7 @@ namespace Game.Tests
             AddMech(battle, battle.Player, battle.PlayerLance, TrooperId, "player-1", new Vector3(600, 0, -600), 0);
             Mech patroller = AddMech(battle, battle.AI, battle.AILance, TrooperId, "ai-patrol", new Vector3(0, 0, 0), 0);
             Mech passer = AddMech(battle, battle.AI, battle.AILance, ScoutId, "ai-pass", new Vector3(-60, 0, 0), 0);
-            MakeRoute(battle, RouteTransitType.OneWay, 90.0f, 180.0f);
+            MakeRoute(battle, RouteTransitType.OneWay, new Vector3(0, 0, 90), new Vector3(0, 0, 180));
             patroller.SetBehaviorTree(BehaviorTreeIDEnum.PatrolAITree);
             passer.SetBehaviorTree(BehaviorTreeIDEnum.AlwaysPassTree);
             battle.Combat.BeginCombat();
@@ -360,16 +360,16 @@ namespace Game.Tests
             Assert.Equal(global.FloatVal, BehaviorVariableScopeManager.GlobalScope.GetVariable(name).FloatVal);
         }
 
-        /// <summary>A route of points along the z axis, given to the AI lance.</summary>
-        private static RouteGameLogic MakeRoute(Battle battle, RouteTransitType transitType, params float[] zs)
+        /// <summary>A route of the given points, given to the AI lance.</summary>
+        private static RouteGameLogic MakeRoute(Battle battle, RouteTransitType transitType, params Vector3[] points)
         {
             RouteGameLogic route = new GameObject("Route").AddComponent<RouteGameLogic>();
             route.routeTransitType = transitType;
-            foreach (float z in zs)
+            foreach (Vector3 position in points)
             {
                 GameObject point = new GameObject("RoutePoint");
                 point.transform.SetParent(route.transform);
-                point.transform.position = new Vector3(0, 0, z);
+                point.transform.position = position;
                 point.AddComponent<RoutePointGameLogic>();
             }
             route.BuildItemRegistry(battle.Combat);
@@ -383,7 +383,7 @@ namespace Game.Tests
             Battle battle = StartBattle();
             AddMech(battle, battle.Player, battle.PlayerLance, TrooperId, "player-1", new Vector3(600, 0, -600), 0);
             Mech patroller = AddMech(battle, battle.AI, battle.AILance, TrooperId, "ai-patrol", new Vector3(0, 0, 180), 0);
-            RouteGameLogic route = MakeRoute(battle, RouteTransitType.OneWay, 90.0f, 180.0f);
+            RouteGameLogic route = MakeRoute(battle, RouteTransitType.OneWay, new Vector3(0, 0, 90), new Vector3(0, 0, 180));
             battle.Combat.BeginCombat();
             patroller.SetBehaviorTree(BehaviorTreeIDEnum.PatrolAITree);
 
@@ -400,6 +400,26 @@ namespace Game.Tests
             Assert.True(move.Destination.z < 170.0f);
             Assert.False(battle.AILance.BehaviorVariables.GetVariable(BehaviorVariableName.Bool_RouteFollowingForward).BoolVal);
             Assert.Equal(0, battle.AILance.BehaviorVariables.GetVariable(BehaviorVariableName.Int_RouteTargetPoint).IntVal);
+        }
+
+        [Fact]
+        public void APatrolMovesOnceARoundToAPointOffTheLatticeAndItsCircuitLeadsBackToTheFirstPoint()
+        {
+            Battle battle = StartBattle();
+            AddMech(battle, battle.Player, battle.PlayerLance, TrooperId, "player-1", new Vector3(600, 0, -600), 0);
+            Mech patroller = AddMech(battle, battle.AI, battle.AILance, TrooperId, "ai-patrol", new Vector3(0, 0, 0), 0);
+            // (84, 7), to the unit's side, is more than half a hex from every node of the pathfinder's lattice.
+            Vector3 first = new Vector3(84, 0, 7);
+            MakeRoute(battle, RouteTransitType.Circuit, first, new Vector3(84, 0, 90));
+            patroller.SetBehaviorTree(BehaviorTreeIDEnum.PatrolAITree);
+            battle.Combat.BeginCombat();
+            List<int> moveRounds = new List<int>();
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.ActorMoveEnd, m => moveRounds.Add(battle.Combat.TurnDirector.CurrentRound));
+
+            RunTurns(battle, () => battle.Combat.TurnDirector.CurrentRound > 3, 3000);
+
+            Assert.Equal(new[] { 1, 2, 3 }, moveRounds);
+            Assert.True(AIUtil.Get2DDistanceBetweenVector3s(patroller.CurrentPosition, first) <= battle.Combat.HexGrid.HexWidth, patroller.CurrentPosition.ToString());
         }
 
         [Fact]

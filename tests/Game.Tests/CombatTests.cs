@@ -104,7 +104,7 @@ namespace Game.Tests
         /// DataManager, the combat state built, the teams added, the encounter layer's lance
         /// spawners given the contract's units and started, then turn 1 begins.
         /// </summary>
-        internal static Battle Launch()
+        internal static Battle Launch(bool computerTeams = false)
         {
             StartTests.StartGame();
             Battle battle = new Battle();
@@ -120,8 +120,8 @@ namespace Game.Tests
             battle.Game.Combat = combat;
             combat.ActiveContract = battle.Contract;
             combat.SetMapMetaData(BuildMap());
-            battle.Player = new Team(combat, Player1, "Player 1", TeamController.Player1, Faction.Player1sMercUnit);
-            battle.Enemy = new Team(combat, Player2, "Player 2", TeamController.Player2, Faction.Player2sMercUnit);
+            battle.Player = computerTeams ? new AITeam(combat, Player1, "Player 1", TeamController.Computer, Faction.Player1sMercUnit) : new Team(combat, Player1, "Player 1", TeamController.Player1, Faction.Player1sMercUnit);
+            battle.Enemy = computerTeams ? new AITeam(combat, Player2, "Player 2", TeamController.Computer, Faction.Player2sMercUnit) : new Team(combat, Player2, "Player 2", TeamController.Player2, Faction.Player2sMercUnit);
             combat.AddTeam(battle.Player);
             combat.AddTeam(battle.Enemy);
             combat.LocalPlayerTeamGuid = Player1;
@@ -136,6 +136,10 @@ namespace Game.Tests
             battle.Objective.lanceToDestroy = new LanceSpawnerRef(battle.EnemySpawner);
             battle.Contract.ApplyLanceConfiguration(battle.Layer.BuildEncounterObjectDictionary().Values);
             battle.Layer.InitializeEncounterObjects(combat, true);
+            if (computerTeams)
+            {
+                new InvocationHandler(combat);
+            }
             battle.Contract.BeginMission();
             combat.BeginCombat();
             return battle;
@@ -308,15 +312,7 @@ namespace Game.Tests
             Assert.True(target.SummaryArmorCurrent < armorBefore);
             Assert.True(first.IsComplete);
 
-            // Bare the target: no armor and one point of structure everywhere.
-            foreach (ArmorLocation location in new[] { ArmorLocation.Head, ArmorLocation.LeftArm, ArmorLocation.LeftTorso, ArmorLocation.CenterTorso, ArmorLocation.RightTorso, ArmorLocation.RightArm, ArmorLocation.LeftLeg, ArmorLocation.RightLeg, ArmorLocation.LeftTorsoRear, ArmorLocation.CenterTorsoRear, ArmorLocation.RightTorsoRear })
-            {
-                target.StatCollection.Set<float>(target.GetStringForArmorLocation(location), 0f);
-            }
-            foreach (ChassisLocations location in new[] { ChassisLocations.Head, ChassisLocations.LeftArm, ChassisLocations.LeftTorso, ChassisLocations.CenterTorso, ChassisLocations.RightTorso, ChassisLocations.RightArm, ChassisLocations.LeftLeg, ChassisLocations.RightLeg })
-            {
-                target.StatCollection.Set<float>(target.GetStringForStructureLocation(location), 1f);
-            }
+            Bare(target);
             float structureBefore = target.SummaryStructureCurrent;
             for (int i = 0; i < 30 && !target.IsDead; i++)
             {
@@ -329,6 +325,48 @@ namespace Game.Tests
             Assert.All(lost, c => Assert.Equal(ComponentDamageLevel.Destroyed, c.DamageLevel));
             Assert.True(target.IsDead);
             Assert.True(target.IsFlaggedForDeath);
+        }
+
+        /// <summary>No armor and one point of structure everywhere.</summary>
+        private static void Bare(Mech target)
+        {
+            foreach (ArmorLocation location in new[] { ArmorLocation.Head, ArmorLocation.LeftArm, ArmorLocation.LeftTorso, ArmorLocation.CenterTorso, ArmorLocation.RightTorso, ArmorLocation.RightArm, ArmorLocation.LeftLeg, ArmorLocation.RightLeg, ArmorLocation.LeftTorsoRear, ArmorLocation.CenterTorsoRear, ArmorLocation.RightTorsoRear })
+            {
+                target.StatCollection.Set<float>(target.GetStringForArmorLocation(location), 0f);
+            }
+            foreach (ChassisLocations location in new[] { ChassisLocations.Head, ChassisLocations.LeftArm, ChassisLocations.LeftTorso, ChassisLocations.CenterTorso, ChassisLocations.RightTorso, ChassisLocations.RightArm, ChassisLocations.LeftLeg, ChassisLocations.RightLeg })
+            {
+                target.StatCollection.Set<float>(target.GetStringForStructureLocation(location), 1f);
+            }
+        }
+
+        [Fact]
+        public void TwoAILancesThatSeeEachOtherAtTheStartActFromRoundOneOneMoveAnActivationUntilALanceIsDestroyed()
+        {
+            Battle battle = Launch(true);
+            Assert.True(battle.Player.lances[0].BehaviorVariables.GetVariable(BehaviorVariableName.Bool_Alerted).BoolVal);
+            Assert.True(battle.Enemy.lances[0].BehaviorVariables.GetVariable(BehaviorVariableName.Bool_Alerted).BoolVal);
+            battle.MechsOf(battle.Enemy).ForEach(Bare);
+            Dictionary<string, int> movesByRoundAndUnit = new Dictionary<string, int>();
+            HashSet<Team> movedInRoundOne = new HashSet<Team>();
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.ActorMoveEnd, message =>
+            {
+                AbstractActor mover = battle.Combat.FindActorByGUID(((ActorMoveEndMessage)message).affectedObjectGuid);
+                int round = battle.Combat.TurnDirector.CurrentRound;
+                string key = round + mover.GUID;
+                movesByRoundAndUnit[key] = movesByRoundAndUnit.TryGetValue(key, out int moves) ? moves + 1 : 1;
+                if (round == 1)
+                {
+                    movedInRoundOne.Add(mover.team);
+                }
+            });
+
+            Engine.RunUntil(() => battle.Enemy.IsDefeated, 5000);
+
+            Assert.True(battle.Enemy.IsDefeated);
+            Assert.Equal(2, movedInRoundOne.Count);
+            Assert.All(movesByRoundAndUnit.Values, moves => Assert.Equal(1, moves));
+            Assert.Equal(ObjectiveStatus.Succeeded, battle.Objective.CurrentObjectiveStatus);
         }
 
         private static AttackDirector.AttackSequence Fire(Battle battle, Mech attacker, ICombatant target)
@@ -561,17 +599,21 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ACombatSavedAndLoadedKeepsItsTeamsUnitsDamageAndTurn()
+        public void ACombatSavedAndLoadedKeepsItsTeamsUnitsDamageTurnContractAndObjectives()
         {
-            Battle battle = Launch();
+            Battle battle = Launch(true);
+            Engine.RunUntil(() => battle.Combat.TurnDirector.CurrentRound >= 3, 600);
+            int round = battle.Combat.TurnDirector.CurrentRound;
             Mech damaged = battle.MechsOf(battle.Enemy)[1];
             string armorStat = damaged.GetStringForArmorLocation(ArmorLocation.CenterTorso);
             damaged.StatCollection.Set<float>(armorStat, 7f);
+            battle.Objective.CompleteObjective(CompleteObjectiveType.Succeed, true, true);
             byte[] bytes = new byte[battle.Combat.Size()];
             using (SerializationStream stream = new SerializationStream(bytes))
             {
                 battle.Combat.Save(stream);
             }
+            battle.Objective.ContractInitialize();   // pending again, as in a freshly loaded scene
 
             CombatGameState loaded = new CombatGameState(battle.Game);
             loaded.SetMapMetaData(battle.Combat.MapMetaData);
@@ -583,14 +625,22 @@ namespace Game.Tests
 
             Assert.Equal(battle.Combat.GUID, loaded.GUID);
             Assert.Equal(2, loaded.Teams.Count);
+            Assert.IsType<AITeam>(loaded.FindTeamByGUID(Player2));
             Assert.Equal(8, loaded.AllMechs.Count);
             Mech restored = (Mech)loaded.FindActorByGUID(damaged.GUID);
             Assert.NotNull(restored);
             Assert.Equal(7f, restored.GetCurrentArmor(ArmorLocation.CenterTorso));
+            Assert.Equal(damaged.CurrentPosition, restored.CurrentPosition);
             Assert.Equal(Player2, restored.team.GUID);
             Assert.Equal(4, loaded.FindTeamByGUID(Player1).units.Count);
-            Assert.Equal(1, loaded.TurnDirector.CurrentRound);
+            Assert.Equal(round, loaded.TurnDirector.CurrentRound);
+            Assert.True(round >= 3);
             Assert.Equal(Player1, loaded.LocalPlayerTeamGuid);
+            Assert.Equal("testmap", loaded.ActiveContract.mapName);
+            Assert.Equal("testmap-encounter", loaded.ActiveContract.encounterObjectGuid);
+            Assert.Equal(Contract.ContractState.InProgress, loaded.ActiveContract.State);
+            Assert.Same(battle.Layer, loaded.EncounterLayerData);
+            Assert.Equal(ObjectiveStatus.Succeeded, battle.Objective.CurrentObjectiveStatus);
         }
     }
 }
