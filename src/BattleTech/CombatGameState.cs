@@ -605,8 +605,10 @@ namespace BattleTech
             int actorCount = stream.GetInt();
             int seed = stream.GetInt();
             int randomCalls = stream.GetInt();
+            // Each draw counts two calls, so drawing up to the saved count brings the generator
+            // to where the combat left it.
             this.NetworkRandom.seed = seed;
-            for (int k = 0; k < randomCalls; k++)
+            while (this.NetworkRandom.randomCalls < randomCalls)
             {
                 this.NetworkRandom.Float(0f, 1f);
             }

@@ -635,6 +635,7 @@ namespace Game.Tests
             Assert.Equal(4, loaded.FindTeamByGUID(Player1).units.Count);
             Assert.Equal(round, loaded.TurnDirector.CurrentRound);
             Assert.True(round >= 3);
+            Assert.Equal(battle.Combat.NetworkRandom.Float(), loaded.NetworkRandom.Float());
             Assert.Equal(Player1, loaded.LocalPlayerTeamGuid);
             Assert.Equal("testmap", loaded.ActiveContract.mapName);
             Assert.Equal("testmap-encounter", loaded.ActiveContract.encounterObjectGuid);
