@@ -104,6 +104,9 @@ namespace BattleTech
         /// <summary>The encounter layer the combat plays on (set when the encounter is built).</summary>
         public EncounterLayerData EncounterLayerData { get; set; }
 
+        /// <summary>Routes the combat's invocations (set when the game starts the combat).</summary>
+        public InvocationHandler InvocationHandler { get; set; }
+
         /// <summary>The contract that launched this combat; null for a combat made without one.</summary>
         public Contract ActiveContract { get; set; }
 
@@ -383,6 +386,10 @@ namespace BattleTech
             game.Combat.EffectManager.Subscribe(false);
             game.Combat.AttackDirector.Subscribe(false);
             game.Combat.MultiplayerGameVerification.Subscribe(false);
+            if (game.Combat.InvocationHandler != null)
+            {
+                game.Combat.InvocationHandler.OnCombatGameDestroyed();
+            }
             game.Combat = null;
             game.MessageCenter.PublishMessage(new CombatGameDestroyedMessage());
         }

@@ -15,6 +15,71 @@ namespace BattleTech
             this.MechStatisticsConstants = MechStatisticsConstantsDef.CreateFromSaved(this);
             this.NetworkServerManager = new BattleTech.Network.Server.NetworkServerManager(this.MessageCenter);
             this.NetworkGameInstance = new BattleTech.Network.Client.NetworkGameInstance(this, this.ProfileManager, this.NetworkServerManager);
+            this.MessageCenter.AddSubscriber(MessageCenterMessageType.LevelLoadComplete, this.OnLevelLoadComplete);
+        }
+
+        /// <summary>
+        /// A loaded map scene that holds an encounter layer starts a combat on it: with the
+        /// contract the career launched, or without one a contract generated for the scene's map
+        /// and encounter (all unit defs requested). Once the DataManager has loaded what the
+        /// contract asked for, in the foreground and the background (at once when nothing is left
+        /// to load), the combat is built.
+        /// </summary>
+        private void OnLevelLoadComplete(MessageCenterMessage message)
+        {
+            EncounterLayerData layer = UnityEngine.Object.FindObjectOfType<EncounterLayerData>();
+            if (layer == null)
+            {
+                return;
+            }
+            Contract contract = this.Simulation != null ? this.Simulation.SelectedContract : null;
+            if (contract == null)
+            {
+                LevelLoadCompleteMessage loaded = (LevelLoadCompleteMessage)message;
+                contract = ContractGenerator.Generate(this, loaded.Level, UnityEngine.SceneManagement.SceneManager.GetActiveScene().path, layer.encounterObjectGuid);
+                ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
+            }
+            bool started = false;
+            System.Func<MessageCenterMessage, bool> start = delegate (MessageCenterMessage loadComplete)
+            {
+                if (!started && !this.DataManager.IsLoading)
+                {
+                    started = true;
+                    this.StartCombat(contract, layer);
+                }
+                return started;
+            };
+            this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerLoadCompleteMessage, start);
+            this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerAsyncLoadCompleteMessage, start);
+            this.DataManager.ProcessRequests();
+            start(null);
+        }
+
+        /// <summary>
+        /// The combat of the contract on the encounter layer: the map's metadata, a team for each
+        /// of the encounter's team definitions (an AI team for the computer's), the invocation
+        /// handler, the contract's units on the lance spawners and the encounter objects started;
+        /// then CombatGameCreatedMessage and EncounterBeginMessage, and round 1 begins.
+        /// </summary>
+        private void StartCombat(Contract contract, EncounterLayerData layer)
+        {
+            CombatGameState combat = new CombatGameState(this);
+            this.Combat = combat;
+            combat.ActiveContract = contract;
+            combat.SetMapMetaData(MapMetaData.LoadMapMetaData(contract, this.DataManager));
+            for (int i = 0; i < layer.teamDefinitionList.Count; i++)
+            {
+                TeamDefinition definition = layer.teamDefinitionList[i];
+                combat.AddTeam(definition.playerControlsTeam ? new Team(combat, definition) : new AITeam(combat, definition));
+            }
+            combat.LocalPlayerTeamGuid = TeamDefinition.Player1TeamDefinitionGuid;
+            combat.InvocationHandler = new InvocationHandler(combat);
+            contract.ApplyLanceConfiguration(layer.BuildEncounterObjectDictionary().Values);
+            layer.InitializeEncounterObjects(combat, true);
+            contract.BeginMission();
+            this.MessageCenter.PublishMessage(new CombatGameCreatedMessage());
+            this.MessageCenter.PublishMessage(new EncounterBeginMessage());
+            combat.BeginCombat();
         }
 
         private GameContext defaultContext;

@@ -1674,8 +1674,9 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Makes the contract the one to launch: it becomes SelectedContract. The travel contract
-        /// is used up once the company is in its system.
+        /// Launches the contract: it becomes SelectedContract (the contract the combat starts
+        /// with once its map has loaded) and its map is requested. The travel contract is used up
+        /// once the company is in its system.
         /// </summary>
         public void PrepareBreadcrumb(Contract contract)
         {
@@ -1688,6 +1689,7 @@ namespace BattleTech
             {
                 this.ActiveTravelContract = null;
             }
+            this.MessageCenter.PublishMessage(new LevelLoadRequestMessage(contract.mapName, contract.mapPath, contract.encounterObjectGuid));
         }
 
         #endregion

@@ -9,7 +9,8 @@ namespace BattleTech
     /// (TurnActorActivateMessage); when interleaved (there is contact with the enemy) a team hands
     /// on after each unit, otherwise after all of its units. When no team has units left in the
     /// phase it ends, and after the last phase the round ends and the next begins. After each
-    /// activation the mission is over when a team that had units has none left alive.
+    /// activation the mission is over when a team that had units has none left alive; the contract
+    /// is then completed and the mission's success or failure published.
     /// </summary>
     public class TurnDirector
     {
@@ -366,7 +367,31 @@ namespace BattleTech
             }
             this.IsMissionOver = true;
             this.WinningTeam = survivors == 1 ? survivor : null;
+            this.EndMission();
             return true;
+        }
+
+        /// <summary>
+        /// The mission's result for the local player's side: a win completes the contract and
+        /// publishes MissionSucceededMessage; otherwise the contract fails and
+        /// MissionFailedMessage tells whether the encounter still saw a good-faith effort.
+        /// </summary>
+        private void EndMission()
+        {
+            bool won = this.WinningTeam != null && this.Combat.HostilityMatrix.IsLocalPlayerFriendly(this.WinningTeam.GUID);
+            if (this.Combat.ActiveContract != null)
+            {
+                this.Combat.ActiveContract.Complete(won ? MissionResult.Victory : MissionResult.Defeat);
+            }
+            if (won)
+            {
+                this.Combat.MessageCenter.PublishMessage(new MissionSucceededMessage());
+            }
+            else
+            {
+                bool goodFaith = this.Combat.EncounterLayerData != null && this.Combat.EncounterLayerData.IsGoodFaithEffort;
+                this.Combat.MessageCenter.PublishMessage(new MissionFailedMessage("The local player's side was defeated", goodFaith));
+            }
         }
 
         /// <summary>Restores the turn position from a save.</summary>

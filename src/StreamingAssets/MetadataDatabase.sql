@@ -37,6 +37,7 @@ CREATE TABLE Mood (MoodID TEXT PRIMARY KEY, Name TEXT NOT NULL DEFAULT '', Frien
 
 INSERT INTO ContractType (ContractTypeID, Name) VALUES (3, 'SimpleBattle');
 INSERT INTO ContractType (ContractTypeID, Name) VALUES (4, 'ArenaSkirmish');
-INSERT INTO Map (MapID, MapPath, FriendlyName, BiomeSkinID, IncludeInBuild) VALUES ('mapGeneral_provingGrounds', 'maps/mapGeneral_provingGrounds', 'Proving Grounds', NULL, 1);
+INSERT INTO BiomeSkin (BiomeSkinID, FriendlyName, IsWaterIce) VALUES ('generic', 'Generic', 0);
+INSERT INTO Map (MapID, MapPath, FriendlyName, BiomeSkinID, IncludeInBuild) VALUES ('mapGeneral_provingGrounds', 'maps/mapGeneral_provingGrounds', 'Proving Grounds', 'generic', 1);
 INSERT INTO EncounterLayer (EncounterLayerID, MapID, Name, FriendlyName, Description, EncounterLayerGUID, ContractTypeID, TagSetID, IncludeInBuild) VALUES ('mapGeneral_provingGrounds_SimpleBattle', 'mapGeneral_provingGrounds', 'SimpleBattle', 'Battle', 'Two lances meet in the open.', 'c1f0a7d2-5b3e-4c8a-9f21-3d6e8b0a4c11', 3, NULL, 1);
 INSERT INTO EncounterLayer (EncounterLayerID, MapID, Name, FriendlyName, Description, EncounterLayerGUID, ContractTypeID, TagSetID, IncludeInBuild) VALUES ('mapGeneral_provingGrounds_ArenaSkirmish', 'mapGeneral_provingGrounds', 'ArenaSkirmish', 'Skirmish', 'Two players, one lance each.', '7a2d9e4b-0c61-4f3a-b8d5-2e9c1f6a0b37', 4, NULL, 1);

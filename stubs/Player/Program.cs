@@ -91,7 +91,7 @@ public static class Program
 
     /// <summary>
     /// The startup scene: the singletons, Main with its ActivateAfterInit, and the switched-off set
-    /// that it turns on (the game instance and the main menu loader). Returns the game instance's object.
+    /// that it turns on (the game instance, the level load request listener and the main menu loader). Returns the game instance's object.
     /// </summary>
     public static GameObject BuildStartupScene()
     {
@@ -101,13 +101,15 @@ public static class Program
         new GameObject("DebugBridge").AddComponent<DebugBridge>();
         GameObject game = Inactive("UnityGameInstance");
         game.AddComponent<UnityGameInstance>();
+        GameObject levelRequests = Inactive("LevelLoadRequestListener");
+        levelRequests.AddComponent<LevelLoadRequestListener>();
         GameObject menuLoader = Inactive("MainMenuLoader");
         menuLoader.AddComponent<MainMenuLoader>();
         GameObject main = Inactive("Main");
         ActivateAfterInit activate = main.AddComponent<ActivateAfterInit>();
         activate.enabled = false;
         SetField(activate, "activateAfter", ActivateAfterInit.ActivateAfter.Start);
-        SetField(activate, "activationSet", new GameObject[] { game, menuLoader });
+        SetField(activate, "activationSet", new GameObject[] { game, levelRequests, menuLoader });
         SetField(main.AddComponent<BattleTech.Main>(), "activate", activate);
         main.SetActive(true);
 

@@ -39,56 +39,56 @@ namespace Game.Tests
             }
         }
 
-        /// <summary>
-        /// The map grid as the game reads it: the terrain cells written in the map-data format and
-        /// read back by MapMetaData.Load, plus a box collider standing where the wall is.
-        /// </summary>
-        private static MapMetaData BuildMap()
-        {
-            const int cells = 512;
-            MapMetaData source = new MapMetaData();
-            source.mapName = "testmap";
-            source.customDesignMaskName = string.Empty;
-            source.mapTerrainDataCells = new MapTerrainDataCell[cells, cells];
-            int zLow = source.GetZIndex(WallCentre.z - 2f);
-            int zHigh = source.GetZIndex(WallCentre.z + 2f);
-            int xLow = source.GetXIndex(-8f);
-            int xHigh = source.GetXIndex(8f);
-            for (int z = 0; z < cells; z++)
-            {
-                for (int x = 0; x < cells; x++)
-                {
-                    MapTerrainDataCell cell = new MapTerrainDataCell();
-                    bool wall = z >= zLow && z <= zHigh && x >= xLow && x <= xHigh;
-                    cell.terrainHeight = wall ? 20f : 0f;
-                    source.mapTerrainDataCells[z, x] = cell;
-                }
-            }
-            byte[] bytes = new byte[source.Size()];
-            using (SerializationStream stream = new SerializationStream(bytes))
-            {
-                source.Save(stream);
-            }
-            MapMetaData map = new MapMetaData();
-            using (SerializationStream stream = new SerializationStream(bytes))
-            {
-                map.Load(stream);
-            }
+        private static string testMapTerrainPath;
 
-            GameObject wallObject = new GameObject("Wall");
-            wallObject.transform.position = WallCentre;
-            BoxCollider box = wallObject.AddComponent<BoxCollider>();
-            box.size = new Vector3(16f, 20f, 4f);
-            return map;
+        /// <summary>
+        /// The map's terrain as the game reads it: the cells written by MapMetaData's own Save
+        /// into a file (once per run) that the manifest lists under the id the game looks up.
+        /// </summary>
+        private static void AddTestMapTerrain(BattleTech.Data.DataManager dataManager)
+        {
+            if (testMapTerrainPath == null)
+            {
+                const int cells = 512;
+                MapMetaData source = new MapMetaData();
+                source.mapName = "testmap";
+                source.customDesignMaskName = string.Empty;
+                source.mapTerrainDataCells = new MapTerrainDataCell[cells, cells];
+                int zLow = source.GetZIndex(WallCentre.z - 2f);
+                int zHigh = source.GetZIndex(WallCentre.z + 2f);
+                int xLow = source.GetXIndex(-8f);
+                int xHigh = source.GetXIndex(8f);
+                for (int z = 0; z < cells; z++)
+                {
+                    for (int x = 0; x < cells; x++)
+                    {
+                        MapTerrainDataCell cell = new MapTerrainDataCell();
+                        bool wall = z >= zLow && z <= zHigh && x >= xLow && x <= xHigh;
+                        cell.terrainHeight = wall ? 20f : 0f;
+                        source.mapTerrainDataCells[z, x] = cell;
+                    }
+                }
+                byte[] bytes = new byte[source.Size()];
+                using (SerializationStream stream = new SerializationStream(bytes))
+                {
+                    source.Save(stream);
+                }
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "testmap_TerrainData_" + System.Environment.ProcessId + ".bin");
+                System.IO.File.WriteAllBytes(path, bytes);
+                testMapTerrainPath = path;
+            }
+            VersionManifestAddendum addendum = new VersionManifestAddendum("testmap");
+            addendum.AddOrUpdate("testmap_TerrainData", testMapTerrainPath, "TerrainData", System.DateTime.UtcNow);
+            dataManager.ResourceLocator.AddAddendum(addendum);
         }
 
-        private static LanceSpawnerGameLogic AddLanceSpawner(Transform parent, string teamGuid, float z, float facing)
+        private static LanceSpawnerGameLogic AddLanceSpawner(Transform parent, string teamGuid, float z, float facing, int points = 4)
         {
             GameObject spawnerObject = new GameObject("Lance " + teamGuid);
             spawnerObject.transform.SetParent(parent, false);
             LanceSpawnerGameLogic spawner = spawnerObject.AddComponent<LanceSpawnerGameLogic>();
             spawner.teamDefinitionGuid = teamGuid;
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < points; i++)
             {
                 GameObject pointObject = new GameObject("Spawn " + i);
                 pointObject.transform.SetParent(spawnerObject.transform, false);
@@ -100,44 +100,77 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A generated contract launched as the game does: its defs loaded through the
-        /// DataManager, the combat state built, the teams added, the encounter layer's lance
-        /// spawners given the contract's units and started, then turn 1 begins.
+        /// What a map scene holds for its encounter: the layer with the two sides' team
+        /// definitions, a lance spawner each (the second with the given number of spawn points)
+        /// and an objective to destroy the second lance.
+        /// </summary>
+        private static EncounterLayerData BuildEncounter(TeamController player1, TeamController player2, int player2Points)
+        {
+            EncounterLayerData layer = new GameObject("EncounterLayer").AddComponent<EncounterLayerData>();
+            foreach (string guid in new[] { Player1, Player2 })
+            {
+                TeamDefinition definition = new TeamDefinition();
+                definition.TeamDefinitionGuid = guid;
+                definition.name = guid == Player1 ? "Player 1" : "Player 2";
+                definition.teamController = guid == Player1 ? player1 : player2;
+                definition.faction = guid == Player1 ? Faction.Player1sMercUnit : Faction.Player2sMercUnit;
+                layer.teamDefinitionList.Add(definition);
+            }
+            AddLanceSpawner(layer.transform, Player1, 0f, 0f);
+            LanceSpawnerGameLogic enemy = AddLanceSpawner(layer.transform, Player2, 120f, 180f, player2Points);
+            GameObject objectiveObject = new GameObject("Destroy the enemy lance");
+            objectiveObject.transform.SetParent(layer.transform, false);
+            objectiveObject.AddComponent<DestroyLanceObjective>().lanceToDestroy = new LanceSpawnerRef(enemy);
+            return layer;
+        }
+
+        /// <summary>
+        /// Loads a map scene through LevelLoader; build makes its content when it loads (what the
+        /// scene file would hold). The game's own code then starts the combat.
+        /// </summary>
+        internal static void LoadMapScene(string mapName, System.Action build)
+        {
+            UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> onLoaded = null;
+            onLoaded = (scene, mode) =>
+            {
+                if (scene.name == mapName)
+                {
+                    UnityEngine.SceneManagement.SceneManager.sceneLoaded -= onLoaded;
+                    build();
+                }
+            };
+            UnityEngine.SceneManagement.SceneManager.sceneLoaded += onLoaded;
+            Assert.True(LevelLoader.LoadScene(mapName));
+        }
+
+        /// <summary>
+        /// The test map scene loaded through LevelLoader with two player-controlled sides and a
+        /// wall across the middle; the game generates its contract, loads the defs, builds the
+        /// combat with the lances spawned and turn 1 begins.
         /// </summary>
         internal static Battle Launch()
         {
             StartTests.StartGame();
             Battle battle = new Battle();
             battle.Game = UnityGameInstance.BattleTechGame;
-            battle.Contract = ContractGenerator.Generate(battle.Game, "testmap", "maps/testmap.unity", "testmap-encounter");
-            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(battle.Contract);
-            BattleTech.Data.DataManager dataManager = battle.Game.DataManager;
-            Engine.RunUntil(() => !dataManager.IsLoading && !dataManager.IsLoadingAsync && dataManager.MechDefs.Exists("mechdef_panther_PNT-9R") && dataManager.PilotDefs.Exists("pilot_cvs4_overload"), 600);
-            Assert.True(dataManager.PilotDefs.Exists("pilot_cvs1_bullhorn"), "the contract's defs did not load (quit requested: " + Engine.QuitRequested + ")");
+            AddTestMapTerrain(battle.Game.DataManager);
+            LoadMapScene("testmap", () =>
+            {
+                BuildEncounter(TeamController.Player1, TeamController.Player2, 4);
+                GameObject wallObject = new GameObject("Wall");
+                wallObject.transform.position = WallCentre;
+                wallObject.AddComponent<BoxCollider>().size = new Vector3(16f, 20f, 4f);
+            });
+            Engine.RunUntil(() => battle.Game.Combat != null, 1200);
+            Assert.True(battle.Game.Combat != null, "no combat started (quit requested: " + Engine.QuitRequested + ")");
 
-            CombatGameState combat = new CombatGameState(battle.Game);
-            battle.Combat = combat;
-            battle.Game.Combat = combat;
-            combat.ActiveContract = battle.Contract;
-            combat.SetMapMetaData(BuildMap());
-            battle.Player = new Team(combat, Player1, "Player 1", TeamController.Player1, Faction.Player1sMercUnit);
-            battle.Enemy = new Team(combat, Player2, "Player 2", TeamController.Player2, Faction.Player2sMercUnit);
-            combat.AddTeam(battle.Player);
-            combat.AddTeam(battle.Enemy);
-            combat.LocalPlayerTeamGuid = Player1;
-
-            GameObject layerObject = new GameObject("EncounterLayer");
-            battle.Layer = layerObject.AddComponent<EncounterLayerData>();
-            AddLanceSpawner(layerObject.transform, Player1, 0f, 0f);
-            battle.EnemySpawner = AddLanceSpawner(layerObject.transform, Player2, 120f, 180f);
-            GameObject objectiveObject = new GameObject("Destroy the enemy lance");
-            objectiveObject.transform.SetParent(layerObject.transform, false);
-            battle.Objective = objectiveObject.AddComponent<DestroyLanceObjective>();
-            battle.Objective.lanceToDestroy = new LanceSpawnerRef(battle.EnemySpawner);
-            battle.Contract.ApplyLanceConfiguration(battle.Layer.BuildEncounterObjectDictionary().Values);
-            battle.Layer.InitializeEncounterObjects(combat, true);
-            battle.Contract.BeginMission();
-            combat.BeginCombat();
+            battle.Combat = battle.Game.Combat;
+            battle.Contract = battle.Combat.ActiveContract;
+            battle.Layer = battle.Combat.EncounterLayerData;
+            battle.Player = battle.Combat.FindTeamByGUID(Player1);
+            battle.Enemy = battle.Combat.FindTeamByGUID(Player2);
+            battle.EnemySpawner = battle.Layer.GetComponentsInChildren<LanceSpawnerGameLogic>().First(s => s.teamDefinitionGuid == Player2);
+            battle.Objective = battle.Layer.GetComponentInChildren<DestroyLanceObjective>();
             return battle;
         }
 
@@ -156,6 +189,35 @@ namespace Game.Tests
             Assert.Equal(4, battle.Combat.GetAllEnemiesOf(battle.Player).Count);
             Assert.Equal(1, battle.Combat.TurnDirector.CurrentRound);
             Assert.Equal(Contract.ContractState.InProgress, battle.Contract.State);
+        }
+
+        [Fact]
+        public void AMapSceneWithAnEncounterLoadedThroughLevelLoaderStartsTheCombatAndItsAITeamsTakeTurns()
+        {
+            StartTests.StartGame();
+            GameInstance game = UnityGameInstance.BattleTechGame;
+            List<MessageCenterMessageType> published = new List<MessageCenterMessageType>();
+            foreach (MessageCenterMessageType type in new[] { MessageCenterMessageType.OnCombatGameCreated, MessageCenterMessageType.OnEncounterBegin, MessageCenterMessageType.OnCombatGameDestroyed })
+            {
+                game.MessageCenter.AddSubscriber(type, message => published.Add(message.MessageType));
+            }
+            LoadMapScene("mapGeneral_provingGrounds", () => BuildEncounter(TeamController.Computer, TeamController.Computer, 1));
+            List<AbstractActor> activatedInRoundOne = null;
+            game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnRoundEnd, message => activatedInRoundOne = activatedInRoundOne ?? game.Combat.AllActors.Where(u => u.HasActivatedThisRound).ToList());
+            Engine.RunUntil(() => activatedInRoundOne != null, 1200);
+            CombatGameState combat = game.Combat;
+
+            Assert.NotNull(combat);
+            Assert.Equal("mapGeneral_provingGrounds", combat.ActiveContract.mapName);
+            Assert.Equal("mapGeneral_provingGrounds", combat.MapMetaData.mapName);
+            Assert.All(combat.Teams, team => Assert.IsType<AITeam>(team));
+            Assert.Equal(4, combat.FindTeamByGUID(Player1).units.Count);
+            Assert.Single(combat.FindTeamByGUID(Player2).units);
+            Assert.Equal(5, activatedInRoundOne.Count);
+            Assert.Equal(new[] { MessageCenterMessageType.OnCombatGameCreated, MessageCenterMessageType.OnEncounterBegin }, published);
+            CombatGameState.ShutdownCombatState();
+            Assert.Null(game.Combat);
+            Assert.Equal(MessageCenterMessageType.OnCombatGameDestroyed, published.Last());
         }
 
         [Fact]
@@ -438,7 +500,6 @@ namespace Game.Tests
         public void MoveAndJumpOrdersRunThroughTheInvocationHandlerAndTheStack()
         {
             Battle battle = Launch();
-            InvocationHandler handler = new InvocationHandler(battle.Combat);
             Mech mech = battle.MechsOf(battle.Player)[0];
             Vector3 walkTo = mech.CurrentPosition + new Vector3(0f, 0f, 20f);
             Vector3 jumpTo = walkTo + new Vector3(30f, 0f, 0f);
@@ -454,7 +515,6 @@ namespace Game.Tests
             Engine.RunUntil(() => !battle.Combat.StackManager.IsAnyOrderActive && mech.CurrentPosition == jumpTo, 200);
             Assert.Equal(jumpTo, mech.CurrentPosition);
             Assert.True(mech.JumpedLastRound);
-            handler.OnCombatGameDestroyed();
         }
 
         [Fact]
@@ -490,8 +550,12 @@ namespace Game.Tests
                 mech.DEBUG_KillActor();
             }
 
+            bool missionSucceeded = false;
+            battle.Game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnMissionSucceeded, message => missionSucceeded = true);
             Assert.True(turns.CheckForMissionOver());
             Assert.True(battle.Enemy.IsDefeated);
+            Assert.Equal(Contract.ContractState.Complete, battle.Contract.State);
+            Assert.True(missionSucceeded);
             Assert.Same(battle.Player, turns.WinningTeam);
             Assert.Equal(ObjectiveStatus.Succeeded, battle.Objective.CurrentObjectiveStatus);
             Assert.True(resultFired);
@@ -518,6 +582,7 @@ namespace Game.Tests
             StartTests.StartGame();
             BattleTech.Data.DataManager dataManager = UnityGameInstance.BattleTechGame.DataManager;
             dataManager.RequestResource(BattleTechResourceType.MechDef, "mechdef_trooper_TR-1");
+            dataManager.RequestResource(BattleTechResourceType.MechDef, "mechdef_scout_SC-1");
             dataManager.RequestResource(BattleTechResourceType.LanceDef, "lancedef_training");
             Engine.RunUntil(() => !dataManager.IsLoading, 600);
             MechDef valid = dataManager.MechDefs.Get("mechdef_trooper_TR-1");
@@ -541,6 +606,8 @@ namespace Game.Tests
             Dictionary<MechValidationType, List<string>> heavyErrors = MechValidationRules.ValidateMechDef(MechValidationLevel.Full, dataManager, MechFromJson(dataManager, heavyJson.ToString()), null);
 
             Assert.True(validErrors.Values.All(list => list.Count == 0), string.Join("; ", validErrors.Values.SelectMany(l => l)));
+            Dictionary<MechValidationType, List<string>> scoutErrors = MechValidationRules.ValidateMechDef(MechValidationLevel.Full, dataManager, dataManager.MechDefs.Get("mechdef_scout_SC-1"), null);
+            Assert.True(scoutErrors.Values.All(list => list.Count == 0), string.Join("; ", scoutErrors.Values.SelectMany(l => l)));
             Assert.NotEmpty(unarmedErrors[MechValidationType.WeaponsMissing]);
             Assert.NotEmpty(heavyErrors[MechValidationType.Overweight]);
 

@@ -244,12 +244,8 @@ namespace Game.Tests
             Assert.Equal(ChassisLocations.LeftTorso, lab.activeMechInventory.Last().MountedLocation);
             Assert.Equal(shippedParts, scout.Inventory.Length);
 
-            // Tonnage: the rules weigh the edited loadout; heat sinks past the chassis tonnage leave it overweight.
-            Assert.NotEmpty(lab.ValidationErrors[MechValidationType.Underweight]);
-            for (int i = 0; i < 17 && !lab.ValidationErrors[MechValidationType.Overweight].Any(); i++)
-            {
-                Assert.True(DropInto(lab, i < 9 ? lab.leftTorsoWidget : lab.leftArmWidget, "heatsinkdef_standard", ComponentType.HeatSink));
-            }
+            // Tonnage: the rules weigh the edited loadout; the shipped scout is at its chassis
+            // tonnage, so the added heat sink leaves it overweight.
             Assert.NotEmpty(lab.ValidationErrors[MechValidationType.Overweight]);
             Assert.False(lab.LoadoutValid);
         }
