@@ -47,6 +47,25 @@ namespace Game.Tests
         }
     
 
+        [Fact]
+        public void ALaunchedContractHasItsMapLoadedAndTheCombatStartsWithIt()
+        {
+            SimGameState sim = StartCareer();
+            GameInstance game = sim.BattleTechGame;
+            Contract contract = ContractGenerator.Generate(game, "mapGeneral_provingGrounds", "maps/mapGeneral_provingGrounds", "encounter-launched");
+            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
+            CombatTests.BuildWhenLoaded(contract.mapName, () => CombatTests.BuildEncounter(TeamController.Player1, TeamController.Computer, 4));
+
+            sim.PrepareBreadcrumb(contract);
+            Engine.RunUntil(() => game.Combat != null, 1200);
+
+            Assert.Equal("mapGeneral_provingGrounds", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            Assert.NotNull(game.Combat);
+            Assert.Same(contract, game.Combat.ActiveContract);
+            Assert.Equal(Contract.ContractState.InProgress, contract.State);
+            Assert.Equal(8, game.Combat.AllMechs.Count);
+        }
+
         /// <summary>
         /// Days pass until the daily tracker raises an event (its chance grows each miss).
         /// </summary>

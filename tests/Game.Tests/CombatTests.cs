@@ -104,7 +104,7 @@ namespace Game.Tests
         /// definitions, a lance spawner each (the second with the given number of spawn points)
         /// and an objective to destroy the second lance.
         /// </summary>
-        private static EncounterLayerData BuildEncounter(TeamController player1, TeamController player2, int player2Points)
+        internal static EncounterLayerData BuildEncounter(TeamController player1, TeamController player2, int player2Points)
         {
             EncounterLayerData layer = new GameObject("EncounterLayer").AddComponent<EncounterLayerData>();
             foreach (string guid in new[] { Player1, Player2 })
@@ -130,6 +130,12 @@ namespace Game.Tests
         /// </summary>
         internal static void LoadMapScene(string mapName, System.Action build)
         {
+            BuildWhenLoaded(mapName, build);
+            Assert.True(LevelLoader.LoadScene(mapName));
+        }
+
+        internal static void BuildWhenLoaded(string mapName, System.Action build)
+        {
             UnityEngine.Events.UnityAction<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.LoadSceneMode> onLoaded = null;
             onLoaded = (scene, mode) =>
             {
@@ -140,7 +146,6 @@ namespace Game.Tests
                 }
             };
             UnityEngine.SceneManagement.SceneManager.sceneLoaded += onLoaded;
-            Assert.True(LevelLoader.LoadScene(mapName));
         }
 
         /// <summary>
