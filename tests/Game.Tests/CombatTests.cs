@@ -197,18 +197,24 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AMapSceneWithAnEncounterLoadedThroughLevelLoaderStartsTheCombatAndItsAITeamsTakeTurns()
+        public void AMapSceneLoadedThroughLevelLoaderStartsTheCombatWhoseAITeamsFightUntilTheContractSucceeds()
         {
             StartTests.StartGame();
             GameInstance game = UnityGameInstance.BattleTechGame;
             List<MessageCenterMessageType> published = new List<MessageCenterMessageType>();
-            foreach (MessageCenterMessageType type in new[] { MessageCenterMessageType.OnCombatGameCreated, MessageCenterMessageType.OnEncounterBegin, MessageCenterMessageType.OnCombatGameDestroyed })
+            foreach (MessageCenterMessageType type in new[] { MessageCenterMessageType.OnCombatGameCreated, MessageCenterMessageType.OnEncounterBegin, MessageCenterMessageType.OnMissionSucceeded, MessageCenterMessageType.OnCombatGameDestroyed })
             {
                 game.MessageCenter.AddSubscriber(type, message => published.Add(message.MessageType));
             }
             LoadMapScene("mapGeneral_provingGrounds", () => BuildEncounter(TeamController.Computer, TeamController.Computer, 1));
             List<AbstractActor> activatedInRoundOne = null;
             game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnRoundEnd, message => activatedInRoundOne = activatedInRoundOne ?? game.Combat.AllActors.Where(u => u.HasActivatedThisRound).ToList());
+            Dictionary<string, int> movesByRoundAndUnit = new Dictionary<string, int>();
+            game.MessageCenter.AddSubscriber(MessageCenterMessageType.ActorMoveEnd, message =>
+            {
+                string key = game.Combat.TurnDirector.CurrentRound + ((ActorMoveEndMessage)message).affectedObjectGuid;
+                movesByRoundAndUnit[key] = movesByRoundAndUnit.TryGetValue(key, out int moves) ? moves + 1 : 1;
+            });
             Engine.RunUntil(() => activatedInRoundOne != null, 1200);
             CombatGameState combat = game.Combat;
 
@@ -216,13 +222,20 @@ namespace Game.Tests
             Assert.Equal("mapGeneral_provingGrounds", combat.ActiveContract.mapName);
             Assert.Equal("mapGeneral_provingGrounds", combat.MapMetaData.mapName);
             Assert.All(combat.Teams, team => Assert.IsType<AITeam>(team));
+            Assert.All(combat.Teams, team => Assert.True(team.lances[0].BehaviorVariables.GetVariable(BehaviorVariableName.Bool_Alerted).BoolVal));
             Assert.Equal(4, combat.FindTeamByGUID(Player1).units.Count);
             Assert.Single(combat.FindTeamByGUID(Player2).units);
             Assert.Equal(5, activatedInRoundOne.Count);
             Assert.Equal(new[] { MessageCenterMessageType.OnCombatGameCreated, MessageCenterMessageType.OnEncounterBegin }, published);
+
+            Engine.RunUntil(() => published.Count > 2, 200000);
+            Assert.All(combat.FindTeamByGUID(Player2).units, unit => Assert.True(unit.IsDead));
+            Assert.Equal(ObjectiveStatus.Succeeded, combat.EncounterLayerData.GetComponentInChildren<DestroyLanceObjective>().CurrentObjectiveStatus);
+            Assert.Equal(Contract.ContractState.Complete, combat.ActiveContract.State);
+            Assert.All(movesByRoundAndUnit.Values, moves => Assert.Equal(1, moves));
             CombatGameState.ShutdownCombatState();
             Assert.Null(game.Combat);
-            Assert.Equal(MessageCenterMessageType.OnCombatGameDestroyed, published.Last());
+            Assert.Equal(new[] { MessageCenterMessageType.OnCombatGameCreated, MessageCenterMessageType.OnEncounterBegin, MessageCenterMessageType.OnMissionSucceeded, MessageCenterMessageType.OnCombatGameDestroyed }, published);
         }
 
         [Fact]
@@ -401,35 +414,6 @@ namespace Game.Tests
             {
                 target.StatCollection.Set<float>(target.GetStringForStructureLocation(location), 1f);
             }
-        }
-
-        [Fact]
-        public void TwoAILancesThatSeeEachOtherAtTheStartActFromRoundOneOneMoveAnActivationUntilALanceIsDestroyed()
-        {
-            Battle battle = Launch(true);
-            Assert.True(battle.Player.lances[0].BehaviorVariables.GetVariable(BehaviorVariableName.Bool_Alerted).BoolVal);
-            Assert.True(battle.Enemy.lances[0].BehaviorVariables.GetVariable(BehaviorVariableName.Bool_Alerted).BoolVal);
-            battle.MechsOf(battle.Enemy).ForEach(Bare);
-            Dictionary<string, int> movesByRoundAndUnit = new Dictionary<string, int>();
-            HashSet<Team> movedInRoundOne = new HashSet<Team>();
-            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.ActorMoveEnd, message =>
-            {
-                AbstractActor mover = battle.Combat.FindActorByGUID(((ActorMoveEndMessage)message).affectedObjectGuid);
-                int round = battle.Combat.TurnDirector.CurrentRound;
-                string key = round + mover.GUID;
-                movesByRoundAndUnit[key] = movesByRoundAndUnit.TryGetValue(key, out int moves) ? moves + 1 : 1;
-                if (round == 1)
-                {
-                    movedInRoundOne.Add(mover.team);
-                }
-            });
-
-            Engine.RunUntil(() => battle.Enemy.IsDefeated, 5000);
-
-            Assert.True(battle.Enemy.IsDefeated);
-            Assert.Equal(2, movedInRoundOne.Count);
-            Assert.All(movesByRoundAndUnit.Values, moves => Assert.Equal(1, moves));
-            Assert.Equal(ObjectiveStatus.Succeeded, battle.Objective.CurrentObjectiveStatus);
         }
 
         private static AttackDirector.AttackSequence Fire(Battle battle, Mech attacker, ICombatant target)
