@@ -6,6 +6,8 @@ using System.Linq;
 using System.Threading;
 using BattleTech;
 using BattleTech.Common.Models;
+using BattleTech.Data;
+using BattleTech.Framework;
 using BattleTech.Network;
 using BattleTech.Network.Client;
 using BattleTech.Network.Models;
@@ -20,6 +22,7 @@ using BattleTech.Rendering.Mood;
 using BattleTech.UI;
 using LocalServices;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using UnityEngine;
 using UnityEngine.StandIn;
 using ZENVORIA;
@@ -106,7 +109,11 @@ namespace Game.Tests
                 GameInstance third = new GameInstance();
                 GameServerConfiguration configuration = new GameServerConfiguration(VersionInfo.ProductVersion) { PasswordHash = LoginCrypto.SHA256("lance"), LobbyName = "Ridge" };
                 configuration.BanList.Add("banned");
-                MultiplayerLobbySettings settings = new MultiplayerLobbySettings { LobbyPasswordHash = configuration.PasswordHash, PhaseLength = 30, TurnLimit = 5, Mood = new BattleMood { Name = "Dawn", Index = 2 } };
+                MultiplayerLobbySettings settings = new MultiplayerLobbySettings { LobbyPasswordHash = configuration.PasswordHash, PhaseLength = 30, TurnLimit = 5, Mood = new BattleMood { Name = "Dawn", Index = 2 }, MaxLanceSize = LanceSizeDef.DefaultDefinitions[1] };
+                using (MetadataDatabase mdd = new MetadataDatabase())
+                {
+                    settings.Map = mdd.GetReleasedMapsAndEncountersByContractType(ContractType.ArenaSkirmish)[0];
+                }
                 List<MultiplayerLobbySettings> atClientSettings = new List<MultiplayerLobbySettings>();
                 client.MessageCenter.AddSubscriber(MessageCenterMessageType.OnLobbySettingsUpdate, m => atClientSettings.Add(((LobbySettingsUpdateMessage)m).Settings));
                 List<string> log = new List<string>();
@@ -143,10 +150,18 @@ namespace Game.Tests
                 Assert.False(answer.IsHost);
                 Assert.True(client.NetworkGameInstance.IsNetworkGameActive());
                 Assert.True(Run(() => atClientSettings.Count == 1 && host.NetworkGameInstance.ActiveSession.RemotePlayers.Count == 1, client, third));
-                Assert.Equal(JsonConvert.SerializeObject(settings), JsonConvert.SerializeObject(atClientSettings[0]));
+                // The map rows travel without the entries the database joins to them and without the
+                // skin's name (the contract keeps a number); empty text and null read alike.
+                Func<MultiplayerLobbySettings, string> sent = s =>
+                {
+                    JObject o = JObject.FromObject(s);
+                    o.Descendants().OfType<JProperty>().Where(p => p.Name.EndsWith("Entry") || p.Name == "BiomeSkinID" || p.Value.ToString().Length == 0).ToList().ForEach(p => p.Remove());
+                    return o.ToString();
+                };
+                Assert.Equal(sent(settings), sent(atClientSettings[0]));
                 Assert.Equal(client.ProfileManager.ActiveSession.MultiplayerHeraldry.ToJSON(), host.NetworkGameInstance.ActiveSession.RemotePlayers[0].HeraldryDefJson);
                 Application.logMessageReceived -= record;
-                Assert.DoesNotContain(log, l => l.Contains("HeraldryDef") || l.Contains("No client handler") || l.Contains("Could not read member"));
+                Assert.DoesNotContain(log, l => l.Contains("HeraldryDef") || l.Contains("No client handler") || l.Contains("Could not read member") || l.Contains("No contract"));
 
                 answer = Join(third, info, "late", "lance", client);
                 Assert.False(answer.IsAccepted);

@@ -1,3 +1,5 @@
+using BattleTech.Serialization;
+
 namespace BattleTech.Data
 {
     // Rows of the metadata database as Dapper reads them: property names are the column names;
@@ -402,30 +404,32 @@ namespace BattleTech.Data
         public Biome.BIOMESKIN BiomeSkin { get { Biome.BIOMESKIN skin; return System.Enum.TryParse(this.BiomeSkinID, true, out skin) ? skin : Biome.BIOMESKIN.UNDEFINED; } }
     }
 
+    [SerializableContract("Map_MDD")]
     public class Map_MDD
     {
         public Map_MDD() { }
-        public string MapID { get; private set; }
-        public string MapPath { get; private set; }
-        public string FriendlyName { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string MapID { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string MapPath { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string FriendlyName { get; private set; }
         public string BiomeSkinID { get; private set; }
-        public bool IncludeInBuild { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public bool IncludeInBuild { get; private set; }
         public BiomeSkin_MDD BiomeSkinEntry { get; set; }
         public string MapName { get { return this.MapID; } }
     }
 
+    [SerializableContract("EncounterLayer_MDD")]
     public class EncounterLayer_MDD
     {
         public EncounterLayer_MDD() { }
-        public string EncounterLayerID { get; private set; }
-        public string MapID { get; private set; }
-        public string Name { get; private set; }
-        public string FriendlyName { get; private set; }
-        public string Description { get; private set; }
-        public string EncounterLayerGUID { get; private set; }
-        public long ContractTypeID { get; private set; }
-        public string TagSetID { get; private set; }
-        public bool IncludeInBuild { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string EncounterLayerID { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string MapID { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string Name { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string FriendlyName { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string Description { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string EncounterLayerGUID { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public long ContractTypeID { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public string TagSetID { get; private set; }
+        [SerializableMember(SerializationTarget.Networking)] public bool IncludeInBuild { get; private set; }
         public ContractType_MDD ContractTypeEntry { get; set; }
     }
 

@@ -14,10 +14,14 @@ namespace BattleTech.DataObjects {
     public static partial class Types {
 
       /// <summary>
-      /// A lobby choice (lance size, map or mood): its ID, display name and the chosen object.
+      /// A lobby choice (lance size, map or mood): the chosen object's own contract message
+      /// (LanceSizeDefinitionDataContract, MapAndEncountersDataContract ...). The three choices lay
+      /// out their fields apart, so none is declared here; every field read is kept and written
+      /// back unchanged.
       /// </summary>
       public sealed partial class Mood2DataContract : pb::IMessage<Mood2DataContract> {
         private static readonly pb::MessageParser<Mood2DataContract> _parser = new pb::MessageParser<Mood2DataContract>(() => new Mood2DataContract());
+        private pb::UnknownFieldSet _unknownFields;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public static pb::MessageParser<Mood2DataContract> Parser { get { return _parser; } }
 
@@ -41,47 +45,12 @@ namespace BattleTech.DataObjects {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public Mood2DataContract(Mood2DataContract other) : this() {
-          iD1_ = other.iD1_;
-          name1_ = other.name1_;
-          Value1 = other.value1_ != null ? other.Value1.Clone() : null;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public Mood2DataContract Clone() {
           return new Mood2DataContract(this);
-        }
-
-        /// <summary>Field number for the "ID1" field.</summary>
-        public const int ID1FieldNumber = 1;
-        private string iD1_ = "";
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public string ID1 {
-          get { return iD1_; }
-          set {
-            iD1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-          }
-        }
-
-        /// <summary>Field number for the "Name1" field.</summary>
-        public const int Name1FieldNumber = 2;
-        private string name1_ = "";
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public string Name1 {
-          get { return name1_; }
-          set {
-            name1_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-          }
-        }
-
-        /// <summary>Field number for the "Value1" field.</summary>
-        public const int Value1FieldNumber = 3;
-        private global::BattleTech.DataObjects.NestedClass value1_;
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-        public global::BattleTech.DataObjects.NestedClass Value1 {
-          get { return value1_; }
-          set {
-            value1_ = value;
-          }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -97,18 +66,13 @@ namespace BattleTech.DataObjects {
           if (ReferenceEquals(other, this)) {
             return true;
           }
-          if (ID1 != other.ID1) return false;
-          if (Name1 != other.Name1) return false;
-          if (!object.Equals(Value1, other.Value1)) return false;
-          return true;
+          return Equals(_unknownFields, other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public override int GetHashCode() {
           int hash = 1;
-          if (ID1.Length != 0) hash ^= ID1.GetHashCode();
-          if (Name1.Length != 0) hash ^= Name1.GetHashCode();
-          if (value1_ != null) hash ^= Value1.GetHashCode();
+          if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
           return hash;
         }
 
@@ -123,31 +87,16 @@ namespace BattleTech.DataObjects {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void WriteTo(pb::CodedOutputStream output) {
-          if (ID1.Length != 0) {
-            output.WriteRawTag(10);
-            output.WriteString(ID1);
-          }
-          if (Name1.Length != 0) {
-            output.WriteRawTag(18);
-            output.WriteString(Name1);
-          }
-          if (value1_ != null) {
-            output.WriteRawTag(26);
-            output.WriteMessage(Value1);
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
           }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public int CalculateSize() {
           int size = 0;
-          if (ID1.Length != 0) {
-            size += 1 + pb::CodedOutputStream.ComputeStringSize(ID1);
-          }
-          if (Name1.Length != 0) {
-            size += 1 + pb::CodedOutputStream.ComputeStringSize(Name1);
-          }
-          if (value1_ != null) {
-            size += 1 + pb::CodedOutputStream.ComputeMessageSize(Value1);
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
           }
           return size;
         }
@@ -157,44 +106,13 @@ namespace BattleTech.DataObjects {
           if (other == null) {
             return;
           }
-          if (other.ID1.Length != 0) {
-            ID1 = other.ID1;
-          }
-          if (other.Name1.Length != 0) {
-            Name1 = other.Name1;
-          }
-          if (other.value1_ != null) {
-            if (value1_ == null) {
-              value1_ = new global::BattleTech.DataObjects.NestedClass();
-            }
-            Value1.MergeFrom(other.Value1);
-          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public void MergeFrom(pb::CodedInputStream input) {
-          uint tag;
-          while ((tag = input.ReadTag()) != 0) {
-            switch(tag) {
-              default:
-                input.SkipLastField();
-                break;
-              case 10: {
-                ID1 = input.ReadString();
-                break;
-              }
-              case 18: {
-                Name1 = input.ReadString();
-                break;
-              }
-              case 26: {
-                if (value1_ == null) {
-                  value1_ = new global::BattleTech.DataObjects.NestedClass();
-                }
-                input.ReadMessage(value1_);
-                break;
-              }
-            }
+          while (input.ReadTag() != 0) {
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
           }
         }
 
