@@ -41,20 +41,7 @@ namespace BattleTech
                 contract = ContractGenerator.Generate(this, loaded.Level, UnityEngine.SceneManagement.SceneManager.GetActiveScene().path, layer.encounterObjectGuid);
                 ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
             }
-            bool started = false;
-            System.Func<MessageCenterMessage, bool> start = delegate (MessageCenterMessage loadComplete)
-            {
-                if (!started && !this.DataManager.IsLoading)
-                {
-                    started = true;
-                    this.StartCombat(contract, layer);
-                }
-                return started;
-            };
-            this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerLoadCompleteMessage, start);
-            this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerAsyncLoadCompleteMessage, start);
-            this.DataManager.ProcessRequests();
-            start(null);
+            this.WhenDataLoaded(delegate { this.StartCombat(contract, layer); });
         }
 
         /// <summary>
@@ -136,7 +123,7 @@ namespace BattleTech
 
         /// <summary>
         /// Continues a saved game: a campaign save gets a new SimGameState, which is rebuilt from
-        /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenCareerDataLoaded); a
+        /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenDataLoaded); a
         /// combat saved with it becomes the combat in progress.
         /// </summary>
         public void Load(BattleTech.Save.GameInstanceSave save)
@@ -149,7 +136,8 @@ namespace BattleTech
             {
                 BattleTech.Save.SimGameStructure.SimGameSave simGameSave = save.SimGameSave;
                 SimGameState simulation = new SimGameState(this, this.DataManager);
-                this.WhenCareerDataLoaded(simulation, delegate { simulation.Rehydrate(simGameSave); });
+                simulation.RequestCareerData();
+                this.WhenDataLoaded(delegate { simulation.Rehydrate(simGameSave); });
             }
             if (save.CombatGameState != null)
             {
@@ -169,7 +157,8 @@ namespace BattleTech
                 return;
             }
             SimGameState simulation = new SimGameState(this, this.DataManager);
-            this.WhenCareerDataLoaded(simulation, delegate
+            simulation.RequestCareerData();
+            this.WhenDataLoaded(delegate
             {
                 simulation.CreateCareer();
                 string instanceGUID = System.Guid.NewGuid().ToString();
@@ -180,29 +169,25 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Queues the career's data (RequestCareerData) and runs ready once the DataManager has
-        /// loaded it (at once when nothing is left to load).
+        /// Runs ready once the DataManager has nothing left to load, in the foreground or the
+        /// background (at once when nothing is left): the requests the caller queued are processed.
         /// </summary>
-        private void WhenCareerDataLoaded(SimGameState simulation, System.Action ready)
+        private void WhenDataLoaded(System.Action ready)
         {
             bool done = false;
             System.Func<MessageCenterMessage, bool> run = delegate (MessageCenterMessage message)
             {
-                if (!done)
+                if (!done && !this.DataManager.IsLoading)
                 {
                     done = true;
                     ready();
                 }
-                return true;
+                return done;
             };
-            // Subscribed before the loads start: defs already cached may complete at once.
             this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerLoadCompleteMessage, run);
-            simulation.RequestCareerData();
+            this.MessageCenter.AddFiniteSubscriber(MessageCenterMessageType.DataManagerAsyncLoadCompleteMessage, run);
             this.DataManager.ProcessRequests();
-            if (!this.DataManager.IsLoading)
-            {
-                run(null);
-            }
+            run(null);
         }
 
         /// <summary>
