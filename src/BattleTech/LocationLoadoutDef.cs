@@ -1,3 +1,4 @@
+using BattleTech.Serialization;
 using ZENVORIA.Util;
 
 namespace BattleTech
@@ -6,6 +7,7 @@ namespace BattleTech
     /// One location of a configured mech: the armor assigned to it and what remains of armor and
     /// internal structure.
     /// </summary>
+    [SerializableContract("LocationLoadoutDef")]
     public class LocationLoadoutDef : ISaveable
     {
         public LocationLoadoutDef()
@@ -27,11 +29,17 @@ namespace BattleTech
         {
         }
 
+        [SerializableMember(SerializationTarget.SaveGame)]
         public ChassisLocations Location;
+        [SerializableMember(SerializationTarget.SaveGame)]
         public float AssignedArmor;
+        [SerializableMember(SerializationTarget.SaveGame)]
         public float AssignedRearArmor;
+        [SerializableMember(SerializationTarget.SaveGame)]
         public float CurrentArmor;
+        [SerializableMember(SerializationTarget.SaveGame)]
         public float CurrentRearArmor;
+        [SerializableMember(SerializationTarget.SaveGame)]
         public float CurrentInternalStructure;
 
         public int Size()

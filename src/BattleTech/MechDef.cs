@@ -80,6 +80,7 @@ namespace BattleTech
         [SerializableMember(SerializationTarget.SaveGame)]
         public StatCollection Stats { get; private set; } = new StatCollection();
 
+        [SerializableMember(SerializationTarget.SaveGame)]
         public LocationLoadoutDef[] Locations { get; private set; }
 
         [SerializableMember(SerializationTarget.SaveGame)]

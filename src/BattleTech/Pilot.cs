@@ -26,7 +26,7 @@ namespace BattleTech
             this.InitStatCollection();
         }
 
-        [SerializableMember(SerializationTarget.SaveGame)]
+        [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         public PilotDef pilotDef { get; private set; }
 
         [SerializableMember(SerializationTarget.SaveGame)]

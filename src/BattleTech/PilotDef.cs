@@ -53,7 +53,7 @@ namespace BattleTech
         }
 
         /// <summary>The whole def as JSON, under its contract name: a saved pilot keeps its def.</summary>
-        [SerializableMember(SerializationTarget.SaveGame)]
+        [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private string serializedJSONString
         {
             get { return this.ToJSON(); }

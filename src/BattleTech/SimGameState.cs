@@ -871,6 +871,7 @@ namespace BattleTech
             save.CurrentSystemName = this.CurSystem != null ? this.CurSystem.Name : string.Empty;
             save.CompanyStats = this.CompanyStats;
             save.CompanyTags = this.CompanyTags;
+            save.CommanderTags = this.CommanderTags;
             save.Commander = this.Commander;
             save.MetaDataCommander = this.Commander;
             save.Heraldry = this.player1sMercUnitHeraldryDef;
@@ -943,6 +944,10 @@ namespace BattleTech
             {
                 this.CompanyTags = save.CompanyTags;
             }
+            if (save.CommanderTags != null)
+            {
+                this.CommanderTags = save.CommanderTags;
+            }
             this.Commander = save.Commander;
             this.player1sMercUnitHeraldryDef = save.Heraldry;
             this.Context.SetObject(GameContextObjectTagEnum.Commander, this.Commander);
@@ -959,6 +964,10 @@ namespace BattleTech
                 this.Graveyard.Add(pilot);
             }
             this.ActiveMechs = new Dictionary<int, MechDef>(save.MechDefs);
+            foreach (MechDef mech in this.ActiveMechs.Values)
+            {
+                mech.InitFromSave(this.DataManager);
+            }
             this.mechLabQueue.Clear();
             foreach (WorkOrderEntry entry in save.MechLabQueue)
             {

@@ -65,6 +65,7 @@ namespace Game.Tests
             SerializationTests.RunUntilMessage<StructureRefreshedMessage>(MessageCenterMessageType.SaveGameStructure_StructureRefreshedMessage, () => { saves.Refresh(); return 0; });
             SlotModel slot = saves.MostRecentCampaignSave;
             Assert.Equal(SaveReason.SIM_GAME_FIRST_SAVE, slot.SaveReason);
+            Assert.Equal("Boss's Career", slot.CompanyName);
             StructureLoadComplete loaded = SerializationTests.RunUntilMessage<StructureLoadComplete>(MessageCenterMessageType.SaveGameStructure_StructureLoadComplete,
                 () => { game.SaveManager.LoadGameInstance(slot); return 0; });
             game.Load(loaded.GameInstanceSave);
@@ -74,7 +75,17 @@ namespace Game.Tests
             Assert.Equal("Boss", back.Commander.Callsign);
             Assert.Equal(sim.Funds, back.Funds);
             Assert.Equal(sim.PilotRoster.Select(p => p.Callsign), back.PilotRoster.Select(p => p.Callsign));
+            Assert.Equal(sim.CommanderTags, back.CommanderTags);
             Assert.Equal(sim.ActiveMechs.Values.Select(m => m.Description.Id), back.ActiveMechs.Values.Select(m => m.Description.Id));
+            foreach (MechDef mech in back.ActiveMechs.Values)
+            {
+                MechDef started = sim.ActiveMechs.Values.First(m => m.GUID == mech.GUID);
+                Assert.Same(started.Chassis, mech.Chassis);
+                Assert.Equal(started.Locations.Select(l => (l.Location, l.CurrentArmor, l.CurrentRearArmor, l.CurrentInternalStructure)),
+                    mech.Locations.Select(l => (l.Location, l.CurrentArmor, l.CurrentRearArmor, l.CurrentInternalStructure)));
+                Assert.True(MechValidationRules.ValidateMechCanBeFielded(back, mech));
+                Assert.Empty(MechValidationRules.GetMechFieldableWarnings(back.DataManager, mech));
+            }
             Assert.Equal(Enumerable.Range(0, 5).Select(i => sim.NetworkRandom.Int()), Enumerable.Range(0, 5).Select(i => back.NetworkRandom.Int()));
         }
 

@@ -104,6 +104,7 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
     constantOverrides1_ = other.constantOverrides1_ != null ? other.constantOverrides1_.Clone() : null;
     difficultySettings1_ = other.difficultySettings1_ != null ? other.difficultySettings1_.Clone() : null;
     failedCampaign1_ = other.failedCampaign1_;
+    commanderTags1_ = other.commanderTags1_ != null ? other.commanderTags1_.Clone() : null;
   }
 
   /// <summary>Field number for the "DummyMetaDataData1" field.</summary>
@@ -1043,16 +1044,27 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
 
   /// <summary>Field number for the "FailedCampaign1" field.</summary>
   public const int FailedCampaign1FieldNumber = 79;
-  /// <summary>
-  /// Highest field number in use. A new field needs a number above 79, or an unused one, and
-  /// matching cases in every method here.
-  /// </summary>
   private bool failedCampaign1_;
   [DebuggerNonUserCodeAttribute]
   public bool FailedCampaign1 {
     get { return failedCampaign1_; }
     set {
       failedCampaign1_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "CommanderTags1" field.</summary>
+  public const int CommanderTags1FieldNumber = 80;
+  /// <summary>
+  /// Highest field number in use. A new field needs a number above 80, or an unused one, and
+  /// matching cases in every method here.
+  /// </summary>
+  private NestedClass commanderTags1_;
+  [DebuggerNonUserCodeAttribute]
+  public NestedClass CommanderTags1 {
+    get { return commanderTags1_; }
+    set {
+      commanderTags1_ = value;
     }
   }
 
@@ -1161,6 +1173,7 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
     if (!object.Equals(ConstantOverrides1, other.ConstantOverrides1)) return false;
     if (!object.Equals(DifficultySettings1, other.DifficultySettings1)) return false;
     if (FailedCampaign1 != other.FailedCampaign1) return false;
+    if (!object.Equals(CommanderTags1, other.CommanderTags1)) return false;
     return true;
   }
 
@@ -1261,6 +1274,7 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
     if (constantOverrides1_ != null) hash ^= ConstantOverrides1.GetHashCode();
     if (difficultySettings1_ != null) hash ^= DifficultySettings1.GetHashCode();
     if (FailedCampaign1 != false) hash ^= FailedCampaign1.GetHashCode();
+    if (commanderTags1_ != null) hash ^= CommanderTags1.GetHashCode();
     return hash;
   }
 
@@ -1609,13 +1623,18 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
       output.WriteRawTag(248, 4);
       output.WriteBool(FailedCampaign1);
     }
+    if (commanderTags1_ != null) {
+      // 642 = 80 << 3 | 2 gives bytes (642 & 127) | 128 = 130 and 642 >> 7 = 5.
+      output.WriteRawTag(130, 5);
+      output.WriteMessage(CommanderTags1);
+    }
   }
 
   /// <summary>
   /// Must stay in step with WriteTo field for field. A field written there but left out here, or
   /// the other way round, produces a wrong length prefix whenever this message is nested, and the
   /// stream after it then misparses. Tags for fields 1 to 15 fit in one varint byte; fields 16 to
-  /// 79 need two.
+  /// 80 need two.
   /// </summary>
   [DebuggerNonUserCodeAttribute]
   public int CalculateSize() {
@@ -1863,6 +1882,9 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
     }
     if (FailedCampaign1 != false) {
       size += 2 + 1;
+    }
+    if (commanderTags1_ != null) {
+      size += 2 + CodedOutputStream.ComputeMessageSize(CommanderTags1);
     }
     return size;
   }
@@ -2273,6 +2295,12 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
     }
     if (other.FailedCampaign1 != false) {
       FailedCampaign1 = other.FailedCampaign1;
+    }
+    if (other.commanderTags1_ != null) {
+      if (commanderTags1_ == null) {
+        commanderTags1_ = new global::BattleTech.DataObjects.NestedClass();
+      }
+      CommanderTags1.MergeFrom(other.CommanderTags1);
     }
   }
 
@@ -2777,9 +2805,17 @@ public sealed class SimGameSaveDataContract : IMessage<SimGameSaveDataContract>,
           input.ReadMessage(difficultySettings1_);
           break;
         }
-        // 632 = 79 << 3 | 0, the highest field number read.
+        // 632 = 79 << 3 | 0.
         case 632: {
           FailedCampaign1 = input.ReadBool();
+          break;
+        }
+        // 642 = 80 << 3 | 2, the highest field number read.
+        case 642: {
+          if (commanderTags1_ == null) {
+            commanderTags1_ = new global::BattleTech.DataObjects.NestedClass();
+          }
+          input.ReadMessage(commanderTags1_);
           break;
         }
       }

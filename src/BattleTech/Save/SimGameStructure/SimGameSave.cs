@@ -59,6 +59,9 @@ namespace BattleTech.Save.SimGameStructure
         private TagSet companyTags;
 
         [SerializableMember(SerializationTarget.SaveGame)]
+        private TagSet commanderTags;
+
+        [SerializableMember(SerializationTarget.SaveGame)]
         private Pilot commander;
 
         /// <summary>The roster, in roster order.</summary>
@@ -194,6 +197,12 @@ namespace BattleTech.Save.SimGameStructure
         {
             get { return this.companyTags; }
             set { this.companyTags = value; }
+        }
+
+        public TagSet CommanderTags
+        {
+            get { return this.commanderTags; }
+            set { this.commanderTags = value; }
         }
 
         public Pilot Commander
