@@ -219,8 +219,8 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Plays event eventId of def defId on audioObject (the def's own default object when
-        /// null). False when the def or the event is unknown.
+        /// Plays event eventId of def defId (loaded first when it isn't) on audioObject (the def's
+        /// own default object when null). False when the def or the event is unknown.
         /// </summary>
         public static bool PlayAudioEvent(string defId, string eventId, AkGameObj audioObject = null, AkCallbackManager.EventCallback callback = null)
         {
@@ -228,6 +228,7 @@ namespace BattleTech
             {
                 return false;
             }
+            LoadAudioEventDef(defId);
             AudioEventDef def = FindDef(defId);
             if (def == null)
             {

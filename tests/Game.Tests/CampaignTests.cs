@@ -359,6 +359,13 @@ namespace Game.Tests
             Assert.Equal("sold", TScript.TsEnvironment.Instance.getVariable("quartermaster_armor"));
             Assert.Equal("The plates go on the mechs tonight.", PlayQuartermaster(sim, dialog, 0));
             Assert.Equal("fitted", TScript.TsEnvironment.Instance.getVariable("quartermaster_armor"));
+
+            // A crew member's conversation loads the group conversation def and posts the crew member's bark.
+            sim._conversationList[SimGameState.SimGameCharacterType.YANG] = "convo_quartermaster";
+            int playing = AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject);
+            sim.ConversationManager.BeginCharacterConversation(SimGameState.SimGameCharacterType.YANG);
+            Assert.True(AkSoundEngine.IsBankLoaded("vo_group_convos"));
+            Assert.Equal(playing + 1, AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject));
         }
     }
 }

@@ -439,6 +439,10 @@ namespace Game.Tests
             Assert.Equal(mood.mechSettings, globals.Mech);
             Assert.True(strayObject == null);
             Assert.False(lampObject == null);
+
+            controller.SetMoodByName(MoodSettings.DefaultMood);
+            Assert.Equal("Baseline", controller.CurrentMood.name);
+            Assert.True(Quaternion.Angle(Quaternion.Euler(50f, 180f, 0f), sun.transform.rotation) < 0.01f);
         }
 
         [Fact]
@@ -530,6 +534,15 @@ namespace Game.Tests
                 Assert.Equal(128, emblem.width);
             }
             Assert.Same(heraldry, rep.Heraldry);
+
+            // An empty colour id paints the shipped default swatch of its layer.
+            heraldry.secondaryMechColorID = string.Empty;
+            heraldry.Refresh();
+            mechObject.GetComponent<MechCustomization>().ApplyHeraldry(heraldry);
+            MaterialPropertyBlock repainted = new MaterialPropertyBlock();
+            renderers[0].GetPropertyBlock(repainted);
+            Assert.Equal(new Color(0.1f, 0.15f, 0.45f, 1f), repainted.GetColor("_PaintColor1"));
+            Assert.Equal(new Color(0.5f, 0.5f, 0.5f, 1f), repainted.GetColor("_PaintColor2"));
         }
     }
 }
