@@ -99,8 +99,9 @@ namespace BattleTech
 
         /// <summary>
         /// Runs one console line (or several, separated by newlines). The result of a command that
-        /// returns something is logged; a line the engine rejects, such as an unknown command or
-        /// an assignment to an unbound name, is logged as an error. Returns the last command's result.
+        /// returns something is logged; a line that fails, such as an unknown command, an
+        /// assignment to an unbound name or a blank line, is logged as an error. Returns the last
+        /// command's result.
         /// </summary>
         public static object RunCommand(string line)
         {
@@ -117,15 +118,7 @@ namespace BattleTech
                 }
                 return result;
             }
-            catch (ScriptingException e)
-            {
-                logger.LogError(e.Message);
-            }
-            catch (FormatException e)
-            {
-                logger.LogError(e.Message);
-            }
-            catch (ArgumentException e)
+            catch (Exception e)
             {
                 logger.LogError(e.Message);
             }

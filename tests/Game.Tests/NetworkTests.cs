@@ -179,7 +179,10 @@ namespace Game.Tests
                 Assert.True(Run(() => atClient.Count == 2, client, third));
                 Assert.Equal("[REDACTED]", atClient[1].Message);
                 Assert.Equal("host", atClient[1].PlayerID);
+
+                // The host stops its lobby: the client drops its session and reads nothing after.
                 host.NetworkGameInstance.ServerManager.StopAllServers();
+                Assert.True(Run(() => client.NetworkGameInstance.ActiveSession == null, client, third));
             }
         }
 

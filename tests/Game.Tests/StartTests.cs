@@ -52,10 +52,16 @@ namespace Game.Tests
         {
             StartGame();
             List<string> log = new List<string>();
-            Application.LogCallback record = (message, stack, type) => log.Add(message);
+            int errors = 0;
+            Application.LogCallback record = (message, stack, type) => { log.Add(message); errors += type == LogType.Error ? 1 : 0; };
             Application.logMessageReceived += record;
             try
             {
+                // A blank line, a comment and an argument that isn't text are each an error, not the end.
+                DebugBridge.RunCommand(" \t");
+                DebugBridge.RunCommand("# note");
+                DebugBridge.RunCommand("echo $version");
+                Assert.Equal(3, errors);
                 DebugBridge.RunCommand("echo hello there");
                 DebugBridge.RunCommand("commands");
                 DebugBridge.RunCommand("nosuchcommand");

@@ -134,6 +134,7 @@ namespace BattleTech.Network.Client
             {
                 this.activeStrategy.Disconnect();
                 this.activeStrategy.Update(0f);
+                this.activeStrategy = null;
             }
         }
 
@@ -173,6 +174,11 @@ namespace BattleTech.Network.Client
                 }
                 foreach (SocketMessage socketMessage in strategy.GetMessages(SocketMessageType.Data))
                 {
+                    // A handler that disconnected (the lobby's Shutdown) drops the rest.
+                    if (strategy != this.activeStrategy)
+                    {
+                        break;
+                    }
                     NetworkMessage message = this.messageResolver.DeserializeMessage(socketMessage);
                     if (message == null)
                     {
