@@ -1468,6 +1468,47 @@ namespace BattleTech
         }
 
         /// <summary>
+        /// The start of a mech's or turret's InitGameRep (as Vehicle.InitGameRep starts): the
+        /// chassis prefab's instance, its Animator on, whose representation becomes the unit's.
+        /// </summary>
+        protected T InstantiateGameRep<T>(string prefabId) where T : PilotableActorRepresentation
+        {
+            GameObject gameObject = this.Combat.DataManager.PooledInstantiate(prefabId, BattleTechResourceType.Prefab);
+            gameObject.GetComponent<Animator>().enabled = true;
+            this._gameRep = gameObject.GetComponent<T>();
+            return (T)this._gameRep;
+        }
+
+        /// <summary>
+        /// The rest of it, once the representation is initialised (as in Vehicle.InitGameRep):
+        /// without a parent it stands at the unit; each weapon's representation comes from its
+        /// hardpoint prefab (named once by MechHardpointRules from the lowercased mount location),
+        /// on the representation's transform for that location, and joins weaponReps.
+        /// </summary>
+        protected void InitWeaponGameReps(Transform parentTransform, HardpointDataDef hardpointDataDef, string prefabBase)
+        {
+            if (parentTransform == null)
+            {
+                this.GameRep.transform.position = this.currentPosition;
+                this.GameRep.transform.rotation = this.currentRotation;
+            }
+            List<string> usedPrefabNames = new List<string>();
+            foreach (Weapon weapon in this.Weapons)
+            {
+                if (!weapon.baseComponentRef.hasPrefabName)
+                {
+                    string location = weapon.mechComponentRef != null ? weapon.mechComponentRef.MountedLocation.ToString() : ((BuildingLocation)weapon.Location).ToString();
+                    weapon.baseComponentRef.prefabName = MechHardpointRules.GetComponentPrefabName(hardpointDataDef, weapon.baseComponentRef, prefabBase, location.ToLower(), ref usedPrefabNames);
+                    weapon.baseComponentRef.hasPrefabName = true;
+                }
+                weapon.InitGameRep(weapon.baseComponentRef.prefabName, this.GameRep.GetVFXTransform(weapon.Location), this.LogDisplayName);
+                this.GameRep.weaponReps.Add(weapon.weaponRep);
+            }
+            this.GameRep.RefreshEdgeCache();
+            this.GameRep.FadeIn(1f);
+        }
+
+        /// <summary>
         /// A unit read from a save gets its component list back from the saved weapons and
         /// ammunition (and, for a mech, its other components), each joined to this unit.
         /// </summary>

@@ -1201,6 +1201,13 @@ namespace BattleTech
             }
         }
 
+        /// <summary>The mech's scene object from its chassis prefab, with its weapons' (as a vehicle's).</summary>
+        public override void InitGameRep(Transform parentTransform)
+        {
+            this.InstantiateGameRep<MechRepresentation>(this.MechDef.Chassis.PrefabIdentifier).Init(this, parentTransform, false);
+            this.InitWeaponGameReps(parentTransform, this.MechDef.Chassis.HardpointDataDef, this.MechDef.Chassis.PrefabBase);
+        }
+
         protected override void InitStats()
         {
             base.InitStats();

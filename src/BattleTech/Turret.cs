@@ -355,6 +355,13 @@ namespace BattleTech
             }
         }
 
+        /// <summary>The turret's scene object from its chassis prefab, with its weapons' (as a vehicle's).</summary>
+        public override void InitGameRep(Transform parentTransform)
+        {
+            this.InstantiateGameRep<TurretRepresentation>(this.TurretDef.Chassis.PrefabIdentifier).Init(this, parentTransform, false);
+            this.InitWeaponGameReps(parentTransform, null, this.TurretDef.Chassis.PrefabBase);
+        }
+
         protected override void InitStats()
         {
             base.InitStats();

@@ -13,8 +13,8 @@ namespace BattleTech
     /// <summary>
     /// One unit's place in a lance: which unit (mech, vehicle or turret def) and pilot spawn here,
     /// set by the contract (UnitSpawnPointOverride) or by its own ids. Spawn builds the actor from
-    /// the loaded defs, places it at this object's position and facing, adds it to the team and
-    /// lance and announces it (UnitSpawnedMessage).
+    /// the loaded defs, places it at this object's position and facing, builds its scene object
+    /// (InitGameRep), adds it to the team and lance and announces it (UnitSpawnedMessage).
     /// </summary>
     [SerializableContract("UnitSpawnPointGameLogic")]
     public class UnitSpawnPointGameLogic : EncounterObjectGameLogic
@@ -212,6 +212,7 @@ namespace BattleTech
                 return null;
             }
             actor.Init(this.transform.position, this.transform.rotation.eulerAngles.y, true);
+            actor.InitGameRep(null);
             this.Combat.AddActor(actor);
             actor.AddToTeam(team);
             actor.SetLance(lance);

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using BattleTech;
 using BattleTech.Framework;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
+using Newtonsoft.Json.Linq;
 using ZENVORIA.Util;
 
 namespace Game.Tests
@@ -99,13 +101,57 @@ namespace Game.Tests
             return spawner;
         }
 
+        private static GameObject Placeholder(Transform holder, string name, params System.Type[] components)
+        {
+            GameObject prefab = new GameObject(name, components);
+            prefab.transform.SetParent(holder, false);
+            UnityGameInstance.BattleTechGame.DataManager.GameObjectPool.AddPrefabToPool(name, prefab);
+            return prefab;
+        }
+
+        /// <summary>
+        /// The project ships no prefabs (engine assets): blank placeholders are pooled under the
+        /// names the shipped data gives, kept under a switched-off holder as assets are kept out of
+        /// the scene. Each mech's chassis prefab holds its representation, an Animator and a
+        /// revealatron; each weapon's hardpoint prefab its representation and, for a laser or a
+        /// missile launcher, its effect with the beam or missile it fires.
+        /// </summary>
+        private static void PoolPlaceholderPrefabs()
+        {
+            Transform holder = new GameObject("Prefabs").transform;
+            holder.gameObject.SetActive(false);
+            System.Func<string, string, JObject> def = (folder, id) => JObject.Parse(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, "data", folder, id + ".json")));
+            foreach (string file in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "data", "mech")))
+            {
+                JObject mech = JObject.Parse(File.ReadAllText(file));
+                JObject chassis = def("chassis", (string)mech["ChassisID"]);
+                GameObject unit = Placeholder(holder, (string)chassis["PrefabIdentifier"], typeof(MechRepresentation), typeof(Animator));
+                new GameObject("revealatron", typeof(FogOfWarRevealatron)).transform.SetParent(unit.transform, false);
+                foreach (JToken item in mech["Inventory"].Where(i => (string)i["ComponentDefType"] == "Weapon"))
+                {
+                    JObject weapon = def("weapon", (string)item["ComponentDefID"]);
+                    GameObject rep = Placeholder(holder, string.Join("_", "chrPrfWeap", chassis["PrefabBase"], item["MountedLocation"], weapon["PrefabIdentifier"]).ToLowerInvariant(), typeof(WeaponRepresentation));
+                    if ((string)weapon["Type"] == "Laser")
+                    {
+                        rep.AddComponent<LaserEffect>().projectilePrefab = Placeholder(holder, "beam", typeof(LineRenderer));
+                    }
+                    else if ((string)weapon["Category"] == "Missile")
+                    {
+                        rep.AddComponent<MissileLauncherEffect>().MissilePrefab = Placeholder(holder, "missile", typeof(MissileEffect));
+                    }
+                }
+            }
+        }
+
         /// <summary>
         /// What a map scene holds for its encounter: the layer with the two sides' team
         /// definitions, a lance spawner each (the second with the given number of spawn points)
-        /// and an objective to destroy the second lance.
+        /// and an objective to destroy the second lance; and the camera rig, with the prefabs pooled.
         /// </summary>
         internal static EncounterLayerData BuildEncounter(TeamController player1, TeamController player2, int player2Points)
         {
+            PoolPlaceholderPrefabs();
+            new GameObject("Camera rig", typeof(Camera), typeof(CameraControl));
             EncounterLayerData layer = new GameObject("EncounterLayer").AddComponent<EncounterLayerData>();
             foreach (string guid in new[] { Player1, Player2 })
             {
@@ -423,6 +469,7 @@ namespace Game.Tests
             List<Weapon> weapons = attacker.Weapons.Where(w => w.CanFire).ToList();
             AttackDirector.AttackSequence sequence = battle.Combat.AttackDirector.CreateAttackSequence(0, attacker, target, attacker.CurrentPosition, attacker.CurrentRotation, weapons, MeleeAttackType.NotSet, 0, false);
             battle.Combat.AttackDirector.PerformAttack(sequence);
+            Engine.RunUntil(() => sequence.IsComplete, 600);   // the weapons' effects play
             if (target is AbstractActor actor)
             {
                 actor.HandleDeath(attacker.GUID);
@@ -654,7 +701,7 @@ namespace Game.Tests
         public void ACombatSavedAndLoadedKeepsItsTeamsUnitsDamageTurnContractAndObjectives()
         {
             Battle battle = Launch(true);
-            Engine.RunUntil(() => battle.Combat.TurnDirector.CurrentRound >= 3, 600);
+            Engine.RunUntil(() => battle.Combat.TurnDirector.CurrentRound >= 3, 6000);   // the weapons' effects play
             int round = battle.Combat.TurnDirector.CurrentRound;
             Mech damaged = battle.MechsOf(battle.Enemy)[1];
             string armorStat = damaged.GetStringForArmorLocation(ArmorLocation.CenterTorso);

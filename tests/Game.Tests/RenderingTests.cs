@@ -143,20 +143,11 @@ namespace Game.Tests
             target.StatCollection.Set<float>("ToHitThisActor", -20f);
             Weapon laser = attacker.Weapons.First(w => w.Type == WeaponType.Laser);
             Weapon srm = attacker.Weapons.First(w => w.Type == WeaponType.SRM);
-            Vector3 muzzle = attacker.CurrentPosition + new Vector3(0f, 8f, 0f);
-            GameObject beam = new GameObject("beam");
-            beam.AddComponent<LineRenderer>();
-            LaserEffect laserEffect = AttachEffect<LaserEffect>(laser, muzzle, beam);
+            Assert.All(battle.Combat.AllActors, unit => Assert.Equal(unit.Weapons, unit.GameRep.weaponReps.Select(rep => rep.weapon)));
+            LaserEffect laserEffect = (LaserEffect)laser.weaponRep.weaponEffect;   // from the weapons' prefabs
+            MissileLauncherEffect launcher = (MissileLauncherEffect)srm.weaponRep.weaponEffect;
             laserEffect.preFireDuration = 0.1f;
-            laserEffect.projectileSpeed = 0.3f;
             laserEffect.beamStartSFX = "laser_start";
-            GameObject missilePrefab = new GameObject("missile_test");   // a blank placeholder with its effect
-            missilePrefab.AddComponent<MissileEffect>();
-            battle.Game.DataManager.GameObjectPool.AddPrefabToPool(missilePrefab.name, missilePrefab);
-            MissileLauncherEffect launcher = AttachEffect<MissileLauncherEffect>(srm, muzzle, null);
-            launcher.MissilePrefab = missilePrefab;
-            launcher.isSRM = true;
-            launcher.projectileSpeed = 200f;
             List<float> armorAtImpacts = new List<float>();
             bool completed = false;
             battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceImpact, m => armorAtImpacts.Add(completed ? -1f : target.SummaryArmorCurrent));
@@ -355,12 +346,12 @@ namespace Game.Tests
         {
             CombatTests.Battle battle = CombatTests.Launch();
             Mech mech = battle.MechsOf(battle.Player)[2];   // (0, 0, 0); the wall at z 40..44, x -8..8
-            GameObject repObject = new GameObject("mech_rep");
-            MechRepresentation rep = repObject.AddComponent<MechRepresentation>();
-            GameObject eye = new GameObject("revealatron");
-            eye.transform.SetParent(repObject.transform, false);
-            eye.AddComponent<FogOfWarRevealatron>().radiusMeters = 100f;
-            rep.Init(mech, null, false);
+            foreach (AbstractActor other in battle.Combat.AllActors.Where(unit => unit != mech))
+            {
+                other.GameRep.GetComponentInChildren<FogOfWarRevealatron>().gameObject.SetActive(false);
+            }
+            GameObject eye = mech.GameRep.GetComponentInChildren<FogOfWarRevealatron>().gameObject;
+            eye.GetComponent<FogOfWarRevealatron>().radiusMeters = 100f;
 
             FogOfWarSystem fog = FogOfWarView.Instance.FowSystem;
             Engine.RunUntil(() => fog.mergedVisibility != null, 10);
