@@ -22,10 +22,10 @@ namespace BattleTech
 
         /// <summary>
         /// A loaded map scene that holds an encounter layer starts a combat on it: with the
-        /// contract the career launched, or without one a contract generated for the scene's map
-        /// and encounter (all unit defs requested). Once the DataManager has loaded what the
-        /// contract asked for, in the foreground and the background (at once when nothing is left
-        /// to load), the combat is built.
+        /// contract the career launched (taken once), or without one a contract generated for the
+        /// scene's map and encounter; all unit and pilot defs are requested. Once the DataManager
+        /// has loaded what the contract asked for, in the foreground and the background (at once
+        /// when nothing is left to load), the combat is built.
         /// </summary>
         private void OnLevelLoadComplete(MessageCenterMessage message)
         {
@@ -39,8 +39,12 @@ namespace BattleTech
             {
                 LevelLoadCompleteMessage loaded = (LevelLoadCompleteMessage)message;
                 contract = ContractGenerator.Generate(this, loaded.Level, UnityEngine.SceneManagement.SceneManager.GetActiveScene().path, layer.encounterObjectGuid);
-                ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
             }
+            else
+            {
+                this.Simulation.SelectedContract = null;
+            }
+            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
             this.WhenDataLoaded(delegate { this.StartCombat(contract, layer); });
         }
 

@@ -1529,9 +1529,9 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// The contract made ready to launch (PrepareBreadcrumb), or null.
+        /// The contract made ready to launch (PrepareBreadcrumb), or null once its combat starts.
         /// </summary>
-        public Contract SelectedContract { get; private set; }
+        public Contract SelectedContract { get; set; }
 
         /// <summary>
         /// The company's heraldry: the one set (or saved) for the company, else the default

@@ -84,7 +84,6 @@ namespace Game.Tests
             SimGameState sim = StartCareer();
             GameInstance game = sim.BattleTechGame;
             Contract contract = ContractGenerator.Generate(game, "mapGeneral_provingGrounds", "maps/mapGeneral_provingGrounds", "encounter-launched");
-            ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
             CombatTests.BuildWhenLoaded(contract.mapName, () => CombatTests.BuildEncounter(TeamController.Player1, TeamController.Computer, 4));
 
             sim.PrepareBreadcrumb(contract);
@@ -95,6 +94,15 @@ namespace Game.Tests
             Assert.Same(contract, game.Combat.ActiveContract);
             Assert.Equal(Contract.ContractState.InProgress, contract.State);
             Assert.Equal(8, game.Combat.AllMechs.Count);
+            Assert.All(game.Combat.AllMechs, m => Assert.StartsWith("pilot_cvs", m.GetPilot().pilotDef.Description.Id));
+
+            // The launched contract is used once: the map loaded again without a launch gets a
+            // contract of its own.
+            CombatGameState.ShutdownCombatState();
+            CombatTests.LoadMapScene(contract.mapName, () => CombatTests.BuildEncounter(TeamController.Player1, TeamController.Computer, 4));
+            Engine.RunUntil(() => game.Combat != null, 1200);
+            Assert.NotNull(game.Combat);
+            Assert.NotSame(contract, game.Combat.ActiveContract);
         }
 
         /// <summary>
