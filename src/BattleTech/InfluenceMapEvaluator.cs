@@ -8,11 +8,11 @@ namespace BattleTech
     /// <summary>
     /// Scores a unit's move candidates with the influence-map factors. The workspace holds one
     /// entry per candidate position and facing (pushed directly, or taken from the tree's
-    /// movementCandidateLocations when evaluation starts). Each factor's raw scores are scaled to
-    /// 0..1 over all entries (all 0 when they are equal), multiplied by the factor's weight
-    /// behaviour variable and added to the entry's regular or sprint accumulator. The work is
-    /// time-sliced: RunEvaluationForSeconds returns false until every factor has scored every
-    /// entry.
+    /// movementCandidateLocations when evaluation starts, a move facing the tree's first enemy).
+    /// Each factor's raw scores are scaled to 0..1 over all entries (all 0 when they are equal),
+    /// multiplied by the factor's weight behaviour variable and added to the entry's regular or
+    /// sprint accumulator. The work is time-sliced: RunEvaluationForSeconds returns false until
+    /// every factor has scored every entry.
     /// </summary>
     public class InfluenceMapEvaluator
     {
@@ -128,7 +128,12 @@ namespace BattleTech
                 for (int i = 0; i < candidates.Count; i++)
                 {
                     PathNode node = candidates[i].PathNode;
-                    this.WorkspacePushPathNodeAngle(node, PathingUtil.FloatAngleFrom8Angle(node.Angle), candidates[i].MoveType);
+                    // A move ends facing the first of the tree's enemies (the tree's line-of-fire
+                    // checks from reachable spots assume the unit turns to its target there);
+                    // staying put keeps the unit's facing.
+                    bool facesEnemy = candidates[i].MoveType != MoveType.None && this.unit.BehaviorTree.enemyUnits.Count > 0;
+                    float angle = facesEnemy ? PathingUtil.GetAngle(this.unit.BehaviorTree.enemyUnits[0].CurrentPosition - node.Position) : PathingUtil.FloatAngleFrom8Angle(node.Angle);
+                    this.WorkspacePushPathNodeAngle(node, angle, candidates[i].MoveType);
                 }
             }
             for (int i = 0; i < this.firstFreeWorkspaceEvaluationEntryIndex; i++)

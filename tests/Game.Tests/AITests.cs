@@ -311,6 +311,30 @@ namespace Game.Tests
             Assert.True(Score(mover, far, near, out nearScore) < nearScore);
         }
 
+        [Fact]
+        public void AUnitFacingAwayFromItsTargetGetsNoWeaponsAndAMoveTurnsItToTheTarget()
+        {
+            Battle battle = StartBattle();
+            Mech enemy = AddMech(battle, battle.Player, battle.PlayerLance, TrooperId, "player-1", new Vector3(0, 0, 100), 180);
+            Mech ai = AddMech(battle, battle.AI, battle.AILance, TrooperId, "ai-1", new Vector3(0, 0, 0), 180);
+            battle.Combat.BeginCombat();
+            ai.SetBehaviorTree(BehaviorTreeIDEnum.CoreAITree);
+            ai.BehaviorTree.enemyUnits.Add(enemy);
+
+            // In range but behind the firing arc: no weapon is chosen, so no attack.
+            Assert.Contains(ai.Weapons, w => w.CanFire && w.MaxRange >= 100);
+            Assert.Null(AttackEvaluator.MakeAttackOrder(ai, true).orderInfo);
+
+            // A move is scored facing the target, so its weapons bear from where it ends.
+            PathNode node = Nearest(ai.Pathing.getGrid(MoveType.Walking).GetSampledPathNodes(), new Vector3(40, 0, -20));
+            ai.BehaviorTree.movementCandidateLocations.Add(new MoveDestination(node, MoveType.Walking));
+            InfluenceMapEvaluator evaluator = ai.BehaviorTree.influenceMapEvaluator;
+            evaluator.InitializeEvaluationForUnit(ai);
+            Assert.True(evaluator.RunEvaluationForSeconds(10.0f));
+            Quaternion facing = Quaternion.Euler(0, evaluator.WorkspaceEvaluationEntries[0].Angle, 0);
+            Assert.True(ai.IsTargetPositionInFiringArc(enemy, node.Position, facing, enemy.CurrentPosition));
+        }
+
         private static PathNode Nearest(List<PathNode> nodes, Vector3 position)
         {
             PathNode best = null;
