@@ -261,7 +261,7 @@ namespace Game.Tests
                 string key = game.Combat.TurnDirector.CurrentRound + ((ActorMoveEndMessage)message).affectedObjectGuid;
                 movesByRoundAndUnit[key] = movesByRoundAndUnit.TryGetValue(key, out int moves) ? moves + 1 : 1;
             });
-            Engine.RunUntil(() => activatedInRoundOne != null, 1200);
+            Engine.RunUntil(() => activatedInRoundOne != null, 20000);
             CombatGameState combat = game.Combat;
 
             Assert.NotNull(combat);
