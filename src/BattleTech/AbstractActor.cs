@@ -415,8 +415,8 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// The unit now stands at position with heading: its line-of-sight points follow, and with
-        /// updateDesignMask the design mask under it is looked up afresh.
+        /// The unit now stands at position with heading: its line-of-sight points and its
+        /// representation follow, and with updateDesignMask the design mask under it is looked up afresh.
         /// </summary>
         public virtual void OnPositionUpdate(Vector3 position, Quaternion heading, int stackItemUID, bool updateDesignMask, List<DesignMaskDef> remainingMasks, bool skipLogging = false)
         {
@@ -425,6 +425,11 @@ namespace BattleTech
             this.currentPosition = position;
             this.currentRotation = heading;
             this.UpdateLOSPositions();
+            if (this.GameRep != null)
+            {
+                this.GameRep.transform.position = position;
+                this.GameRep.transform.rotation = heading;
+            }
             if (updateDesignMask && this.Combat != null && this.Combat.MapMetaData != null && this.Combat.MapMetaData.Loaded)
             {
                 this.occupiedDesignMask = this.Combat.MapMetaData.GetPriorityDesignMaskAtPos(position);

@@ -7,7 +7,8 @@ namespace FogOfWar
     /// <summary>
     /// The fog of war of a combat: one visibility layer per viewer (each enabled revealatron), all
     /// on the same grid of FogResolution metres. UpdateAllViewers moves each layer to its viewer,
-    /// recomputes the layers that changed and merges them: a cell any viewer sees now is Observed,
+    /// recomputes the layers that changed (a unit not friendly to the local player sees nothing)
+    /// and merges them: a cell any viewer sees now is Observed,
     /// a cell seen before but not now is Surveyed, a cell never seen stays Unknown.
     /// </summary>
     public class FogOfWarSystem
@@ -116,8 +117,12 @@ namespace FogOfWar
                     continue;
                 }
                 // A unit's revealatron (its GUID set by the unit's representation) sees from the
-                // unit's eye wherever the unit now stands.
+                // unit's eye wherever the unit now stands; only the local player's side reveals.
                 AbstractActor unit = this.combat.FindActorByGUID(viewer.revealatron.GUID);
+                if (unit != null && !this.combat.HostilityMatrix.IsLocalPlayerFriendly(unit.TeamId))
+                {
+                    continue;
+                }
                 viewer.layer.ViewerWorldPosition = unit != null ? unit.CurrentPosition + unit.HighestLOSPosition : viewer.revealatron.transform.position;
                 viewer.layer.ViewWorldRadius = ViewRadius(viewer.revealatron);
                 changed |= viewer.layer.CalcVisibilityIfDirty();

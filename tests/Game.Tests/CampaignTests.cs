@@ -114,6 +114,7 @@ namespace Game.Tests
             Engine.RunUntil(() => game.Combat != null, 1200);
             Assert.NotNull(game.Combat);
             Assert.NotSame(contract, game.Combat.ActiveContract);
+            Assert.Equal(8, game.Combat.AllMechs.Count);
         }
 
         /// <summary>

@@ -112,7 +112,7 @@ namespace Game.Tests
         /// <summary>
         /// The project ships no prefabs (engine assets): blank placeholders are pooled under the
         /// names the shipped data gives, kept under a switched-off holder as assets are kept out of
-        /// the scene. Each mech's chassis prefab holds its representation, an Animator and a
+        /// the scene, and across scene loads. Each mech's chassis prefab holds its representation, an Animator and a
         /// revealatron; each weapon's hardpoint prefab its representation and, for a laser or a
         /// missile launcher, its effect with the beam or missile it fires.
         /// </summary>
@@ -120,6 +120,7 @@ namespace Game.Tests
         {
             Transform holder = new GameObject("Prefabs").transform;
             holder.gameObject.SetActive(false);
+            Object.DontDestroyOnLoad(holder.gameObject);
             System.Func<string, string, JObject> def = (folder, id) => JObject.Parse(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, "data", folder, id + ".json")));
             foreach (string file in Directory.GetFiles(Path.Combine(Application.streamingAssetsPath, "data", "mech")))
             {
@@ -198,8 +199,9 @@ namespace Game.Tests
         /// The test map scene loaded through LevelLoader with two player-controlled sides (both
         /// computer-controlled with computerTeams) and a wall across the middle; the game generates
         /// its contract, loads the defs, builds the combat with the lances spawned and turn 1 begins.
+        /// With computerEnemy only the second side is computer-controlled.
         /// </summary>
-        internal static Battle Launch(bool computerTeams = false)
+        internal static Battle Launch(bool computerTeams = false, bool computerEnemy = false)
         {
             StartTests.StartGame();
             Battle battle = new Battle();
@@ -207,7 +209,7 @@ namespace Game.Tests
             AddTestMapTerrain(battle.Game.DataManager);
             LoadMapScene("testmap", () =>
             {
-                BuildEncounter(computerTeams ? TeamController.Computer : TeamController.Player1, computerTeams ? TeamController.Computer : TeamController.Player2, 4);
+                BuildEncounter(computerTeams ? TeamController.Computer : TeamController.Player1, computerTeams || computerEnemy ? TeamController.Computer : TeamController.Player2, 4);
                 GameObject wallObject = new GameObject("Wall");
                 wallObject.transform.position = WallCentre;
                 wallObject.AddComponent<BoxCollider>().size = new Vector3(16f, 20f, 4f);
@@ -585,6 +587,14 @@ namespace Game.Tests
             Engine.RunUntil(() => !battle.Combat.StackManager.IsAnyOrderActive && mech.CurrentPosition == jumpTo, 200);
             Assert.Equal(jumpTo, mech.CurrentPosition);
             Assert.True(mech.JumpedLastRound);
+
+            // The representation stood at each stop, so the next attack's beam starts from the unit.
+            Assert.Equal(jumpTo, mech.GameRep.transform.position);
+            Assert.Equal(mech.CurrentRotation, mech.GameRep.transform.rotation);
+            Fire(battle, mech, battle.MechsOf(battle.Enemy)[0]);
+            LineRenderer[] beams = Object.FindObjectsOfType<LineRenderer>();
+            Assert.NotEmpty(beams);
+            Assert.All(beams, beam => Assert.Equal(jumpTo, beam.GetPosition(0)));
         }
 
         [Fact]

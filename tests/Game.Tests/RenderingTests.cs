@@ -387,6 +387,28 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void OnlyThePlayersSideRevealsTheFogAtTheStartOfABattleAgainstTheAI()
+        {
+            CombatTests.Battle battle = CombatTests.Launch(computerEnemy: true);
+            Engine.Frame();   // the revealatrons register
+            Engine.Frame();   // the fog updates
+            FogOfWarSystem fog = FogOfWarView.Instance.FowSystem;
+            int half = fog.mergedFogOfWar.GetLength(0) / 2;
+            System.Func<Vector3, FogOfWarState> state = p => fog.mergedFogOfWar[Mathf.FloorToInt(p.x / fog.FogResolution) + half, Mathf.FloorToInt(p.z / fog.FogResolution) + half];
+
+            Assert.Equal(8, fog.ViewerCount);
+            Assert.All(battle.MechsOf(battle.Player), unit => Assert.Equal(FogOfWarState.Observed, state(unit.CurrentPosition + new Vector3(0f, 0f, 20f))));
+            Assert.All(battle.MechsOf(battle.Enemy), unit => Assert.Equal(FogOfWarState.Unknown, state(unit.CurrentPosition)));
+
+            // A revealatron of no unit (a watch post) reveals for the player.
+            Vector3 enemy = battle.MechsOf(battle.Enemy)[0].CurrentPosition;
+            new GameObject("Watch post", typeof(FogOfWarRevealatron)).transform.position = enemy + new Vector3(0f, 10f, -20f);
+            Engine.Frame();
+            Engine.Frame();
+            Assert.Equal(FogOfWarState.Observed, state(enemy));
+        }
+
+        [Fact]
         public void TheMoodControllerAppliesAMoodToTheSunAndThePostProcessState()
         {
             StartTests.StartGame();
