@@ -15,6 +15,8 @@ namespace BattleTech
             this.MechStatisticsConstants = MechStatisticsConstantsDef.CreateFromSaved(this);
             this.NetworkServerManager = new BattleTech.Network.Server.NetworkServerManager(this.MessageCenter);
             this.NetworkGameInstance = new BattleTech.Network.Client.NetworkGameInstance(this, this.ProfileManager, this.NetworkServerManager);
+            this.DataManager.SaveManager = this.SaveManager;
+            this.DataManager.Unlocks = new BattleTech.Data.AssetUnlocks(this.DataManager, new BattleTech.Data.S3Manager(), this.ProfileManager, this.NetworkGameInstance);
             this.Achievements = new BattleTech.Achievements.BattleTechAchievmentsAPI(this);
             this.MessageCenter.AddSubscriber(MessageCenterMessageType.LevelLoadComplete, this.StartCareerOnSimGameLoad);
             this.MessageCenter.AddSubscriber(MessageCenterMessageType.LevelLoadComplete, this.OnLevelLoadComplete);
@@ -127,8 +129,9 @@ namespace BattleTech
 
         /// <summary>
         /// Continues a saved game: a campaign save gets a new SimGameState, which is rebuilt from
-        /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenDataLoaded); a
-        /// combat saved with it becomes the combat in progress.
+        /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenDataLoaded) and joined
+        /// to the hub objects of the SimGame scene when that scene is the active one (else when it
+        /// loads); a combat saved with it becomes the combat in progress.
         /// </summary>
         public void Load(BattleTech.Save.GameInstanceSave save)
         {
@@ -141,7 +144,15 @@ namespace BattleTech
                 BattleTech.Save.SimGameStructure.SimGameSave simGameSave = save.SimGameSave;
                 SimGameState simulation = new SimGameState(this, this.DataManager);
                 simulation.RequestCareerData();
-                this.WhenDataLoaded(delegate { simulation.Rehydrate(simGameSave); });
+                bool inSimGame = UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == SceneNameConstants.SIM_GAME_SCENE;
+                this.WhenDataLoaded(delegate
+                {
+                    simulation.Rehydrate(simGameSave);
+                    if (inSimGame)
+                    {
+                        this.AttachSimGameScene(simulation);
+                    }
+                });
             }
             if (save.CombatGameState != null)
             {
@@ -152,12 +163,19 @@ namespace BattleTech
         /// <summary>
         /// When the SimGame scene has loaded and no career is running, a new career is made as
         /// Load makes a saved one, filled from the shipped start data (CreateCareer) and written
-        /// as its first save.
+        /// as its first save. The career, new or running, is joined to the scene's hub objects
+        /// once its data is loaded.
         /// </summary>
         private void StartCareerOnSimGameLoad(MessageCenterMessage message)
         {
-            if (((LevelLoadCompleteMessage)message).Level != SceneNameConstants.SIM_GAME_SCENE || this.Simulation != null)
+            if (((LevelLoadCompleteMessage)message).Level != SceneNameConstants.SIM_GAME_SCENE)
             {
+                return;
+            }
+            if (this.Simulation != null)
+            {
+                SimGameState running = this.Simulation;
+                this.WhenDataLoaded(delegate { this.AttachSimGameScene(running); });
                 return;
             }
             SimGameState simulation = new SimGameState(this, this.DataManager);
@@ -165,11 +183,31 @@ namespace BattleTech
             this.WhenDataLoaded(delegate
             {
                 simulation.CreateCareer();
+                this.AttachSimGameScene(simulation);
                 string instanceGUID = System.Guid.NewGuid().ToString();
                 BattleTech.Save.SimGameStructure.SimGameSave simGameSave = new BattleTech.Save.SimGameStructure.SimGameSave(instanceGUID);
                 simulation.Dehydrate(simGameSave);
                 this.SaveManager.SaveGameInstance(new BattleTech.Save.GameInstanceSave(instanceGUID, BattleTech.Save.SaveGameStructure.SaveReason.SIM_GAME_FIRST_SAVE, simGameSave, null));
             });
+        }
+
+        /// <summary>
+        /// Joins the hub objects the SimGame scene holds to the career, as a map scene's encounter
+        /// layer is found for a combat: the camera rig (Init) with its star map screen
+        /// (Starmap.Screen), then the rooms, the conversation panel and the title card (AttachUX).
+        /// A scene without the hub's rooms leaves the career without them.
+        /// </summary>
+        private void AttachSimGameScene(SimGameState simulation)
+        {
+            BattleTech.UI.SGRoomManager roomManager = UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGRoomManager>();
+            if (roomManager == null)
+            {
+                return;
+            }
+            SimGameCameraController cameraController = UnityEngine.Object.FindObjectOfType<SimGameCameraController>();
+            cameraController.Init(simulation);
+            simulation.Starmap.Screen = cameraController.StarmapScreen;
+            simulation.AttachUX(roomManager, UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGDialogWidget>(), UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGTitleOverlay>());
         }
 
         /// <summary>

@@ -49,17 +49,90 @@ namespace Game.Tests
         }
     
 
+        /// <summary>
+        /// Builds, when the SimGame scene loads, the hub objects the scene holds: the room manager,
+        /// the conversation panel, the title card and the ship's camera rig (its Argo rooms, the
+        /// Leopard's three compartments and the star map screen).
+        /// </summary>
+        private static void BuildHubWhenLoaded()
+        {
+            CombatTests.BuildWhenLoaded(SceneNameConstants.SIM_GAME_SCENE, () =>
+            {
+                GameObject hub = new GameObject("SimGameHub");
+                hub.SetActive(false);
+                hub.AddComponent<SGRoomManager>();
+                hub.AddComponent<SGDialogWidget>();
+                hub.AddComponent<SGTitleOverlay>();
+                SimGameCameraController rig = hub.AddComponent<SimGameCameraController>();
+                rig.simCamera = hub.AddComponent<Camera>();
+                hub.AddComponent<UnityEngine.PostProcessing.PostProcessingBehaviour>();
+                hub.AddComponent<BattleTech.Rendering.BTPostProcess>();
+                hub.AddComponent<BattleTech.Rendering.GlobalAdjustments>();
+                rig.dofFocusTransform = hub.transform;
+                rig.spaceController = hub.AddComponent<SimGameSpaceController>();
+                rig.spaceController.spaceCamera = rig.simCamera;
+                rig.hologramObject = new SimGameHolodisplay[0];
+                rig.emblemDecals = new BattleTech.Rendering.BTDecal[0];
+                rig.emblemDecalMaterialTemplate = new Material((Shader)null);
+                rig.paintScheme = new BattleTech.Rendering.MechCustomization.MechPaintScheme(null, null, null, null);
+                rig.emblemScheme = new BattleTech.Rendering.MechCustomization.MechEmblemScheme(null, default);
+                List<DropshipLocation> rooms = new List<DropshipLocation> { DropshipLocation.CPT_QUARTER, DropshipLocation.MECH_BAY, DropshipLocation.NAVIGATION };
+                rig.simGameRoomPrefabs = rooms.Select(r => AddRoom(hub, r.ToString())).ToArray();
+                rig.leopardRoomPrefabs = Enumerable.Range(0, 3).Select(i => AddRoom(hub, "Leopard" + i)).ToArray();
+                GameObject starmap = new GameObject("Starmap");
+                starmap.transform.SetParent(hub.transform, false);
+                System.Reflection.BindingFlags field = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                typeof(SimGameCameraController).GetField("simGameRooms", field).SetValue(rig, rooms);
+                typeof(SimGameCameraController).GetField("simGameLeopardRooms", field).SetValue(rig, new List<DropshipLocation>());
+                typeof(SimGameCameraController).GetField("starmapScreen", field).SetValue(rig, starmap.AddComponent<StarmapRenderer>());
+                hub.SetActive(true);
+            });
+        }
+
+        private static SimGameRoom AddRoom(GameObject hub, string name)
+        {
+            GameObject roomObject = new GameObject(name);
+            roomObject.transform.SetParent(hub.transform, false);
+            SimGameRoom room = roomObject.AddComponent<SimGameRoom>();
+            room.cameraPositions = new[] { roomObject.transform };
+            room.cameraChar = new SimGameState.SimGameCharacterType[0];
+            room.useDOF = new[] { false };
+            room.dofFocus = new Transform[1];
+            return room;
+        }
+
+        /// <summary>
+        /// The career runs in the hub the scene holds: the mech bay is entered, navigation entered
+        /// and left.
+        /// </summary>
+        private static void AssertHubJoined(SimGameState sim)
+        {
+            Assert.Same(Object.FindObjectOfType<SGRoomManager>(), sim.RoomManager);
+            Assert.Same(sim, sim.RoomManager.Sim);
+            Assert.Same(Object.FindObjectOfType<SimGameCameraController>(), sim.CameraController);
+            Assert.Same(sim.CameraController.StarmapScreen, sim.Starmap.Screen);
+            sim.SetSimRoomState(DropshipLocation.MECH_BAY);
+            Assert.Same(sim.RoomManager.MechBayRoom, sim.RoomManager.CurrentRoom);
+            sim.SetSimRoomState(DropshipLocation.NAVIGATION);
+            Assert.Same(sim.RoomManager.NavRoom, sim.RoomManager.CurrentRoom);
+            Assert.Equal(sim.Starmap.Systems, sim.Starmap.Screen.ShownSystems);
+            sim.SetSimRoomState(DropshipLocation.MECH_BAY);
+            Assert.False(sim.Starmap.Screen.StarmapVisible);
+        }
+
         [Fact]
-        public void SimGameSceneLoadStartsACareerWhoseFirstSaveLoadsBackWithItsRandomSequence()
+        public void SimGameSceneLoadStartsACareerInTheHubWhoseFirstSaveLoadsBackWithItsRandomSequence()
         {
             StartTests.StartGame();
             GameInstance game = UnityGameInstance.BattleTechGame;
             SaveGameStructure saves = game.SaveManager.GameInstanceSaves;
+            BuildHubWhenLoaded();
 
             Assert.True(SerializationTests.RunUntilMessage<StructureSaveComplete>(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete,
                 () => LevelLoader.LoadScene(SceneNameConstants.SIM_GAME_SCENE) ? 0 : -1).Success);
             SimGameState sim = game.Simulation;
             Assert.Equal("Boss", sim.Commander.Callsign);
+            AssertHubJoined(sim);
 
             // Listed from disk and loaded back into the game as a career like the one started.
             SerializationTests.RunUntilMessage<StructureRefreshedMessage>(MessageCenterMessageType.SaveGameStructure_StructureRefreshedMessage, () => { saves.Refresh(); return 0; });
@@ -87,6 +160,13 @@ namespace Game.Tests
                 Assert.Empty(MechValidationRules.GetMechFieldableWarnings(back.DataManager, mech));
             }
             Assert.Equal(Enumerable.Range(0, 5).Select(i => sim.NetworkRandom.Int()), Enumerable.Range(0, 5).Select(i => back.NetworkRandom.Int()));
+            AssertHubJoined(back);
+
+            // The SimGame scene loaded again holds hub objects of its own: the running career joins them.
+            BuildHubWhenLoaded();
+            Assert.True(LevelLoader.LoadScene(SceneNameConstants.SIM_GAME_SCENE));
+            Engine.RunUntil(() => LevelLoader.CanLoadScene(), 600);
+            AssertHubJoined(back);
         }
 
         [Fact]

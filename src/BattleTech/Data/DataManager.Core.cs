@@ -168,8 +168,8 @@ namespace BattleTech.Data
         public PrefabCache GameObjectPool { get; private set; }
 
         /// <summary>
-        /// The global asset unlocks. Set by whoever builds them (they need the profile and network
-        /// services); null until then.
+        /// The global asset unlocks, built by the GameInstance with its profile and network
+        /// services.
         /// </summary>
         public AssetUnlocks Unlocks { get; set; }
 
