@@ -247,7 +247,8 @@ namespace BattleTech
         /// <summary>
         /// Starts a new career from the loaded defs, its random generator on a seed of its own:
         /// the start system and its shop, the commander, the starting pilots and mechs, the
-        /// starting funds and tags, the ability tree and the daily event tracker.
+        /// starting funds and tags, the ability tree, the crew's conversations and the daily event
+        /// tracker.
         /// </summary>
         public void CreateCareer()
         {
@@ -275,6 +276,7 @@ namespace BattleTech
             this.CommanderTags.AddRange(start.StartingCommanderTags);
 
             this.BuildAbilityTree();
+            this.BuildConversationList();
 
             // The trackers draw events from the metadata database: the career's events go in it.
             using (MetadataDatabase db = new MetadataDatabase())
@@ -359,6 +361,23 @@ namespace BattleTech
                     levels.Add(new List<AbilityDef>());
                 }
                 levels[entry.Level - 1].Add(this.DataManager.AbilityDefs.Get(entry.AbilityDefID));
+            }
+        }
+
+        /// <summary>
+        /// Pairs each loaded conversation with the crew member whose cast def speaks its first
+        /// line, so clicking that crew member starts it.
+        /// </summary>
+        private void BuildConversationList()
+        {
+            this._conversationList.Clear();
+            foreach (string key in this.DataManager.SimGameConversations.Keys)
+            {
+                CastDef speaker = this.GetCastDef(this.DataManager.SimGameConversations.Get(key).nodes[0].sourceInSceneRef.id, false);
+                if (speaker != null)
+                {
+                    this._conversationList[speaker.sgCharType] = key;
+                }
             }
         }
 
@@ -1017,6 +1036,7 @@ namespace BattleTech
                 this.SetCurrentSystem(systemDef);
             }
             this.BuildAbilityTree();
+            this.BuildConversationList();
         }
 
         #endregion
