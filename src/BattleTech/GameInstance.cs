@@ -194,8 +194,9 @@ namespace BattleTech
         /// <summary>
         /// Joins the hub objects the SimGame scene holds to the career, as a map scene's encounter
         /// layer is found for a combat: the camera rig (Init) with its star map screen
-        /// (Starmap.Screen), then the rooms, the conversation panel and the title card (AttachUX).
-        /// A scene without the hub's rooms leaves the career without them.
+        /// (Starmap.Screen), then the rooms, the conversation panel and the title card (AttachUX;
+        /// the panel and the card are found hidden too). A scene without the hub's rooms leaves the
+        /// career without them.
         /// </summary>
         private void AttachSimGameScene(SimGameState simulation)
         {
@@ -207,7 +208,7 @@ namespace BattleTech
             SimGameCameraController cameraController = UnityEngine.Object.FindObjectOfType<SimGameCameraController>();
             cameraController.Init(simulation);
             simulation.Starmap.Screen = cameraController.StarmapScreen;
-            simulation.AttachUX(roomManager, UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGDialogWidget>(), UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGTitleOverlay>());
+            simulation.AttachUX(roomManager, UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGDialogWidget>(true), UnityEngine.Object.FindObjectOfType<BattleTech.UI.SGTitleOverlay>(true));
         }
 
         /// <summary>

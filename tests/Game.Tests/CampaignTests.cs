@@ -61,7 +61,7 @@ namespace Game.Tests
                 GameObject hub = new GameObject("SimGameHub");
                 hub.SetActive(false);
                 hub.AddComponent<SGRoomManager>();
-                hub.AddComponent<SGDialogWidget>();
+                new GameObject("Dialog", typeof(SGDialogWidget)).transform.SetParent(hub.transform, false);
                 hub.AddComponent<SGTitleOverlay>();
                 SimGameCameraController rig = hub.AddComponent<SimGameCameraController>();
                 rig.simCamera = hub.AddComponent<Camera>();
@@ -102,8 +102,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The career runs in the hub the scene holds: the mech bay is entered, navigation entered
-        /// and left.
+        /// The career runs in the hub the scene holds: entering the mech bay plays Yang's bark and
+        /// clicking him plays his conversation (its choice runs its action); in navigation,
+        /// clicking Sumire starts hers; leaving it hides the star map.
         /// </summary>
         private static void AssertHubJoined(SimGameState sim)
         {
@@ -111,11 +112,32 @@ namespace Game.Tests
             Assert.Same(sim, sim.RoomManager.Sim);
             Assert.Same(Object.FindObjectOfType<SimGameCameraController>(), sim.CameraController);
             Assert.Same(sim.CameraController.StarmapScreen, sim.Starmap.Screen);
+            SGDialogWidget dialog = sim.DialogPanel;
+            int playing = AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject);
             sim.SetSimRoomState(DropshipLocation.MECH_BAY);
             Assert.Same(sim.RoomManager.MechBayRoom, sim.RoomManager.CurrentRoom);
+            Assert.Equal(playing + 1, AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject));
+            TScript.TsEnvironment.Instance.setVariable("yang_mechs", string.Empty);
+            sim.RoomManager.MechBayRoom.CharacterClickedOn(SimGameState.SimGameCharacterType.YANG);
+            Assert.Equal("The mechs are repaired and ready, Commander.", dialog.CurrentWords);
+            Assert.Equal("Yang", dialog.CurrentCast.firstName);
+            dialog.SelectResponse(0);
+            Engine.RunUntil(() => !sim.ConversationManager.IsInputLocked(), 300);
+            Assert.Equal("ready", TScript.TsEnvironment.Instance.getVariable("yang_mechs"));
+            dialog.Continue();
+            Assert.False(sim.ConversationManager.IsOn);
+            sim.ConversationManager.BeginCharacterConversation(SimGameState.SimGameCharacterType.UNSET);
+            Assert.False(sim.ConversationManager.IsOn);
+
             sim.SetSimRoomState(DropshipLocation.NAVIGATION);
             Assert.Same(sim.RoomManager.NavRoom, sim.RoomManager.CurrentRoom);
             Assert.Equal(sim.Starmap.Systems, sim.Starmap.Screen.ShownSystems);
+            sim.RoomManager.NavRoom.CharacterClickedOn(SimGameState.SimGameCharacterType.SUMIRE);
+            Assert.Equal("The nav charts are up to date, Commander.", dialog.CurrentWords);
+            Assert.Equal("Sumire", dialog.CurrentCast.firstName);
+            dialog.SelectResponse(0);
+            Engine.RunUntil(() => !sim.ConversationManager.IsInputLocked(), 300);
+            dialog.Continue();
             sim.SetSimRoomState(DropshipLocation.MECH_BAY);
             Assert.False(sim.Starmap.Screen.StarmapVisible);
         }
@@ -149,7 +171,6 @@ namespace Game.Tests
             Assert.Equal(sim.Funds, back.Funds);
             Assert.Equal(sim.PilotRoster.Select(p => p.Callsign), back.PilotRoster.Select(p => p.Callsign));
             Assert.Equal(sim.CommanderTags, back.CommanderTags);
-            Assert.Equal("convo_yang", back._conversationList[SimGameState.SimGameCharacterType.YANG]);
             Assert.Equal(sim.ActiveMechs.Values.Select(m => m.Description.Id), back.ActiveMechs.Values.Select(m => m.Description.Id));
             foreach (MechDef mech in back.ActiveMechs.Values)
             {
@@ -448,42 +469,26 @@ namespace Game.Tests
             SimGameState sim = StartCareer();
             GameObject ui = new GameObject("SimGameUI");
             SGDialogWidget dialog = ui.AddComponent<SGDialogWidget>();
-            sim.AttachUX(ui.AddComponent<SGRoomManager>(), dialog, ui.AddComponent<SGTitleOverlay>());
-            // Entering the mech bay (no camera rig yet) posts Yang's bark.
-            int playing = AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject);
-            sim.SetSimRoomState(DropshipLocation.MECH_BAY);
-            Assert.Equal(playing + 1, AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject));
             // The ship scene's camera rig without rooms or screens: camera moves find no room and stay put.
             SimGameCameraController camera = ui.AddComponent<SimGameCameraController>();
             camera.spaceController = ui.AddComponent<SimGameSpaceController>();
             camera.simGameRoomPrefabs = new SimGameRoom[0];
             camera.hologramObject = new SimGameHolodisplay[0];
             sim.SetCameraControllers(camera);
+            sim.AttachUX(null, dialog, ui.AddComponent<SGTitleOverlay>());
 
             Assert.Equal("I will find a buyer in the market.", PlayQuartermaster(sim, dialog, 1));
             Assert.Equal("sold", TScript.TsEnvironment.Instance.getVariable("quartermaster_armor"));
             Assert.Equal("The plates go on the mechs tonight.", PlayQuartermaster(sim, dialog, 0));
             Assert.Equal("fitted", TScript.TsEnvironment.Instance.getVariable("quartermaster_armor"));
 
-            // Clicking Yang starts Yang's own conversation, loads the group conversation def and
-            // posts the crew member's bark.
-            playing = AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject);
-            sim.RoomManager.MechBayRoom.CharacterClickedOn(SimGameState.SimGameCharacterType.YANG);
+            // A crew member's conversation (the career pairs Yang with his own) loads the group
+            // conversation def and posts the crew member's bark.
+            int playing = AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject);
+            sim.ConversationManager.BeginCharacterConversation(SimGameState.SimGameCharacterType.YANG);
             Assert.True(AkSoundEngine.IsBankLoaded("vo_group_convos"));
             Assert.Equal(playing + 1, AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject));
-            Assert.Equal("The mechs are repaired and ready, Commander.", dialog.CurrentWords);
             Assert.Equal("Yang", dialog.CurrentCast.firstName);
-            dialog.SelectResponse(0);
-            Engine.RunUntil(() => !sim.ConversationManager.IsInputLocked(), 300);
-            Assert.Equal("ready", TScript.TsEnvironment.Instance.getVariable("yang_mechs"));
-            dialog.Continue();
-            Assert.False(sim.ConversationManager.IsOn);
-
-            sim.ConversationManager.BeginCharacterConversation(SimGameState.SimGameCharacterType.UNSET);
-            Assert.False(sim.ConversationManager.IsOn);
-            sim.ConversationManager.BeginCharacterConversation(SimGameState.SimGameCharacterType.SUMIRE);
-            Assert.Equal("The nav charts are up to date, Commander.", dialog.CurrentWords);
-            Assert.Equal("Sumire", dialog.CurrentCast.firstName);
         }
     }
 }

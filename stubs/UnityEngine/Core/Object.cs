@@ -239,6 +239,12 @@ namespace UnityEngine
             return (T)FindObjectOfType(typeof(T));
         }
 
+        public static T FindObjectOfType<T>(bool includeInactive) where T : Object
+        {
+            Object[] found = Engine.FindObjects(typeof(T), true, includeInactive);
+            return found.Length > 0 ? (T)found[0] : null;
+        }
+
         public static Object FindObjectOfType(Type type)
         {
             Object[] found = Engine.FindObjects(type, true);

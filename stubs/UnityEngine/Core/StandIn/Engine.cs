@@ -312,7 +312,7 @@ namespace UnityEngine.StandIn
             return live.ToArray();
         }
 
-        internal static Object[] FindObjects(Type type, bool firstOnly)
+        internal static Object[] FindObjects(Type type, bool firstOnly, bool includeInactive = false)
         {
             List<Object> found = new List<Object>();
             if (type == typeof(GameObject))
@@ -336,7 +336,7 @@ namespace UnityEngine.StandIn
                 {
                     foreach (GameObject go in s_GameObjects)
                     {
-                        if (go.m_Destroyed || !go.activeInHierarchy)
+                        if (go.m_Destroyed || (!go.activeInHierarchy && !includeInactive))
                         {
                             continue;
                         }
