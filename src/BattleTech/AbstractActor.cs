@@ -1529,13 +1529,18 @@ namespace BattleTech
             }
         }
 
-        /// <summary>Joins the loaded components to this unit and finds their defs again.</summary>
+        /// <summary>
+        /// Joins the loaded components to this unit and finds their defs again, and each weapon
+        /// takes its ammunition boxes again; the unit acts in its initiative's phase of the round.
+        /// </summary>
         public virtual void InitFromSave(DataManager dataManager)
         {
+            this.phaseThisRound = this.Initiative;
             for (int i = 0; i < this.allComponents.Count; i++)
             {
                 this.allComponents[i].InitFromSave(this, this.Combat);
             }
+            this.AssignAmmoToWeapons();
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace BattleTech
     /// unit). Lookups through the levels are done by BehaviorTree.GetBehaviorVariableValue.
     /// </summary>
     [Serializable]
-    public class BehaviorVariableScope
+    public class BehaviorVariableScope : IJsonTemplated
     {
         public enum ScopeKind
         {
@@ -73,6 +73,11 @@ namespace BattleTech
         public void FromJSON(string json)
         {
             JSONSerializationUtility.FromJSON<BehaviorVariableScope>(this, json);
+        }
+
+        public string GenerateJSONTemplate()
+        {
+            return JSONSerializationUtility.ToJSON<BehaviorVariableScope>(new BehaviorVariableScope());
         }
     }
 }

@@ -330,7 +330,8 @@ namespace BattleTech
 
         /// <summary>
         /// Starts the combat: its fog of war joins the scene's view, lances that already see an
-        /// enemy are alerted (the check a move runs), then round 1 begins.
+        /// enemy are alerted (the check a move runs), then round 1 begins; a combat loaded from a
+        /// save goes on with its saved turn instead.
         /// </summary>
         public void BeginCombat()
         {
@@ -341,7 +342,14 @@ namespace BattleTech
             {
                 observer.VisibilityCache.checkForAlert();
             }
-            this.TurnDirector.StartFirstRound();
+            if (this.TurnDirector.GameHasBegun)
+            {
+                this.TurnDirector.ResumeTurn();
+            }
+            else
+            {
+                this.TurnDirector.StartFirstRound();
+            }
         }
 
         /// <summary>
@@ -434,7 +442,8 @@ namespace BattleTech
         // random state, then the reference container: every team and unit under this combat's
         // GUID, each unit's team (the same team object, kept once by its GUID) and what each unit
         // hands over in Dehydrate (statistics, def, pilot). Lances travel inside their team and
-        // find their units again by GUID. After it: the active contract (its map, encounter,
+        // find their units again by GUID; each lance's behaviour variables (its alert) go in by
+        // the lance's GUID. After it: the active contract (its map, encounter,
         // type, difficulty and salvage; its override as JSON in the reference container) and the
         // encounter layer (SaveEncounterLayer).
 
@@ -450,6 +459,10 @@ namespace BattleTech
             for (int i = 0; i < this.teams.Count; i++)
             {
                 references.AddItem<Team>(this.GUID + ".Team." + i, this.teams[i]);
+                for (int j = 0; j < this.teams[i].lances.Count; j++)
+                {
+                    references.AddItem<BehaviorVariableScope>(this.teams[i].lances[j], "BehaviorVariables", this.teams[i].lances[j].BehaviorVariables);
+                }
             }
             for (int i = 0; i < this.allActors.Count; i++)
             {
@@ -633,6 +646,8 @@ namespace BattleTech
                 for (int j = 0; j < team.lances.Count; j++)
                 {
                     team.lances[j].SetTeam(team);
+                    team.lances[j].BehaviorVariables = references.GetItem<BehaviorVariableScope>(team.lances[j], "BehaviorVariables");
+                    this.ItemRegistry.AddItem(team.lances[j]);
                 }
                 this.AddTeam(team);
             }
@@ -646,6 +661,7 @@ namespace BattleTech
                 }
                 actor.Hydrate(references, this);
                 actor.InitFromSave(this.DataManager);
+                actor.Init(actor.CurrentPosition, actor.CurrentRotation.eulerAngles.y, true);
                 this.AddActor(actor);
                 actor.AddToTeam(references.GetItem<Team>(actor, "Team"));
                 Pilot pilot = actor.GetPilot();
@@ -683,11 +699,18 @@ namespace BattleTech
             }
         }
 
-        /// <summary>The loaded scene is there: the saved encounter layer resumes in it.</summary>
+        /// <summary>
+        /// The loaded scene is there: the saved encounter layer resumes in it and each unit gets
+        /// its representation (InitGameRep, as at spawn).
+        /// </summary>
         public void LoadComplete()
         {
             this.LoadEncounterLayer(this.loadedEncounterBytes);
             this.loadedEncounterBytes = null;
+            for (int i = 0; i < this.allActors.Count; i++)
+            {
+                this.allActors[i].InitGameRep(null);
+            }
             this.IsLoadingFromSave = false;
         }
     }

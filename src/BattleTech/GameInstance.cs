@@ -20,18 +20,29 @@ namespace BattleTech
             this.MessageCenter.AddSubscriber(MessageCenterMessageType.LevelLoadComplete, this.OnLevelLoadComplete);
         }
 
+        /// <summary>The saved combat whose map scene Load asked for, until it resumes in it.</summary>
+        private CombatGameState loadedCombat;
+
         /// <summary>
-        /// A loaded map scene that holds an encounter layer starts a combat on it: with the
-        /// contract the career launched (taken once), or without one a contract generated for the
-        /// scene's map and encounter; all unit and pilot defs are requested. Once the DataManager
-        /// has loaded what the contract asked for, in the foreground and the background (at once
-        /// when nothing is left to load), the combat is built.
+        /// A loaded map scene that holds an encounter layer starts a combat on it: the saved
+        /// combat Load asked for resumes in it; else with the contract the career launched (taken
+        /// once), or without one a contract generated for the scene's map and encounter; all unit
+        /// and pilot defs are requested. Once the DataManager has loaded what the contract asked
+        /// for, in the foreground and the background (at once when nothing is left to load), the
+        /// combat is built.
         /// </summary>
         private void OnLevelLoadComplete(MessageCenterMessage message)
         {
             EncounterLayerData layer = UnityEngine.Object.FindObjectOfType<EncounterLayerData>();
             if (layer == null)
             {
+                return;
+            }
+            if (this.loadedCombat != null)
+            {
+                CombatGameState loaded = this.loadedCombat;
+                this.loadedCombat = null;
+                this.StartCombat(loaded.ActiveContract, layer, loaded);
                 return;
             }
             Contract contract = this.Simulation != null ? this.Simulation.SelectedContract : null;
@@ -45,28 +56,36 @@ namespace BattleTech
                 this.Simulation.SelectedContract = null;
             }
             ContractGenerator.AddAllSpawnOverridesGodDamnitIDidntWantToDoThisAgainPleaseGetRidOfMeForTheLoveOfGod(contract);
-            this.WhenDataLoaded(delegate { this.StartCombat(contract, layer); });
+            this.WhenDataLoaded(delegate { this.StartCombat(contract, layer, null); });
         }
 
         /// <summary>
-        /// The combat of the contract on the encounter layer: the map's metadata, a team for each
-        /// of the encounter's team definitions (an AI team for the computer's), the invocation
-        /// handler, the contract's units on the lance spawners and the encounter objects started;
-        /// then CombatGameCreatedMessage and EncounterBeginMessage, and round 1 begins.
+        /// The combat of the contract on the encounter layer: the map's metadata, the invocation
+        /// handler, a team for each of the encounter's team definitions (an AI team for the
+        /// computer's), the contract's units on the lance spawners and the encounter objects
+        /// started; then CombatGameCreatedMessage and EncounterBeginMessage, and round 1 begins.
+        /// A loaded combat keeps its saved teams and units and resumes in the scene (LoadComplete)
+        /// instead, and its saved turn goes on.
         /// </summary>
-        private void StartCombat(Contract contract, EncounterLayerData layer)
+        private void StartCombat(Contract contract, EncounterLayerData layer, CombatGameState loaded)
         {
-            CombatGameState combat = new CombatGameState(this);
+            CombatGameState combat = loaded ?? new CombatGameState(this);
             this.Combat = combat;
             combat.ActiveContract = contract;
             combat.SetMapMetaData(MapMetaData.LoadMapMetaData(contract, this.DataManager));
+            combat.InvocationHandler = new InvocationHandler(combat);
+            if (loaded != null)
+            {
+                combat.LoadComplete();
+                combat.BeginCombat();
+                return;
+            }
             for (int i = 0; i < layer.teamDefinitionList.Count; i++)
             {
                 TeamDefinition definition = layer.teamDefinitionList[i];
                 combat.AddTeam(definition.playerControlsTeam ? new Team(combat, definition) : new AITeam(combat, definition));
             }
             combat.LocalPlayerTeamGuid = TeamDefinition.Player1TeamDefinitionGuid;
-            combat.InvocationHandler = new InvocationHandler(combat);
             contract.ApplyLanceConfiguration(layer.BuildEncounterObjectDictionary().Values);
             layer.InitializeEncounterObjects(combat, true);
             contract.BeginMission();
@@ -128,7 +147,8 @@ namespace BattleTech
         /// <summary>
         /// Continues a saved game: a campaign save gets a new SimGameState, which is rebuilt from
         /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenDataLoaded); a
-        /// combat saved with it becomes the combat in progress.
+        /// combat saved with it is read back into a new CombatGameState and its map scene is
+        /// requested (LevelLoadRequestMessage), where it resumes when the scene has loaded.
         /// </summary>
         public void Load(BattleTech.Save.GameInstanceSave save)
         {
@@ -145,7 +165,13 @@ namespace BattleTech
             }
             if (save.CombatGameState != null)
             {
-                this.Combat = save.CombatGameState;
+                this.loadedCombat = new CombatGameState(this);
+                using (ZENVORIA.Util.SerializationStream stream = new ZENVORIA.Util.SerializationStream(save.ReferencesDataStream))
+                {
+                    this.loadedCombat.Load(stream);
+                }
+                Contract contract = this.loadedCombat.ActiveContract;
+                this.MessageCenter.PublishMessage(new LevelLoadRequestMessage(contract.mapName, contract.mapPath, contract.encounterObjectGuid));
             }
         }
 

@@ -394,6 +394,16 @@ namespace BattleTech
             }
         }
 
+        /// <summary>
+        /// A combat loaded from a save goes on: its saved active team is activated again, or the
+        /// next one with units left in the phase (the phase ends when none has).
+        /// </summary>
+        public void ResumeTurn()
+        {
+            this.ActiveTurnActorIndex--;
+            this.ActivateNextTurnActor();
+        }
+
         /// <summary>Restores the turn position from a save.</summary>
         public void SetTurnState(int round, int phase, int activeTurnActorIndex, bool interleaved)
         {

@@ -3,6 +3,9 @@ using System.IO;
 using System.Linq;
 using BattleTech;
 using BattleTech.Framework;
+using BattleTech.Save;
+using BattleTech.Save.SaveGameStructure;
+using BattleTech.Save.SaveGameStructure.Messages;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -90,13 +93,14 @@ namespace Game.Tests
             spawnerObject.transform.SetParent(parent, false);
             LanceSpawnerGameLogic spawner = spawnerObject.AddComponent<LanceSpawnerGameLogic>();
             spawner.teamDefinitionGuid = teamGuid;
+            spawner.encounterObjectGuid = teamGuid + ".Lance" + z;
             for (int i = 0; i < points; i++)
             {
                 GameObject pointObject = new GameObject("Spawn " + i);
                 pointObject.transform.SetParent(spawnerObject.transform, false);
                 pointObject.transform.position = new Vector3(-60f + i * 30f, 0f, z);
                 pointObject.transform.rotation = Quaternion.Euler(0f, facing, 0f);
-                pointObject.AddComponent<UnitSpawnPointGameLogic>();
+                pointObject.AddComponent<UnitSpawnPointGameLogic>().encounterObjectGuid = spawner.encounterObjectGuid + ".Spawn" + i;
             }
             return spawner;
         }
@@ -145,15 +149,17 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// What a map scene holds for its encounter: the layer with the two sides' team
-        /// definitions, a lance spawner each (the second with the given number of spawn points)
-        /// and an objective to destroy the second lance; and the camera rig, with the prefabs pooled.
+        /// What a map scene holds for its encounter, with the fixed GUIDs a scene keeps: the layer
+        /// with the two sides' team definitions, a lance spawner each (the second with the given
+        /// number of spawn points) and an objective to destroy the second lance; and the camera
+        /// rig, with the prefabs pooled.
         /// </summary>
         internal static EncounterLayerData BuildEncounter(TeamController player1, TeamController player2, int player2Points)
         {
             PoolPlaceholderPrefabs();
             new GameObject("Camera rig", typeof(Camera), typeof(CameraControl));
             EncounterLayerData layer = new GameObject("EncounterLayer").AddComponent<EncounterLayerData>();
+            layer.encounterObjectGuid = "EncounterLayer";
             foreach (string guid in new[] { Player1, Player2 })
             {
                 TeamDefinition definition = new TeamDefinition();
@@ -167,7 +173,9 @@ namespace Game.Tests
             LanceSpawnerGameLogic enemy = AddLanceSpawner(layer.transform, Player2, 120f, 180f, player2Points);
             GameObject objectiveObject = new GameObject("Destroy the enemy lance");
             objectiveObject.transform.SetParent(layer.transform, false);
-            objectiveObject.AddComponent<DestroyLanceObjective>().lanceToDestroy = new LanceSpawnerRef(enemy);
+            DestroyLanceObjective objective = objectiveObject.AddComponent<DestroyLanceObjective>();
+            objective.encounterObjectGuid = "DestroyLanceObjective";
+            objective.lanceToDestroy = new LanceSpawnerRef(enemy);
             return layer;
         }
 
@@ -708,49 +716,58 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ACombatSavedAndLoadedKeepsItsTeamsUnitsDamageTurnContractAndObjectives()
+        public void AnAIBattleSavedAtRoundSixLoadsBackIntoItsMapSceneAndPlaysOnToItsEnd()
         {
-            Battle battle = Launch(true);
-            Engine.RunUntil(() => battle.Combat.TurnDirector.CurrentRound >= 3, 6000);   // the weapons' effects play
-            int round = battle.Combat.TurnDirector.CurrentRound;
-            Mech damaged = battle.MechsOf(battle.Enemy)[1];
-            string armorStat = damaged.GetStringForArmorLocation(ArmorLocation.CenterTorso);
-            damaged.StatCollection.Set<float>(armorStat, 7f);
-            battle.Objective.CompleteObjective(CompleteObjectiveType.Succeed, true, true);
-            byte[] bytes = new byte[battle.Combat.Size()];
-            using (SerializationStream stream = new SerializationStream(bytes))
+            StartTests.StartGame();
+            GameInstance game = UnityGameInstance.BattleTechGame;
+            System.Action build = () => BuildEncounter(TeamController.Computer, TeamController.Computer, 1);
+            LoadMapScene("mapGeneral_provingGrounds", build);
+            Engine.RunUntil(() => game.Combat != null && game.Combat.TurnDirector.CurrentRound == 6, 20000);
+            CombatGameState combat = game.Combat;
+            Mech enemy = (Mech)Assert.Single(combat.FindTeamByGUID(Player2).units);
+            float armor = enemy.GetCurrentArmor(ArmorLocation.CenterTorso);
+            string guid = System.Guid.NewGuid().ToString();
+            // Saved, then the combat is left (as when the player quits to the menu).
+            Assert.True(SerializationTests.RunUntilMessage<StructureSaveComplete>(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete, () =>
             {
-                battle.Combat.Save(stream);
-            }
-            battle.Objective.ContractInitialize();   // pending again, as in a freshly loaded scene
+                int request = game.SaveManager.SaveGameInstance(new GameInstanceSave(guid, SaveReason.MANUAL, null, combat));
+                CombatGameState.ShutdownCombatState();
+                return request;
+            }).Success);
+            SaveGameStructure saves = game.SaveManager.GameInstanceSaves;
+            SerializationTests.RunUntilMessage<StructureRefreshedMessage>(MessageCenterMessageType.SaveGameStructure_StructureRefreshedMessage, () => { saves.Refresh(); return 0; });
+            SlotModel slot = Assert.Single(saves.GetAllSkirmishSlots());
+            StructureLoadComplete loaded = SerializationTests.RunUntilMessage<StructureLoadComplete>(MessageCenterMessageType.SaveGameStructure_StructureLoadComplete,
+                () => { game.SaveManager.LoadGameInstance(slot); return 0; });
 
-            CombatGameState loaded = new CombatGameState(battle.Game);
-            loaded.SetMapMetaData(battle.Combat.MapMetaData);
-            using (SerializationStream stream = new SerializationStream(bytes))
+            List<MessageCenterMessageType> played = new List<MessageCenterMessageType>();
+            foreach (MessageCenterMessageType type in new[] { MessageCenterMessageType.ActorMoveEnd, MessageCenterMessageType.OnAttackComplete, MessageCenterMessageType.OnMissionSucceeded })
             {
-                loaded.Load(stream);
+                game.MessageCenter.AddSubscriber(type, message => played.Add(message.MessageType));
             }
-            loaded.LoadComplete();
+            BuildWhenLoaded("mapGeneral_provingGrounds", build);
+            game.Load(loaded.GameInstanceSave);
+            Engine.RunUntil(() => game.Combat != null, 1200);
+            CombatGameState back = game.Combat;
+            Mech restored = (Mech)back.FindActorByGUID(enemy.GUID);
 
-            Assert.Equal(battle.Combat.GUID, loaded.GUID);
-            Assert.Equal(2, loaded.Teams.Count);
-            Assert.IsType<AITeam>(loaded.FindTeamByGUID(Player2));
-            Assert.Equal(8, loaded.AllMechs.Count);
-            Mech restored = (Mech)loaded.FindActorByGUID(damaged.GUID);
-            Assert.NotNull(restored);
-            Assert.Equal(7f, restored.GetCurrentArmor(ArmorLocation.CenterTorso));
-            Assert.Equal(damaged.CurrentPosition, restored.CurrentPosition);
-            Assert.Equal(Player2, restored.team.GUID);
-            Assert.Equal(4, loaded.FindTeamByGUID(Player1).units.Count);
-            Assert.Equal(round, loaded.TurnDirector.CurrentRound);
-            Assert.True(round >= 3);
-            Assert.Equal(battle.Combat.NetworkRandom.Float(), loaded.NetworkRandom.Float());
-            Assert.Equal(Player1, loaded.LocalPlayerTeamGuid);
-            Assert.Equal("testmap", loaded.ActiveContract.mapName);
-            Assert.Equal(battle.Layer.encounterObjectGuid, loaded.ActiveContract.encounterObjectGuid);
-            Assert.Equal(Contract.ContractState.InProgress, loaded.ActiveContract.State);
-            Assert.Same(battle.Layer, loaded.EncounterLayerData);
-            Assert.Equal(ObjectiveStatus.Succeeded, battle.Objective.CurrentObjectiveStatus);
+            Assert.NotSame(combat, back);
+            Assert.Equal(combat.GUID, back.GUID);
+            Assert.Equal(6, back.TurnDirector.CurrentRound);
+            Assert.Equal(armor, restored.GetCurrentArmor(ArmorLocation.CenterTorso));
+            Assert.Equal(enemy.Weapons.Select(w => w.CurrentAmmo), restored.Weapons.Select(w => w.CurrentAmmo));
+            Assert.Equal(enemy.CurrentPosition, restored.CurrentPosition);
+            Assert.NotNull(restored.GameRep);
+            Assert.Equal(combat.NetworkRandom.Float(), back.NetworkRandom.Float());
+            Assert.Equal("mapGeneral_provingGrounds", back.ActiveContract.mapName);
+            Assert.Equal(combat.ActiveContract.encounterObjectGuid, back.EncounterLayerData.encounterObjectGuid);
+
+            Engine.RunUntil(() => played.Contains(MessageCenterMessageType.OnMissionSucceeded), 20000);
+            Assert.True(restored.IsDead);
+            Assert.Equal(ObjectiveStatus.Succeeded, back.EncounterLayerData.GetComponentInChildren<DestroyLanceObjective>().CurrentObjectiveStatus);
+            Assert.Equal(Contract.ContractState.Complete, back.ActiveContract.State);
+            Assert.Contains(MessageCenterMessageType.ActorMoveEnd, played);
+            Assert.Contains(MessageCenterMessageType.OnAttackComplete, played);
         }
     }
 }

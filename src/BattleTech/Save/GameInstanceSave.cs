@@ -34,6 +34,10 @@ namespace BattleTech.Save
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private CombatGameState combatGameState;
 
+        /// <summary>
+        /// What the combat's own Save writes (its teams, units, contract and encounter); filled
+        /// just before serializing, read back by GameInstance.Load.
+        /// </summary>
         [SerializableMember(SerializationTarget.SaveGame)]
         private byte[] referencesDataStream;
 
@@ -159,6 +163,19 @@ namespace BattleTech.Save
         public string BattleName
         {
             get { return this.combatGameState != null ? this.combatGameState.MissionName : string.Empty; }
+        }
+
+        [PreSerialization]
+        private void WriteCombatGameState()
+        {
+            if (this.combatGameState != null)
+            {
+                this.referencesDataStream = new byte[this.combatGameState.Size()];
+                using (ZENVORIA.Util.SerializationStream stream = new ZENVORIA.Util.SerializationStream(this.referencesDataStream))
+                {
+                    this.combatGameState.Save(stream);
+                }
+            }
         }
 
         /// <summary>Stamps the save with the current time, before it is written.</summary>
