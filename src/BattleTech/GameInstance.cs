@@ -150,8 +150,9 @@ namespace BattleTech
         /// Continues a saved game: a campaign save gets a new SimGameState, which is rebuilt from
         /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenDataLoaded) and joined
         /// to the hub objects of the SimGame scene when that scene is the active one (else when it
-        /// loads); a combat saved with it is read back into a new CombatGameState and its map
-        /// scene is requested (LevelLoadRequestMessage), where it resumes when the scene has loaded.
+        /// loads); a combat saved with it is read back into a new CombatGameState once the unit and
+        /// pilot defs are loaded, and its map scene is requested (LevelLoadRequestMessage), where it
+        /// resumes when the scene has loaded.
         /// </summary>
         public void Load(BattleTech.Save.GameInstanceSave save)
         {
@@ -176,13 +177,22 @@ namespace BattleTech
             }
             if (save.CombatGameState != null)
             {
-                this.loadedCombat = new CombatGameState(this);
-                using (ZENVORIA.Util.SerializationStream stream = new ZENVORIA.Util.SerializationStream(save.ReferencesDataStream))
+                // The saved units find their defs as they are read: every unit and pilot def is
+                // requested first, as for a new combat.
+                this.DataManager.RequestAllResourcesOfType(BattleTechResourceType.PilotDef, true);
+                this.DataManager.RequestAllResourcesOfType(BattleTechResourceType.MechDef, true);
+                this.DataManager.RequestAllResourcesOfType(BattleTechResourceType.VehicleDef, true);
+                this.DataManager.RequestAllResourcesOfType(BattleTechResourceType.TurretDef, true);
+                this.WhenDataLoaded(delegate
                 {
-                    this.loadedCombat.Load(stream);
-                }
-                Contract contract = this.loadedCombat.ActiveContract;
-                this.MessageCenter.PublishMessage(new LevelLoadRequestMessage(contract.mapName, contract.mapPath, contract.encounterObjectGuid));
+                    this.loadedCombat = new CombatGameState(this);
+                    using (ZENVORIA.Util.SerializationStream stream = new ZENVORIA.Util.SerializationStream(save.ReferencesDataStream))
+                    {
+                        this.loadedCombat.Load(stream);
+                    }
+                    Contract contract = this.loadedCombat.ActiveContract;
+                    this.MessageCenter.PublishMessage(new LevelLoadRequestMessage(contract.mapName, contract.mapPath, contract.encounterObjectGuid));
+                });
             }
         }
 

@@ -727,13 +727,15 @@ namespace Game.Tests
             Mech enemy = (Mech)Assert.Single(combat.FindTeamByGUID(Player2).units);
             float armor = enemy.GetCurrentArmor(ArmorLocation.CenterTorso);
             string guid = System.Guid.NewGuid().ToString();
-            // Saved, then the combat is left (as when the player quits to the menu).
+            // Saved and the combat left, then the game is started again on the same data folder.
             Assert.True(SerializationTests.RunUntilMessage<StructureSaveComplete>(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete, () =>
             {
                 int request = game.SaveManager.SaveGameInstance(new GameInstanceSave(guid, SaveReason.MANUAL, null, combat));
                 CombatGameState.ShutdownCombatState();
                 return request;
             }).Success);
+            StartTests.StartGame(Application.persistentDataPath);
+            game = UnityGameInstance.BattleTechGame;
             SaveGameStructure saves = game.SaveManager.GameInstanceSaves;
             SerializationTests.RunUntilMessage<StructureRefreshedMessage>(MessageCenterMessageType.SaveGameStructure_StructureRefreshedMessage, () => { saves.Refresh(); return 0; });
             SlotModel slot = Assert.Single(saves.GetAllSkirmishSlots());
@@ -751,7 +753,6 @@ namespace Game.Tests
             CombatGameState back = game.Combat;
             Mech restored = (Mech)back.FindActorByGUID(enemy.GUID);
 
-            Assert.NotSame(combat, back);
             Assert.Equal(combat.GUID, back.GUID);
             Assert.Equal(6, back.TurnDirector.CurrentRound);
             Assert.Equal(armor, restored.GetCurrentArmor(ArmorLocation.CenterTorso));

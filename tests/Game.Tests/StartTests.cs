@@ -14,14 +14,15 @@ namespace Game.Tests
     public class StartTests
     {
         /// <summary>
-        /// A fresh engine with the startup scene built and run until the main menu is loaded.
+        /// A fresh engine with the startup scene built and run until the main menu is loaded; its
+        /// data folder is a new one unless given.
         /// </summary>
-        internal static void StartGame()
+        internal static void StartGame(string persistentDataPath = null)
         {
             Engine.Reset();
             Application.streamingAssetsPath = Path.Combine(RepoRoot(), "src", "StreamingAssets");
             Resources.StandInRoot = Path.Combine(RepoRoot(), "src", "Resources");
-            Application.persistentDataPath = Directory.CreateTempSubdirectory("game-tests").FullName;
+            Application.persistentDataPath = persistentDataPath ?? Directory.CreateTempSubdirectory("game-tests").FullName;
             GameObject game = Program.BuildStartupScene();
             Engine.RunUntil(() => game.activeSelf && DebugBridge.Initialized && SceneManager.GetActiveScene().name == "MainMenu" && LevelLoader.CanLoadScene(), 600);
         }
