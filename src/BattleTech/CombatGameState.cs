@@ -144,8 +144,8 @@ namespace BattleTech
         [SerializableMember(SerializationTarget.SaveGame)]
         public string LocalPlayerTeamGuid { get; set; }
 
-        /// <summary>The name of the mission being played (from the contract that launched it).</summary>
-        [SerializableMember(SerializationTarget.SaveGame)]
+        /// <summary>The name of the mission being played (from the contract that launched it); the save list shows it.</summary>
+        [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         public string MissionName { get; set; }
 
         public Team LocalPlayerTeam

@@ -26,12 +26,13 @@ namespace BattleTech
         private CombatGameState loadedCombat;
 
         /// <summary>
-        /// A loaded map scene that holds an encounter layer starts a combat on it: the saved
-        /// combat Load asked for resumes in it; else with the contract the career launched (taken
-        /// once), or without one a contract generated for the scene's map and encounter; all unit
-        /// and pilot defs are requested. Once the DataManager has loaded what the contract asked
-        /// for, in the foreground and the background (at once when nothing is left to load), the
-        /// combat is built.
+        /// A loaded map scene that holds an encounter layer starts a combat on it, once a combat
+        /// still running is ended (ShutdownCombatState): the saved combat Load asked for resumes
+        /// in it; else with the contract the career launched (taken once), or without one a
+        /// contract generated for the scene's map and encounter; all unit and pilot defs are
+        /// requested. Once the DataManager has loaded what the contract asked for, in the
+        /// foreground and the background (at once when nothing is left to load), the combat is
+        /// built.
         /// </summary>
         private void OnLevelLoadComplete(MessageCenterMessage message)
         {
@@ -40,6 +41,7 @@ namespace BattleTech
             {
                 return;
             }
+            CombatGameState.ShutdownCombatState();
             if (this.loadedCombat != null)
             {
                 CombatGameState loaded = this.loadedCombat;
@@ -65,9 +67,10 @@ namespace BattleTech
         /// The combat of the contract on the encounter layer: the map's metadata, the invocation
         /// handler, a team for each of the encounter's team definitions (an AI team for the
         /// computer's), the contract's units on the lance spawners and the encounter objects
-        /// started; then CombatGameCreatedMessage and EncounterBeginMessage, and round 1 begins.
-        /// A loaded combat keeps its saved teams and units and resumes in the scene (LoadComplete)
-        /// instead, and its saved turn goes on.
+        /// started, the mission named as the contract's override names it; then
+        /// CombatGameCreatedMessage and EncounterBeginMessage, and round 1 begins. A loaded combat
+        /// keeps its saved teams, units and mission name and resumes in the scene (LoadComplete)
+        /// instead, is announced as created, and its saved turn goes on.
         /// </summary>
         private void StartCombat(Contract contract, EncounterLayerData layer, CombatGameState loaded)
         {
@@ -79,6 +82,7 @@ namespace BattleTech
             if (loaded != null)
             {
                 combat.LoadComplete();
+                this.MessageCenter.PublishMessage(new CombatGameCreatedMessage());
                 combat.BeginCombat();
                 return;
             }
@@ -88,6 +92,7 @@ namespace BattleTech
                 combat.AddTeam(definition.playerControlsTeam ? new Team(combat, definition) : new AITeam(combat, definition));
             }
             combat.LocalPlayerTeamGuid = TeamDefinition.Player1TeamDefinitionGuid;
+            combat.MissionName = contract.Override != null ? contract.Override.contractName : null;
             contract.ApplyLanceConfiguration(layer.BuildEncounterObjectDictionary().Values);
             layer.InitializeEncounterObjects(combat, true);
             contract.BeginMission();
@@ -150,9 +155,9 @@ namespace BattleTech
         /// Continues a saved game: a campaign save gets a new SimGameState, which is rebuilt from
         /// the save's SimGameSave (Rehydrate) once its data is loaded (WhenDataLoaded) and joined
         /// to the hub objects of the SimGame scene when that scene is the active one (else when it
-        /// loads); a combat saved with it is read back into a new CombatGameState once the unit and
-        /// pilot defs are loaded, and its map scene is requested (LevelLoadRequestMessage), where it
-        /// resumes when the scene has loaded.
+        /// loads); a combat saved with it ends the running combat and is read back into a new
+        /// CombatGameState once the unit and pilot defs are loaded, and its map scene is requested
+        /// (LevelLoadRequestMessage), where it resumes when the scene has loaded.
         /// </summary>
         public void Load(BattleTech.Save.GameInstanceSave save)
         {
@@ -177,6 +182,7 @@ namespace BattleTech
             }
             if (save.CombatGameState != null)
             {
+                CombatGameState.ShutdownCombatState();
                 // The saved units find their defs as they are read: every unit and pilot def is
                 // requested first, as for a new combat.
                 this.DataManager.RequestAllResourcesOfType(BattleTechResourceType.PilotDef, true);

@@ -196,7 +196,9 @@ namespace Game.Tests
         {
             SimGameState sim = StartCareer();
             GameInstance game = sim.BattleTechGame;
-            Contract contract = ContractGenerator.Generate(game, "mapGeneral_provingGrounds", "maps/mapGeneral_provingGrounds", "encounter-launched");
+            ContractOverride design = new ContractOverride();
+            design.contractName = "Proving Grounds Drill";
+            Contract contract = ContractGenerator.Generate(game, "mapGeneral_provingGrounds", "maps/mapGeneral_provingGrounds", "encounter-launched", design);
             CombatTests.BuildWhenLoaded(contract.mapName, () => CombatTests.BuildEncounter(TeamController.Player1, TeamController.Computer, 4));
 
             sim.PrepareBreadcrumb(contract);
@@ -209,14 +211,26 @@ namespace Game.Tests
             Assert.Equal(8, game.Combat.AllMechs.Count);
             Assert.All(game.Combat.AllMechs, m => Assert.StartsWith("pilot_cvs", m.GetPilot().pilotDef.Description.Id));
 
-            // The launched contract is used once: the map loaded again without a launch gets a
-            // contract of its own.
-            CombatGameState.ShutdownCombatState();
+            Assert.Equal("Proving Grounds Drill", game.Combat.MissionName);
+            Assert.True(SerializationTests.RunUntilMessage<StructureSaveComplete>(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete,
+                () => game.SaveManager.SaveGameInstance(new BattleTech.Save.GameInstanceSave(System.Guid.NewGuid().ToString(), BattleTech.Save.SaveGameStructure.SaveReason.MANUAL, null, game.Combat))).Success);
+
+            // The launched contract is used once: the map loaded again from inside the combat ends
+            // that combat before one with a contract of its own is created.
+            List<MessageCenterMessageType> published = new List<MessageCenterMessageType>();
+            game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnCombatGameDestroyed, message => published.Add(message.MessageType));
+            game.MessageCenter.AddSubscriber(MessageCenterMessageType.OnCombatGameCreated, message => published.Add(message.MessageType));
             CombatTests.LoadMapScene(contract.mapName, () => CombatTests.BuildEncounter(TeamController.Player1, TeamController.Computer, 4));
-            Engine.RunUntil(() => game.Combat != null, 1200);
-            Assert.NotNull(game.Combat);
+            Engine.RunUntil(() => published.Contains(MessageCenterMessageType.OnCombatGameCreated), 1200);
+            Assert.Equal(new[] { MessageCenterMessageType.OnCombatGameDestroyed, MessageCenterMessageType.OnCombatGameCreated }, published);
             Assert.NotSame(contract, game.Combat.ActiveContract);
             Assert.Equal(8, game.Combat.AllMechs.Count);
+
+            // The battle saved by hand is named in the save list of a game started afresh.
+            StartTests.StartGame(Application.persistentDataPath);
+            SaveGameStructure saves = UnityGameInstance.BattleTechGame.SaveManager.GameInstanceSaves;
+            SerializationTests.RunUntilMessage<StructureRefreshedMessage>(MessageCenterMessageType.SaveGameStructure_StructureRefreshedMessage, () => { saves.Refresh(); return 0; });
+            Assert.Equal("Manual Save: Proving Grounds Drill", Assert.Single(saves.GetAllSkirmishSlots()).GetDisplayText());
         }
 
         /// <summary>

@@ -763,12 +763,27 @@ namespace Game.Tests
             Assert.Equal("mapGeneral_provingGrounds", back.ActiveContract.mapName);
             Assert.Equal(combat.ActiveContract.encounterObjectGuid, back.EncounterLayerData.encounterObjectGuid);
 
+            // Loaded again while the loaded battle plays: that battle is ended first.
+            Engine.RunUntil(() => played.Count > 0, 20000);
+            BuildWhenLoaded("mapGeneral_provingGrounds", build);
+            game.Load(loaded.GameInstanceSave);
+            Engine.RunUntil(() => game.Combat != null && game.Combat != back, 1200);
+            back = game.Combat;
+            restored = (Mech)back.FindActorByGUID(enemy.GUID);
+            Assert.Equal(6, back.TurnDirector.CurrentRound);
+            played.Clear();
             Engine.RunUntil(() => played.Contains(MessageCenterMessageType.OnMissionSucceeded), 20000);
             Assert.True(restored.IsDead);
             Assert.Equal(ObjectiveStatus.Succeeded, back.EncounterLayerData.GetComponentInChildren<DestroyLanceObjective>().CurrentObjectiveStatus);
             Assert.Equal(Contract.ContractState.Complete, back.ActiveContract.State);
             Assert.Contains(MessageCenterMessageType.ActorMoveEnd, played);
             Assert.Contains(MessageCenterMessageType.OnAttackComplete, played);
+
+            // The resumed combat was announced, so restart ends it and reaches the main menu.
+            DebugBridge.RunCommand("restart");
+            Engine.RunUntil(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "MainMenu" && LevelLoader.CanLoadScene(), 600);
+            Assert.Equal("MainMenu", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            Assert.Null(game.Combat);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace BattleTech.Save
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private SimGameSave simGameSave;
 
-        /// <summary>Its metadata members (none beyond the object itself) mark a skirmish in the save list.</summary>
+        /// <summary>Its metadata members (its mission name) mark a skirmish in the save list and name its battle.</summary>
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         private CombatGameState combatGameState;
 
