@@ -144,7 +144,10 @@ namespace BattleTech
         [SerializableMember(SerializationTarget.SaveGame)]
         public string LocalPlayerTeamGuid { get; set; }
 
-        /// <summary>The name of the mission being played (from the contract that launched it); the save list shows it.</summary>
+        /// <summary>
+        /// The name of the mission being played (from the contract that launched it); the save
+        /// list shows it.
+        /// </summary>
         [SerializableMember(SerializationTarget.SaveGameAndMetaData)]
         public string MissionName { get; set; }
 

@@ -213,7 +213,7 @@ namespace Game.Tests
 
             Assert.Equal("Proving Grounds Drill", game.Combat.MissionName);
             Assert.True(SerializationTests.RunUntilMessage<StructureSaveComplete>(MessageCenterMessageType.SaveGameStructure_StructureSaveComplete,
-                () => game.SaveManager.SaveGameInstance(new BattleTech.Save.GameInstanceSave(System.Guid.NewGuid().ToString(), BattleTech.Save.SaveGameStructure.SaveReason.MANUAL, null, game.Combat))).Success);
+                () => game.SaveManager.SaveGameInstance(new BattleTech.Save.GameInstanceSave(System.Guid.NewGuid().ToString(), SaveReason.MANUAL, null, game.Combat))).Success);
 
             // The launched contract is used once: the map loaded again from inside the combat ends
             // that combat before one with a contract of its own is created.
