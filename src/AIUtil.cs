@@ -59,7 +59,7 @@ public class AIUtil
         }
 
         // do a quick check to see if the hostileUnit is even capable of catching them mathematically
-        Vector3 backwardVector = (targetUnit.CurrentRotation * Vector3.forward);
+        Vector3 backwardVector = (targetRotation * Vector3.forward);
         float hostileUnitMoveDist = hostileUnit.MaxWalkDistance;
         float largestWeaponDist = 0.0f;
 
@@ -79,7 +79,7 @@ public class AIUtil
         // The proxy point sits behind the target, opposite its facing, at the reduced weapon
         // distance. If no hostile weapon can fire, the distance is 0 and the test reduces to walk
         // distance against the target's own position.
-        Vector3 proxyPos = targetUnit.CurrentPosition - (backwardVector * (worstCaseWeaponDist));
+        Vector3 proxyPos = targetPosition - (backwardVector * (worstCaseWeaponDist));
         float dist = (hostileUnit.CurrentPosition - proxyPos).magnitude;
 
         if (dist <= totalDistCanCover)
@@ -88,7 +88,7 @@ public class AIUtil
         }
 
         // if it's already close enough to walk there, it can get behind
-        if ((targetUnit.CurrentPosition - hostileUnit.CurrentPosition).magnitude < hostileUnit.MaxWalkDistance)
+        if ((targetPosition - hostileUnit.CurrentPosition).magnitude < hostileUnit.MaxWalkDistance)
         {
             return true;
         }
@@ -412,7 +412,7 @@ public class AIUtil
     // checks if unit has detection to target from its current position
     public static bool UnitHasDetectionToTargetFromCurrentPosition(AbstractActor attacker, ICombatant target)
     {
-        return attacker.VisibilityToTargetUnit(target) == VisibilityLevel.LOSFull;
+        return attacker.VisibilityToTargetUnit(target) != VisibilityLevel.None;
     }
 
     // checks if unit has visibility to target from NEW position (not from current position)
