@@ -47,6 +47,8 @@ public static class AStar {
         private float searchMaxG;
         private bool searchRandomizeFinalPoint;
         private int searchConsideredCount = 0;
+        private float bestApprox = float.MaxValue;
+        private AStarNode closestFound;
 
         public void InitFindPath(INavNode startPos, INavNode endPos, int priority,
                                  float distanceScaling, Action<AStarResult> callback) {
@@ -103,10 +105,8 @@ public static class AStar {
             AStarNode bestNode = null;
             var hitEnd = false;
 
-            // These are tracked per Step call, so the fallback only considers nodes improved
-            // during the final call.
-            var bestApprox = float.MaxValue;
-            AStarNode closestFound = null;
+            // bestApprox and closestFound persist across Step calls, so the fallback considers
+            // nodes improved during any slice of the search.
 
             while (openSet.Count > 0) {
                 totalOpenCount++;
@@ -214,6 +214,8 @@ public static class AStar {
             map.Clear();
 
             callback = null;
+            bestApprox = float.MaxValue;
+            closestFound = null;
             done = true;
         }
 
