@@ -645,8 +645,8 @@ public static class AttackEvaluator
 				{
 					AttackEvaluator.LogShoot(unit, "not WFAT or hasLOF or inRange");
 				}
-				// Only anti-personnel weapons join the melee and DFA sets; the mech's melee weapon
-				// is appended to those sets later.
+				// Only anti-personnel weapons join the melee and DFA sets; the mech's melee or DFA
+				// weapon is appended to those sets later.
 				if (weapon.Category == WeaponCategory.AntiPersonnel)
 				{
 					AttackEvaluator.LogShoot(unit, "adding to melee and DFA");
@@ -708,10 +708,10 @@ public static class AttackEvaluator
 			{
 				for (int k = 0; k < array2[j].Count; k++)
 				{
-					// Each weapon set is a separate list, so appending the melee weapon here grows
-					// only that one set. If MakeWeaponSets ever shared lists between sets, a set
-					// could get the melee weapon twice.
-					array2[j][k].Add(mech.MeleeWeapon);
+					// Each weapon set is a separate list, so appending the melee or DFA weapon here
+					// grows only that one set. If MakeWeaponSets ever shared lists between sets, a
+					// set could get that weapon twice.
+					array2[j][k].Add((j == 1) ? mech.MeleeWeapon : mech.DFAWeapon);
 				}
 			}
 		}
