@@ -243,7 +243,7 @@ public class BallisticEffect : WeaponEffect {
 
     protected override void OnComplete() {
         // Apply the impact damage to the target
-        OnImpact(weapon.DamagePerShotAdjusted(weapon.parent.occupiedDesignMask) * weapon.ShotsWhenFired);
+        OnImpact(weapon.DamagePerShotAdjusted(weapon.parent.occupiedDesignMask));
         base.OnComplete();
 
     }
