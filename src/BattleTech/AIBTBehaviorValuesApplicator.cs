@@ -687,8 +687,8 @@ namespace BattleTech
                 if (enemyActor.HasLOFToTargetUnitAtTargetPosition(
                         unit,
                         maxRanges[enemyActor],
-                        unit.CurrentPosition,
-                        Quaternion.LookRotation(position - unit.CurrentPosition),
+                        enemyActor.CurrentPosition,
+                        Quaternion.LookRotation(position - enemyActor.CurrentPosition),
                         position,
                         orientation,
                         isIndirectFireCapable[enemyActor]))
