@@ -229,6 +229,7 @@ namespace BattleTech
             {
                 AIOrderBox box = new AIOrderBox();
                 box.Load(stream);
+                contentsBox.Add(box);
             }
         }
 
