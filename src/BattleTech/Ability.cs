@@ -25,7 +25,7 @@ namespace BattleTech
         public int CurrentCooldown { get; private set; }
         public int NumUsesLeft { get; private set; }
 
-        public bool IsAvailable => CurrentCooldown < 1 && Def.NumberOfUses < 1 || NumUsesLeft > 0;
+        public bool IsAvailable => CurrentCooldown < 1 && (Def.NumberOfUses < 1 || NumUsesLeft > 0);
         public int ActivationsSinceActivated { get; private set; }
         public bool IsActive => Def.DurationActivations == -1 || ActivationsSinceActivated < Def.DurationActivations;
         public int ActivationsLeft => Def.DurationActivations - ActivationsSinceActivated;
