@@ -143,6 +143,9 @@ namespace BattleTech.Achievements {
 
 		public void UpdateAchievement( Achievement achievement ) {
 			lock ( m_Achievements ) {
+				if ( !SteamManager.Initialized ) {
+					return;
+				}
 				if ( achievement.Achieved ) {
 					// Same lock taken again on this thread; re-entry is allowed.
 					UnlockAchievement( achievement );
