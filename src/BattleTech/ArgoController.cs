@@ -233,6 +233,9 @@ namespace BattleTech
                 }
                 else
                 {
+                    if (activeCoroutine != null)
+                        StopCoroutine(activeCoroutine);
+
                     activeCoroutine = StartupCore();
                     StartCoroutine(activeCoroutine);
                 }
