@@ -221,9 +221,9 @@ namespace BattleTech {
                     sum = sum + (secondSpeed - firstSpeed);
                 }
                 sum = sum / (float)((int)ArgoRCS.rotationRegister.Length - 2);
-                // The averaged speed change is divided by the time spanned by the whole register.
+                // The averaged speed change is divided by the mean step time across the register.
                 float totalTime = ArgoRCS.rotTimeRegister[(int)ArgoRCS.rotTimeRegister.Length - 1] - ArgoRCS.rotTimeRegister[0];
-                vector = sum / totalTime;
+                vector = sum / (totalTime / (float)((int)ArgoRCS.rotTimeRegister.Length - 1));
                 return true;
             }
             return false;
