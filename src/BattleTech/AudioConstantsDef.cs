@@ -92,16 +92,18 @@ namespace BattleTech
 
         public VOEntryData GetVOEntryData(VOEvents voEvent)
         {
-            VOEntryData outData = VOEntryData.Default();
-            this.VOEventData.TryGetValue(voEvent, out outData);
+            VOEntryData outData;
+            if (!this.VOEventData.TryGetValue(voEvent, out outData))
+                outData = VOEntryData.Default();
 
             return outData;
         }
 
         public ComputerVOEntryData GetComputerVOEntryData(ComputerVOEvents voEvent)
         {
-            ComputerVOEntryData outData = ComputerVOEntryData.Default();
-            this.ComputerVOEventData.TryGetValue(voEvent, out outData);
+            ComputerVOEntryData outData;
+            if (!this.ComputerVOEventData.TryGetValue(voEvent, out outData))
+                outData = ComputerVOEntryData.Default();
 
             return outData;
         }
