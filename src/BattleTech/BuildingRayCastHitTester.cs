@@ -128,6 +128,14 @@ namespace BattleTech
                         }
                     }
 
+                    if (!bArea)
+                    {
+                        raycasthitInfo[count].buildingHeight = 0.0f;
+                        raycasthitInfo[count].buildingFloor = 0.0f;
+                        raycasthitInfo[count].buildingSteepness = 0.0f;
+                        raycasthitInfo[count].buildingGuid = string.Empty;
+                    }
+
                     // count advances once per sample, hit or not, so each entry's index matches
                     // its position in the cell.
                     count++;
