@@ -63,7 +63,7 @@ namespace BattleTech
 
         public override string GenerateJSONTemplate()
         {
-            return JSONSerializationUtility.ToJSON<ServerDiscoveredMessage>(new ServerDiscoveredMessage());
+            return JSONSerializationUtility.ToJSON<ChatMessage>(new ChatMessage());
         }
     }
 }
