@@ -436,7 +436,7 @@ namespace BattleTech.Data
 
         /// <summary>
         /// Returns the loaded item of kind resourceType as T, or default(T) when it is absent or
-        /// the kind has no store here. T must be exactly the type GetType maps the kind to.
+        /// the kind has no store here. T must be exactly the type GetType maps the kind to, when it maps one.
         /// </summary>
         public T GetObjectOfType<T>(string identifier, BattleTechResourceType resourceType)
         {
@@ -445,7 +445,7 @@ namespace BattleTech.Data
             // The match is exact type equality, not assignability. GetObjectOfType<MechDef>(id,
             // MechDef) passes. A base class, an interface or object as T throws, even though the
             // stored item would cast.
-            if (type != baseType)
+            if (baseType != null && type != baseType)
             {
                 // The message names the identifier, the mapped type and the requested type, so a
                 // mismatch can be traced to its call site.
