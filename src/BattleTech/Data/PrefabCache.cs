@@ -79,10 +79,11 @@ namespace BattleTech.Data {
           go.transform.SetParent(null);
 
           // An entry always exists here, because the first instance of this id went through
-          // CreateObjectRST. On this reuse path the position and rotation arguments are never
-          // read.
+          // CreateObjectRST. A requested position or rotation overrides the stored pose.
           RST origTransform = gameObjectRST[id];
           origTransform.Apply(go);
+          if (position.HasValue) go.transform.position = position.Value;
+          if (rotation.HasValue) go.transform.rotation = rotation.Value;
 
           go.SetActive(true);
 
@@ -148,8 +149,13 @@ namespace BattleTech.Data {
       // Returns false when the id has neither a pooled instance nor a prefab.
       GameObject pooledGO = this.PooledInstantiate(id);
       if(pooledGO != null) {
+        List<GameObject> instances = new List<GameObject>();
         for (int i = 0; i < count; i++) {
-          PoolGameObject(id, pooledGO);
+          GameObject next = i == 0 ? pooledGO : this.PooledInstantiate(id);
+          if (next != null) instances.Add(next);
+        }
+        foreach (GameObject inst in instances) {
+          PoolGameObject(id, inst);
         }
 
         return true;
