@@ -204,8 +204,14 @@ public class TextureManager : MonoBehaviour
 	{
 		if (activeLoads.Count > 0 && activeLoads[0].loadRequest.Update())
 		{
-			ProcessCompletedRequest(activeLoads[0]);
-			activeLoads.RemoveAt(0);
+			try
+			{
+				ProcessCompletedRequest(activeLoads[0]);
+			}
+			finally
+			{
+				activeLoads.RemoveAt(0);
+			}
 		}
 	}
 
