@@ -18,7 +18,7 @@ namespace BattleTech.Designed
     {
         // this is a set to say that anything matching WILL have the objective target
         [ContractTemplateExport]
-        public TagSet requiredTagsOnUnit;
+        public TagSet requiredTagsOnUnit = new TagSet();
         [ContractTemplateExport]
         public int numberOfUnitsToKill;
 
