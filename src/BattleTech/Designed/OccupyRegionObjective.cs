@@ -274,8 +274,8 @@ namespace BattleTech.Designed
             this.UpdateCounts();
             if (this.meetsOccupyCounts())
             {
-                // Opposing units only hold back the countdown here. CheckForSuccess doesn't look
-                // at them, so for Instant and AfterMoveComplete they have no effect.
+                // Opposing units hold back the countdown here. CheckForSuccess also checks them
+                // at the moment of success.
                 bool opposingUnitsOk = allowOpposingUnitsInRegion || this.OpposingUnitsInRegion == 0;
                 if (opposingUnitsOk)
                 {
@@ -423,7 +423,7 @@ namespace BattleTech.Designed
         {
             base.CheckForSuccess();
 
-            if (this.meetsOccupyCounts() && this.meetsDurationType())
+            if (this.meetsOccupyCounts() && this.meetsDurationType() && (allowOpposingUnitsInRegion || this.opposingUnitsInRegion == 0))
             {
                 LogObjective("Objective Succeeded. - met occupy counts and duration requirements.");
 
