@@ -94,6 +94,8 @@ namespace BattleTech.Designed
                 MessageCenterMessageType.OnActorDestroyed, this.OnADudeHathDied, shouldAdd);
             this.messageMemory.Subscribe(
                 MessageCenterMessageType.OnRegionEntered, this.OnRegionEnter_Intersection, shouldAdd);
+            this.messageMemory.Subscribe(
+                MessageCenterMessageType.OnRegionEntered, this.OnRegionEnter_Intersection_DoCanyonWave1, shouldAdd);
             base.SubscribeToMessages(shouldAdd);
         }
 
