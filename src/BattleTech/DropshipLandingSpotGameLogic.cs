@@ -34,7 +34,7 @@ namespace BattleTech
 		{
 			get
 			{
-				return TaggedObjectType.AudioEvent;
+				return TaggedObjectType.DropshipLandingSpot;
 			}
 		}
 
