@@ -65,9 +65,9 @@ namespace BattleTech
 			{
 				result = ImageUtils.LoadSprite(text);
 			}
-			else
+			else if (allowBadPortraits)
 			{
-				// A missing file yields the placeholder sprite rather than null.
+				// When allowed, a missing file yields the placeholder sprite rather than null.
 				string text2 = PathUtils.AppendPath(EmotePortrait.SpriteBasePath, EmotePortrait.relativeMissingPortraitPath, false);
 				result = ImageUtils.LoadSprite(text2);
 			}
