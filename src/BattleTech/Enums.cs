@@ -907,7 +907,7 @@ namespace BattleTech {
     InventoryPart = 21,
     StorePart = 22,
     SalvagePart = 23,
-    StoreFullMech = 23
+    StoreFullMech = 24
   }
 
   public enum MechLabDropTargetType {
