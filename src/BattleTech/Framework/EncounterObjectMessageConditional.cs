@@ -126,8 +126,14 @@ namespace BattleTech.Framework
         public override List<EncounterObjectValidationEntry> Validate(Dictionary<string, EncounterObjectGameLogic> encounterObjectDict, EncounterObjectGameLogic containingObject)
         {
             var list = base.Validate(encounterObjectDict, containingObject);
-            actingObject.Validate(encounterObjectDict, containingObject, "EncounterObjectMessageConditional.ActingObject");
-            affectedObject.Validate(encounterObjectDict, containingObject, "EncounterObjectMessageConditional.ActingObject");
+            if (actingObject.HasGuid)
+            {
+                list.AddRange(actingObject.Validate(encounterObjectDict, containingObject, "EncounterObjectMessageConditional.ActingObject"));
+            }
+            if (affectedObject.HasGuid)
+            {
+                list.AddRange(affectedObject.Validate(encounterObjectDict, containingObject, "EncounterObjectMessageConditional.AffectedObject"));
+            }
 
             // With none of the four fields set, every encounter object message would pass, so that
             // setup is reported to designers.
