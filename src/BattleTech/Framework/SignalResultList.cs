@@ -62,6 +62,7 @@ namespace BattleTech.Framework
             {
                 SignalResult packet = new SignalResult();
                 packet.Load(stream);
+                this.contents.Add(packet);
             }
         }
 
