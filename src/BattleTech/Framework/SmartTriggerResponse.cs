@@ -85,7 +85,7 @@ namespace BattleTech.Framework
             if (this.onlyTriggerOnce && this.triggered)
                 return false;
 
-            if (!this.conditionalbox.CargoVTwo.Evaluate(message, this.designName))
+            if (this.conditionalbox != null && this.conditionalbox.CargoVTwo != null && !this.conditionalbox.CargoVTwo.Evaluate(message, this.designName))
                 return false;
 
             return true;
