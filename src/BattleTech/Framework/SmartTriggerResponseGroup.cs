@@ -111,6 +111,7 @@ namespace BattleTech.Framework
             {
                 SmartTriggerResponse packet = new SmartTriggerResponse();
                 packet.Load(stream);
+                this.triggerList.Add(packet);
             }
         }
 
