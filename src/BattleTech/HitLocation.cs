@@ -39,6 +39,7 @@ namespace BattleTech {
             // the roll.
             if (!target.CanBeHeadShot && hitTable.ContainsKey(ArmorLocation.Head))
             {
+                hitTable = new Dictionary<ArmorLocation, int>(hitTable);
                 hitTable.Remove(ArmorLocation.Head);
             }
 
