@@ -140,9 +140,14 @@ namespace BattleTech {
             Callsign = stream.GetString();
             // Enum.Parse throws when the stored name is not a member of the enum. The catch leaves
             // the field at its current value, and loading carries on with Age.
+            string genderName = stream.GetString();
+            string factionName = stream.GetString();
             try {
-                Gender = (Gender)System.Enum.Parse(typeof(Gender), stream.GetString());
-                Faction = (Faction)System.Enum.Parse(typeof(Faction), stream.GetString());
+                Gender = (Gender)System.Enum.Parse(typeof(Gender), genderName);
+            }
+            catch { }
+            try {
+                Faction = (Faction)System.Enum.Parse(typeof(Faction), factionName);
             }
             catch { }
             Age = stream.GetInt();
