@@ -82,7 +82,7 @@ namespace BattleTech
                             Mech mech = this.Target as Mech;
                             if (mech != null)
                             {
-                                mech.AdjustHeatDirectly(1f / this.EffectData.instantModData.floatMod, 0, mech.GUID);
+                                mech.AdjustHeatDirectly(-1f * this.EffectData.instantModData.floatMod, 0, mech.GUID);
                             }
                         }
                     break;
