@@ -113,7 +113,7 @@ namespace BattleTech
             {
                 this.light.enabled = false;
             }
-            this.parentCombatant.GameRep.SetVFXColliderEnabled(false);
+            this.parentCombatant.GameRep.SetVFXColliderEnabled(true);
         }
 
         public enum JumpjetState
