@@ -451,7 +451,7 @@ namespace BattleTech
 
             AbstractActor targetActor = target as AbstractActor;
             if (targetActor != null)
-                GetTargetVisibility(targetActor);
+                result = GetTargetVisibility(targetActor);
 
             return range * result;
         }
