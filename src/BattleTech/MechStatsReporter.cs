@@ -33,9 +33,10 @@ namespace BattleTech
 				return null;
 			}
 			CombatGameState combatGameState = GameInstance.Combat;
-			// Entries are added in list order, and the hash follows that order, so both sides must
-			// list mechs the same way.
+			// Entries are added in list order, and the hash follows that order, so the mechs are
+			// sorted by GUID to list them the same way on both sides.
 			List<Mech> allMechsSorted = combatGameState.AllMechs;
+			allMechsSorted.Sort((a, b) => string.CompareOrdinal(a.GUID, b.GUID));
 			MultiStatsCompare mechCollections = NewMultiStatsCompare();
 
 			for (int ind = 0; ind < allMechsSorted.Count; ind++)
