@@ -77,9 +77,14 @@ namespace BattleTech.Network.Server.Sessions
 
 			var session = new NetworkSession(playerId, NetworkSessionType.Player, serverToken, GenerateClientToken(), _messageResolver);
 			_sessions.Add(session);
-			// The slot is the list size just after adding, so it is 1-based: the first session on
+			// The slot is the lowest 1-based slot not held by another session: the first session on
 			// an empty list gets slot 1.
-			session.PlayerInfo.PlayerSlot = _sessions.Count;
+			int slot = 1;
+			while (_sessions.Any(s => s != session && s.PlayerInfo.PlayerSlot == slot))
+			{
+				slot++;
+			}
+			session.PlayerInfo.PlayerSlot = slot;
 			session.PlayerInfo.HeraldryDefJson = mpHeraldryJson;
 			session.PlayerInfo.MPUnlockJson = mpUnlockJson;
 			session.PlayerInfo.Handle = playerHandle;
