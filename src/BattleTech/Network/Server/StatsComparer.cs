@@ -303,6 +303,9 @@ namespace BattleTech.Network.Server {
 			// send out the request.
 			foreach (KeyValuePair<string, BaseStatsCompare> kvp in statsCompaer.receivedStatCompares) {
 				NetworkSession session = sessionManager.GetSession(kvp.Key);
+				if (session == null) {
+					continue;
+				}
 				StatsCompareNetworkMessage message = session.CreateMessage<StatsCompareNetworkMessage>();
 				message.StatsCompare = kvp.Value;
 				message.Payload = StatsCompareNetworkMessage.PayloadType.STATS_COMPARE;
@@ -319,6 +322,9 @@ namespace BattleTech.Network.Server {
 
 			foreach (KeyValuePair<string, BaseStatsCompare> kvp in statsCompaer.receivedStatCompares) {
 				NetworkSession session = sessionManager.GetSession(kvp.Key);
+				if (session == null) {
+					continue;
+				}
 				StatsCompareNetworkMessage message = session.CreateMessage<StatsCompareNetworkMessage>();
 				message.Payload = StatsCompareNetworkMessage.PayloadType.DATA_OK;
 				message.StatsCompareType = compareType;
