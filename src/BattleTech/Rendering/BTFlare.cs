@@ -90,12 +90,13 @@ namespace BattleTech.Rendering
             {
                 // Reallocated only when the flare count changes. Otherwise the same array is
                 // overwritten on each call.
-                if (flareTransforms == null || flareTransforms.Length != flareList.Count)
+                int count = Mathf.Min(flareList.Count, maxInstances);
+                if (flareTransforms == null || flareTransforms.Length != count)
                 {
-                    flareTransforms = new Matrix4x4[flareList.Count];
+                    flareTransforms = new Matrix4x4[count];
                 }
 
-                for (int i = 0; i < flareList.Count; i++)
+                for (int i = 0; i < count; i++)
                 {
                     BTFlare flare = flareList[i];
                     Transform t = flare.transform;
