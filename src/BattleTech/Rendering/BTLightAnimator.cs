@@ -80,8 +80,8 @@ namespace BattleTech.Rendering
 				t += Time.deltaTime;
 				yield return null;
 			}
-			// The last key's value, without the multiplier.
-			thisLight.intensity = curve.keys[curve.length - 1].value;
+			// The last key's value, scaled by the multiplier.
+			thisLight.intensity = curve.keys[curve.length - 1].value * multiplier;
 			// A zero end value turns the light off.
 			if (thisLight.intensity == 0)
 			{
