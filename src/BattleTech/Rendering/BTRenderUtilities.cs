@@ -354,12 +354,16 @@ namespace BattleTech.Rendering
 			string root = Application.persistentDataPath;
 			// D5 pads the count to five digits, so 7 becomes Screenshot00007.png.
 			string file = System.IO.Path.Combine (root, "Screenshot" + screenshotCount.ToString ("D5") + ".png");
+			while (System.IO.File.Exists (file)) {
+				screenshotCount++;
+				file = System.IO.Path.Combine (root, "Screenshot" + screenshotCount.ToString ("D5") + ".png");
+			}
 
 			try {
 				System.IO.File.WriteAllBytes (file, bytes);
 				// The counter advances only after a successful write, so a failed save reuses the
-				// same name next time. It is static and starts at 0 each run, and WriteAllBytes
-				// replaces an existing file with that name.
+				// same name next time. It is static and starts at 0 each run, so names already
+				// present on disk are skipped before writing.
 				screenshotCount++;
 			} catch {
 				Debug.LogError (string.Format ("Unable to save screenshot to {0}", file));
