@@ -152,6 +152,8 @@ namespace BattleTech.Rendering
         // the new routine is assigned.
         if (!enabled)
           enabled = true;
+        if (activeCoroutine != null)
+          StopCoroutine(activeCoroutine);
         activeCoroutine = AnimCurveRoutine();
         StartCoroutine(activeCoroutine);
       }
