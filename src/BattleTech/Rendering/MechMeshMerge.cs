@@ -523,9 +523,9 @@ namespace BattleTech.Rendering
             // later rebuilds copy colours that already carry height. On this first build, the
             // combined meshes were filled before that, so their colours are recomputed here
             // directly.
-            if (bottom < 0f && size < 0f)
+            if (bottom < 0f && size < 0f && (combinedMesh0 != null || combinedMesh1 != null))
             {
-                Bounds bounds = combinedMesh0.bounds;
+                Bounds bounds = (combinedMesh0 != null) ? combinedMesh0.bounds : combinedMesh1.bounds;
                 if (combinedMesh1 != null)
                 {
                     bounds.Encapsulate(combinedMesh1.bounds);
@@ -536,23 +536,26 @@ namespace BattleTech.Rendering
                 {
                     item.Value.SetColorForHeight(bottom, size);
                 }
-                combinedMesh0.GetVertices(combineVerts);
-                combinedMesh0.GetColors(combineColors);
-                int m = 0;
-                for (int count = combineVerts.Count; m < count; m++)
+                if (combinedMesh0 != null)
                 {
-                    // Green holds the normalised world height over the first build's bounds. With
-                    // bottom 0 and size 10, a vertex at y 2.5 gets 0.25.
-                    float g = (combineVerts[m].y - bottom) / size;
-                    Color color = combineColors[m];
-                    color.g = g;
-                    combineColors[m] = color;
+                    combinedMesh0.GetVertices(combineVerts);
+                    combinedMesh0.GetColors(combineColors);
+                    int m = 0;
+                    for (int count = combineVerts.Count; m < count; m++)
+                    {
+                        // Green holds the normalised world height over the first build's bounds. With
+                        // bottom 0 and size 10, a vertex at y 2.5 gets 0.25.
+                        float g = (combineVerts[m].y - bottom) / size;
+                        Color color = combineColors[m];
+                        color.g = g;
+                        combineColors[m] = color;
+                    }
+                    combinedMesh0.SetColors(combineColors);
+                    // UploadMeshData(true) frees the CPU copy, and the mesh can no longer be read
+                    // back. Rebuilds therefore always start again from the arrays kept in each
+                    // CombineInfo.
+                    combinedMesh0.UploadMeshData(true);
                 }
-                combinedMesh0.SetColors(combineColors);
-                // UploadMeshData(true) frees the CPU copy, and the mesh can no longer be read
-                // back. Rebuilds therefore always start again from the arrays kept in each
-                // CombineInfo.
-                combinedMesh0.UploadMeshData(true);
                 if (combinedMesh1 != null)
                 {
                     combinedMesh1.GetVertices(combineVerts);
@@ -689,6 +692,11 @@ namespace BattleTech.Rendering
                     mainSkinRenderer0.enabled = false;
                 }
             }
+            else
+            {
+                mainSkinRenderer0.sharedMesh = combinedMesh0;
+                mainSkinRenderer0.enabled = combinedMesh0 != null;
+            }
             if (newMeshRoot1 == null)
             {
                 newMeshRoot1 = new GameObject();
@@ -712,6 +720,11 @@ namespace BattleTech.Rendering
                 {
                     mainSkinRenderer1.enabled = false;
                 }
+            }
+            else
+            {
+                mainSkinRenderer1.sharedMesh = combinedMesh1;
+                mainSkinRenderer1.enabled = combinedMesh1 != null;
             }
             if (uiCreep != null)
             {
