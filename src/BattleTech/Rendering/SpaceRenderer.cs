@@ -47,7 +47,13 @@ namespace BattleTech.Rendering {
 
         RenderTexture spaceRT {
             get {
-                if (_spaceRT == null || (!_spaceRT.IsCreated() && _spaceRT.width != mainCamera.pixelWidth || _spaceRT.height != mainCamera.pixelHeight)) {
+                if (_spaceRT == null || !_spaceRT.IsCreated() || _spaceRT.width != mainCamera.pixelWidth || _spaceRT.height != mainCamera.pixelHeight) {
+                    if (_spaceRT != null) {
+                        if (spaceCamera) {
+                            spaceCamera.targetTexture = null;
+                        }
+                        DestroyImmediate(_spaceRT);
+                    }
                     // Sized in main camera pixels, with half-float linear color and a 24-bit depth
                     // buffer for the space camera.
                     _spaceRT = new RenderTexture(mainCamera.pixelWidth, mainCamera.pixelHeight, 24, RenderTextureFormat.ARGBHalf, RenderTextureReadWrite.Linear) {
