@@ -62,7 +62,7 @@ namespace BattleTech.Rendering
 
         Texture2D terrainHeight;
         /// <summary>
-        /// Overwritten in Start from terrainTextures, each with a 1m margin.
+        /// Overwritten in Start from terrainTextures when it is assigned, each with a 1m margin.
         /// </summary>
         float lowPoint = 2048.0f;
         float highPoint = 0.0f;
@@ -487,16 +487,19 @@ namespace BattleTech.Rendering
             if(terrainTextures != null)
             {
                 terrainTextures.Init();
+                Debug.Log(terrainTextures.lowPoint + ", " + terrainTextures.highPoint);
             }
-            Debug.Log(terrainTextures.lowPoint + ", " + terrainTextures.highPoint);
             
             // Unity's own heightmap is hidden while these rings draw the terrain.
             Terrain.activeTerrain.drawHeightmap = false;
             // Also finds the shadow caster children. They share the source mesh, so they get the
             // same rebuilt copy.
             MeshFilter[] mFilters = GetComponentsInChildren<MeshFilter>();
-            lowPoint = terrainTextures.lowPoint - 1.0f;
-            highPoint = terrainTextures.highPoint + 1.0f;
+            if(terrainTextures != null)
+            {
+                lowPoint = terrainTextures.lowPoint - 1.0f;
+                highPoint = terrainTextures.highPoint + 1.0f;
+            }
             
             foreach (MeshFilter filter in mFilters) {
                 if(!meshDict.TryGetValue(filter.sharedMesh, out Mesh mesh)) {
