@@ -336,12 +336,12 @@ namespace BattleTech.Rendering {
             Collider[] colliders = WaterTop.GetComponentsInChildren<Collider>();
             foreach (Collider col in colliders)
             {
-                Object.Destroy(col);
+                Object.DestroyImmediate(col);
             }
             ObstructionGameLogic[] obstructions = WaterTop.GetComponentsInChildren<ObstructionGameLogic>();
             foreach (ObstructionGameLogic logic in obstructions)
             {
-                Object.Destroy(logic);
+                Object.DestroyImmediate(logic);
             }
             GameObject WaterBottom = Object.Instantiate(WaterTop);
             WaterBottom.name = "Water Edge Bottom";
@@ -410,6 +410,7 @@ namespace BattleTech.Rendering {
 				Object.DestroyImmediate(edgeObjects[i]);
 			}
 			edgeObjects.Clear();
+			_edgeRenderers = null;
 			GenerateMesh();
 			PopulateEdges();
 			GenerateTerrainTextures();
@@ -442,6 +443,11 @@ namespace BattleTech.Rendering {
 		}
 
 		void OnDisable() {
+
+			if (clipRoot != null) {
+				Object.DestroyImmediate(clipRoot.gameObject);
+				clipRoot = null;
+			}
 
 			// Edges built in the editor are kept, so the serialized meshes and objects survive a
 			// disable.
