@@ -40,7 +40,7 @@ namespace BattleTech.Rendering {
                 var bounds = newMesh.bounds;
                 // Center y 1024 with extent 1024 spans y 0..2048. Culling then keeps the chunk no
                 // matter where its vertices sit vertically.
-                bounds.center = new Vector3(0, 1024f, 0);
+                bounds.center = new Vector3(bounds.center.x, 1024f, bounds.center.z);
                 bounds.extents = new Vector3(
                     bounds.extents.x,
 					1024f,
