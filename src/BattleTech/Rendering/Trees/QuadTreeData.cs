@@ -246,7 +246,7 @@ namespace BattleTech.Rendering.Trees
 									// Shadows are queued into both of the sunlight's command
 									// buffers instead of being cast by the draw call, which passes
 									// false for shadows.
-									if (castShadows == ShadowCastingMode.ShadowsOnly && RenderTrees.sunlight != null)
+									if (castShadows == ShadowCastingMode.ShadowsOnly && RenderTrees.sunlight != null && RenderTrees.g_enableShadows)
 									{
 										RenderTrees.sunlight.GetCommandBuffer0().DrawMesh(renderPrimitive, fullMatrixArray[i], prototype.materialsNoInstance[lod], 0, 3, mpb);
 										RenderTrees.sunlight.GetCommandBuffer1().DrawMesh(renderPrimitive, fullMatrixArray[i], prototype.materialsNoInstance[lod], 0, 3, mpb);
@@ -264,10 +264,10 @@ namespace BattleTech.Rendering.Trees
 					{
 						//Draw Indirect
 
-						if (!argsSet)
+						if (!argsSet || args[0] != (uint)renderPrimitive.GetIndexCount(0))
 						{
-							// Filled only on the first indirect draw. Later calls reuse these
-							// counts.
+							// Filled on the first indirect draw and again whenever the drawn
+							// mesh's index count changes.
 							args[0] = (uint)renderPrimitive.GetIndexCount(0);
 							args[1] = (uint)fullMatrixArray.Length;
 							argsBuffer.SetData(args);
