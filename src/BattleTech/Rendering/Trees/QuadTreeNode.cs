@@ -93,9 +93,16 @@ namespace BattleTech.Rendering.Trees
 			if (!GeometryUtility.TestPlanesAABB(cameraPlanes, nodeBounds))
 				return;
 
-			// Nodes holding no data stop here, including those whose data sits only in children.
+			// Nodes holding no data pass the call on to their children, if any, and stop here.
 			if (dataDictionary == null)
+			{
+				if (children != null)
+				{
+					for (int i = 0; i < children.Length; i++)
+						children[i].ProcessDrawCommands(cameraPlanes, cameraPosition, distanceRange, thisCamera);
+				}
 				return;
+			}
 
 			// lodPercent is the distance over range, and each third of the range is one band. A
 			// fade ramps over the last 0.8 of each band. For example, 0.3 gives 0.9, band 0, min
@@ -131,7 +138,7 @@ namespace BattleTech.Rendering.Trees
 			{
 				for (int i = 0; i < children.Length; i++)
 				{
-					var tempLod = Mathf.FloorToInt(children[i].DistanceToBounds(cameraPosition) * 3);
+					var tempLod = Mathf.FloorToInt(children[i].DistanceToBounds(cameraPosition) / distanceRange * 3);
 
 					if (tempLod != lodUse)
 					{
