@@ -54,6 +54,17 @@ namespace BattleTech
 			// Each renderer gets a per-component copy of its material, so blinking leaves other
 			// objects that use the original untouched. Renderers sharing one original also share
 			// one copy.
+			foreach (KeyValuePair<Material, Material> item in materialDictionary)
+			{
+				for (int j = 0; j < lightArray.Length; j++)
+				{
+					if (lightArray[j].sharedMaterial == item.Value)
+					{
+						lightArray[j].sharedMaterial = item.Key;
+					}
+				}
+				Object.DestroyImmediate(item.Value);
+			}
 			materialDictionary.Clear();
 			for (int i = 0; i < lightArray.Length; i++)
 			{
