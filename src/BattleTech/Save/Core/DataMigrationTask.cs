@@ -69,12 +69,14 @@ namespace BattleTech.Save.Core
                     AddErrorMessage(string.Format("Error getting file size: {0}", e));
                 }
 
-                // A file whose size can't be read is skipped without setting migrationFailed, and
-                // its slot in newFilePaths stays null.
+                // A file whose size can't be read sets migrationFailed and stops the migration.
                 if (length == -1)
                 {
                     oldFile.Dispose();
                     newFile.Dispose();
+
+                    migrationFailed = true;
+                    break; // Break, dispose of things then proceed to cleanup.
                 }
                 else
                 {
@@ -141,8 +143,7 @@ namespace BattleTech.Save.Core
                 }
             }
 
-            // Rolls back on failure, or when the final file was not the last one copied. For
-            // example, 5 files with the final one skipped leave lastMovedFileIndex at 3. With no
+            // Rolls back on failure, or when the final file was not the last one copied. With no
             // files at all, the index stays -1 and the previous folder is deleted.
             if (migrationFailed || (lastMovedFileIndex >= 0 && lastMovedFileIndex != (newFilePaths.Length - 1)))
             {
