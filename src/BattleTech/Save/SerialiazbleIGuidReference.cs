@@ -425,11 +425,16 @@ namespace BattleTech.Save
             {
                 var key = kv.Value;
                 U translatedKey;
-                // Keys already of type U are used as they are. Other keys go through
-                // Convert.ChangeType, which throws when no conversion exists.
+                // Keys already of type U are used as they are. Enum keys are converted through
+                // their underlying type. Other keys go through Convert.ChangeType, which throws
+                // when no conversion exists.
                 if (kv.Key is U)
                 {
                     translatedKey = (U)kv.Key;
+                }
+                else if (typeof(U).IsEnum)
+                {
+                    translatedKey = (U)Enum.ToObject(typeof(U), Convert.ChangeType(kv.Key, Enum.GetUnderlyingType(typeof(U))));
                 }
                 else
                 {
@@ -562,7 +567,9 @@ namespace BattleTech.Save
             {
                 if (genGuids)
                 {
-                    item.SetGuid(NextGeneratedGUID);
+                    string newGuid;
+                    do { newGuid = NextGeneratedGUID; } while (sourceObjects.ContainsKey(newGuid));
+                    item.SetGuid(newGuid);
                 }
                 else
                 {
