@@ -57,6 +57,7 @@ namespace BattleTech.Serialization.Utility
             if (mapping == null)
             {
                 logger.LogError($"Null mapping for type [{type}]");
+                return 0;
             }
 
             return mapping.ID;
