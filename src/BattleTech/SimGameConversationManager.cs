@@ -152,6 +152,7 @@ namespace BattleTech {
 
             if (autoFollow && eval) {
                 this.EndConversation();
+                return;
             }
 
             if (isGroupConvo && !string.IsNullOrEmpty(groupConversationHeader)) {
