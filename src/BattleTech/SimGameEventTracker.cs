@@ -544,14 +544,14 @@ namespace BattleTech {
         }
 
         /// <summary>
-        /// Tries up to listCount candidates: 1 for Company, each roster pilot for MechWarrior, each
+        /// Tries up to listCount candidates: 1 for Company or Commander, each roster pilot for MechWarrior, each
         /// graveyard pilot for DeadMechWarrior, and none otherwise. Returns true on the first one
         /// that passes the requirements, the additional requirements and every additional object.
         /// </summary>
         private bool IsEventValid(EventScope scope, EventDef_MDD evt, List<TagSet> reqList, out PotentialEvent goodEvent) {
             goodEvent = null;
             int listCount = 0;
-            if (scope == EventScope.Company) {
+            if (scope == EventScope.Company || scope == EventScope.Commander) {
                 listCount = 1;
             } else if (scope == EventScope.MechWarrior) {
                 listCount = this.sim.PilotRoster.Count;
