@@ -38,7 +38,7 @@ namespace BattleTech {
 		/// </summary>
 		public void Load(string contents) {
 			// convert it into a list
-			list = contents.Split(new char[2]{ '\n', '\r' });
+			list = contents.Split(new char[2]{ '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
 			// seed the random number generator
 			random.seed = System.DateTime.Now.Millisecond;
 		}
