@@ -285,7 +285,7 @@ namespace BattleTech {
             float currentStructure = def.MechDefCurrentStructure;
             float currentArmor = def.MechDefCurrentArmor;
 
-            float baseStabilityMult = 0f;
+            float baseStabilityMult = 1f;
 
             // Starts from the chassis value, and matching upgrade effects subtract from it.
             float dfaSelfDamage = def.Chassis.DFASelfDamage;
@@ -313,7 +313,7 @@ namespace BattleTech {
                 }
             }
 
-            // The first multiplier seeds the product, because baseStabilityMult starts at 0; e.g.
+            // The first multiplier seeds the product, and with none it stays 1; e.g.
             // 0.9 and 0.8 give 0.72.
             for (int i = 0; i < effectCalcList.Count; i++) {
                 if (i > 0) {
