@@ -225,7 +225,13 @@ namespace BattleTech.StringInterpolation
                 }
                 // baseName holds no dot here, so this is a plain or bracketed context lookup with
                 // no expansion.
-                object baseObject = LookupObjectByStringFromContext( baseName, context );
+                object baseObject = null;
+                try {
+                    baseObject = LookupObjectByStringFromContext( baseName, context );
+                }
+                catch (Exception ex ) {
+                    return string.Format("ERROR: resolving '{0}'. {1}", baseName, ex.Message );
+                }
                 if ( baseObject == null )
                 {
                     return defaultErrorString;
