@@ -44,7 +44,7 @@ namespace BattleTech {
         public virtual List<IStackSequence> Init() {
             List<IStackSequence> stackSequenceList = new List<IStackSequence>();
             if (this.OnAddSequence != null) {
-                stackSequenceList.Add(this.EventSequence);
+                stackSequenceList.Add(this.OnAddSequence);
             }
             return stackSequenceList;
         }
