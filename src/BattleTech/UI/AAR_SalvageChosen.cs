@@ -304,7 +304,7 @@ namespace BattleTech.UI
         }
 
         /// <summary>
-        /// Outside the sim game nothing is removed. The method returns false on both paths.
+        /// Outside the sim game nothing is removed and false is returned. A removal returns true.
         /// </summary>
         public bool OnRemoveItem(IMechLabDraggableItem item, bool validate)
         {
@@ -327,7 +327,7 @@ namespace BattleTech.UI
                 this.parent.UpdateSalvageValue();
                 this.TestHaveAllPriority();
                 this.PriorityAreaBackground.transform.SetAsFirstSibling();
-                result = false;
+                result = true;
             }
             return result;
         }
@@ -389,11 +389,11 @@ namespace BattleTech.UI
         }
 
         /// <summary>
-        /// Only leftover items are changed. Priority picks keep their current drag and click state.
+        /// Only priority picks are changed. Leftover items keep their current drag and click state.
         /// </summary>
         public void SetSalvageChosenElementsInteractable(bool isInteractable, bool ForceToEnabledState = false)
         {
-            foreach (InventoryItemElement_NotListView item in this.LeftoverInventory)
+            foreach (InventoryItemElement_NotListView item in this.PriorityInventory)
             {
                 if (ForceToEnabledState)
                 {
