@@ -15,6 +15,15 @@ namespace BattleTech.UI
             m_GetGames = Callback<GetGamesResponse>.Create(OnGetGames);
         }
 
+        private void OnDestroy()
+        {
+            if (m_GetGames != null)
+            {
+                m_GetGames.Destroy();
+                m_GetGames = null;
+            }
+        }
+
         /// <summary>
         /// Failed responses leave the existing lobby lists untouched.
         /// </summary>
