@@ -9,6 +9,7 @@ namespace BattleTech.UI {
 
         public void SetData(string text, CastDef portrait, CastMemberEmote emote) {
             dialogText.text = text;
+            SpeakerDisplay(portrait, emote);
         }
 
         /// <summary>
