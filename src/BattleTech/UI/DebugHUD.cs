@@ -32,7 +32,7 @@ namespace BattleTech.UI {
     }
 
     public void OnCombatGameDestroyed() {
-      combatDebugHUD.OnCombatGameDestroyed();
+      if (combatDebugHUD != null) combatDebugHUD.OnCombatGameDestroyed();
 
     }
 
