@@ -85,6 +85,7 @@ namespace BattleTech.UI
         private static ColorSwatch[] _accentSwatches = null;
 
         UnityAction OnColorChangedCB = null;
+        Coroutine resetColorOptionsRoutine = null;
 
         public void SetData(string selectedPrimaryColorId, string selectedSecondaryColorId, string selectedAccentColorId, UnityAction OnColorChanged)
         {
@@ -96,7 +97,11 @@ namespace BattleTech.UI
 
             // StartCoroutine needs this GameObject to be active. The pickers are rebuilt half a
             // second later.
-            StartCoroutine(ResetColorOptions(LoadColorOptions));
+            if (resetColorOptionsRoutine != null)
+            {
+                StopCoroutine(resetColorOptionsRoutine);
+            }
+            resetColorOptionsRoutine = StartCoroutine(ResetColorOptions(LoadColorOptions));
         }
 
         IEnumerator ResetColorOptions(UnityAction onComplete = null)
