@@ -167,9 +167,16 @@ namespace BattleTech.UI
         {
             // Existing elements are re-initialised in place, in index order, rather than created
             // again.
-            for (int ii = 0; ii < playerActionElements.Count; ii++)
+            int elementIndex = 0;
+            for (int ii = 0; ii < BTInput.Instance.DynamicActions.Actions.Count && elementIndex < playerActionElements.Count; ii++)
             {
-                playerActionElements[ii].Init(BTInput.Instance.DynamicActions.Actions[ii]);
+                InControl.PlayerAction action = BTInput.Instance.DynamicActions.Actions[ii];
+                if (action == BTInput.Instance.Key_Escape() || action == BTInput.Instance.Key_Return())
+                {
+                    continue;
+                }
+                playerActionElements[elementIndex].Init(action);
+                elementIndex++;
             }
         }
 
