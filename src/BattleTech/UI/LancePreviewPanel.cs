@@ -139,7 +139,7 @@ namespace BattleTech.UI
       for (int i = customLances.Count - 1; i >= 0; i--)
       {
         LanceDef lanceDef = customLances[i];
-        if (lanceDef.Description.Cost > maxLanceValue)
+        if (maxLanceValue >= 0 && lanceDef.Description.Cost > maxLanceValue)
         {
           customLances.RemoveAt(i);
         }
@@ -399,9 +399,13 @@ namespace BattleTech.UI
           else //We've already reset and still didn't find any matches, so just bail there's nothing left to choose from.
           {
             Debug.LogError("Random lance couldn't find any valid entries in the entire list! Picking one without constraints.");
-            // After a second exhaustion the pick ignores both the cap and the tried list, which
-            // ends the loop.
-            randomLance = UnityEngine.Random.Range(0, allLanceDefs.Count);
+            // After a second exhaustion the pick ignores both the cap and the tried list, but still
+            // skips the Random entry, which ends the loop.
+            randomLance = UnityEngine.Random.Range(0, allLanceDefs.Count - 1);
+            if (randomLance >= randomLanceIndex)
+            {
+              randomLance++;
+            }
             break;
           }
         }
