@@ -106,6 +106,7 @@ namespace BattleTech.UI
 
 			if (theWidget != null)
 			{
+				dropTarget = theWidget.DropParent;
 				SetupLook(theWidget);
 			}
 		}
