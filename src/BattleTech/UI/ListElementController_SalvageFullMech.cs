@@ -100,21 +100,21 @@ namespace BattleTech.UI
 			// The chassis UI name goes into the variant text and the variant name into the name
 			// text. Without a chassis, the mech's own name is shown and the variant text is
 			// blanked.
-			if (mechDef.Chassis != null)
+			if (mechDef != null && mechDef.Chassis != null)
 			{
 				theWidget.mechVariantText.text = string.Format("{0}", mechDef.Chassis.Description.UIName);
 				theWidget.mechNameText.text = string.Format("{0}", mechDef.Chassis.VariantName);
 			}
 			else
 			{
-				theWidget.mechNameText.text = string.Format("{0}", mechDef.Description.UIName);
+				theWidget.mechNameText.text = string.Format("{0}", mechDef != null ? mechDef.Description.UIName : salvageDef.Description.UIName);
 				theWidget.mechVariantText.text = string.Format("");
 			}
 
 			// Every full-mech entry shows the same story default name in the manufacturer slot.
 			theWidget.manufacturerName.text = string.Format("{0}", simState.Constants.Story.DefaultFullMechName);
 
-			if (mechDef != null)
+			if (mechDef != null && mechDef.Chassis != null)
 			{
 				theWidget.mechTonText.text = string.Format("{0}T", mechDef.Chassis.Tonnage);
 			}
@@ -305,20 +305,20 @@ namespace BattleTech.UI
 
 		public override void RefreshInfoOnWidget(InventoryItemElement_NotListView theWidget)
 		{
-			if (mechDef.Chassis != null)
+			if (mechDef != null && mechDef.Chassis != null)
 			{
 				theWidget.mechVariantText.text = string.Format("{0}", mechDef.Chassis.Description.UIName);
 				theWidget.mechNameText.text = string.Format("{0}", mechDef.Chassis.VariantName);
 			}
 			else
 			{
-				theWidget.mechNameText.text = string.Format("{0}", mechDef.Description.UIName);
+				theWidget.mechNameText.text = string.Format("{0}", mechDef != null ? mechDef.Description.UIName : salvageDef.Description.UIName);
 				theWidget.mechVariantText.text = string.Format("");
 			}
 
 			theWidget.manufacturerName.text = string.Format("{0}", simState.Constants.Story.DefaultFullMechName);
 
-			if (mechDef != null)
+			if (mechDef != null && mechDef.Chassis != null)
 			{
 				theWidget.mechTonText.text = string.Format("{0}T", mechDef.Chassis.Tonnage);
 			}
