@@ -97,7 +97,7 @@ namespace BattleTech.UI
             // Every full mech shows the same story constant as its maker.
             theWidget.manufacturerName.text = string.Format("{0}", simState.Constants.Story.DefaultFullMechName);
 
-            if (mechDef != null)
+            if (mechDef != null && mechDef.Chassis != null)
             {
                 theWidget.mechTonText.text = string.Format("{0}T", mechDef.Chassis.Tonnage);
             }
