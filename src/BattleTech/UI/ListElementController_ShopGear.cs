@@ -149,6 +149,7 @@ namespace BattleTech.UI
             // from the component, so jump jets and unlisted types keep this colour.
             UIColor theColor = LazySingletonBehavior<UIManager>.Instance.UILookAndColorConstants.Equipment.UIColor;
 
+            if (shopDefItem != null)
             switch (Shop.ShopItemTypeToComponentType(shopDefItem.Type))
             {
                 case ComponentType.JumpJet:
