@@ -102,7 +102,7 @@ namespace BattleTech.UI
             // Every part shows the same story constant as its maker.
             theWidget.manufacturerName.text = string.Format("{0}", simState.Constants.Story.DefaultMechPartName);
 
-            if (mechDef != null)
+            if (mechDef != null && mechDef.Chassis != null)
             {
                 theWidget.mechTonText.text = string.Format("{0}T", mechDef.Chassis.Tonnage);
             }
