@@ -55,6 +55,8 @@ namespace BattleTech.UI
         {
             dataManager = dm;
 
+            simState = theSim;
+
             componentDef = theDef;
             
             weaponDef = componentDef as WeaponDef;
