@@ -230,7 +230,7 @@ namespace BattleTech.UI
             camera.transform.position = campos;
             camera.transform.LookAt(bounds.center);
             camera.transform.position = bounds.center;
-            camera.transform.Translate(camera.transform.forward * -25f, Space.Self);
+            camera.transform.Translate(camera.transform.forward * -25f, Space.World);
 
             // Distance is measured from the pre-move position at centre height, not from the final
             // 25-unit spot. Example: bounds height 10 and distance 20 give 2 * atan(10 / 40) =
