@@ -10,7 +10,7 @@ namespace BattleTech.UI
 {
     public class SGSaveGameListViewItem : ZENVORIAAlphaListViewItem
     {
-        [SerializeField] private TextMeshProUGUI saveNameText => this.Text;
+        private TextMeshProUGUI saveNameText => this.Text;
         [SerializeField] private Image cloudIcon;
         [SerializeField] private Image saveIcon;
         [SerializeField] private TextMeshProUGUI dateText;
