@@ -130,6 +130,17 @@ namespace BattleTech.UI
 				// The cleared message carries the list position removed, not the GUID.
 				var index = AllTargetedCombatants.IndexOf(target);
 				AllTargetedCombatants.RemoveAt(index);
+				if (weaponTargetIndices != null)
+				{
+					foreach (var weapon in new List<Weapon>(weaponTargetIndices.Keys))
+					{
+						var assigned = weaponTargetIndices[weapon];
+						if (assigned == index)
+							weaponTargetIndices[weapon] = -1;
+						else if (assigned > index)
+							weaponTargetIndices[weapon] = assigned - 1;
+					}
+				}
 				Combat.MessageCenter.PublishMessage(
 					new ActorMultiTargetClearedMessage(index.ToString(), clearedForFiring));
 			}
