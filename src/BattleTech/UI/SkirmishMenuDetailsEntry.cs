@@ -56,7 +56,7 @@ namespace BattleTech.UI
             // "12.50M".
             mechValue.text = string.Format("{0:0,,.00}M", def.Description.Cost);
             mechName.text = def.Description.Name;
-            chassisName.text = def.Chassis.Description.Icon;
+            chassisName.text = def.Chassis.Description.Name;
             weight.text = $"{def.Chassis.weightClass.ToString()} [{def.Chassis.Tonnage}]";
             // Hide every slot first so weapons from a previously shown mech do not linger.
             for (int i = 0; i < weaponList.Count; i++)
