@@ -118,8 +118,8 @@ namespace BattleTech.UI.Tooltips
                     this.AliasReplacement = TextTooltipAliases.GetTooltip(possibleAlias);
 
                     string remadeString = this.Text;
-                    remadeString = remadeString.Remove(this.Index, this.Length);
-                    remadeString = remadeString.Insert(this.Index, this.AliasReplacement);
+                    remadeString = remadeString.Remove(0, this.Length);
+                    remadeString = remadeString.Insert(0, this.AliasReplacement);
                     int lenghtOfReplacment = this.AliasReplacement.Length;
 
                     Parse(remadeString, this.Index, lenghtOfReplacment);
