@@ -544,9 +544,9 @@ namespace BattleTech.UI.Tooltips
             if (!sizeOffsetHasValue)
                 return;
 
-            // This is a relative size. For example, SizeOffset = 4 gives "<size=+4>", and the plus
-            // sign is always written before the number.
-            formatBuilder.Append(string.Format("<size=+{0}>", SizeOffset));
+            // This is a relative size. For example, SizeOffset = 4 gives "<size=+4>", and the sign
+            // is always written before the number, so SizeOffset = -4 gives "<size=-4>".
+            formatBuilder.Append(string.Format("<size={0:+0;-0}>", SizeOffset));
         }
 
         void SizeOffsetClose()
