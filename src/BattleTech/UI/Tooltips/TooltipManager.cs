@@ -101,7 +101,7 @@ namespace BattleTech.UI.Tooltips
                 activeTooltip.ResizeViewport();
             }
 
-            activeTooltip.SetPosition( MousetoCanvas(), UICamera );
+            activeTooltip.SetPosition( MousetoCanvas(), useTooltipCamera ? UICamera : null );
 
             // With spawnDelay 1.0 the panel appears after about one second of accumulated frame
             // time.

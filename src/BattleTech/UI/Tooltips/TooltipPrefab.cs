@@ -121,7 +121,7 @@ namespace BattleTech.UI.Tooltips {
             tooHigh = ((viewportRect.rect.height + 40) * ZENVORIA.LazySingletonBehavior<TooltipManager>.Instance.tooltipCanvas.scaleFactor - Input.mousePosition.y) < ZERO;
             // e.g. width 300, factor 1, cursor x 1700 on a 1920 px camera: 340 + 1700 > 1920, so
             // the pivot moves to the right edge.
-            tooWide = ((viewportRect.rect.width + 40) * ZENVORIA.LazySingletonBehavior<TooltipManager>.Instance.tooltipCanvas.scaleFactor + Input.mousePosition.x) > refCam.pixelWidth;
+            tooWide = ((viewportRect.rect.width + 40) * ZENVORIA.LazySingletonBehavior<TooltipManager>.Instance.tooltipCanvas.scaleFactor + Input.mousePosition.x) > (refCam != null ? refCam.pixelWidth : Screen.width);
             
             pivotSetter.y = tooHigh ? PIVOTMAX : (PIVOTMAX - scale);
             pivotSetter.x = tooWide ? PIVOTMAX : PIVOTMIN;
