@@ -78,8 +78,9 @@ namespace BattleTech
 			// the default -1, waits until the queue runs out. A positive delay is timed from the
 			// first line that plays.
 			bool packetFinished = queueCompleteDelay == 0;
+			bool queueEmpty = queueData.Count == 0;
 
-			if (queueData.Count > 0)
+			if (!queueEmpty)
 			{
 				StartCoroutine(DelayQueuedVO(initialDelay));
 			}
@@ -89,7 +90,8 @@ namespace BattleTech
 			if (packetFinished)
 			{
 				PublishQueueCompleteMessage();
-				FinalizeQueue();
+				if (queueEmpty)
+					FinalizeQueue();
 			}
 		}
 
@@ -182,7 +184,7 @@ namespace BattleTech
 
 			eventData.hasCompleted = true;
 
-			if (eventData.isComputerEvent == (WwiseManager.GlobalAudioObject == true))
+			if (eventData.isComputerEvent)
 			{
 				AudioEventManager.ComputerVOAudioCallback(in_cookie, in_type, in_info);
 			}
