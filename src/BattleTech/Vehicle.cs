@@ -1123,7 +1123,7 @@ namespace BattleTech {
             }
 
             // Finally, add the damage event message and return
-            this.Combat.MessageCenter.PublishMessage(new TakeDamageMessage(hitInfo.targetId, GUID, totalDamage, vLoc));
+            this.Combat.MessageCenter.PublishMessage(new TakeDamageMessage(hitInfo.attackerId, GUID, totalDamage, vLoc));
             return true;
         }
 
