@@ -227,7 +227,7 @@ namespace BattleTech
 
 		public bool IsMemoryAsset
 		{
-			get { return !IsFileAsset && (version == MEM_ID); }
+			get { return IsFileAsset && (version == MEM_ID); }
 		}
 
 
