@@ -43,7 +43,8 @@ namespace BattleTech
 
             for (var i = 0; i < allCombatants.Count; i++)
             {
-                if (this.HostilityMatrix.IsFriendly(this.TeamGuid, allCombatants[i].team.GUID))
+                if (allCombatants[i].team != null &&
+                    this.HostilityMatrix.IsFriendly(this.TeamGuid, allCombatants[i].team.GUID))
                     continue;
 
                 CalcVisValueToTarget(allCombatants[i]);
