@@ -269,6 +269,7 @@ namespace BattleTech
                 || (((_type & WeightedListType.UseMultipleTimes) != 0) && this.uses[idx] > this.maxUses))
             {
                 this.activeList.RemoveAt(idx);
+                this.uses.RemoveAt(idx);
                 if ((this.Type & WeightedListType.WeightedRandom) != 0)
                 {
                     this.activeWeights.RemoveAt(idx);
