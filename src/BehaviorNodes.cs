@@ -387,7 +387,7 @@ class MoveTowardsHighestPriorityEnemyNode : LeafBehaviorNode
         // First pass: only enemies detected from the current position, and only if some weapon
         // that can fire would fire at the enemy from the clipped destination. Enemies are tried in
         // list order and the first that yields a path wins.
-        foreach (AbstractActor enemy in tree.enemyUnits)
+        foreach (AbstractActor enemy in tree.enemyUnits.OfType<AbstractActor>())
         {
             if (!AIUtil.UnitHasDetectionToTargetFromCurrentPosition(unit, enemy))
             {
@@ -484,7 +484,7 @@ class MoveTowardsHighestPriorityEnemyNode : LeafBehaviorNode
         }
         // Fallback pass, reached only when no enemy gave a firing solution. It has no detection
         // check and issues a sprint toward the first enemy in list order that has a path.
-        foreach (AbstractActor enemy in tree.enemyUnits)
+        foreach (AbstractActor enemy in tree.enemyUnits.OfType<AbstractActor>())
         {
             bool foundWeapon = false;
             float sameRangeMeanLightPathCost = getMinWeaponRange(out foundWeapon);
