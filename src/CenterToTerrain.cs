@@ -23,7 +23,7 @@ public class CenterToTerrain : MonoBehaviour
 
         // SampleHeight gives the ground height under the centre point, and the object sits height
         // units above it.
-        pos.y = (Terrain.activeTerrain.SampleHeight(pos)) + height;
+        pos.y += (Terrain.activeTerrain.SampleHeight(pos)) + height;
         this.transform.position = pos;
     }
 
