@@ -86,6 +86,9 @@ public class CullingGroupManager : MonoBehaviour
 
     private void Awake()
     {
+        doCullObjects = cullObjects;
+        doCullLods = cullLods;
+        doCullRenderers = cullRenderers;
         InitCullingGroup();
     }
 
@@ -134,7 +137,7 @@ public class CullingGroupManager : MonoBehaviour
         }
 
         // With explicit bounds, only activePositions is filled. The group, LOD and renderer arrays
-        // are left as they are.
+        // are allocated empty.
         if (explicitBounds != null && explicitBounds.Length > 0)
         {
             InitBoundingSpheresExplicit(explicitBounds);
@@ -173,6 +176,9 @@ public class CullingGroupManager : MonoBehaviour
     private void InitBoundingSpheresExplicit(Bounds[] bounds)
     {
         groupBoundingSpheres = new BoundingSphere[bounds.Length];
+        activeGroups = new GameObject[groupBoundingSpheres.Length];
+        activeLods = new LODGroup[groupBoundingSpheres.Length][];
+        activeRenderers = new Renderer[groupBoundingSpheres.Length][];
         activePositions = new int[groupBoundingSpheres.Length];
 
         for (int i = 0; i < groupBoundingSpheres.Length; i++)
