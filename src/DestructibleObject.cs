@@ -1244,7 +1244,7 @@ public class DestructibleObject : MonoBehaviour
         {
             Bounds bounds = new Bounds();
             bounds.center = renderers[0].bounds.center;
-            bounds.max = renderers[0].bounds.max;
+            bounds.SetMinMax(renderers[0].bounds.min, renderers[0].bounds.max);
             for (int i = 1; i < renderers.Length; i++)
             {
                 bounds.Encapsulate(renderers[i].bounds);
@@ -1667,6 +1667,22 @@ public class DestructibleObject : MonoBehaviour
                     sharedMesh.GetColors(colors);
                     sharedMesh.GetNormals(normals);
                     sharedMesh.GetTangents(tangents);
+                    // Child geometry is brought into the target's local space so pieces keep their
+                    // placement in the combined mesh.
+                    Matrix4x4 toLocal = go.transform.worldToLocalMatrix * meshFilters[i].transform.localToWorldMatrix;
+                    for (int v = 0; v < vertices.Count; v++)
+                    {
+                        vertices[v] = toLocal.MultiplyPoint3x4(vertices[v]);
+                    }
+                    for (int v = 0; v < normals.Count; v++)
+                    {
+                        normals[v] = toLocal.MultiplyVector(normals[v]).normalized;
+                    }
+                    for (int v = 0; v < tangents.Count; v++)
+                    {
+                        Vector3 tangentDir = toLocal.MultiplyVector(new Vector3(tangents[v].x, tangents[v].y, tangents[v].z)).normalized;
+                        tangents[v] = new Vector4(tangentDir.x, tangentDir.y, tangentDir.z, tangents[v].w);
+                    }
                     // Mesh setters need every channel to match the vertex count. Children with no
                     // colors or no second UV set are padded with black and with zero so the
                     // combined arrays stay aligned.
@@ -2536,7 +2552,7 @@ public class DestructibleObject : MonoBehaviour
                 if (dependentFlimsies[i].destructType == DestructType.flimsyStruct)
                 {
                     dependentFlimsies[i].ToggleInstantKillFlimsy(dependentFlimsies[i].transform.position, Vector3.down, forceMagnitude);
-                    return;
+                    continue;
                 }
                 if (!dependentFlimsies[i].isCollapsed)
                 {
