@@ -872,6 +872,10 @@ public class DestructionConstants : MonoBehaviour
 			}
 		}
 
+		if (overrunParticles != null)
+		{
+			ClearOverrunParticles();
+		}
 		overrunParticles = new List<ParticleSystem>();
 	}
 
@@ -974,7 +978,10 @@ public class DestructionConstants : MonoBehaviour
 
 			AudioEventManager.SpawnAudioEmitter(pooledAE, position, false);
 
-			vfxStartTimes[poolID][index] = UnityEngine.Time.timeSinceLevelLoad;
+			if (defaultPool)
+			{
+				vfxStartTimes[poolID][index] = UnityEngine.Time.timeSinceLevelLoad;
+			}
 			return true;
 		}
 
@@ -1045,7 +1052,7 @@ public class DestructionConstants : MonoBehaviour
 		bool passed = false;
 
 		//find downward corners
-		Vector3 center = col.gameObject.transform.position + col.center;
+		Vector3 center = col.center;
 		Vector3 extents = col.size * 0.5f;
 
 		Vector3 corner0 = new Vector3(center.x - extents.x, center.y - extents.y, center.z - extents.z);
@@ -1065,8 +1072,9 @@ public class DestructionConstants : MonoBehaviour
 			corner4
 		};
 
-		foreach (Vector3 loc in sampleCoords)
+		foreach (Vector3 localLoc in sampleCoords)
 		{
+			Vector3 loc = col.transform.TransformPoint(localLoc);
 			// SampleHeight reports height relative to the terrain's own position, so it matches
 			// world y when the terrain sits at y 0.
 			float terrainY = Terrain.activeTerrain.SampleHeight(loc);
@@ -1270,7 +1278,7 @@ public class DestructionConstants : MonoBehaviour
 				valuesUpdated = true;
 				break;
 			}
-			else if (constants.destObjGrpSetFlimsyExplodeBaseForce != values[5])
+			else if (constants.destObjFlimsyDisableTime != values[5])
 			{
 				valuesUpdated = true;
 				break;
@@ -1290,7 +1298,7 @@ public class DestructionConstants : MonoBehaviour
 				valuesUpdated = true;
 				break;
 			}
-			else if (constants.physExplodeBaseForce != values[9])
+			else if (constants.destObjGrpSetFlimsyExplodeBaseForce != values[9])
 			{
 				valuesUpdated = true;
 				break;
@@ -1315,22 +1323,27 @@ public class DestructionConstants : MonoBehaviour
 				valuesUpdated = true;
 				break;
 			}
-			else if (constants.physExplodeExplodeOutBaseForce != values[14])
+			else if (constants.physExplodeBaseForce != values[14])
 			{
 				valuesUpdated = true;
 				break;
 			}
-			else if (constants.physExplodeFadeDelayMult != values[15])
+			else if (constants.physExplodeExplodeOutBaseForce != values[15])
 			{
 				valuesUpdated = true;
 				break;
 			}
-			else if (constants.physExplodeDisableTimeBuffer != values[16])
+			else if (constants.physExplodeFadeDelayMult != values[16])
 			{
 				valuesUpdated = true;
 				break;
 			}
-			else if (constants.physExplodeMaxForceMagnitude != values[17])
+			else if (constants.physExplodeDisableTimeBuffer != values[17])
+			{
+				valuesUpdated = true;
+				break;
+			}
+			else if (constants.physExplodeMaxForceMagnitude != values[18])
 			{
 				valuesUpdated = true;
 				break;
