@@ -48,6 +48,8 @@ public class DopplerEffect : MonoBehaviour
         float distance = toListener.magnitude;
         Vector3 emitterDelta = emitterTransform.position - emitterLastPosition;
         Vector3 listenerDelta = listenerTransform.position - listenerLastPosition;
+        emitterLastPosition = emitterTransform.position;
+        listenerLastPosition = listenerTransform.position;
         // Positive means motion from emitter toward listener: the listener receding or the emitter
         // approaching.
         float listenerSpeed = Vector3.Dot(toListener, listenerDelta) / distance;
