@@ -28,7 +28,7 @@ class ExpectedDamageToMeLessThanNode : LeafBehaviorNode {
 				continue;
 			// Every living enemy is assumed to shoot from where it stands now at the unit's
 			// current position.
-			expectedDamage	+= AIUtil.ExpectedDamageForAttack( enemy, AIUtil.AttackType.Shooting, enemy.Weapons, unit, enemy.CurrentPosition, unit.CurrentPosition, false, enemy);
+			expectedDamage	+= AIUtil.ExpectedDamageForAttack( enemy, AIUtil.AttackType.Shooting, enemy.Weapons, unit, enemy.CurrentPosition, unit.CurrentPosition, false, unit);
 		}
 
 
@@ -36,6 +36,6 @@ class ExpectedDamageToMeLessThanNode : LeafBehaviorNode {
 		// greater than 0.5.
 		float ratio = expectedDamage / hitPoints;
 
-		return BehaviorTreeResults.BehaviorTreeResultsFromBoolean( ratio > percent);
+		return BehaviorTreeResults.BehaviorTreeResultsFromBoolean( ratio < percent);
 	}
 }
