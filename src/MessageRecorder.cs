@@ -21,6 +21,7 @@ public class MessageRecorder
     private RecordingState recordingState = RecordingState.Stopped;
     private List<RecordedMessage> messages; // the actual recorded messages
     private string filenameToRecordTo;
+    private SerializationFormat formatToRecordTo = SerializationFormat.JSON;
 
     private bool subscribed = false;
     private int messagePlaybackIndex;
@@ -52,11 +53,15 @@ public class MessageRecorder
             case RecordingState.Stopped:
                 if (old == RecordingState.Recording)
                 {
-                    WriteToNamedFile(filenameToRecordTo, SerializationFormat.JSON);
+                    WriteToNamedFile(filenameToRecordTo, formatToRecordTo);
                 }
                 break;
 
             case RecordingState.Recording:
+                if (old != RecordingState.Recording)
+                {
+                    messages.Clear();
+                }
                 if (subscribed == false)
                 {
                     messageCenter.AddSubscriber(MessageCenterMessageType.AllMessages, ReceiveMessage);
@@ -124,8 +129,8 @@ public class MessageRecorder
 
     public void WriteToTimestampedFile(SerializationFormat format)
     {
-        string timestamp = "01234";
-        WriteToNamedFile(timestamp, format);
+        string timestamp = "btmsg-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss");
+        WriteToNamedFile(Path.Combine(Application.persistentDataPath, timestamp + ExtensionForFormat(format)), format);
     }
 
     private string ExtensionForFormat(SerializationFormat format)
@@ -150,6 +155,7 @@ public class MessageRecorder
     public void RecordToNamedFile(string dir, string baseName, SerializationFormat format)
     {
         filenameToRecordTo = Path.Combine(dir, baseName + ExtensionForFormat(format));
+        formatToRecordTo = format;
         SetRecordingState(RecordingState.Recording);
     }
     public void PlaybackFromNamedFile(string filePath)
@@ -171,16 +177,16 @@ public class MessageRecorder
         switch (format)
         {
             case SerializationFormat.Binary:
-                BinaryWriteToNamedFile(filenameToRecordTo);
+                BinaryWriteToNamedFile(baseName);
                 break;
             case SerializationFormat.XML:
-                XMLWriteToNamedFile(filenameToRecordTo);
+                XMLWriteToNamedFile(baseName);
                 break;
             case SerializationFormat.ZENVORIA:
-                ZENVORIAWriteToNamedFile(filenameToRecordTo);
+                ZENVORIAWriteToNamedFile(baseName);
                 break;
             case SerializationFormat.JSON:
-                JSONWriteToNamedFile(filenameToRecordTo);
+                JSONWriteToNamedFile(baseName);
                 break;
             default:
                 break;
