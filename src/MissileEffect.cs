@@ -447,7 +447,7 @@ public class MissileEffect : WeaponEffect
 			float nearMiddle = 1f - Mathf.Abs(progress - 0.5f) / 0.5f;
 			float arc = 1f - (1f - nearMiddle) * (1f - nearMiddle);
 			Vector3 point = travel * progress;
-			float terrainHeight = Combat.MapMetaData.GetLerpedHeightAt(point);
+			float terrainHeight = Combat.MapMetaData.GetLerpedHeightAt(this.startPos + point);
 			// Once raised, peakHeight stays raised for all later points.
 			if (peakHeight < terrainHeight)
 			{
