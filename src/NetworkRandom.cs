@@ -88,6 +88,7 @@ public class NetworkRandom {
         _seed = 0; // not passing a seed but just advance the randomCalls
         float randomValue = Float(0.0f, 1.0f);
         _seed = newSeed;
+        random = new XorShiftRandom(_seed);
         _randomCalls = 0;
         while (_randomCalls < newRandomCalls) {
             randomValue = Float(0.0f, 1.0f);
