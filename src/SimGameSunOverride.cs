@@ -10,16 +10,16 @@ public class SimGameSunOverride : MonoBehaviour {
     public float sunOverrideX;
     public float sunOverrideY;
 
-    private float lastX;
-    private float lastY;
+    private float lastX = float.NaN;
+    private float lastY = float.NaN;
 
     private void SetSun() {
         // Applies only when a value changed, so the mood is not rebuilt every frame.
         if (this.lastX != this.sunOverrideX || this.lastY != this.sunOverrideY) {
-            this.lastX = this.sunOverrideX;
-            this.lastY = this.sunOverrideY;
-
             if (MoodController.HasInstance) {
+                this.lastX = this.sunOverrideX;
+                this.lastY = this.sunOverrideY;
+
                 MoodController.Instance.sundirOverride = true;
                 MoodController.Instance.overrideX = this.sunOverrideX;
                 MoodController.Instance.overrideY = this.sunOverrideY;
