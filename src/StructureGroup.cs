@@ -178,6 +178,7 @@ public class StructureGroup : MonoBehaviour	//used for storing all meshes that r
 		
 		mergedObj.isStatic = true;
 		
+		combinedMeshRenderer = combRend;
 		if(combRend != null){
 			// It is returned disabled, so the merged mesh draws nothing until it is enabled.
 			combRend.enabled = false;
