@@ -11,6 +11,8 @@ public class TMP_TeleType : MonoBehaviour
     {
         m_textMeshPro = gameObject.GetComponent<TextMeshProUGUI>() ?? gameObject.AddComponent<TextMeshProUGUI>();
 
+        m_textMeshPro.ForceMeshUpdate();
+
         // Read once at Start, so later text changes keep the old count.
         int totalVisibleCharacters = m_textMeshPro.textInfo.characterCount; // Get # of Visible Character in text object
         int counter = 0;
