@@ -1,5 +1,5 @@
 /// <summary>
-/// Numbering starts at 1, so 0 names no object type and 22 is unused. Values are explicit, so
+/// Numbering starts at 1, so 0 names no object type. Values are explicit, so
 /// reordering lines changes nothing, but changing a number does.
 /// </summary>
 public enum TaggedObjectType
@@ -25,7 +25,7 @@ public enum TaggedObjectType
   Dialogue = 19, // 0x00000013
   EncounterBoundaryRect = 20, // 0x00000014
   AudioEvent = 21, // 0x00000015
-  DropshipLandingSpot = 21, // 0x00000015
+  DropshipLandingSpot = 22, // 0x00000016
   BuildingTeamAssignment = 23, // 0x00000017
   AutoComplete = 24, // 0x00000018
   VisualEffects = 24, // 0x00000018
