@@ -31,11 +31,11 @@ public class WebRequestData : RawDataLoadRequest
 
 	public override bool Update() 
 	{
-		// Done also needs a non-empty body. A request that fails or returns nothing never reports
-		// done, so pollers must check IsError as well.
+		// Done once the request has finished, whatever the body holds. A request that fails still
+		// reports done, so pollers must check IsError as well.
 		return op != null && op.isDone &&
       webRequest != null && webRequest.isDone &&
-      downloadHandler != null && downloadHandler.data != null && downloadHandler.data.Length > 0;
+      downloadHandler != null;
 	}
 
   public override byte[] GetBytes()
