@@ -38,6 +38,10 @@ namespace ZENVORIA.Collections
 
         public void AdjustMinMax(MinMax values)
         {
+            if(!values.Valid)
+            {
+                return;
+            }
             AdjustMinMax(values.Min);
             AdjustMinMax(values.Max);
         }
