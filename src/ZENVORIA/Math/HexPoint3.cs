@@ -38,17 +38,17 @@ namespace ZENVORIA.Math
       switch (dir)
       {
         case 0:
-          return new HexPoint3(this.q, this.r - steps);
+          return new HexPoint3(this.q, this.r - steps, this.y);
         case 1:
-          return new HexPoint3(this.q + steps, this.r - steps);
+          return new HexPoint3(this.q + steps, this.r - steps, this.y);
         case 2:
-          return new HexPoint3(this.q + steps, this.r);
+          return new HexPoint3(this.q + steps, this.r, this.y);
         case 3:
-          return new HexPoint3(this.q, this.r + steps);
+          return new HexPoint3(this.q, this.r + steps, this.y);
         case 4:
-          return new HexPoint3(this.q - steps, this.r + steps);
+          return new HexPoint3(this.q - steps, this.r + steps, this.y);
         case 5:
-          return new HexPoint3(this.q - steps, this.r);
+          return new HexPoint3(this.q - steps, this.r, this.y);
         case 6: // Down
           return new HexPoint3(this.q, this.r, this.y - steps);
         case 7: // Up
