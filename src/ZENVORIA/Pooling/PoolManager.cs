@@ -155,37 +155,42 @@ namespace ZENVORIA.Pooling
 
         public static T Spawn<T>(T prefab, Transform parent, Vector3 position, Quaternion rotation) where T : Component
         {
-            return Spawn(prefab.gameObject, parent, position, rotation).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, parent, position, rotation));
         }
 
         public static T Spawn<T>(T prefab, Vector3 position, Quaternion rotation) where T : Component
         {
-            return Spawn(prefab.gameObject, (Transform)null, position, rotation).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, (Transform)null, position, rotation));
         }
 
         public static T Spawn<T>(T prefab, Transform parent, Vector3 position) where T : Component
         {
-            return Spawn(prefab.gameObject, parent, position, Quaternion.identity).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, parent, position, Quaternion.identity));
         }
 
         public static T Spawn<T>(T prefab, Vector3 position) where T : Component
         {
-            return Spawn(prefab.gameObject, (Transform)null, position, Quaternion.identity).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, (Transform)null, position, Quaternion.identity));
         }
 
         public static T Spawn<T>(T prefab, Transform parent) where T : Component
         {
-            return Spawn(prefab.gameObject, parent, Vector3.zero, Quaternion.identity).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, parent, Vector3.zero, Quaternion.identity));
         }
 
         public static T Spawn<T>(T prefab) where T : Component
         {
-            return Spawn(prefab.gameObject, (Transform)null, Vector3.zero, Quaternion.identity).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, (Transform)null, Vector3.zero, Quaternion.identity));
         }
 
         public static T Spawn<T>(string prefabName) where T : Component
         {
-            return Spawn(prefabName, (Transform)null, Vector3.zero, Quaternion.identity).GetComponent<T>();
+            return ComponentOrNull<T>(Spawn(prefabName, (Transform)null, Vector3.zero, Quaternion.identity));
+        }
+
+        private static T ComponentOrNull<T>(GameObject go) where T : Component
+        {
+            return go == null ? null : go.GetComponent<T>();
         }
 
         /// <summary>
