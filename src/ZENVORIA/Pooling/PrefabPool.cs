@@ -232,9 +232,9 @@ namespace ZENVORIA.Pooling
             if (total > cullAbove && cullRate > 0.0f)
             {
                 cullAccum += dt;
-                // amount is floor(accum × rate). For example, accum 2.1 with cullRate 0.5 gives
-                // floor(1.05) = 1.
-                int amount = Mathf.FloorToInt(cullAccum * cullRate);
+                // amount is floor(accum / rate). For example, accum 2.1 with cullRate 0.5 gives
+                // floor(4.2) = 4.
+                int amount = Mathf.FloorToInt(cullAccum / cullRate);
                 if (amount > 0)
                 {
                     for (int i = 0; i < amount; ++i)
@@ -250,8 +250,8 @@ namespace ZENVORIA.Pooling
             else if ((spawnCount + total) < spawnBelow && spawnRate > 0.0f)
             {
                 spawnAccum += dt;
-                // Same rule as culling: spawnAccum 2.1 with spawnRate 0.5 allocates 1.
-                int amount = Mathf.FloorToInt(spawnAccum * spawnRate);
+                // Same rule as culling: spawnAccum 2.1 with spawnRate 0.5 allocates 4.
+                int amount = Mathf.FloorToInt(spawnAccum / spawnRate);
                 if (amount > 0)
                 {
                     Allocate(amount);
