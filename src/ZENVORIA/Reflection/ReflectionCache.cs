@@ -14,7 +14,7 @@ namespace ZENVORIA.Reflection
     public class ReflectionCache
     {
         /// <summary>
-        /// Keys take the form "Namespace.TypeName.member". Members and methods sit in separate
+        /// Keys take the form "Type.member", using the type's full string form. Members and methods sit in separate
         /// dictionaries, so a field and a method sharing a name do not collide.
         /// </summary>
         private Dictionary<string, MemberInfoHelper> members = new Dictionary<string, MemberInfoHelper>();
@@ -39,7 +39,7 @@ namespace ZENVORIA.Reflection
         {
             // Returns false with a null result when the member cannot be resolved. A member whose
             // value is null also gives a null result, but returns true.
-            string hashKey = string.Format("{0}.{1}.{2}", t.Namespace, t.Name, memberName);
+            string hashKey = string.Format("{0}.{1}", t, memberName);
 
             // try to cache 
             if (TryCacheMember(t, memberName, hashKey))
@@ -56,7 +56,7 @@ namespace ZENVORIA.Reflection
         /// </summary>
         public bool Set(Type t, string memberName, ref object target, object value, params object[] idx)
         {
-            string hashKey = string.Format("{0}.{1}.{2}", t.Namespace, t.Name, memberName);
+            string hashKey = string.Format("{0}.{1}", t, memberName);
 
             if (TryCacheMember(t, memberName, hashKey))
             {
@@ -68,7 +68,7 @@ namespace ZENVORIA.Reflection
 
         public bool Invoke(Type t, string methodName, object target, out object result, params object[] args)
         {
-            string hashKey = string.Format("{0}.{1}.{2}", t.Namespace, t.Name, methodName);
+            string hashKey = string.Format("{0}.{1}", t, methodName);
             if (TryCacheMethod(t, methodName, hashKey))
             {
                 result = methods[hashKey].Call(target, args);
@@ -91,7 +91,7 @@ namespace ZENVORIA.Reflection
 
         private bool TryCacheMember(Type t, string memberName, out string key)
         {
-            key = string.Format("{0}.{1}.{2}", t.Namespace, t.Name, memberName);
+            key = string.Format("{0}.{1}", t, memberName);
             // try to cache 
             return TryCacheMember(t, memberName, key);
         }
@@ -135,7 +135,7 @@ namespace ZENVORIA.Reflection
         /// </summary>
         public bool TryCacheMethod(Type t, string methodName, out string key)
         {
-            key = string.Format("{0}.{1}.{2}", t.Namespace, t.Name, methodName);
+            key = string.Format("{0}.{1}", t, methodName);
             // try to cache 
             return TryCacheMethod(t, methodName, key);
         }
