@@ -64,6 +64,7 @@ namespace ZENVORIA.Scripting
                 throw e;
             }
 
+            context.SetBindings(oldScriptBindings, Scope.Engine);
             return retVal;
         }
 
