@@ -18,7 +18,7 @@ namespace ZENVORIA.Scripting
             // the context can change bindings before evaluation
             IScriptContext context = Engine.Context;
             // Same swap as the engine's Eval: the given bindings become the engine-scope bindings
-            // of the engine's context, and the old ones are put back when evaluation throws.
+            // of the engine's context, and the old ones are put back after evaluation.
             IBindings oldBindings = context.GetBindings( Constants.Scope.Engine );
             context.SetBindings( bindings, Constants.Scope.Engine );
             Object res = null;
@@ -29,6 +29,7 @@ namespace ZENVORIA.Scripting
                 throw e;
             }
         
+            context.SetBindings( oldBindings, Constants.Scope.Engine );
             return res;
         }
 
