@@ -59,6 +59,7 @@ namespace ZENVORIA.Scripting.Reflection
 			    parameterValues[i] = parameters[i].DefaultValue;
 		    }
 		    paramsCollector = null;
+		    paramIndex = 0;
 	    }
 	
 	    public void Arg(object arg)
@@ -82,7 +83,7 @@ namespace ZENVORIA.Scripting.Reflection
                 System.Type retrunType = parameters[paramIndex].ParameterType;
 			    // Convert.ChangeType throws when the value cannot be converted to the parameter
 			    // type.
-			    parameterValues[paramIndex] = Convert.ChangeType(arg, retrunType);
+			    parameterValues[paramIndex] = retrunType.IsInstanceOfType(arg) ? arg : Convert.ChangeType(arg, retrunType);
                 paramIndex++;
 		    }
 	    }
@@ -95,6 +96,8 @@ namespace ZENVORIA.Scripting.Reflection
 			    // 1, ["x", "y"] }.
 			    parameterValues[paramIndex] = paramsCollector.ToArray();
 			    paramsCollector = null;
+		    } else if ( hasVarArg && parameterValues[parameters.Length-1] == DBNull.Value ) {
+			    parameterValues[parameters.Length-1] = Array.CreateInstance( parameters[parameters.Length-1].ParameterType.GetElementType(), 0 );
 		    }
 		    try {
 			    return method.Invoke(target, parameterValues);
