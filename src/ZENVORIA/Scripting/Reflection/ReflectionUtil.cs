@@ -256,7 +256,7 @@ namespace ZENVORIA.Scripting.Reflection {
 		/// <summary>
 		/// Finds the MemberInfo for the fully-qualified name given.
 		/// </summary>
-		public static MemberInfo GetMemberInfo(string name, BindingFlags bindingFlags = BindingFlags.Public) {
+		public static MemberInfo GetMemberInfo(string name, BindingFlags bindingFlags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static) {
 			if(string.IsNullOrEmpty(name)) {
 				throw new ArgumentNullException("name");
 			}
