@@ -236,7 +236,7 @@ namespace ZENVORIA.Util
             }
             else if (t.IsSubclassOf(typeof(MonoBehaviour)))
             {
-                item = null;
+                throw new SerializationException("Unsupported MonoBehaviour type: " + type);
             }
             else
             {
@@ -270,7 +270,7 @@ namespace ZENVORIA.Util
                 }
                 else if (t.IsSubclassOf(typeof(MonoBehaviour)))
                 {
-                    item = null;
+                    throw new SerializationException("Unsupported MonoBehaviour type: " + type);
                 }
                 else
                 {
@@ -316,7 +316,7 @@ namespace ZENVORIA.Util
                 }
                 else if (t.IsSubclassOf(typeof(MonoBehaviour)))
                 {
-                    item = null;
+                    throw new SerializationException("Unsupported MonoBehaviour type: " + t.FullName);
                 }
                 else
                 {
