@@ -33,7 +33,7 @@ namespace ZENVORIA.Util
 			}
 			else
 			{
-				return input.Substring(index + 1, input.Length - (index + 1));
+				return input.Substring(index + delimiter.Length, input.Length - (index + delimiter.Length));
 			}
 		}
 
