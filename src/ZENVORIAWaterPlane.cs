@@ -15,9 +15,9 @@ public class ZENVORIAWaterPlane : MonoBehaviour
     private void Awake()
     {
         // Includes this object itself; a Renderer must exist here or on a child, or the
-        // AddComponent below throws.
+        // WaterRenderer lookup below throws.
         this.waterRenderer = base.gameObject.GetComponentInChildren<Renderer>();
-        WaterRenderer component = base.gameObject.GetComponent<WaterRenderer>();
+        WaterRenderer component = this.waterRenderer.gameObject.GetComponent<WaterRenderer>();
         if (component == null)
         {
             this.waterRenderer.gameObject.AddComponent<WaterRenderer>();
