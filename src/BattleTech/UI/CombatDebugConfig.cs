@@ -79,7 +79,7 @@ namespace BattleTech.UI
 
         public string GenerateJSONTemplate()
         {
-            return JSONSerializationUtility.ToJSON<LanceDef>(new LanceDef());
+            return JSONSerializationUtility.ToJSON<CombatDebugConfig>(new CombatDebugConfig());
         }
     }
 }
