@@ -16,7 +16,7 @@ namespace BattleTech.Designed
     public class DestroyAllTaggedObjective : ObjectiveGameLogic
     {
         // this is a set to say that anything matching WILL have the objective target
-        public TagSet requiredTagsOnUnit;
+        public TagSet requiredTagsOnUnit = new TagSet();
 
         //this is how far along they are
         public int targetUnitCount;
