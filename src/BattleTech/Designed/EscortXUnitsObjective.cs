@@ -15,7 +15,7 @@ namespace BattleTech.Designed {
     public class EscortXUnitsObjective : ObjectiveGameLogic {
         [ContractTemplateExport]
         [SerializableMember(SerializationTarget.All)]
-        public TagSet requiredTagsOnUnit;
+        public TagSet requiredTagsOnUnit = new TagSet();
         [ContractTemplateExport]
         [SerializableMember(SerializationTarget.All)]
         public int numberOfUnitsToEscort;
