@@ -12,7 +12,7 @@ namespace BattleTech.Designed
     public class OccupyRegionObjective : ObjectiveGameLogic
     {
         [SerializableMember(SerializationTarget.All)]
-        public TagSet requiredTagsOnUnit;
+        public TagSet requiredTagsOnUnit = new TagSet();
 
 		[ContractTemplateExport]
         [SerializableMember(SerializationTarget.All)]
@@ -63,7 +63,7 @@ namespace BattleTech.Designed
         public bool allowOpposingUnitsInRegion = true;
         [ContractTemplateExport]
         [SerializableMember(SerializationTarget.All)]
-        public TagSet requiredTagsOnOpposingUnits;
+        public TagSet requiredTagsOnOpposingUnits = new TagSet();
 
 
         [SerializableMember(SerializationTarget.All)]
