@@ -513,10 +513,10 @@ namespace Game.Tests
 
         // An ability def in the shipped JSON form: one statistic effect (AccuracyModifier -2) on
         // the given targets, for one round, or for good when duration is -1.
-        private static Ability MakeAbility(CombatGameState combat, string id, string specialRules, string targetType, float range, int duration)
+        private static Ability MakeAbility(CombatGameState combat, string id, string specialRules, string targetType, float range, int duration, int uses = 0, int cooldown = 0)
         {
             string json = "{ \"Description\": { \"Id\": \"" + id + "\", \"Name\": \"" + id + "\", \"Details\": \"\", \"Icon\": \"\" },"
-                + " \"ActivationTime\": \"ConsumedByFiring\", \"specialRules\": \"" + specialRules + "\", \"DurationActivations\": -1, \"NumberOfUses\": 0,"
+                + " \"ActivationTime\": \"ConsumedByFiring\", \"specialRules\": \"" + specialRules + "\", \"DurationActivations\": -1, \"NumberOfUses\": " + uses + ", \"ActivationCooldown\": " + cooldown + ","
                 + " \"EffectData\": [ { \"effectType\": \"StatisticEffect\", \"Description\": { \"Id\": \"" + id + "_effect\", \"Name\": \"" + id + "\", \"Details\": \"\", \"Icon\": \"\" },"
                 + " \"durationData\": { \"duration\": " + duration + ", \"ticksOnEndOfRound\": true },"
                 + " \"targetingData\": { \"effectTriggerType\": \"OnActivation\", \"effectTargetType\": \"" + targetType + "\", \"range\": " + range + " },"
@@ -574,6 +574,19 @@ namespace Game.Tests
             AuraCache.UpdateAllAuras(battle.Combat.AllActors);
             Assert.Equal(0f, Accuracy(lance[3]));
             Assert.Equal(-2f, Accuracy(lance[1]));
+        }
+
+        [Fact]
+        public void AnAbilityWithUsesLeftWaitsOutItsCooldown()
+        {
+            Battle battle = Launch();
+            Mech mech = battle.MechsOf(battle.Player)[1];
+            Ability focus = MakeAbility(battle.Combat, "abilitydef_test_twice", "NotSet", "Creator", 0f, 1, 2, 2);
+
+            Assert.True(focus.Activate(mech, mech));
+
+            Assert.False(focus.IsAvailable);
+            Assert.False(focus.Activate(mech, mech));
         }
 
         [Fact]
