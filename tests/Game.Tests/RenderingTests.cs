@@ -135,6 +135,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AShotOfATwoShotAutocannonReportsOneShotsDamage()
+        {
+            CombatTests.Battle battle = CombatTests.Launch();
+            Mech attacker = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            Weapon cannon = attacker.Weapons.First(w => w.Type == WeaponType.Autocannon);
+            cannon.StatCollection.Set<int>("ShotsWhenFired", 2);
+            GameObject bulletPrefab = new GameObject("bullet_test");
+            bulletPrefab.AddComponent<BulletEffect>().projectileSpeed = 200f;
+            battle.Game.DataManager.GameObjectPool.AddPrefabToPool("bullet_test", bulletPrefab);
+            BallisticEffect effect = AttachEffect<BallisticEffect>(cannon, attacker.CurrentPosition + new Vector3(0f, 8f, 0f), null);
+            effect.bulletPrefab = bulletPrefab;
+            effect.preFireDuration = 0.05f;
+            effect.shotDelay = 0.1f;
+            List<AttackSequenceImpactMessage> impacts = new List<AttackSequenceImpactMessage>();
+            battle.Combat.MessageCenter.AddSubscriber(MessageCenterMessageType.OnAttackSequenceImpact, m => impacts.Add((AttackSequenceImpactMessage)m));
+
+            effect.Fire(OneShot(attacker, target, 9, (int)ArmorLocation.LeftArm));
+            Engine.RunUntil(() => effect.CurrentState == WeaponEffect.WeaponEffectState.Complete, 400);
+
+            Assert.Equal(cannon.DamagePerShotAdjusted(attacker.occupiedDesignMask), Assert.Single(impacts).hitDamage);
+        }
+
+        [Fact]
         public void AnAttackOrderPlaysItsWeaponsEffectsAndLandsTheirImpactsBeforeItCompletes()
         {
             CombatTests.Battle battle = CombatTests.Launch();
