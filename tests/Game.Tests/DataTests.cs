@@ -297,6 +297,32 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ATextureThatFailsToDecodeDoesNotHoldUpTheNextLoad()
+        {
+            StartTests.StartGame();
+            DataManager dataManager = GameData();
+            string dir = Directory.CreateTempSubdirectory("textures").FullName;
+            byte[] dds = new byte[128];
+            dds[4] = 124;   // a DDS header, of neither DXT1 nor DXT5
+            string bad = Path.Combine(dir, "bad.dds");
+            File.WriteAllBytes(bad, dds);
+            string png = Path.Combine(dir, "picture.png");
+            File.WriteAllBytes(png, new Texture2D(5, 3).EncodeToPNG());
+            VersionManifestAddendum addendum = new VersionManifestAddendum("test_bad_texture");
+            addendum.AddOrUpdate("tex_bad", bad, "Texture2D", DateTime.UtcNow);
+            addendum.AddOrUpdate("tex_after", png, "Texture2D", DateTime.UtcNow);
+            dataManager.ResourceLocator.AddAddendum(addendum);
+
+            Texture2D loaded = null;
+            dataManager.TextureManager.RequestTexture("tex_bad", null, null);
+            dataManager.TextureManager.RequestTexture("tex_after", t => loaded = t, null);
+            RunFrames(() => loaded != null, null, 1000);
+
+            Assert.Equal(5, loaded.width);
+            Assert.False(dataManager.TextureManager.Contains("tex_bad"));
+        }
+
+        [Fact]
         public void VersionManifestAddendumOverridesAnEntryOfTheManifest()
         {
             Engine.Reset();
