@@ -47,7 +47,10 @@ namespace BattleTech.Framework
         public override List<EncounterObjectValidationEntry> Validate(Dictionary<string, EncounterObjectGameLogic> encounterObjectDict, EncounterObjectGameLogic containingObject)
         {
             var list = base.Validate(encounterObjectDict, containingObject);
-            involvedObject.Validate(encounterObjectDict, containingObject, "ObjectInvolvedConditional.InvolvedObject");
+            if (involvedObject.HasGuid)
+            {
+                list.AddRange(involvedObject.Validate(encounterObjectDict, containingObject, "ObjectInvolvedConditional.InvolvedObject"));
+            }
 
             // With neither a reference nor tags, both sides always match and every encounter
             // object message would pass, so this setup is reported.
