@@ -94,7 +94,10 @@ namespace BattleTech.Framework
       var errors = base.Validate(encounterObjectDict, containingObject);
       errors.AddRange(region.Validate(encounterObjectDict, containingObject, string.Format("ObjectiveStatusConditional.Objective")));
 
-      requiredLance.Validate(encounterObjectDict, containingObject, "RequiredLance");
+      if (requiredLance.HasGuid)
+      {
+        errors.AddRange(requiredLance.Validate(encounterObjectDict, containingObject, "RequiredLance"));
+      }
     
       // Units are picked by lance, by tags or by both, so at least one of them must be given.
       if (requiredTagsOnUnit.Count == 0 && !requiredLance.HasGuid)
