@@ -369,6 +369,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMechImmuneToHeadShotsLeavesTheHeadInTheOtherMechsHitTables()
+        {
+            Battle battle = Launch();
+            List<Mech> enemies = battle.MechsOf(battle.Enemy);
+            HitLocation hitLocation = battle.Combat.HitLocation;
+            Vector3 offset = new Vector3(0f, 0f, -100f);
+            enemies[0].StatCollection.Set<bool>("IgnoreHeadShots", true);
+
+            for (float roll = 0.01f; roll < 1f; roll += 0.1f)
+            {
+                Assert.NotEqual(ArmorLocation.Head, hitLocation.GetHitLocation(enemies[0].CurrentPosition + offset, enemies[0], roll, ArmorLocation.None, 1f));
+            }
+
+            Assert.Contains((int)ArmorLocation.Head, hitLocation.GetPossibleHitLocations(enemies[1].CurrentPosition + offset, enemies[1]));
+        }
+
+        [Fact]
         public void TheWallBlocksSightAndFireWhileOpenGroundDoesNotAndMovingUpdatesTheCache()
         {
             Battle battle = Launch();
