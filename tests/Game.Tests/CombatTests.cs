@@ -607,6 +607,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnInstantHeatEffectCancelledEarlyTakesItsHeatBack()
+        {
+            Battle battle = Launch();
+            Mech mech = battle.MechsOf(battle.Player)[0];
+            EffectData data = new EffectData();
+            data.effectType = EffectType.InstantModEffect;
+            data.Description = new BaseDescriptionDef("effect_test_heat", "Heat", "", "");
+            data.instantModData = new InstantModEffectData();
+            data.instantModData.targetStat = InstantModEffectData.StatToMod.Heat;
+            data.instantModData.floatMod = 20f;
+            int before = mech.CurrentHeat;
+
+            List<Effect> effects = battle.Combat.EffectManager.CreateEffect(data, "effect_test_heat", -1, mech, mech, default(WeaponHitInfo), 0);
+            Assert.Equal(before + 20, mech.CurrentHeat);
+            battle.Combat.EffectManager.CancelEffect(effects[0]);
+
+            Assert.Equal(before, mech.CurrentHeat);
+        }
+
+        [Fact]
         public void MoveAndJumpOrdersRunThroughTheInvocationHandlerAndTheStack()
         {
             Battle battle = Launch();
