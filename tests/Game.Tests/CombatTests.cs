@@ -414,6 +414,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AHarderToSeeTargetShortensTheSpotterRange()
+        {
+            Battle battle = Launch();
+            LineOfSight los = battle.Combat.LOS;
+            Mech spotter = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            float plain = los.GetAdjustedSpotterRange(spotter, target);
+
+            target.StatCollection.Set<float>("SpottingVisibilityMultiplier", 0.5f);
+
+            Assert.Equal(los.GetSpotterRange(spotter), plain, 3);
+            Assert.Equal(plain * 0.5f, los.GetAdjustedSpotterRange(spotter, target), 3);
+        }
+
+        [Fact]
         public void AUnitEndingAMoveInsideARegionIsInItUntilItMovesOut()
         {
             Battle battle = Launch();
