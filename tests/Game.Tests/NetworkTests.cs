@@ -13,6 +13,7 @@ using BattleTech.Network.Client;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Network.Server;
+using BattleTech.Network.Server.Sessions;
 using BattleTech.Network.Services;
 using BattleTech.Common.Events;
 using BattleTech.Common.Events.Types;
@@ -340,6 +341,36 @@ namespace Game.Tests
             Assert.Equal(4242, received.id);
             Assert.True(received.HasData);
             Assert.Equal(snapshot.GenerateHash(), received.GenerateHash());
+        }
+
+        /// <summary>The server's session manager as GameServer makes it, the given players joined in order.</summary>
+        private static NetworkSessionManager JoinSessions(params string[] players)
+        {
+            StartTests.StartGame();
+            NetworkMessageResolver resolver = new NetworkMessageResolver();
+            resolver.Initialize();
+            NetworkSessionManager sessions = new NetworkSessionManager(resolver, new MessageCenter());
+            foreach (string id in players)
+            {
+                AddPlayer(sessions, id);
+            }
+            return sessions;
+        }
+
+        private static NetworkSession AddPlayer(NetworkSessionManager sessions, string id)
+        {
+            return sessions.GetOrCreateSession(new SocketConnection { Socket = new LoopbackSocketEndpoint(new MessageCenter()) }, "Pilot " + id, id, "server", null, null);
+        }
+
+        /// <summary>The host leaves and another player joins: the newcomer takes the freed slot 1.</summary>
+        [Fact]
+        public void SessionManagerGivesAJoiningPlayerTheFreedSlot()
+        {
+            NetworkSessionManager sessions = JoinSessions("host", "guest");
+            sessions.RemoveSession(sessions.GetSessions()[0]);
+            NetworkSession late = AddPlayer(sessions, "late");
+            Assert.Equal(new[] { 2, 1 }, sessions.GetSessions().Select(s => s.PlayerInfo.PlayerSlot));
+            Assert.True(late.PlayerInfo.IsHost);
         }
 
         /// <summary>
