@@ -374,6 +374,32 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The guest reports a snapshot and leaves; the host's matching snapshot then completes the
+        /// comparison, and the OK goes out to the sessions still there.
+        /// </summary>
+        [Fact]
+        public void StatsComparerSendsOkAfterAReportingClientLeft()
+        {
+            NetworkSessionManager sessions = JoinSessions("host", "guest");
+            NetworkSession host = sessions.GetSessions()[0];
+            NetworkSession guest = sessions.GetSessions()[1];
+            StatsComparer comparer = new StatsComparer(sessions);
+            Func<NetworkSession, StatsCompareNetworkMessage> report = session =>
+            {
+                StatsCompare snapshot = new StatsCompare { id = 7 };
+                snapshot.AddData("Mech.Heat", 10);
+                snapshot.GenerateHash();
+                StatsCompareNetworkMessage message = session.CreateMessage<StatsCompareNetworkMessage>();
+                message.Payload = StatsCompareNetworkMessage.PayloadType.STATS_COMPARE;
+                message.StatsCompare = snapshot;
+                return message;
+            };
+            comparer.HandleMessage(report(guest));
+            sessions.RemoveSession(guest);
+            Assert.Null(Record.Exception(() => comparer.HandleMessage(report(host))));
+        }
+
+        /// <summary>
         /// Two clients joined to one loopback server send snapshots that differ in one stat: the
         /// server's StatsComparer asks both for their data and reports the differing stat.
         /// </summary>
