@@ -269,6 +269,26 @@ namespace Game.Tests
             // The rookie now carries the excluded tag and no other pilot has the required one.
             Assert.Null(PassDaysUntilEvent(sim, 60));
         }
+
+        [Fact]
+        public void CommanderEventFiresOnTheCommandersTags()
+        {
+            SimGameState sim = StartCareer();
+            // The rookie carries the salvage event's excluded tag, so only the commander's event qualifies.
+            sim.PilotRoster.First(p => p.Callsign == "Rookie").pilotDef.PilotTags.Add("pilot_salvager");
+            SimGameEventDef letter = new SimGameEventDef();
+            letter.FromJSON(@"{ ""Description"": { ""Id"": ""event_commander_letter"", ""Name"": ""A Letter"", ""Details"": """", ""Icon"": """" },
+                ""Scope"": ""Commander"", ""Weight"": 100, ""PublishState"": ""PUBLISHED"", ""EventType"": ""NORMAL"",
+                ""Requirements"": { ""Scope"": ""Commander"", ""RequirementTags"": { ""items"": [ ""commander_new"" ] }, ""ExclusionTags"": { ""items"": [] }, ""RequirementComparisons"": [] },
+                ""AdditionalRequirements"": [], ""AdditionalObjects"": [], ""Options"": [] }");
+            sim.DataManager.StoreSimGameEventDef(letter);
+            using (MetadataDatabase db = new MetadataDatabase())
+            {
+                db.UpdateEventDef(letter);
+            }
+
+            Assert.Equal("event_commander_letter", PassDaysUntilEvent(sim, 60)?.Description.Id);
+        }
     
 
         [Fact]
