@@ -524,5 +524,28 @@ namespace Game.Tests
             Assert.Equal(playing + 1, AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject));
             Assert.Equal("Yang", dialog.CurrentCast.firstName);
         }
+
+        [Fact]
+        public void ConversationWhoseOpeningNoLongerPassesEndsAtOnceAndShowsNothing()
+        {
+            SimGameState sim = StartCareer();
+            GameObject ui = new GameObject("SimGameUI");
+            SGDialogWidget dialog = ui.AddComponent<SGDialogWidget>();
+            SimGameCameraController camera = ui.AddComponent<SimGameCameraController>();
+            camera.spaceController = ui.AddComponent<SimGameSpaceController>();
+            camera.simGameRoomPrefabs = new SimGameRoom[0];
+            camera.hologramObject = new SimGameHolodisplay[0];
+            sim.SetCameraControllers(camera);
+            sim.AttachUX(null, dialog, ui.AddComponent<SGTitleOverlay>());
+
+            // A once-only opening, played once, no longer passes: nothing is left to say.
+            isogame.Conversation convo = sim.DataManager.SimGameConversations.Get("convo_quartermaster");
+            convo.roots[0].onlyOnce = true;
+            PlayQuartermaster(sim, dialog, 0);
+            sim.ConversationManager.StartConversation(convo, string.Empty, null, sim.GetCastDef("castDef_Quartermaster", false), false);
+
+            Assert.False(sim.ConversationManager.IsOn);
+            Assert.False(dialog.IsShowing);
+        }
     }
 }
