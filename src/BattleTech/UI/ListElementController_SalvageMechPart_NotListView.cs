@@ -119,7 +119,7 @@ namespace BattleTech.UI
             // The maker field shows the fixed part label from constants, not a manufacturer.
             theWidget.manufacturerName.text = string.Format("{0}", simState.Constants.Story.DefaultMechPartName);
             
-            if (mechDef != null)
+            if (mechDef != null && mechDef.Chassis != null)
             {
                 theWidget.mechTonText.text = string.Format("{0}T",mechDef.Chassis.Tonnage);
             }
