@@ -54,12 +54,14 @@ namespace BattleTech.UI
         }
 
         /// <summary>
-        /// Unlike Init, this does not assign shopDefItem, simState, isSelling, dropTarget or
-        /// clickCallback. Those keep whatever the controller already held.
+        /// Unlike Init, this does not assign shopDefItem, isSelling, dropTarget or clickCallback.
+        /// Those keep whatever the controller already held.
         /// </summary>
         public void InitAndFillInSpecificWidget(MechComponentDef theDef, SimGameState theSim, DataManager dm, InventoryItemElement theWidget, int theQuantity, bool isStoreItem = false)
         {
             dataManager = dm;
+
+            simState = theSim;
 
             componentDef = theDef;
             weaponDef = componentDef as WeaponDef;
