@@ -403,7 +403,7 @@ namespace BattleTech.UI
             else if (status == EntryStatus.Filled && def != null)
             {
                 mechName.text = def.Description.Name;
-                chassisText.text = def.Chassis.Description.Icon;
+                chassisText.text = def.Chassis.Description.Name;
                 mechWeightText.text = def.Chassis.weightClass.ToString();
                 // The ",," in the format scales the cost down by a million before ".00" is
                 // applied, so a cost of 2500000 shows as "2.50M" and 750000 as "0.75M".
