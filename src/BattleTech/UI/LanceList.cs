@@ -221,7 +221,7 @@ namespace BattleTech.UI
             while (num2 == num || this.randomlySelectedIndices.Contains(num2))
             {
                 // The first time all entries are exhausted inside the loop, the history is cleared
-                // and drawing continues. The second time, an index is taken with no checks at all.
+                // and drawing continues. The second time, any index but the random entry's is taken.
                 if (this.randomlySelectedIndices.Count >= this.lanceDefs.Count - 1)
                 {
                     if (!flag)
@@ -234,8 +234,12 @@ namespace BattleTech.UI
                     {
                         UnityEngine.Debug.LogError("Random lance couldn't find any valid entries in the entire list! Picking one without constraints.");
                         // Range with int bounds excludes the upper bound, so this is any index
-                        // from 0 to Count - 1.
-                        num2 = UnityEngine.Random.Range(0, this.lanceDefs.Count);
+                        // from 0 to Count - 1 other than the random entry's.
+                        num2 = UnityEngine.Random.Range(0, this.lanceDefs.Count - 1);
+                        if (num2 >= num)
+                        {
+                            num2++;
+                        }
                         break;
                     }
                 }
