@@ -339,6 +339,35 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MultiFireDoesNotTurnTheWeaponsOfABackedOutTargetOnTheNextTarget()
+        {
+            DataManager dm = StartWithDefs();
+            Mech player, enemy;
+            CombatGameState combat = BuildCombat(dm, out player, out enemy);
+            Mech second = AddMech(combat, dm, "mechdef_trooper_TR-1", "pilotdef_veteran", enemy.team, new Vector3(30f, 0f, 120f));
+            Mech third = AddMech(combat, dm, "mechdef_trooper_TR-1", "pilotdef_veteran", enemy.team, new Vector3(-30f, 0f, 120f));
+            player.StatCollection.Set<int>("MaxTargets", 3);
+            new GameObject("Camera rig", typeof(Camera), typeof(CameraControl));
+            CombatHUD hud = UIManager.Instance.GetOrCreateUIModule<CombatHUD>();
+            hud.Init(combat);
+            combat.BeginCombat();
+
+            CombatSelectionHandler selection = hud.SelectionHandler;
+            Assert.True(selection.TrySelectActor(player));
+            SelectionStateFireMulti multi = Assert.IsType<SelectionStateFireMulti>(hud.CreateSelectionState(SelectionType.FireMulti, null));
+            Assert.True(selection.AddState(multi));
+            Assert.True(selection.ProcessClickedCombatant(enemy));
+            Assert.True(selection.ProcessClickedCombatant(second));
+            Assert.Equal(0, multi.AssignWeaponToTarget(player.Weapons[0], enemy));
+            Assert.Equal(1, multi.AssignWeaponToTarget(player.Weapons[1], second));
+            multi.BackOut();
+            Assert.True(selection.ProcessClickedCombatant(third));
+            Assert.True(selection.ProcessPressedButton("BTN_FireConfirm"));
+            AttackInvocation attack = Assert.IsType<AttackInvocation>(selection.LastInvocation);
+            Assert.Equal(new[] { enemy.GUID }, attack.subInvocations.Select(s => s.targetGUID));
+        }
+
+        [Fact]
         public void SaveListShowsTheWrittenSavesNewestFirst()
         {
             DataManager dm = StartWithDefs();
