@@ -472,6 +472,15 @@ namespace Game.Tests
             Assert.Equal(new[] { "a", "b", "c" }, round.Take(3).OrderBy(x => x));
             Assert.Equal(new[] { "a", "b", "c" }, round.Skip(3).OrderBy(x => x));
         }
+
+        [Fact]
+        public void AMultiUseListGivesEachItemItsDrawsInTurn()
+        {
+            WeightedList<string> list = new WeightedList<string>(WeightedListType.UseMultipleTimes,
+                new List<string> { "a", "b", "c" }, null, 1);
+
+            Assert.Equal(new[] { "a", "a", "b", "b", "c", "c" }, Draw(list, 1, 6));
+        }
     
 
         /// <summary>
