@@ -447,6 +447,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnUnsteadyUnitBracesWhenTheDamageItFacesIsBelowTheOverkillThreshold()
+        {
+            Battle battle = StartBattle();
+            Mech enemy = AddMech(battle, battle.Player, battle.PlayerLance, TrooperId, "player-1", new Vector3(0, 0, 120), 180);
+            Mech ai = AddMech(battle, battle.AI, battle.AILance, TrooperId, "ai-1", new Vector3(0, 0, 0), 0);
+            battle.Combat.BeginCombat();
+            ai.SetBehaviorTree(BehaviorTreeIDEnum.CoreAITree);
+            battle.AILance.BehaviorVariables.SetVariable(BehaviorVariableName.Bool_Alerted, new BehaviorVariableValue(true));
+            ai.OnMoveComplete(null, ai.CurrentPosition, ai.CurrentRotation, -1, null);
+            ai.AddRelativeInstability(ai.UnsteadyThreshold, StabilityChangeSource.Attack, "player-1");
+            ai.BehaviorTree.unitBehaviorVariables.SetVariable(BehaviorVariableName.Float_UnsteadyCausesBracePercentage, new BehaviorVariableValue(100.0f));
+            ai.BehaviorTree.unitBehaviorVariables.SetVariable(BehaviorVariableName.Float_UnsteadyOverkillThreshold, new BehaviorVariableValue(1000.0f));
+            Assert.True(ai.IsUnsteady);
+
+            Assert.Equal(OrderType.Brace, RunTreeToOrder(battle, ai).OrderType);
+        }
+
+        [Fact]
         public void TreeThatFailsWithAnErrorLeavesTheUnitBracing()
         {
             Battle battle = StartBattle();
