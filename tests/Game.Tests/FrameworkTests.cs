@@ -277,6 +277,17 @@ namespace Game.Tests
             Assert.Equal(3 + 20, spawners.SearchForGUIDs().Count);
         }
 
+        [Fact]
+        public void ItemRegistryKeepsDropshipLandingSpotsApartFromAudioEvents()
+        {
+            ItemRegistry registry = new ItemRegistry();
+            registry.AddItem(new TaggedThing(TaggedObjectType.AudioEvent, "music"));
+            registry.AddItem(new TaggedThing(TaggedObjectType.DropshipLandingSpot, "landing"));
+
+            Assert.Equal("landing", registry.GetObjectsOfType(TaggedObjectType.DropshipLandingSpot).Single().DisplayName);
+            Assert.Equal("music", registry.GetObjectsOfType(TaggedObjectType.AudioEvent).Single().DisplayName);
+        }
+
         // ---- 4. CSV and the JSON formatter ----
 
         [Fact]
