@@ -433,6 +433,19 @@ namespace Game.Tests
             Assert.NotSame(list, lists.Get());
         }
 
+        [Fact]
+        public void PoolsFillTowardTheirPreallocationOncePerSpawnInterval()
+        {
+            Engine.Reset();
+            GameObject prefab = new GameObject("Shell");
+            prefab.SetActive(false);
+
+            PoolManager.CreatePool(prefab, 2);
+            Engine.RunUntil(null, 90);
+
+            Assert.EndsWith(" #2", PoolManager.Spawn(prefab).name);
+        }
+
         // ---- 6. A* and NavPath ----
 
         private class Cell : INavNode
