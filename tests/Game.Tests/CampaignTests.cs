@@ -269,6 +269,26 @@ namespace Game.Tests
             // The rookie now carries the excluded tag and no other pilot has the required one.
             Assert.Null(PassDaysUntilEvent(sim, 60));
         }
+
+        [Fact]
+        public void CommanderEventFiresOnTheCommandersTags()
+        {
+            SimGameState sim = StartCareer();
+            // The rookie carries the salvage event's excluded tag, so only the commander's event qualifies.
+            sim.PilotRoster.First(p => p.Callsign == "Rookie").pilotDef.PilotTags.Add("pilot_salvager");
+            SimGameEventDef letter = new SimGameEventDef();
+            letter.FromJSON(@"{ ""Description"": { ""Id"": ""event_commander_letter"", ""Name"": ""A Letter"", ""Details"": """", ""Icon"": """" },
+                ""Scope"": ""Commander"", ""Weight"": 100, ""PublishState"": ""PUBLISHED"", ""EventType"": ""NORMAL"",
+                ""Requirements"": { ""Scope"": ""Commander"", ""RequirementTags"": { ""items"": [ ""commander_new"" ] }, ""ExclusionTags"": { ""items"": [] }, ""RequirementComparisons"": [] },
+                ""AdditionalRequirements"": [], ""AdditionalObjects"": [], ""Options"": [] }");
+            sim.DataManager.StoreSimGameEventDef(letter);
+            using (MetadataDatabase db = new MetadataDatabase())
+            {
+                db.UpdateEventDef(letter);
+            }
+
+            Assert.Equal("event_commander_letter", PassDaysUntilEvent(sim, 60)?.Description.Id);
+        }
     
 
         [Fact]
@@ -452,6 +472,15 @@ namespace Game.Tests
             Assert.Equal(new[] { "a", "b", "c" }, round.Take(3).OrderBy(x => x));
             Assert.Equal(new[] { "a", "b", "c" }, round.Skip(3).OrderBy(x => x));
         }
+
+        [Fact]
+        public void AMultiUseListGivesEachItemItsDrawsInTurn()
+        {
+            WeightedList<string> list = new WeightedList<string>(WeightedListType.UseMultipleTimes,
+                new List<string> { "a", "b", "c" }, null, 1);
+
+            Assert.Equal(new[] { "a", "a", "b", "b", "c", "c" }, Draw(list, 1, 6));
+        }
     
 
         /// <summary>
@@ -503,6 +532,29 @@ namespace Game.Tests
             Assert.True(AkSoundEngine.IsBankLoaded("vo_group_convos"));
             Assert.Equal(playing + 1, AkSoundEngine.GetPlayingCount(WwiseManager.GlobalAudioObject.gameObject));
             Assert.Equal("Yang", dialog.CurrentCast.firstName);
+        }
+
+        [Fact]
+        public void ConversationWhoseOpeningNoLongerPassesEndsAtOnceAndShowsNothing()
+        {
+            SimGameState sim = StartCareer();
+            GameObject ui = new GameObject("SimGameUI");
+            SGDialogWidget dialog = ui.AddComponent<SGDialogWidget>();
+            SimGameCameraController camera = ui.AddComponent<SimGameCameraController>();
+            camera.spaceController = ui.AddComponent<SimGameSpaceController>();
+            camera.simGameRoomPrefabs = new SimGameRoom[0];
+            camera.hologramObject = new SimGameHolodisplay[0];
+            sim.SetCameraControllers(camera);
+            sim.AttachUX(null, dialog, ui.AddComponent<SGTitleOverlay>());
+
+            // A once-only opening, played once, no longer passes: nothing is left to say.
+            isogame.Conversation convo = sim.DataManager.SimGameConversations.Get("convo_quartermaster");
+            convo.roots[0].onlyOnce = true;
+            PlayQuartermaster(sim, dialog, 0);
+            sim.ConversationManager.StartConversation(convo, string.Empty, null, sim.GetCastDef("castDef_Quartermaster", false), false);
+
+            Assert.False(sim.ConversationManager.IsOn);
+            Assert.False(dialog.IsShowing);
         }
     }
 }

@@ -369,6 +369,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMechImmuneToHeadShotsLeavesTheHeadInTheOtherMechsHitTables()
+        {
+            Battle battle = Launch();
+            List<Mech> enemies = battle.MechsOf(battle.Enemy);
+            HitLocation hitLocation = battle.Combat.HitLocation;
+            Vector3 offset = new Vector3(0f, 0f, -100f);
+            enemies[0].StatCollection.Set<bool>("IgnoreHeadShots", true);
+
+            for (float roll = 0.01f; roll < 1f; roll += 0.1f)
+            {
+                Assert.NotEqual(ArmorLocation.Head, hitLocation.GetHitLocation(enemies[0].CurrentPosition + offset, enemies[0], roll, ArmorLocation.None, 1f));
+            }
+
+            Assert.Contains((int)ArmorLocation.Head, hitLocation.GetPossibleHitLocations(enemies[1].CurrentPosition + offset, enemies[1]));
+        }
+
+        [Fact]
         public void TheWallBlocksSightAndFireWhileOpenGroundDoesNotAndMovingUpdatesTheCache()
         {
             Battle battle = Launch();
@@ -394,6 +411,21 @@ namespace Game.Tests
 
             Assert.True(behindWall.HasLOSToTargetUnit(acrossWall));
             Assert.True(acrossWall.HasLOSToTargetUnit(behindWall));
+        }
+
+        [Fact]
+        public void AHarderToSeeTargetShortensTheSpotterRange()
+        {
+            Battle battle = Launch();
+            LineOfSight los = battle.Combat.LOS;
+            Mech spotter = battle.MechsOf(battle.Player)[0];
+            Mech target = battle.MechsOf(battle.Enemy)[0];
+            float plain = los.GetAdjustedSpotterRange(spotter, target);
+
+            target.StatCollection.Set<float>("SpottingVisibilityMultiplier", 0.5f);
+
+            Assert.Equal(los.GetSpotterRange(spotter), plain, 3);
+            Assert.Equal(plain * 0.5f, los.GetAdjustedSpotterRange(spotter, target), 3);
         }
 
         [Fact]
@@ -513,10 +545,10 @@ namespace Game.Tests
 
         // An ability def in the shipped JSON form: one statistic effect (AccuracyModifier -2) on
         // the given targets, for one round, or for good when duration is -1.
-        private static Ability MakeAbility(CombatGameState combat, string id, string specialRules, string targetType, float range, int duration)
+        private static Ability MakeAbility(CombatGameState combat, string id, string specialRules, string targetType, float range, int duration, int uses = 0, int cooldown = 0)
         {
             string json = "{ \"Description\": { \"Id\": \"" + id + "\", \"Name\": \"" + id + "\", \"Details\": \"\", \"Icon\": \"\" },"
-                + " \"ActivationTime\": \"ConsumedByFiring\", \"specialRules\": \"" + specialRules + "\", \"DurationActivations\": -1, \"NumberOfUses\": 0,"
+                + " \"ActivationTime\": \"ConsumedByFiring\", \"specialRules\": \"" + specialRules + "\", \"DurationActivations\": -1, \"NumberOfUses\": " + uses + ", \"ActivationCooldown\": " + cooldown + ","
                 + " \"EffectData\": [ { \"effectType\": \"StatisticEffect\", \"Description\": { \"Id\": \"" + id + "_effect\", \"Name\": \"" + id + "\", \"Details\": \"\", \"Icon\": \"\" },"
                 + " \"durationData\": { \"duration\": " + duration + ", \"ticksOnEndOfRound\": true },"
                 + " \"targetingData\": { \"effectTriggerType\": \"OnActivation\", \"effectTargetType\": \"" + targetType + "\", \"range\": " + range + " },"
@@ -574,6 +606,39 @@ namespace Game.Tests
             AuraCache.UpdateAllAuras(battle.Combat.AllActors);
             Assert.Equal(0f, Accuracy(lance[3]));
             Assert.Equal(-2f, Accuracy(lance[1]));
+        }
+
+        [Fact]
+        public void AnAbilityWithUsesLeftWaitsOutItsCooldown()
+        {
+            Battle battle = Launch();
+            Mech mech = battle.MechsOf(battle.Player)[1];
+            Ability focus = MakeAbility(battle.Combat, "abilitydef_test_twice", "NotSet", "Creator", 0f, 1, 2, 2);
+
+            Assert.True(focus.Activate(mech, mech));
+
+            Assert.False(focus.IsAvailable);
+            Assert.False(focus.Activate(mech, mech));
+        }
+
+        [Fact]
+        public void AnInstantHeatEffectCancelledEarlyTakesItsHeatBack()
+        {
+            Battle battle = Launch();
+            Mech mech = battle.MechsOf(battle.Player)[0];
+            EffectData data = new EffectData();
+            data.effectType = EffectType.InstantModEffect;
+            data.Description = new BaseDescriptionDef("effect_test_heat", "Heat", "", "");
+            data.instantModData = new InstantModEffectData();
+            data.instantModData.targetStat = InstantModEffectData.StatToMod.Heat;
+            data.instantModData.floatMod = 20f;
+            int before = mech.CurrentHeat;
+
+            List<Effect> effects = battle.Combat.EffectManager.CreateEffect(data, "effect_test_heat", -1, mech, mech, default(WeaponHitInfo), 0);
+            Assert.Equal(before + 20, mech.CurrentHeat);
+            battle.Combat.EffectManager.CancelEffect(effects[0]);
+
+            Assert.Equal(before, mech.CurrentHeat);
         }
 
         [Fact]

@@ -277,6 +277,17 @@ namespace Game.Tests
             Assert.Equal(3 + 20, spawners.SearchForGUIDs().Count);
         }
 
+        [Fact]
+        public void ItemRegistryKeepsDropshipLandingSpotsApartFromAudioEvents()
+        {
+            ItemRegistry registry = new ItemRegistry();
+            registry.AddItem(new TaggedThing(TaggedObjectType.AudioEvent, "music"));
+            registry.AddItem(new TaggedThing(TaggedObjectType.DropshipLandingSpot, "landing"));
+
+            Assert.Equal("landing", registry.GetObjectsOfType(TaggedObjectType.DropshipLandingSpot).Single().DisplayName);
+            Assert.Equal("music", registry.GetObjectsOfType(TaggedObjectType.AudioEvent).Single().DisplayName);
+        }
+
         // ---- 4. CSV and the JSON formatter ----
 
         [Fact]
@@ -420,6 +431,19 @@ namespace Game.Tests
             Assert.Throws<ArgumentException>(() => lists.Put(list));
             Assert.Same(list, lists.Get());
             Assert.NotSame(list, lists.Get());
+        }
+
+        [Fact]
+        public void PoolsFillTowardTheirPreallocationOncePerSpawnInterval()
+        {
+            Engine.Reset();
+            GameObject prefab = new GameObject("Shell");
+            prefab.SetActive(false);
+
+            PoolManager.CreatePool(prefab, 2);
+            Engine.RunUntil(null, 90);
+
+            Assert.EndsWith(" #2", PoolManager.Spawn(prefab).name);
         }
 
         // ---- 6. A* and NavPath ----

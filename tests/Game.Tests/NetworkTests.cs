@@ -13,6 +13,7 @@ using BattleTech.Network.Client;
 using BattleTech.Network.Models;
 using BattleTech.Network.Models.Messages;
 using BattleTech.Network.Server;
+using BattleTech.Network.Server.Sessions;
 using BattleTech.Network.Services;
 using BattleTech.Common.Events;
 using BattleTech.Common.Events.Types;
@@ -340,6 +341,62 @@ namespace Game.Tests
             Assert.Equal(4242, received.id);
             Assert.True(received.HasData);
             Assert.Equal(snapshot.GenerateHash(), received.GenerateHash());
+        }
+
+        /// <summary>The server's session manager as GameServer makes it, the given players joined in order.</summary>
+        private static NetworkSessionManager JoinSessions(params string[] players)
+        {
+            StartTests.StartGame();
+            NetworkMessageResolver resolver = new NetworkMessageResolver();
+            resolver.Initialize();
+            NetworkSessionManager sessions = new NetworkSessionManager(resolver, new MessageCenter());
+            foreach (string id in players)
+            {
+                AddPlayer(sessions, id);
+            }
+            return sessions;
+        }
+
+        private static NetworkSession AddPlayer(NetworkSessionManager sessions, string id)
+        {
+            return sessions.GetOrCreateSession(new SocketConnection { Socket = new LoopbackSocketEndpoint(new MessageCenter()) }, "Pilot " + id, id, "server", null, null);
+        }
+
+        /// <summary>The host leaves and another player joins: the newcomer takes the freed slot 1.</summary>
+        [Fact]
+        public void SessionManagerGivesAJoiningPlayerTheFreedSlot()
+        {
+            NetworkSessionManager sessions = JoinSessions("host", "guest");
+            sessions.RemoveSession(sessions.GetSessions()[0]);
+            NetworkSession late = AddPlayer(sessions, "late");
+            Assert.Equal(new[] { 2, 1 }, sessions.GetSessions().Select(s => s.PlayerInfo.PlayerSlot));
+            Assert.True(late.PlayerInfo.IsHost);
+        }
+
+        /// <summary>
+        /// The guest reports a snapshot and leaves; the host's matching snapshot then completes the
+        /// comparison, and the OK goes out to the sessions still there.
+        /// </summary>
+        [Fact]
+        public void StatsComparerSendsOkAfterAReportingClientLeft()
+        {
+            NetworkSessionManager sessions = JoinSessions("host", "guest");
+            NetworkSession host = sessions.GetSessions()[0];
+            NetworkSession guest = sessions.GetSessions()[1];
+            StatsComparer comparer = new StatsComparer(sessions);
+            Func<NetworkSession, StatsCompareNetworkMessage> report = session =>
+            {
+                StatsCompare snapshot = new StatsCompare { id = 7 };
+                snapshot.AddData("Mech.Heat", 10);
+                snapshot.GenerateHash();
+                StatsCompareNetworkMessage message = session.CreateMessage<StatsCompareNetworkMessage>();
+                message.Payload = StatsCompareNetworkMessage.PayloadType.STATS_COMPARE;
+                message.StatsCompare = snapshot;
+                return message;
+            };
+            comparer.HandleMessage(report(guest));
+            sessions.RemoveSession(guest);
+            Assert.Null(Record.Exception(() => comparer.HandleMessage(report(host))));
         }
 
         /// <summary>
