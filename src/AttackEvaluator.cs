@@ -18,25 +18,25 @@ public static class AttackEvaluator
 	/// </summary>
 	private static float MaxDamageLevel(AbstractActor attackingUnit, ICombatant targetUnit)
 	{
-		float num = 0f;
+		float maxDamage = 0f;
 		List<int> possibleHitLocations = targetUnit.GetPossibleHitLocations(attackingUnit);
 		for (int i = 0; i < possibleHitLocations.Count; i++)
 		{
-			float num2 = 0f;
-			float num3 = targetUnit.MaxArmorForLocation(possibleHitLocations[i]);
-			if (num3 == 0f)
+			float damageLevel = 0f;
+			float maxArmor = targetUnit.MaxArmorForLocation(possibleHitLocations[i]);
+			if (maxArmor == 0f)
 			{
-				num2 = 1f;
+				damageLevel = 1f;
 			}
 			else
 			{
 				float num4 = targetUnit.ArmorForLocation(possibleHitLocations[i]);
-				float num5 = num4 / num3;
-				num2 = 1f - num5;
+				float num5 = num4 / maxArmor;
+				damageLevel = 1f - num5;
 			}
-			num = Mathf.Max(num, num2);
+			maxDamage = Mathf.Max(maxDamage, damageLevel);
 		}
-		return num;
+		return maxDamage;
 	}
 
 	/// <summary>
@@ -50,40 +50,40 @@ public static class AttackEvaluator
 		Mech mech = targetUnit as Mech;
 		if (mech != null)
 		{
-			float num = 3.40282347E+38f;
-			float num2 = Mathf.Min(mech.GetCurrentStructure(ChassisLocations.Head), mech.GetCurrentStructure(ChassisLocations.CenterTorso));
-			num = Mathf.Min(num, targetUnit.ArmorForLocation(8) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoArmorMultiplier).FloatVal);
-			num = Mathf.Min(num, targetUnit.ArmorForLocation(512) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoRearArmorMultiplier).FloatVal);
-			float floatVal = mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_RemainingLegArmorMultiplier).FloatVal;
+			float minArmor = 3.40282347E+38f;
+			float minStructure = Mathf.Min(mech.GetCurrentStructure(ChassisLocations.Head), mech.GetCurrentStructure(ChassisLocations.CenterTorso));
+			minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(8) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoArmorMultiplier).FloatVal);
+			minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(512) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoRearArmorMultiplier).FloatVal);
+			float legArmorMultiplier = mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_RemainingLegArmorMultiplier).FloatVal;
 			if (mech.IsLegged)
 			{
 				if (mech.IsLocationDestroyed(ChassisLocations.LeftLeg))
 				{
-					num2 = Mathf.Min(num2, mech.GetCurrentStructure(ChassisLocations.RightLeg));
-					num = Mathf.Min(num, targetUnit.ArmorForLocation(128) * floatVal);
+					minStructure = Mathf.Min(minStructure, mech.GetCurrentStructure(ChassisLocations.RightLeg));
+					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(128) * legArmorMultiplier);
 				}
 				else
 				{
-					num2 = Mathf.Min(num2, mech.GetCurrentStructure(ChassisLocations.LeftLeg));
-					num = Mathf.Min(num, targetUnit.ArmorForLocation(64) * floatVal);
+					minStructure = Mathf.Min(minStructure, mech.GetCurrentStructure(ChassisLocations.LeftLeg));
+					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(64) * legArmorMultiplier);
 				}
 			}
-			return num + num2;
+			return minArmor + minStructure;
 		}
 		if (targetUnit as Vehicle != null)
 		{
 			// Stays at float.MaxValue if no vehicle location passes the filter.
-			float num3 = 3.40282347E+38f;
+			float minHitPoints = 3.40282347E+38f;
 			foreach (VehicleChassisLocations vehicleChassisLocations in Enum.GetValues(typeof(VehicleChassisLocations)))
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
 				{
-					float num4 = targetUnit.ArmorForLocation((int)vehicleChassisLocations);
-					float num5 = targetUnit.StructureForLocation((int)vehicleChassisLocations);
-					num3 = Mathf.Min(num3, num4 + num5);
+					float armor = targetUnit.ArmorForLocation((int)vehicleChassisLocations);
+					float structure = targetUnit.StructureForLocation((int)vehicleChassisLocations);
+					minHitPoints = Mathf.Min(minHitPoints, armor + structure);
 				}
 			}
-			return num3;
+			return minHitPoints;
 		}
 		if (targetUnit as Building != null)
 		{
@@ -107,31 +107,31 @@ public static class AttackEvaluator
 		Mech mech = targetUnit as Mech;
 		if (mech != null)
 		{
-			float num = 3.40282347E+38f;
+			float minArmor = 3.40282347E+38f;
 			foreach (object obj in Enum.GetValues(typeof(ArmorLocation)))
 			{
 				ArmorLocation armorLocation = (ArmorLocation)((int)obj);
 				if (armorLocation != ArmorLocation.Invalid && armorLocation != ArmorLocation.None)
 				{
-					float num2 = targetUnit.ArmorForLocation((int)armorLocation);
-					num = Mathf.Min(num, num2);
+					float armor = targetUnit.ArmorForLocation((int)armorLocation);
+					minArmor = Mathf.Min(minArmor, armor);
 				}
 			}
-			return num + mech.GetCurrentStructure(ChassisLocations.Head) + mech.GetCurrentStructure(ChassisLocations.CenterTorso);
+			return minArmor + mech.GetCurrentStructure(ChassisLocations.Head) + mech.GetCurrentStructure(ChassisLocations.CenterTorso);
 		}
 		if (targetUnit as Vehicle != null)
 		{
-			float num3 = 3.40282347E+38f;
+			float minHitPoints = 3.40282347E+38f;
 			foreach (VehicleChassisLocations vehicleChassisLocations in Enum.GetValues(typeof(VehicleChassisLocations)))
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
 				{
-					float num4 = targetUnit.ArmorForLocation((int)vehicleChassisLocations);
-					float num5 = targetUnit.StructureForLocation((int)vehicleChassisLocations);
-					num3 = Mathf.Min(num3, num4 + num5);
+					float armor = targetUnit.ArmorForLocation((int)vehicleChassisLocations);
+					float structure = targetUnit.StructureForLocation((int)vehicleChassisLocations);
+					minHitPoints = Mathf.Min(minHitPoints, armor + structure);
 				}
 			}
-			return num3;
+			return minHitPoints;
 		}
 		if (targetUnit as Building != null)
 		{
@@ -146,31 +146,31 @@ public static class AttackEvaluator
 		Mech mech = targetUnit as Mech;
 		if (mech != null)
 		{
-			float num = 3.40282347E+38f;
+			float minArmor = 3.40282347E+38f;
 			foreach (object obj in Enum.GetValues(typeof(ArmorLocation)))
 			{
 				ArmorLocation armorLocation = (ArmorLocation)((int)obj);
 				if (armorLocation != ArmorLocation.Invalid && armorLocation != ArmorLocation.None)
 				{
-					float num2 = targetUnit.MaxArmorForLocation((int)armorLocation);
-					num = Mathf.Min(num, num2);
+					float maxArmor = targetUnit.MaxArmorForLocation((int)armorLocation);
+					minArmor = Mathf.Min(minArmor, maxArmor);
 				}
 			}
-			return num + mech.GetMaxStructure(ChassisLocations.Head) + mech.GetMaxStructure(ChassisLocations.CenterTorso);
+			return minArmor + mech.GetMaxStructure(ChassisLocations.Head) + mech.GetMaxStructure(ChassisLocations.CenterTorso);
 		}
 		if (targetUnit as Vehicle != null)
 		{
-			float num3 = 3.40282347E+38f;
+			float minHitPoints = 3.40282347E+38f;
 			foreach (VehicleChassisLocations vehicleChassisLocations in Enum.GetValues(typeof(VehicleChassisLocations)))
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
 				{
-					float num4 = targetUnit.MaxArmorForLocation((int)vehicleChassisLocations);
-					float num5 = targetUnit.MaxStructureForLocation((int)vehicleChassisLocations);
-					num3 = Mathf.Min(num3, num4 + num5);
+					float maxArmor = targetUnit.MaxArmorForLocation((int)vehicleChassisLocations);
+					float maxStructure = targetUnit.MaxStructureForLocation((int)vehicleChassisLocations);
+					minHitPoints = Mathf.Min(minHitPoints, maxArmor + maxStructure);
 				}
 			}
-			return num3;
+			return minHitPoints;
 		}
 		if (targetUnit as Building != null)
 		{
@@ -186,22 +186,22 @@ public static class AttackEvaluator
 	/// </summary>
 	private static float LegDamageLevel(Mech mech)
 	{
-		List<ArmorLocation> list = new List<ArmorLocation>();
-		list.Add(ArmorLocation.LeftLeg);
-		list.Add(ArmorLocation.RightLeg);
-		float num = 0f;
-		for (int i = 0; i < list.Count; i++)
+		List<ArmorLocation> legLocations = new List<ArmorLocation>();
+		legLocations.Add(ArmorLocation.LeftLeg);
+		legLocations.Add(ArmorLocation.RightLeg);
+		float maxDamage = 0f;
+		for (int i = 0; i < legLocations.Count; i++)
 		{
-			float num2 = mech.GetMaxArmor(list[i]);
-			float num3 = mech.GetCurrentArmor(list[i]);
-			float num4 = 0f;
-			if (num2 > 0f)
+			float maxArmor = mech.GetMaxArmor(legLocations[i]);
+			float currentArmor = mech.GetCurrentArmor(legLocations[i]);
+			float damageLevel = 0f;
+			if (maxArmor > 0f)
 			{
-				num4 = 1f - num3 / num2;
+				damageLevel = 1f - currentArmor / maxArmor;
 			}
-			num = Mathf.Max(num, num4);
+			maxDamage = Mathf.Max(maxDamage, damageLevel);
 		}
-		return num;
+		return maxDamage;
 	}
 
 	/// <summary>
@@ -210,27 +210,27 @@ public static class AttackEvaluator
 	/// </summary>
 	private static List<List<Weapon>> MakeWeaponSets(List<Weapon> potentialWeapons)
 	{
-		List<List<Weapon>> list = new List<List<Weapon>>();
+		List<List<Weapon>> weaponSets = new List<List<Weapon>>();
 		if (potentialWeapons.Count > 0)
 		{
-			Weapon item = potentialWeapons[0];
-			List<Weapon> list2 = potentialWeapons.GetRange(1, potentialWeapons.Count - 1);
-			List<List<Weapon>> list3 = AttackEvaluator.MakeWeaponSets(list2);
-			for (int i = 0; i < list3.Count; i++)
+			Weapon firstWeapon = potentialWeapons[0];
+			List<Weapon> otherWeapons = potentialWeapons.GetRange(1, potentialWeapons.Count - 1);
+			List<List<Weapon>> otherWeaponSets = AttackEvaluator.MakeWeaponSets(otherWeapons);
+			for (int i = 0; i < otherWeaponSets.Count; i++)
 			{
-				List<Weapon> item2 = list3[i];
-				list.Add(item2);
-				List<Weapon> list4 = new List<Weapon>(item2);
-				list4.Add(item);
-				list.Add(list4);
+				List<Weapon> weaponSet = otherWeaponSets[i];
+				weaponSets.Add(weaponSet);
+				List<Weapon> weaponSetWithFirst = new List<Weapon>(weaponSet);
+				weaponSetWithFirst.Add(firstWeapon);
+				weaponSets.Add(weaponSetWithFirst);
 			}
 		}
 		else
 		{
-			List<Weapon> item3 = new List<Weapon>();
-			list.Add(item3);
+			List<Weapon> emptySet = new List<Weapon>();
+			weaponSets.Add(emptySet);
 		}
-		return list;
+		return weaponSets;
 	}
 
 	/// <summary>
@@ -241,9 +241,9 @@ public static class AttackEvaluator
 	/// </summary>
 	private static List<List<Weapon>> MakeWeaponSetsForEvasive(List<Weapon> potentialWeapons, float toHitFrac, ICombatant target, Vector3 shooterPosition)
 	{
-		List<Weapon> list = new List<Weapon>();
-		List<Weapon> list2 = new List<Weapon>();
-		List<Weapon> list3 = new List<Weapon>();
+		List<Weapon> keptWeapons = new List<Weapon>();
+		List<Weapon> belowFloorWithoutAmmo = new List<Weapon>();
+		List<Weapon> belowFloorWithAmmo = new List<Weapon>();
 		for (int i = 0; i < potentialWeapons.Count; i++)
 		{
 			Weapon weapon = potentialWeapons[i];
@@ -254,51 +254,51 @@ public static class AttackEvaluator
 				{
 					if (weapon.AmmoCategory == AmmoCategory.NotSet)
 					{
-						list2.Add(weapon);
+						belowFloorWithoutAmmo.Add(weapon);
 					}
 					else
 					{
-						list3.Add(weapon);
+						belowFloorWithAmmo.Add(weapon);
 					}
 				}
 				else
 				{
-					list.Add(weapon);
+					keptWeapons.Add(weapon);
 				}
 			}
 		}
-		float num = -3.40282347E+38f;
-		Weapon weapon2 = null;
-		for (int j = 0; j < list2.Count; j++)
+		float bestExpectedDamage = -3.40282347E+38f;
+		Weapon bestWeapon = null;
+		for (int j = 0; j < belowFloorWithoutAmmo.Count; j++)
 		{
-			Weapon weapon3 = list2[j];
-			float toHitFromPosition2 = weapon3.GetToHitFromPosition(target, 1, shooterPosition, target.CurrentPosition, true, true, false);
-			float expectedDamage = toHitFromPosition2 * (float)weapon3.ShotsWhenFired * weapon3.DamagePerShot;
-			if (expectedDamage > num)
+			Weapon weapon = belowFloorWithoutAmmo[j];
+			float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, shooterPosition, target.CurrentPosition, true, true, false);
+			float expectedDamage = toHitFromPosition * (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
+			if (expectedDamage > bestExpectedDamage)
 			{
-				num = expectedDamage;
-				weapon2 = weapon3;
+				bestExpectedDamage = expectedDamage;
+				bestWeapon = weapon;
 			}
 		}
-		if (weapon2 == null)
+		if (bestWeapon == null)
 		{
-			for (int k = 0; k < list3.Count; k++)
+			for (int k = 0; k < belowFloorWithAmmo.Count; k++)
 			{
-				Weapon weapon4 = list3[k];
-				float toHitFromPosition3 = weapon4.GetToHitFromPosition(target, 1, shooterPosition, target.CurrentPosition, true, true, false);
-				float expectedDamage2 = toHitFromPosition3 * (float)weapon4.ShotsWhenFired * weapon4.DamagePerShot;
-				if (expectedDamage2 > num)
+				Weapon weapon = belowFloorWithAmmo[k];
+				float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, shooterPosition, target.CurrentPosition, true, true, false);
+				float expectedDamage = toHitFromPosition * (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
+				if (expectedDamage > bestExpectedDamage)
 				{
-					num = expectedDamage2;
-					weapon2 = weapon4;
+					bestExpectedDamage = expectedDamage;
+					bestWeapon = weapon;
 				}
 			}
 		}
-		if (weapon2 != null)
+		if (bestWeapon != null)
 		{
-			list.Add(weapon2);
+			keptWeapons.Add(bestWeapon);
 		}
-		return AttackEvaluator.MakeWeaponSets(list);
+		return AttackEvaluator.MakeWeaponSets(keptWeapons);
 	}
 
 	private static void FinalizeShootContextLog(AbstractActor unit)
@@ -316,13 +316,13 @@ public static class AttackEvaluator
 		{
 			return new BehaviorTreeResults(BehaviorNodeState.Failure);
 		}
-		bool flag = false;
+		bool createdShootLog = false;
 		// Only the call that creates the builder finalizes it, so an outer caller that already
 		// started a log keeps collecting. Every return path below must finalize when this flag is
 		// set.
 		if (unit.BehaviorTree.debugLogShootContextStringBuilder == null)
 		{
-			flag = true;
+			createdShootLog = true;
 			unit.BehaviorTree.debugLogShootContextStringBuilder = new StringBuilder();
 		}
 		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "making attack order");
@@ -330,7 +330,7 @@ public static class AttackEvaluator
 		{
 			AIUtil.LogAI("no enemy units", unit, "AI.DecisionMaking");
 			unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "no enemy units. not shooting. Failure.");
-			if (flag)
+			if (createdShootLog)
 			{
 				AttackEvaluator.FinalizeShootContextLog(unit);
 			}
@@ -339,77 +339,77 @@ public static class AttackEvaluator
 		AIUtil.LogAI("enemy unit count: " + unit.BehaviorTree.enemyUnits.Count, unit, "AI.DecisionMaking");
 		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Enemy Unit Count: " + unit.BehaviorTree.enemyUnits.Count);
 		AIUtil.LogAI("Evaluating attack from pos " + unit.CurrentPosition, unit, "AI.DecisionMaking");
-		float num = 0f;
-		BehaviorTreeResults result = null;
-		AbstractActor abstractActor = null;
-		float num2 = 0f;
+		float designatedDamage = 0f;
+		BehaviorTreeResults designatedResult = null;
+		AbstractActor designatedTarget = null;
+		float designatedTakeaway = 0f;
 		AITeam aiteam = unit.team as AITeam;
 		if (aiteam != null && aiteam.DesignatedTargetForLance.ContainsKey(unit.lance))
 		{
-			abstractActor = aiteam.DesignatedTargetForLance[unit.lance];
-			if (abstractActor != null && !abstractActor.IsDead)
+			designatedTarget = aiteam.DesignatedTargetForLance[unit.lance];
+			if (designatedTarget != null && !designatedTarget.IsDead)
 			{
 				for (int i = 0; i < unit.BehaviorTree.enemyUnits.Count; i++)
 				{
-					if (unit.BehaviorTree.enemyUnits[i] == abstractActor)
+					if (unit.BehaviorTree.enemyUnits[i] == designatedTarget)
 					{
-						num = AttackEvaluator.MakeAttackOrderForTarget(unit, abstractActor, i, isStationary, out result);
-						num2 = AIAttackEvaluator.EvaluateFirepowerReductionFromAttack(unit, unit.CurrentPosition, abstractActor, abstractActor.CurrentPosition, abstractActor.CurrentRotation, unit.Weapons, MeleeAttackType.NotSet);
+						designatedDamage = AttackEvaluator.MakeAttackOrderForTarget(unit, designatedTarget, i, isStationary, out designatedResult);
+						designatedTakeaway = AIAttackEvaluator.EvaluateFirepowerReductionFromAttack(unit, unit.CurrentPosition, designatedTarget, designatedTarget.CurrentPosition, designatedTarget.CurrentRotation, unit.Weapons, MeleeAttackType.NotSet);
 						break;
 					}
 				}
 			}
 		}
-		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Designated Target Attack Damage: " + num);
-		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Designated Target Firepower Takeaway: " + num2);
-		float floatVal = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_OpportunityFireExceedsDesignatedTargetByPercentage).FloatVal;
-		float num3 = floatVal / 100f;
-		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Opportunity Fire Damage Threshold (%): " + floatVal);
-		float floatVal2 = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_OpportunityFireExceedsDesignatedTargetFirepowerTakeawayByPercentage).FloatVal;
-		float num4 = floatVal2 / 100f;
-		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Opportunity Fire Takeaway Threshold (%): " + floatVal2);
+		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Designated Target Attack Damage: " + designatedDamage);
+		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Designated Target Firepower Takeaway: " + designatedTakeaway);
+		float damageThresholdPercent = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_OpportunityFireExceedsDesignatedTargetByPercentage).FloatVal;
+		float damageThreshold = damageThresholdPercent / 100f;
+		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Opportunity Fire Damage Threshold (%): " + damageThresholdPercent);
+		float takeawayThresholdPercent = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_OpportunityFireExceedsDesignatedTargetFirepowerTakeawayByPercentage).FloatVal;
+		float takeawayThreshold = takeawayThresholdPercent / 100f;
+		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "Opportunity Fire Takeaway Threshold (%): " + takeawayThresholdPercent);
 		for (int j = 0; j < unit.BehaviorTree.enemyUnits.Count; j++)
 		{
 			ICombatant combatant = unit.BehaviorTree.enemyUnits[j];
-			if (combatant != abstractActor && !combatant.IsDead)
+			if (combatant != designatedTarget && !combatant.IsDead)
 			{
-				AbstractActor abstractActor2 = combatant as AbstractActor;
-				if (abstractActor2 != null)
+				AbstractActor enemyActor = combatant as AbstractActor;
+				if (enemyActor != null)
 				{
-					Pilot pilot = abstractActor2.GetPilot();
-					string text = (pilot != null) ? pilot.Description.Callsign : "???";
-					unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Target: {0} {1} {2}", abstractActor2.DisplayName, abstractActor2.VariantName, text));
+					Pilot pilot = enemyActor.GetPilot();
+					string callsign = (pilot != null) ? pilot.Description.Callsign : "???";
+					unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Target: {0} {1} {2}", enemyActor.DisplayName, enemyActor.VariantName, callsign));
 				}
 				else
 				{
 					unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Target: {0}", combatant.DisplayName));
 				}
-				BehaviorTreeResults behaviorTreeResults;
-				float num5 = AttackEvaluator.MakeAttackOrderForTarget(unit, combatant, j, isStationary, out behaviorTreeResults);
-				float num6 = AIAttackEvaluator.EvaluateFirepowerReductionFromAttack(unit, unit.CurrentPosition, combatant, combatant.CurrentPosition, combatant.CurrentRotation, unit.Weapons, MeleeAttackType.NotSet);
-				unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Damage to Target: {0}", num5));
-				unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Damage Takeaway from Target: {0}", num6));
-				if (abstractActor2 != null && abstractActor2.IsEvasive)
+				BehaviorTreeResults enemyResult;
+				float damage = AttackEvaluator.MakeAttackOrderForTarget(unit, combatant, j, isStationary, out enemyResult);
+				float takeaway = AIAttackEvaluator.EvaluateFirepowerReductionFromAttack(unit, unit.CurrentPosition, combatant, combatant.CurrentPosition, combatant.CurrentRotation, unit.Weapons, MeleeAttackType.NotSet);
+				unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Damage to Target: {0}", damage));
+				unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Damage Takeaway from Target: {0}", takeaway));
+				if (enemyActor != null && enemyActor.IsEvasive)
 				{
-					int num7 = AttackEvaluator.CountPipsRemovedByAttack(unit, unit.CurrentPosition, abstractActor2, combatant.CurrentPosition, combatant.CurrentRotation, unit.Weapons, MeleeAttackType.NotSet);
-					unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Pips Removed from Target: {0}", num7));
-					if (num7 > 0)
+					int pipsRemoved = AttackEvaluator.CountPipsRemovedByAttack(unit, unit.CurrentPosition, enemyActor, combatant.CurrentPosition, combatant.CurrentRotation, unit.Weapons, MeleeAttackType.NotSet);
+					unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Pips Removed from Target: {0}", pipsRemoved));
+					if (pipsRemoved > 0)
 					{
-						float num8 = AttackEvaluator.AdditionalDamageFromFriendsGainedByAttackingEvasiveTarget(unit, abstractActor2, combatant.CurrentPosition, num7);
-						unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Additional Damage Gained as a result of my attack: {0}", num8));
-						num5 += num8;
+						float additionalDamage = AttackEvaluator.AdditionalDamageFromFriendsGainedByAttackingEvasiveTarget(unit, enemyActor, combatant.CurrentPosition, pipsRemoved);
+						unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Additional Damage Gained as a result of my attack: {0}", additionalDamage));
+						damage += additionalDamage;
 					}
 				}
-				unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Comparing damage to: {0} and takeaway to: {1}", num, num2));
+				unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, string.Format("Comparing damage to: {0} and takeaway to: {1}", designatedDamage, designatedTakeaway));
 				// Another target replaces the designated one only if its damage or firepower
 				// takeaway beats the designated values by the configured percentage. Example:
 				// designated damage 100 at 20% needs more than 120. With no designated target both
 				// values are 0, so any positive gain qualifies. The first qualifying enemy in list
 				// order wins.
-				if (behaviorTreeResults != null && behaviorTreeResults.orderInfo != null && (num5 > num * (1f + num3) || num6 > num2 * (1f + num4)))
+				if (enemyResult != null && enemyResult.orderInfo != null && (damage > designatedDamage * (1f + damageThreshold) || takeaway > designatedTakeaway * (1f + takeawayThreshold)))
 				{
-					AttackOrderInfo attackOrderInfo = behaviorTreeResults.orderInfo as AttackOrderInfo;
-					MultiTargetAttackOrderInfo multiTargetAttackOrderInfo = behaviorTreeResults.orderInfo as MultiTargetAttackOrderInfo;
+					AttackOrderInfo attackOrderInfo = enemyResult.orderInfo as AttackOrderInfo;
+					MultiTargetAttackOrderInfo multiTargetAttackOrderInfo = enemyResult.orderInfo as MultiTargetAttackOrderInfo;
 					if (attackOrderInfo != null)
 					{
 						for (int k = 0; k < attackOrderInfo.Weapons.Count; k++)
@@ -423,45 +423,45 @@ public static class AttackEvaluator
 						unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "multi-target order");
 						for (int l = 0; l < multiTargetAttackOrderInfo.SubTargetOrders.Count; l++)
 						{
-							AttackOrderInfo attackOrderInfo2 = multiTargetAttackOrderInfo.SubTargetOrders[l];
-							AbstractActor abstractActor3 = attackOrderInfo2.TargetUnit as AbstractActor;
-							if (abstractActor3 != null)
+							AttackOrderInfo subTargetOrder = multiTargetAttackOrderInfo.SubTargetOrders[l];
+							AbstractActor subTargetActor = subTargetOrder.TargetUnit as AbstractActor;
+							if (subTargetActor != null)
 							{
-								Pilot pilot2 = abstractActor3.GetPilot();
-								string text2 = (pilot2 != null) ? pilot2.Description.Callsign : "???";
-								unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "target: " + attackOrderInfo2.TargetUnit.DisplayName + " " + text2);
+								Pilot subTargetPilot = subTargetActor.GetPilot();
+								string subTargetCallsign = (subTargetPilot != null) ? subTargetPilot.Description.Callsign : "???";
+								unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "target: " + subTargetOrder.TargetUnit.DisplayName + " " + subTargetCallsign);
 							}
 							else
 							{
-								unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "target: " + attackOrderInfo2.TargetUnit.DisplayName);
+								unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "target: " + subTargetOrder.TargetUnit.DisplayName);
 							}
-							for (int m = 0; m < attackOrderInfo2.Weapons.Count; m++)
+							for (int m = 0; m < subTargetOrder.Weapons.Count; m++)
 							{
-								Weapon weapon2 = attackOrderInfo2.Weapons[m];
-								unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "weapon: " + weapon2.Name);
+								Weapon weapon = subTargetOrder.Weapons[m];
+								unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "weapon: " + weapon.Name);
 							}
 						}
 					}
 					unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "taking opportunity fire shot. Success");
-					if (flag)
+					if (createdShootLog)
 					{
 						AttackEvaluator.FinalizeShootContextLog(unit);
 					}
-					return behaviorTreeResults;
+					return enemyResult;
 				}
 			}
 		}
-		if (result != null && result.orderInfo != null)
+		if (designatedResult != null && designatedResult.orderInfo != null)
 		{
 			unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "attacking designated target. Success");
-			if (flag)
+			if (createdShootLog)
 			{
 				AttackEvaluator.FinalizeShootContextLog(unit);
 			}
-			return result;
+			return designatedResult;
 		}
 		unit.BehaviorTree.AddMessageToDebugContext(AIDebugContext.Shoot, "no good attacks. not shooting. Failure.");
-		if (flag)
+		if (createdShootLog)
 		{
 			AttackEvaluator.FinalizeShootContextLog(unit);
 		}
@@ -476,101 +476,101 @@ public static class AttackEvaluator
 	/// </summary>
 	private static float AdditionalDamageFromFriendsGainedByAttackingEvasiveTarget(AbstractActor unit, AbstractActor target, Vector3 targetPosition, int pipsRemoved)
 	{
-		List<AbstractActor> list = new List<AbstractActor>();
-		Dictionary<int, List<AbstractActor>> dictionary = new Dictionary<int, List<AbstractActor>>();
+		List<AbstractActor> friendsBeforeTarget = new List<AbstractActor>();
+		Dictionary<int, List<AbstractActor>> lanceMatesByPhase = new Dictionary<int, List<AbstractActor>>();
 		// Buckets for initiative phases 1 through 5, holding lance mates other than this unit.
 		for (int i = 1; i <= 5; i++)
 		{
-			dictionary[i] = new List<AbstractActor>();
+			lanceMatesByPhase[i] = new List<AbstractActor>();
 		}
 		for (int j = 0; j < unit.lance.unitGuids.Count; j++)
 		{
-			string text = unit.lance.unitGuids[j];
-			if (!(text == unit.GUID))
+			string guid = unit.lance.unitGuids[j];
+			if (!(guid == unit.GUID))
 			{
-				AbstractActor itemByGUID = unit.Combat.ItemRegistry.GetItemByGUID<AbstractActor>(text);
-				int initiative = itemByGUID.Initiative;
+				AbstractActor lanceMate = unit.Combat.ItemRegistry.GetItemByGUID<AbstractActor>(guid);
+				int initiative = lanceMate.Initiative;
 				// Initiative and the current phase must lie in 1..5, the only keys created above.
 				// Any other value makes the dictionary lookup throw.
-				dictionary[initiative].Add(itemByGUID);
+				lanceMatesByPhase[initiative].Add(lanceMate);
 			}
 		}
 		int currentPhase = unit.Combat.TurnDirector.CurrentPhase;
-		for (int k = 0; k < dictionary[currentPhase].Count; k++)
+		for (int k = 0; k < lanceMatesByPhase[currentPhase].Count; k++)
 		{
-			AbstractActor abstractActor = dictionary[currentPhase][k];
-			if (!abstractActor.HasActivatedThisRound)
+			AbstractActor lanceMate = lanceMatesByPhase[currentPhase][k];
+			if (!lanceMate.HasActivatedThisRound)
 			{
-				list.Add(abstractActor);
+				friendsBeforeTarget.Add(lanceMate);
 			}
 		}
 		// Walks forward through the phases from the current one, wrapping from 5 back to 1, up to
 		// and including the target's phase. Every lance mate in those phases counts as acting
 		// before the target recovers pips. If the target's initiative is the current phase, the
 		// loop does not run. If it is outside 1..5, the loop never ends.
-		int num = currentPhase;
-		while (target.Initiative != num)
+		int phase = currentPhase;
+		while (target.Initiative != phase)
 		{
-			num++;
-			if (num > 5)
+			phase++;
+			if (phase > 5)
 			{
-				num = 1;
+				phase = 1;
 			}
-			for (int l = 0; l < dictionary[num].Count; l++)
+			for (int l = 0; l < lanceMatesByPhase[phase].Count; l++)
 			{
-				AbstractActor item = dictionary[num][l];
-				list.Add(item);
+				AbstractActor item = lanceMatesByPhase[phase][l];
+				friendsBeforeTarget.Add(item);
 			}
 		}
-		float num2 = 0f;
-		float num3 = 0f;
+		float damageWithPipsRemoved = 0f;
+		float damageWithCurrentPips = 0f;
 		int evasivePipsCurrent = target.EvasivePipsCurrent;
 		// Clamped at zero so removing more pips than the target has never gives a negative count.
-		int b = Mathf.Max(0, evasivePipsCurrent - pipsRemoved);
-		for (int m = 0; m < list.Count; m++)
+		int reducedPips = Mathf.Max(0, evasivePipsCurrent - pipsRemoved);
+		for (int m = 0; m < friendsBeforeTarget.Count; m++)
 		{
-			AbstractActor abstractActor2 = list[m];
-			for (int n = 0; n < abstractActor2.Weapons.Count; n++)
+			AbstractActor friend = friendsBeforeTarget[m];
+			for (int n = 0; n < friend.Weapons.Count; n++)
 			{
-				Weapon weapon = abstractActor2.Weapons[n];
-				if (weapon.CanFire && abstractActor2.HasLOFToTargetUnit(target, weapon))
+				Weapon weapon = friend.Weapons[n];
+				if (weapon.CanFire && friend.HasLOFToTargetUnit(target, weapon))
 				{
 					target.EvasivePipsCurrent = evasivePipsCurrent;
-					float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, abstractActor2.CurrentPosition, target.CurrentPosition, true, true, false);
-					num3 += toHitFromPosition * weapon.DamagePerShot * (float)weapon.ShotsWhenFired;
-					target.EvasivePipsCurrent = b;
-					toHitFromPosition = weapon.GetToHitFromPosition(target, 1, abstractActor2.CurrentPosition, target.CurrentPosition, true, true, false);
-					num2 += toHitFromPosition * weapon.DamagePerShot * (float)weapon.ShotsWhenFired;
+					float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, friend.CurrentPosition, target.CurrentPosition, true, true, false);
+					damageWithCurrentPips += toHitFromPosition * weapon.DamagePerShot * (float)weapon.ShotsWhenFired;
+					target.EvasivePipsCurrent = reducedPips;
+					toHitFromPosition = weapon.GetToHitFromPosition(target, 1, friend.CurrentPosition, target.CurrentPosition, true, true, false);
+					damageWithPipsRemoved += toHitFromPosition * weapon.DamagePerShot * (float)weapon.ShotsWhenFired;
 				}
 			}
 		}
 		target.EvasivePipsCurrent = evasivePipsCurrent;
-		return num2 - num3;
+		return damageWithPipsRemoved - damageWithCurrentPips;
 	}
 
 	/// <summary>
-	/// 1 - num is the chance at least one weapon hits. Example: hits 0.5 and 0.6 give a miss chance
+	/// 1 - missChance is the chance at least one weapon hits. Example: hits 0.5 and 0.6 give a miss chance
 	/// of 0.5 × 0.4 = 0.2, so 0.8. If the expected instability would exceed the target mech's
 	/// maximum stability, all its pips are assumed removed. Otherwise one pip is removed when the
 	/// threshold is met, or none.
 	/// </summary>
 	private static int CountPipsRemovedByAttack(AbstractActor unit, Vector3 unitPosition, AbstractActor targetUnit, Vector3 targetPosition, Quaternion targetRotation, List<Weapon> weapons, MeleeAttackType meleeAttackType)
 	{
-		float num = 1f;
-		float num2 = 0f;
+		float missChance = 1f;
+		float expectedInstability = 0f;
 		for (int i = 0; i < weapons.Count; i++)
 		{
 			Weapon weapon = weapons[i];
 			float toHitFromPosition = weapon.GetToHitFromPosition(targetUnit, 1, unit.CurrentPosition, targetPosition, true, true, false);
-			num *= 1f - toHitFromPosition;
-			num2 += toHitFromPosition * weapon.Instability();
+			missChance *= 1f - toHitFromPosition;
+			expectedInstability += toHitFromPosition * weapon.Instability();
 		}
 		Mech mech = targetUnit as Mech;
-		if (mech != null && num2 + mech.CurrentStability > mech.MaxStability)
+		if (mech != null && expectedInstability + mech.CurrentStability > mech.MaxStability)
 		{
 			return mech.EvasivePipsCurrent;
 		}
-		return (1f - num >= unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_PipStripAttackProbabilityThreshold).FloatVal) ? 1 : 0;
+		return (1f - missChance >= unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_PipStripAttackProbabilityThreshold).FloatVal) ? 1 : 0;
 	}
 
 	private static void LogShoot(AbstractActor unit, string msg)
@@ -581,23 +581,23 @@ public static class AttackEvaluator
 
 	private static float MakeAttackOrderForTarget(AbstractActor unit, ICombatant target, int enemyUnitIndex, bool isStationary, out BehaviorTreeResults order)
 	{
-		float num = 0f;
-		float num2 = 3.40282347E+38f;
-		float num3 = 0f;
+		float currentHeat = 0f;
+		float acceptableHeat = 3.40282347E+38f;
+		float ownLegDamage = 0f;
 		Mech mech = unit as Mech;
 		if (mech != null)
 		{
-			num = mech.CurrentHeat;
-			num2 = AIUtil.GetAcceptableHeatLevelForMech(mech);
-			num3 = AttackEvaluator.LegDamageLevel(mech);
+			currentHeat = mech.CurrentHeat;
+			acceptableHeat = AIUtil.GetAcceptableHeatLevelForMech(mech);
+			ownLegDamage = AttackEvaluator.LegDamageLevel(mech);
 		}
-		AttackEvaluator.LogShoot(unit, "heat level: " + num);
-		AttackEvaluator.LogShoot(unit, "acceptable heat: " + num2);
-		float floatVal = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_ExistingTargetDamageForDFAAttack).FloatVal;
-		float floatVal2 = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_OwnMaxLegDamageForDFAAttack).FloatVal;
-		float floatVal3 = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_ExistingTargetDamageForOverheatAttack).FloatVal;
+		AttackEvaluator.LogShoot(unit, "heat level: " + currentHeat);
+		AttackEvaluator.LogShoot(unit, "acceptable heat: " + acceptableHeat);
+		float existingTargetDamageForDFA = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_ExistingTargetDamageForDFAAttack).FloatVal;
+		float ownMaxLegDamageForDFA = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_OwnMaxLegDamageForDFAAttack).FloatVal;
+		float existingTargetDamageForOverheat = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_ExistingTargetDamageForOverheatAttack).FloatVal;
 		float weaponToHitThreshold = unit.BehaviorTree.weaponToHitThreshold;
-		float num4 = AttackEvaluator.MaxDamageLevel(unit, target);
+		float targetDamageLevel = AttackEvaluator.MaxDamageLevel(unit, target);
 		AttackEvaluator.LogShoot(unit, string.Concat(new object[]
 		{
 			"Evaluating attack target ",
@@ -614,7 +614,7 @@ public static class AttackEvaluator
 		}
 		// Candidate weapons per attack type: index 0 shooting, 1 melee, 2 death from above. The
 		// order must match the AttackType cast in EvaluateAttacks.
-		List<Weapon>[] array = new List<Weapon>[]
+		List<Weapon>[] weaponsByAttackType = new List<Weapon>[]
 		{
 			new List<Weapon>(),
 			new List<Weapon>(),
@@ -630,16 +630,16 @@ public static class AttackEvaluator
 			}
 			else
 			{
-				bool flag = weapon.WillFireAtTargetFromPosition(target, unit.CurrentPosition, unit.CurrentRotation);
-				bool flag2 = unit.Combat.LOFCache.UnitHasLOFToTarget(unit, target, weapon);
-				bool flag3 = (target.CurrentPosition - unit.CurrentPosition).magnitude <= weapon.MaxRange;
-				AttackEvaluator.LogShoot(unit, "will fire at target? " + flag);
-				AttackEvaluator.LogShoot(unit, "hasLOF? " + flag2);
-				AttackEvaluator.LogShoot(unit, "inRange? " + flag3);
-				if (flag && flag2 && flag3)
+				bool willFireAtTarget = weapon.WillFireAtTargetFromPosition(target, unit.CurrentPosition, unit.CurrentRotation);
+				bool hasLOF = unit.Combat.LOFCache.UnitHasLOFToTarget(unit, target, weapon);
+				bool inRange = (target.CurrentPosition - unit.CurrentPosition).magnitude <= weapon.MaxRange;
+				AttackEvaluator.LogShoot(unit, "will fire at target? " + willFireAtTarget);
+				AttackEvaluator.LogShoot(unit, "hasLOF? " + hasLOF);
+				AttackEvaluator.LogShoot(unit, "inRange? " + inRange);
+				if (willFireAtTarget && hasLOF && inRange)
 				{
 					AttackEvaluator.LogShoot(unit, "willFireAtTarget and LOF");
-					array[0].Add(weapon);
+					weaponsByAttackType[0].Add(weapon);
 				}
 				else
 				{
@@ -650,14 +650,14 @@ public static class AttackEvaluator
 				if (weapon.Category == WeaponCategory.AntiPersonnel)
 				{
 					AttackEvaluator.LogShoot(unit, "adding to melee and DFA");
-					array[1].Add(weapon);
-					array[2].Add(weapon);
+					weaponsByAttackType[1].Add(weapon);
+					weaponsByAttackType[2].Add(weapon);
 				}
 			}
 		}
-		Mech mech2 = target as Mech;
-		bool flag4 = mech2 != null && mech2.IsEvasive;
-		List<List<Weapon>>[] array2 = new List<List<Weapon>>[3];
+		Mech targetMech = target as Mech;
+		bool targetIsEvasive = targetMech != null && targetMech.IsEvasive;
+		List<List<Weapon>>[] weaponSetsByAttackType = new List<List<Weapon>>[3];
 		for (int j = 0; j < 3; j++)
 		{
 			// Melee and DFA are only built for mech attackers. That also guarantees mech is
@@ -674,58 +674,58 @@ public static class AttackEvaluator
 			// by ours, exceeds the cap. A zero or negative own damage is skipped first, so the
 			// division cannot be by zero. Example: 30 back / 20 ours = 1.5, rejected if the cap is
 			// 1.2.
-			if (j == 1 && mech2 != null)
+			if (j == 1 && targetMech != null)
 			{
-				float num5 = AIUtil.ExpectedDamageForMeleeAttackUsingUnitsBVs(mech2, unit, mech2.CurrentPosition, mech.CurrentPosition, false, unit);
-				float num6 = AIUtil.ExpectedDamageForMeleeAttackUsingUnitsBVs(mech, target, mech.CurrentPosition, target.CurrentPosition, false, unit);
-				if (num6 <= 0f)
+				float damageFromTarget = AIUtil.ExpectedDamageForMeleeAttackUsingUnitsBVs(targetMech, unit, targetMech.CurrentPosition, mech.CurrentPosition, false, unit);
+				float damageToTarget = AIUtil.ExpectedDamageForMeleeAttackUsingUnitsBVs(mech, target, mech.CurrentPosition, target.CurrentPosition, false, unit);
+				if (damageToTarget <= 0f)
 				{
 					continue;
 				}
-				if (num5 / num6 > unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_MeleeDamageRatioCap).FloatVal)
+				if (damageFromTarget / damageToTarget > unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_MeleeDamageRatioCap).FloatVal)
 				{
 					continue;
 				}
 			}
 			// DFA needs the target's worst location damaged at least to the threshold and this
 			// mech's worst leg damage no higher than its limit.
-			if (j == 2 && (!unit.CanDFATargetFromPosition(target, unit.CurrentPosition) || num4 < floatVal || num3 > floatVal2))
+			if (j == 2 && (!unit.CanDFATargetFromPosition(target, unit.CurrentPosition) || targetDamageLevel < existingTargetDamageForDFA || ownLegDamage > ownMaxLegDamageForDFA))
 			{
 				continue;
 			}
-			if (flag4 && unit is Mech)
+			if (targetIsEvasive && unit is Mech)
 			{
 				// The behavior variable is a percentage; dividing by 100 turns it into the
 				// hit-chance fraction compared against.
-				float num7 = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_EvasiveToHitFloor).FloatVal / 100f;
-				array2[j] = AttackEvaluator.MakeWeaponSetsForEvasive(array[j], num7, target, unit.CurrentPosition);
+				float evasiveToHitFloor = unit.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_EvasiveToHitFloor).FloatVal / 100f;
+				weaponSetsByAttackType[j] = AttackEvaluator.MakeWeaponSetsForEvasive(weaponsByAttackType[j], evasiveToHitFloor, target, unit.CurrentPosition);
 			}
 			else
 			{
-				array2[j] = AttackEvaluator.MakeWeaponSets(array[j]);
+				weaponSetsByAttackType[j] = AttackEvaluator.MakeWeaponSets(weaponsByAttackType[j]);
 			}
 			if (mech != null && (j == 1 || j == 2))
 			{
-				for (int k = 0; k < array2[j].Count; k++)
+				for (int k = 0; k < weaponSetsByAttackType[j].Count; k++)
 				{
 					// Each weapon set is a separate list, so appending the melee or DFA weapon here
 					// grows only that one set. If MakeWeaponSets ever shared lists between sets, a
 					// set could get that weapon twice.
-					array2[j][k].Add((j == 1) ? mech.MeleeWeapon : mech.DFAWeapon);
+					weaponSetsByAttackType[j][k].Add((j == 1) ? mech.MeleeWeapon : mech.DFAWeapon);
 				}
 			}
 		}
-		List<AttackEvaluator.AttackEvaluation> list = AttackEvaluator.AttackEvaluation.EvaluateAttacks(unit, target, array2, unit.CurrentPosition, target.CurrentPosition, flag4);
-		AttackEvaluator.LogShoot(unit, string.Format("found {0} different attack solutions", list.Count));
+		List<AttackEvaluator.AttackEvaluation> attackEvaluations = AttackEvaluator.AttackEvaluation.EvaluateAttacks(unit, target, weaponSetsByAttackType, unit.CurrentPosition, target.CurrentPosition, targetIsEvasive);
+		AttackEvaluator.LogShoot(unit, string.Format("found {0} different attack solutions", attackEvaluations.Count));
 		// CompareTo orders by highest expected damage first, so the first solution that passes
 		// every check below is the one used.
-		list.Sort();
-		float num8 = 0f;
-		float num9 = 0f;
-		float num10 = 0f;
-		for (int l = 0; l < list.Count; l++)
+		attackEvaluations.Sort();
+		float bestShootingDamage = 0f;
+		float bestMeleeDamage = 0f;
+		float bestDFADamage = 0f;
+		for (int l = 0; l < attackEvaluations.Count; l++)
 		{
-			AttackEvaluator.AttackEvaluation attackEvaluation = list[l];
+			AttackEvaluator.AttackEvaluation attackEvaluation = attackEvaluations[l];
 			AIUtil.AttackType attackType = attackEvaluation.AttackType;
 			if (attackType != AIUtil.AttackType.Shooting)
 			{
@@ -737,63 +737,63 @@ public static class AttackEvaluator
 					}
 					else
 					{
-						num10 = Mathf.Max(num10, attackEvaluation.ExpectedDamage);
+						bestDFADamage = Mathf.Max(bestDFADamage, attackEvaluation.ExpectedDamage);
 					}
 				}
 				else
 				{
-					num9 = Mathf.Max(num9, attackEvaluation.ExpectedDamage);
+					bestMeleeDamage = Mathf.Max(bestMeleeDamage, attackEvaluation.ExpectedDamage);
 				}
 			}
 			else
 			{
-				num8 = Mathf.Max(num8, attackEvaluation.ExpectedDamage);
+				bestShootingDamage = Mathf.Max(bestShootingDamage, attackEvaluation.ExpectedDamage);
 			}
 		}
-		AttackEvaluator.LogShoot(unit, "best shooting: " + num8);
-		AttackEvaluator.LogShoot(unit, "best melee: " + num9);
-		AttackEvaluator.LogShoot(unit, "best dfa: " + num10);
-		for (int m = 0; m < list.Count; m++)
+		AttackEvaluator.LogShoot(unit, "best shooting: " + bestShootingDamage);
+		AttackEvaluator.LogShoot(unit, "best melee: " + bestMeleeDamage);
+		AttackEvaluator.LogShoot(unit, "best dfa: " + bestDFADamage);
+		for (int m = 0; m < attackEvaluations.Count; m++)
 		{
-			AttackEvaluator.AttackEvaluation attackEvaluation2 = list[m];
+			AttackEvaluator.AttackEvaluation attackEvaluation = attackEvaluations[m];
 			AttackEvaluator.LogShoot(unit, "evaluating attack solution #" + m);
 			AttackEvaluator.LogShoot(unit, "------");
 			AttackEvaluator.LogShoot(unit, "Weapons:");
-			foreach (Weapon weapon2 in attackEvaluation2.WeaponList)
+			foreach (Weapon weapon in attackEvaluation.WeaponList)
 			{
-				AttackEvaluator.LogShoot(unit, "Weapon: " + weapon2.Name);
+				AttackEvaluator.LogShoot(unit, "Weapon: " + weapon.Name);
 			}
-			AttackEvaluator.LogShoot(unit, "heat generated for attack solution: " + attackEvaluation2.HeatGenerated);
-			AttackEvaluator.LogShoot(unit, "current heat: " + num);
-			AttackEvaluator.LogShoot(unit, "acceptable heat: " + num2);
-			bool flag5 = attackEvaluation2.HeatGenerated + num > num2;
-			AttackEvaluator.LogShoot(unit, "will overheat? " + flag5);
-			bool flag6 = num4 >= floatVal3;
-			AttackEvaluator.LogShoot(unit, "but enough damage for overheat attack? " + flag6);
-			bool flag7 = attackEvaluation2.lowestHitChance >= weaponToHitThreshold;
-			AttackEvaluator.LogShoot(unit, "but enough accuracy for overheat attack? " + flag7);
-			AbstractActor abstractActor = target as AbstractActor;
+			AttackEvaluator.LogShoot(unit, "heat generated for attack solution: " + attackEvaluation.HeatGenerated);
+			AttackEvaluator.LogShoot(unit, "current heat: " + currentHeat);
+			AttackEvaluator.LogShoot(unit, "acceptable heat: " + acceptableHeat);
+			bool willOverheat = attackEvaluation.HeatGenerated + currentHeat > acceptableHeat;
+			AttackEvaluator.LogShoot(unit, "will overheat? " + willOverheat);
+			bool enoughDamageForOverheat = targetDamageLevel >= existingTargetDamageForOverheat;
+			AttackEvaluator.LogShoot(unit, "but enough damage for overheat attack? " + enoughDamageForOverheat);
+			bool enoughAccuracyForOverheat = attackEvaluation.lowestHitChance >= weaponToHitThreshold;
+			AttackEvaluator.LogShoot(unit, "but enough accuracy for overheat attack? " + enoughAccuracyForOverheat);
+			AbstractActor targetActor = target as AbstractActor;
 			// A melee order needs an actor target and a stationary caller.
-			if (attackEvaluation2.AttackType == AIUtil.AttackType.Melee && (!unit.CanEngageTarget(target) || abstractActor == null || !isStationary))
+			if (attackEvaluation.AttackType == AIUtil.AttackType.Melee && (!unit.CanEngageTarget(target) || targetActor == null || !isStationary))
 			{
 				continue;
 			}
-			if (attackEvaluation2.AttackType == AIUtil.AttackType.DeathFromAbove && (!unit.CanDFATargetFromPosition(target, unit.CurrentPosition) || num4 < floatVal || num3 > floatVal2))
+			if (attackEvaluation.AttackType == AIUtil.AttackType.DeathFromAbove && (!unit.CanDFATargetFromPosition(target, unit.CurrentPosition) || targetDamageLevel < existingTargetDamageForDFA || ownLegDamage > ownMaxLegDamageForDFA))
 			{
 				continue;
 			}
 			// An attack that pushes heat past the acceptable level is kept only if the target is
 			// already damaged enough and every weapon meets the to-hit threshold.
-			if (flag5 && (!flag6 || !flag7))
+			if (willOverheat && (!enoughDamageForOverheat || !enoughAccuracyForOverheat))
 			{
 				AttackEvaluator.LogShoot(unit, "rejecting attack for not enough damage or accuracy on an attack that will overheat");
 				continue;
 			}
-			if (attackEvaluation2.WeaponList.Count == 0)
+			if (attackEvaluation.WeaponList.Count == 0)
 			{
 				AttackEvaluator.LogShoot(unit, "rejecting attack for not having any weapons");
 			}
-			else if (attackEvaluation2.ExpectedDamage <= 0f)
+			else if (attackEvaluation.ExpectedDamage <= 0f)
 			{
 				AttackEvaluator.LogShoot(unit, "rejecting attack for not having any expected damage");
 			}
@@ -801,58 +801,58 @@ public static class AttackEvaluator
 			{
 				// Precedence is offensive push, then called shot, then multi-target, then a plain
 				// order against this target.
-				BehaviorTreeResults behaviorTreeResults = new BehaviorTreeResults(BehaviorNodeState.Success);
-				CalledShotAttackOrderInfo calledShotAttackOrderInfo = AttackEvaluator.MakeOffensivePushOrder(unit, attackEvaluation2, enemyUnitIndex);
-				if (calledShotAttackOrderInfo != null)
+				BehaviorTreeResults results = new BehaviorTreeResults(BehaviorNodeState.Success);
+				CalledShotAttackOrderInfo offensivePushOrder = AttackEvaluator.MakeOffensivePushOrder(unit, attackEvaluation, enemyUnitIndex);
+				if (offensivePushOrder != null)
 				{
-					behaviorTreeResults.orderInfo = calledShotAttackOrderInfo;
-					behaviorTreeResults.debugOrderString = unit.DisplayName + " using offensive push";
+					results.orderInfo = offensivePushOrder;
+					results.debugOrderString = unit.DisplayName + " using offensive push";
 				}
 				else
 				{
-					CalledShotAttackOrderInfo calledShotAttackOrderInfo2 = AttackEvaluator.MakeCalledShotOrder(unit, attackEvaluation2, enemyUnitIndex, false);
-					if (calledShotAttackOrderInfo2 != null)
+					CalledShotAttackOrderInfo calledShotOrder = AttackEvaluator.MakeCalledShotOrder(unit, attackEvaluation, enemyUnitIndex, false);
+					if (calledShotOrder != null)
 					{
-						behaviorTreeResults.orderInfo = calledShotAttackOrderInfo2;
-						behaviorTreeResults.debugOrderString = unit.DisplayName + " using called shot";
+						results.orderInfo = calledShotOrder;
+						results.debugOrderString = unit.DisplayName + " using called shot";
 					}
 					else
 					{
-						MultiTargetAttackOrderInfo multiTargetAttackOrderInfo = null;
+						MultiTargetAttackOrderInfo multiAttackOrder = null;
 						// Multi-target orders are only tried for attacks that stay within
 						// acceptable heat.
-						if (!flag5)
+						if (!willOverheat)
 						{
-							multiTargetAttackOrderInfo = MultiAttack.MakeMultiAttackOrder(unit, attackEvaluation2, enemyUnitIndex);
+							multiAttackOrder = MultiAttack.MakeMultiAttackOrder(unit, attackEvaluation, enemyUnitIndex);
 						}
-						if (multiTargetAttackOrderInfo != null)
+						if (multiAttackOrder != null)
 						{
-							behaviorTreeResults.orderInfo = multiTargetAttackOrderInfo;
-							behaviorTreeResults.debugOrderString = unit.DisplayName + " using multi attack";
+							results.orderInfo = multiAttackOrder;
+							results.debugOrderString = unit.DisplayName + " using multi attack";
 						}
 						else
 						{
 							AttackOrderInfo attackOrderInfo = new AttackOrderInfo(target);
-							attackOrderInfo.Weapons = attackEvaluation2.WeaponList;
+							attackOrderInfo.Weapons = attackEvaluation.WeaponList;
 							attackOrderInfo.TargetUnit = target;
-							AIUtil.AttackType attackType2 = attackEvaluation2.AttackType;
-							if (attackType2 != AIUtil.AttackType.Melee)
+							AIUtil.AttackType attackType = attackEvaluation.AttackType;
+							if (attackType != AIUtil.AttackType.Melee)
 							{
-								if (attackType2 == AIUtil.AttackType.DeathFromAbove)
+								if (attackType == AIUtil.AttackType.DeathFromAbove)
 								{
 									attackOrderInfo.IsDeathFromAbove = true;
 									// Removes the melee and DFA weapons from the evaluation's own
 									// WeaponList, since the order holds that same list.
 									attackOrderInfo.Weapons.Remove(mech.MeleeWeapon);
 									attackOrderInfo.Weapons.Remove(mech.DFAWeapon);
-									List<PathNode> dfadestsForTarget = mech.JumpPathing.GetDFADestsForTarget(abstractActor);
+									List<PathNode> dfadestsForTarget = mech.JumpPathing.GetDFADestsForTarget(targetActor);
 									// With no reachable jump destination, this solution is dropped
 									// and the next one is tried.
 									if (dfadestsForTarget.Count == 0)
 									{
 										continue;
 									}
-									attackOrderInfo.AttackFromLocation = mech.FindBestPositionToMeleeFrom(abstractActor, dfadestsForTarget);
+									attackOrderInfo.AttackFromLocation = mech.FindBestPositionToMeleeFrom(targetActor, dfadestsForTarget);
 								}
 							}
 							else
@@ -860,28 +860,28 @@ public static class AttackEvaluator
 								attackOrderInfo.IsMelee = true;
 								attackOrderInfo.Weapons.Remove(mech.MeleeWeapon);
 								attackOrderInfo.Weapons.Remove(mech.DFAWeapon);
-								List<PathNode> meleeDestsForTarget = mech.Pathing.GetMeleeDestsForTarget(abstractActor);
+								List<PathNode> meleeDestsForTarget = mech.Pathing.GetMeleeDestsForTarget(targetActor);
 								if (meleeDestsForTarget.Count == 0)
 								{
 									continue;
 								}
-								attackOrderInfo.AttackFromLocation = mech.FindBestPositionToMeleeFrom(abstractActor, meleeDestsForTarget);
+								attackOrderInfo.AttackFromLocation = mech.FindBestPositionToMeleeFrom(targetActor, meleeDestsForTarget);
 							}
-							behaviorTreeResults.orderInfo = attackOrderInfo;
-							behaviorTreeResults.debugOrderString = string.Concat(new object[]
+							results.orderInfo = attackOrderInfo;
+							results.debugOrderString = string.Concat(new object[]
 							{
 								unit.DisplayName,
 								" using attack type: ",
-								attackEvaluation2.AttackType,
+								attackEvaluation.AttackType,
 								" against: ",
 								target.DisplayName
 							});
 						}
 					}
 				}
-				AttackEvaluator.LogShoot(unit, "attack order: " + behaviorTreeResults.debugOrderString);
-				order = behaviorTreeResults;
-				return attackEvaluation2.ExpectedDamage;
+				AttackEvaluator.LogShoot(unit, "attack order: " + results.debugOrderString);
+				order = results;
+				return attackEvaluation.ExpectedDamage;
 			}
 		}
 		AttackEvaluator.LogShoot(unit, "There are no targets I can shoot at without overheating.");
@@ -906,8 +906,8 @@ public static class AttackEvaluator
 	private static CalledShotAttackOrderInfo MakeCalledShotOrder(AbstractActor attackingUnit, AttackEvaluator.AttackEvaluation evaluatedAttack, int enemyUnitIndex, bool isMoraleAttack)
 	{
 		ICombatant combatant = attackingUnit.BehaviorTree.enemyUnits[enemyUnitIndex];
-		Mech mech = combatant as Mech;
-		if (mech == null || !mech.IsVulnerableToCalledShots())
+		Mech targetMech = combatant as Mech;
+		if (targetMech == null || !targetMech.IsVulnerableToCalledShots())
 		{
 			return null;
 		}
@@ -915,16 +915,16 @@ public static class AttackEvaluator
 		{
 			return null;
 		}
-		Mech mech2 = attackingUnit as Mech;
+		Mech attackingMech = attackingUnit as Mech;
 		for (int i = 0; i < evaluatedAttack.WeaponList.Count; i++)
 		{
 			Weapon weapon = evaluatedAttack.WeaponList[i];
-			if (weapon.Category == WeaponCategory.Melee || weapon.Type == WeaponType.Melee || (mech2 != null && (weapon == mech2.DFAWeapon || weapon == mech2.MeleeWeapon)))
+			if (weapon.Category == WeaponCategory.Melee || weapon.Type == WeaponType.Melee || (attackingMech != null && (weapon == attackingMech.DFAWeapon || weapon == attackingMech.MeleeWeapon)))
 			{
 				return null;
 			}
 		}
-		List<ArmorLocation> list = new List<ArmorLocation>
+		List<ArmorLocation> armorLocations = new List<ArmorLocation>
 		{
 			ArmorLocation.Head,
 			ArmorLocation.CenterTorso,
@@ -937,7 +937,7 @@ public static class AttackEvaluator
 		};
 		// Must stay index-aligned with the armor location list above; each pair is passed
 		// together.
-		List<ChassisLocations> list2 = new List<ChassisLocations>
+		List<ChassisLocations> chassisLocations = new List<ChassisLocations>
 		{
 			ChassisLocations.Head,
 			ChassisLocations.CenterTorso,
@@ -948,27 +948,27 @@ public static class AttackEvaluator
 			ChassisLocations.RightArm,
 			ChassisLocations.RightLeg
 		};
-		List<float> list3 = new List<float>(list.Count);
-		float num = 0f;
-		for (int j = 0; j < list.Count; j++)
+		List<float> locationWeights = new List<float>(armorLocations.Count);
+		float totalWeight = 0f;
+		for (int j = 0; j < armorLocations.Count; j++)
 		{
-			float num2 = AttackEvaluator.CalcCalledShotLocationTargetChance(mech, list[j], list2[j]);
-			list3.Add(num2);
-			num += num2;
+			float weight = AttackEvaluator.CalcCalledShotLocationTargetChance(targetMech, armorLocations[j], chassisLocations[j]);
+			locationWeights.Add(weight);
+			totalWeight += weight;
 		}
 		// Weighted random pick over the locations. Example: weights head 10, center torso 20 and a
 		// draw of 25: after the head, 15 remains, which is below 20, so center torso is chosen.
-		float num3 = UnityEngine.Random.Range(0f, num);
+		float draw = UnityEngine.Random.Range(0f, totalWeight);
 		CalledShotAttackOrderInfo calledShotAttackOrderInfo = null;
-		for (int k = 0; k < list.Count; k++)
+		for (int k = 0; k < armorLocations.Count; k++)
 		{
-			float num4 = list3[k];
-			if (num3 < num4)
+			float weight = locationWeights[k];
+			if (draw < weight)
 			{
-				calledShotAttackOrderInfo = new CalledShotAttackOrderInfo(mech, list[k], isMoraleAttack);
+				calledShotAttackOrderInfo = new CalledShotAttackOrderInfo(targetMech, armorLocations[k], isMoraleAttack);
 				break;
 			}
-			num3 -= num4;
+			draw -= weight;
 		}
 		// Reached when every weight is zero, so the draw is 0 and never below a weight. Also
 		// reached when the draw lands exactly on the total, which Unity's float Random.Range can
@@ -976,13 +976,13 @@ public static class AttackEvaluator
 		if (calledShotAttackOrderInfo == null)
 		{
 			Debug.LogError("Failed to calculate called shot. Targeting head as fallback.");
-			calledShotAttackOrderInfo = new CalledShotAttackOrderInfo(mech, ArmorLocation.Head, isMoraleAttack);
+			calledShotAttackOrderInfo = new CalledShotAttackOrderInfo(targetMech, ArmorLocation.Head, isMoraleAttack);
 		}
 		for (int l = 0; l < evaluatedAttack.WeaponList.Count; l++)
 		{
-			Weapon weapon2 = evaluatedAttack.WeaponList[l];
-			AIUtil.LogAI("Called Shot: Adding weapon " + weapon2.Name, "AI.DecisionMaking");
-			calledShotAttackOrderInfo.AddWeapon(weapon2);
+			Weapon weapon = evaluatedAttack.WeaponList[l];
+			AIUtil.LogAI("Called Shot: Adding weapon " + weapon.Name, "AI.DecisionMaking");
+			calledShotAttackOrderInfo.AddWeapon(weapon);
 		}
 		return calledShotAttackOrderInfo;
 	}
@@ -995,7 +995,7 @@ public static class AttackEvaluator
 	/// </summary>
 	private static float CalcCalledShotLocationTargetChance(Mech targetMech, ArmorLocation armorLoc, ChassisLocations chassisLoc)
 	{
-		float num = 0f;
+		float chance = 0f;
 		LocationDamageLevel locationDamageLevel = targetMech.GetLocationDamageLevel(chassisLoc);
 		if (locationDamageLevel == LocationDamageLevel.Destroyed)
 		{
@@ -1004,32 +1004,32 @@ public static class AttackEvaluator
 		switch (armorLoc)
 		{
 		case ArmorLocation.Head:
-			num = targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotHeadBaseChance).FloatVal;
+			chance = targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotHeadBaseChance).FloatVal;
 			break;
 		case ArmorLocation.CenterTorso:
-			num = targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotCenterTorsoBaseChance).FloatVal;
+			chance = targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotCenterTorsoBaseChance).FloatVal;
 			break;
 		default:
-			num = targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotOtherBaseChance).FloatVal;
+			chance = targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotOtherBaseChance).FloatVal;
 			break;
 		}
 		if (locationDamageLevel == LocationDamageLevel.Penalized || locationDamageLevel == LocationDamageLevel.NonFunctional)
 		{
-			num *= targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotDamagedChanceMultiplier).FloatVal;
+			chance *= targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotDamagedChanceMultiplier).FloatVal;
 		}
 		List<MechComponent> componentsForLocation = targetMech.GetComponentsForLocation(chassisLoc, ComponentType.Weapon);
-		float num2 = 0f;
+		float weaponDamage = 0f;
 		for (int i = 0; i < componentsForLocation.Count; i++)
 		{
 			Weapon weapon = componentsForLocation[i] as Weapon;
 			if (weapon != null && weapon.CanFire)
 			{
-				float num3 = (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
-				num2 += num3;
+				float shotDamage = (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
+				weaponDamage += shotDamage;
 			}
 		}
-		num += targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotWeaponDamageChance).FloatVal * num2;
-		return num;
+		chance += targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotWeaponDamageChance).FloatVal * weaponDamage;
+		return chance;
 	}
 
 	/// <summary>
@@ -1067,55 +1067,55 @@ public static class AttackEvaluator
 		/// </summary>
 		public int CompareTo(object otherObj)
 		{
-			AttackEvaluator.AttackEvaluation attackEvaluation = otherObj as AttackEvaluator.AttackEvaluation;
-			if (attackEvaluation == null)
+			AttackEvaluator.AttackEvaluation other = otherObj as AttackEvaluator.AttackEvaluation;
+			if (other == null)
 			{
 				return -1;
 			}
-			int num = this.ExpectedDamage.CompareTo(attackEvaluation.ExpectedDamage);
-			if (num != 0)
+			int damageOrder = this.ExpectedDamage.CompareTo(other.ExpectedDamage);
+			if (damageOrder != 0)
 			{
-				return -num;
+				return -damageOrder;
 			}
-			int num2 = this.lowestHitChance.CompareTo(attackEvaluation.lowestHitChance);
-			if (num2 != 0)
+			int hitChanceOrder = this.lowestHitChance.CompareTo(other.lowestHitChance);
+			if (hitChanceOrder != 0)
 			{
-				return -num2;
+				return -hitChanceOrder;
 			}
-			int num3 = this.HeatGenerated.CompareTo(attackEvaluation.HeatGenerated);
-			if (num3 != 0)
+			int heatOrder = this.HeatGenerated.CompareTo(other.HeatGenerated);
+			if (heatOrder != 0)
 			{
-				return num3;
+				return heatOrder;
 			}
-			return this.WeaponList.Count.CompareTo(attackEvaluation.WeaponList.Count);
+			return this.WeaponList.Count.CompareTo(other.WeaponList.Count);
 		}
 
 		public static List<AttackEvaluator.AttackEvaluation> EvaluateAttacks(AbstractActor unit, ICombatant target, List<List<Weapon>>[] weaponSetListByAttack, Vector3 attackPosition, Vector3 targetPosition, bool targetIsEvasive)
 		{
-			List<AttackEvaluator.AttackEvaluation> list = new List<AttackEvaluator.AttackEvaluation>();
+			List<AttackEvaluator.AttackEvaluation> evaluations = new List<AttackEvaluator.AttackEvaluation>();
 			for (int i = 0; i < 3; i++)
 			{
-				List<List<Weapon>> list2 = weaponSetListByAttack[i];
+				List<List<Weapon>> weaponSets = weaponSetListByAttack[i];
 				// A null slot means that attack type was not allowed for this target.
-				if (list2 != null)
+				if (weaponSets != null)
 				{
-					for (int j = 0; j < list2.Count; j++)
+					for (int j = 0; j < weaponSets.Count; j++)
 					{
-						List<Weapon> list3 = list2[j];
+						List<Weapon> weaponSet = weaponSets[j];
 						AttackEvaluator.AttackEvaluation attackEvaluation = new AttackEvaluator.AttackEvaluation();
-						attackEvaluation.WeaponList = list3;
+						attackEvaluation.WeaponList = weaponSet;
 						// The array index becomes the attack type, so slots 0, 1 and 2 must stay
 						// in the same order as AIUtil.AttackType's Shooting, Melee and
 						// DeathFromAbove values.
 						attackEvaluation.AttackType = (AIUtil.AttackType)i;
-						attackEvaluation.HeatGenerated = AIUtil.HeatForAttack(list3);
-						attackEvaluation.ExpectedDamage = AIUtil.ExpectedDamageForAttack(unit, attackEvaluation.AttackType, list3, target, attackPosition, targetPosition, true, unit);
-						attackEvaluation.lowestHitChance = AIUtil.LowestHitChance(list3, target, attackPosition, targetPosition, targetIsEvasive);
-						list.Add(attackEvaluation);
+						attackEvaluation.HeatGenerated = AIUtil.HeatForAttack(weaponSet);
+						attackEvaluation.ExpectedDamage = AIUtil.ExpectedDamageForAttack(unit, attackEvaluation.AttackType, weaponSet, target, attackPosition, targetPosition, true, unit);
+						attackEvaluation.lowestHitChance = AIUtil.LowestHitChance(weaponSet, target, attackPosition, targetPosition, targetIsEvasive);
+						evaluations.Add(attackEvaluation);
 					}
 				}
 			}
-			return list;
+			return evaluations;
 		}
 	}
 }
