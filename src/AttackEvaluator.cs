@@ -30,9 +30,7 @@ public static class AttackEvaluator
 			}
 			else
 			{
-				float num4 = targetUnit.ArmorForLocation(possibleHitLocations[i]);
-				float num5 = num4 / maxArmor;
-				damageLevel = 1f - num5;
+				damageLevel = 1f - targetUnit.ArmorForLocation(possibleHitLocations[i]) / maxArmor;
 			}
 			maxDamage = Mathf.Max(maxDamage, damageLevel);
 		}
@@ -78,9 +76,7 @@ public static class AttackEvaluator
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
 				{
-					float armor = targetUnit.ArmorForLocation((int)vehicleChassisLocations);
-					float structure = targetUnit.StructureForLocation((int)vehicleChassisLocations);
-					minHitPoints = Mathf.Min(minHitPoints, armor + structure);
+					minHitPoints = Mathf.Min(minHitPoints, targetUnit.ArmorForLocation((int)vehicleChassisLocations) + targetUnit.StructureForLocation((int)vehicleChassisLocations));
 				}
 			}
 			return minHitPoints;
@@ -113,8 +109,7 @@ public static class AttackEvaluator
 				ArmorLocation armorLocation = (ArmorLocation)((int)obj);
 				if (armorLocation != ArmorLocation.Invalid && armorLocation != ArmorLocation.None)
 				{
-					float armor = targetUnit.ArmorForLocation((int)armorLocation);
-					minArmor = Mathf.Min(minArmor, armor);
+					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation((int)armorLocation));
 				}
 			}
 			return minArmor + mech.GetCurrentStructure(ChassisLocations.Head) + mech.GetCurrentStructure(ChassisLocations.CenterTorso);
@@ -126,9 +121,7 @@ public static class AttackEvaluator
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
 				{
-					float armor = targetUnit.ArmorForLocation((int)vehicleChassisLocations);
-					float structure = targetUnit.StructureForLocation((int)vehicleChassisLocations);
-					minHitPoints = Mathf.Min(minHitPoints, armor + structure);
+					minHitPoints = Mathf.Min(minHitPoints, targetUnit.ArmorForLocation((int)vehicleChassisLocations) + targetUnit.StructureForLocation((int)vehicleChassisLocations));
 				}
 			}
 			return minHitPoints;
@@ -152,8 +145,7 @@ public static class AttackEvaluator
 				ArmorLocation armorLocation = (ArmorLocation)((int)obj);
 				if (armorLocation != ArmorLocation.Invalid && armorLocation != ArmorLocation.None)
 				{
-					float maxArmor = targetUnit.MaxArmorForLocation((int)armorLocation);
-					minArmor = Mathf.Min(minArmor, maxArmor);
+					minArmor = Mathf.Min(minArmor, targetUnit.MaxArmorForLocation((int)armorLocation));
 				}
 			}
 			return minArmor + mech.GetMaxStructure(ChassisLocations.Head) + mech.GetMaxStructure(ChassisLocations.CenterTorso);
@@ -165,9 +157,7 @@ public static class AttackEvaluator
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
 				{
-					float maxArmor = targetUnit.MaxArmorForLocation((int)vehicleChassisLocations);
-					float maxStructure = targetUnit.MaxStructureForLocation((int)vehicleChassisLocations);
-					minHitPoints = Mathf.Min(minHitPoints, maxArmor + maxStructure);
+					minHitPoints = Mathf.Min(minHitPoints, targetUnit.MaxArmorForLocation((int)vehicleChassisLocations) + targetUnit.MaxStructureForLocation((int)vehicleChassisLocations));
 				}
 			}
 			return minHitPoints;
@@ -214,8 +204,7 @@ public static class AttackEvaluator
 		if (potentialWeapons.Count > 0)
 		{
 			Weapon firstWeapon = potentialWeapons[0];
-			List<Weapon> otherWeapons = potentialWeapons.GetRange(1, potentialWeapons.Count - 1);
-			List<List<Weapon>> otherWeaponSets = AttackEvaluator.MakeWeaponSets(otherWeapons);
+			List<List<Weapon>> otherWeaponSets = AttackEvaluator.MakeWeaponSets(potentialWeapons.GetRange(1, potentialWeapons.Count - 1));
 			for (int i = 0; i < otherWeaponSets.Count; i++)
 			{
 				List<Weapon> weaponSet = otherWeaponSets[i];
@@ -227,8 +216,7 @@ public static class AttackEvaluator
 		}
 		else
 		{
-			List<Weapon> emptySet = new List<Weapon>();
-			weaponSets.Add(emptySet);
+			weaponSets.Add(new List<Weapon>());
 		}
 		return weaponSets;
 	}
@@ -273,7 +261,7 @@ public static class AttackEvaluator
 		{
 			Weapon weapon = belowFloorWithoutAmmo[j];
 			float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, shooterPosition, target.CurrentPosition, true, true, false);
-			float expectedDamage = toHitFromPosition * (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
+			float expectedDamage = toHitFromPosition * weapon.ShotsWhenFired * weapon.DamagePerShot;
 			if (expectedDamage > bestExpectedDamage)
 			{
 				bestExpectedDamage = expectedDamage;
@@ -286,7 +274,7 @@ public static class AttackEvaluator
 			{
 				Weapon weapon = belowFloorWithAmmo[k];
 				float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, shooterPosition, target.CurrentPosition, true, true, false);
-				float expectedDamage = toHitFromPosition * (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
+				float expectedDamage = toHitFromPosition * weapon.ShotsWhenFired * weapon.DamagePerShot;
 				if (expectedDamage > bestExpectedDamage)
 				{
 					bestExpectedDamage = expectedDamage;
@@ -489,10 +477,9 @@ public static class AttackEvaluator
 			if (!(guid == unit.GUID))
 			{
 				AbstractActor lanceMate = unit.Combat.ItemRegistry.GetItemByGUID<AbstractActor>(guid);
-				int initiative = lanceMate.Initiative;
 				// Initiative and the current phase must lie in 1..5, the only keys created above.
 				// Any other value makes the dictionary lookup throw.
-				lanceMatesByPhase[initiative].Add(lanceMate);
+				lanceMatesByPhase[lanceMate.Initiative].Add(lanceMate);
 			}
 		}
 		int currentPhase = unit.Combat.TurnDirector.CurrentPhase;
@@ -518,8 +505,7 @@ public static class AttackEvaluator
 			}
 			for (int l = 0; l < lanceMatesByPhase[phase].Count; l++)
 			{
-				AbstractActor item = lanceMatesByPhase[phase][l];
-				friendsBeforeTarget.Add(item);
+				friendsBeforeTarget.Add(lanceMatesByPhase[phase][l]);
 			}
 		}
 		float damageWithPipsRemoved = 0f;
@@ -537,10 +523,10 @@ public static class AttackEvaluator
 				{
 					target.EvasivePipsCurrent = evasivePipsCurrent;
 					float toHitFromPosition = weapon.GetToHitFromPosition(target, 1, friend.CurrentPosition, target.CurrentPosition, true, true, false);
-					damageWithCurrentPips += toHitFromPosition * weapon.DamagePerShot * (float)weapon.ShotsWhenFired;
+					damageWithCurrentPips += toHitFromPosition * weapon.DamagePerShot * weapon.ShotsWhenFired;
 					target.EvasivePipsCurrent = reducedPips;
 					toHitFromPosition = weapon.GetToHitFromPosition(target, 1, friend.CurrentPosition, target.CurrentPosition, true, true, false);
-					damageWithPipsRemoved += toHitFromPosition * weapon.DamagePerShot * (float)weapon.ShotsWhenFired;
+					damageWithPipsRemoved += toHitFromPosition * weapon.DamagePerShot * weapon.ShotsWhenFired;
 				}
 			}
 		}
@@ -905,8 +891,7 @@ public static class AttackEvaluator
 	/// </summary>
 	private static CalledShotAttackOrderInfo MakeCalledShotOrder(AbstractActor attackingUnit, AttackEvaluator.AttackEvaluation evaluatedAttack, int enemyUnitIndex, bool isMoraleAttack)
 	{
-		ICombatant combatant = attackingUnit.BehaviorTree.enemyUnits[enemyUnitIndex];
-		Mech targetMech = combatant as Mech;
+		Mech targetMech = attackingUnit.BehaviorTree.enemyUnits[enemyUnitIndex] as Mech;
 		if (targetMech == null || !targetMech.IsVulnerableToCalledShots())
 		{
 			return null;
@@ -1024,8 +1009,7 @@ public static class AttackEvaluator
 			Weapon weapon = componentsForLocation[i] as Weapon;
 			if (weapon != null && weapon.CanFire)
 			{
-				float shotDamage = (float)weapon.ShotsWhenFired * weapon.DamagePerShot;
-				weaponDamage += shotDamage;
+				weaponDamage += weapon.ShotsWhenFired * weapon.DamagePerShot;
 			}
 		}
 		chance += targetMech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CalledShotWeaponDamageChance).FloatVal * weaponDamage;
