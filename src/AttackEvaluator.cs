@@ -48,22 +48,22 @@ public static class AttackEvaluator
 		Mech mech = targetUnit as Mech;
 		if (mech != null)
 		{
-			float minArmor = 3.40282347E+38f;
+			float minArmor = float.MaxValue;
 			float minStructure = Mathf.Min(mech.GetCurrentStructure(ChassisLocations.Head), mech.GetCurrentStructure(ChassisLocations.CenterTorso));
-			minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(8) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoArmorMultiplier).FloatVal);
-			minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(512) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoRearArmorMultiplier).FloatVal);
+			minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation((int)ArmorLocation.CenterTorso) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoArmorMultiplier).FloatVal);
+			minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation((int)ArmorLocation.CenterTorsoRear) * mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_CenterTorsoRearArmorMultiplier).FloatVal);
 			float legArmorMultiplier = mech.BehaviorTree.GetBehaviorVariableValue(BehaviorVariableName.Float_RemainingLegArmorMultiplier).FloatVal;
 			if (mech.IsLegged)
 			{
 				if (mech.IsLocationDestroyed(ChassisLocations.LeftLeg))
 				{
 					minStructure = Mathf.Min(minStructure, mech.GetCurrentStructure(ChassisLocations.RightLeg));
-					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(128) * legArmorMultiplier);
+					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation((int)ArmorLocation.RightLeg) * legArmorMultiplier);
 				}
 				else
 				{
 					minStructure = Mathf.Min(minStructure, mech.GetCurrentStructure(ChassisLocations.LeftLeg));
-					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation(64) * legArmorMultiplier);
+					minArmor = Mathf.Min(minArmor, targetUnit.ArmorForLocation((int)ArmorLocation.LeftLeg) * legArmorMultiplier);
 				}
 			}
 			return minArmor + minStructure;
@@ -71,7 +71,7 @@ public static class AttackEvaluator
 		if (targetUnit as Vehicle != null)
 		{
 			// Stays at float.MaxValue if no vehicle location passes the filter.
-			float minHitPoints = 3.40282347E+38f;
+			float minHitPoints = float.MaxValue;
 			foreach (VehicleChassisLocations vehicleChassisLocations in Enum.GetValues(typeof(VehicleChassisLocations)))
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
@@ -103,7 +103,7 @@ public static class AttackEvaluator
 		Mech mech = targetUnit as Mech;
 		if (mech != null)
 		{
-			float minArmor = 3.40282347E+38f;
+			float minArmor = float.MaxValue;
 			foreach (object obj in Enum.GetValues(typeof(ArmorLocation)))
 			{
 				ArmorLocation armorLocation = (ArmorLocation)((int)obj);
@@ -116,7 +116,7 @@ public static class AttackEvaluator
 		}
 		if (targetUnit as Vehicle != null)
 		{
-			float minHitPoints = 3.40282347E+38f;
+			float minHitPoints = float.MaxValue;
 			foreach (VehicleChassisLocations vehicleChassisLocations in Enum.GetValues(typeof(VehicleChassisLocations)))
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
@@ -139,7 +139,7 @@ public static class AttackEvaluator
 		Mech mech = targetUnit as Mech;
 		if (mech != null)
 		{
-			float minArmor = 3.40282347E+38f;
+			float minArmor = float.MaxValue;
 			foreach (object obj in Enum.GetValues(typeof(ArmorLocation)))
 			{
 				ArmorLocation armorLocation = (ArmorLocation)((int)obj);
@@ -152,7 +152,7 @@ public static class AttackEvaluator
 		}
 		if (targetUnit as Vehicle != null)
 		{
-			float minHitPoints = 3.40282347E+38f;
+			float minHitPoints = float.MaxValue;
 			foreach (VehicleChassisLocations vehicleChassisLocations in Enum.GetValues(typeof(VehicleChassisLocations)))
 			{
 				if (vehicleChassisLocations != VehicleChassisLocations.Invalid && vehicleChassisLocations != VehicleChassisLocations.All && vehicleChassisLocations != VehicleChassisLocations.None && vehicleChassisLocations != VehicleChassisLocations.MainBody)
@@ -255,7 +255,7 @@ public static class AttackEvaluator
 				}
 			}
 		}
-		float bestExpectedDamage = -3.40282347E+38f;
+		float bestExpectedDamage = float.MinValue;
 		Weapon bestWeapon = null;
 		for (int j = 0; j < belowFloorWithoutAmmo.Count; j++)
 		{
@@ -568,7 +568,7 @@ public static class AttackEvaluator
 	private static float MakeAttackOrderForTarget(AbstractActor unit, ICombatant target, int enemyUnitIndex, bool isStationary, out BehaviorTreeResults order)
 	{
 		float currentHeat = 0f;
-		float acceptableHeat = 3.40282347E+38f;
+		float acceptableHeat = float.MaxValue;
 		float ownLegDamage = 0f;
 		Mech mech = unit as Mech;
 		if (mech != null)
