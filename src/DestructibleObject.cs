@@ -284,7 +284,7 @@ public class DestructibleObject : MonoBehaviour
     {
         get
         {
-            if ((UnityEngine.Object)_destructionConstantsComponent == (UnityEngine.Object)null && (UnityEngine.Object)Terrain.activeTerrain != (UnityEngine.Object)null)
+            if (_destructionConstantsComponent == null && Terrain.activeTerrain != null)
             {
                 _destructionConstantsComponent = Terrain.activeTerrain.GetComponent<DestructionConstants>();
             }
@@ -296,7 +296,7 @@ public class DestructibleObject : MonoBehaviour
     {
         get
         {
-            if ((UnityEngine.Object)_lodGroup == (UnityEngine.Object)null)
+            if (_lodGroup == null)
             {
                 _lodGroup = GetComponent<LODGroup>();
             }
@@ -356,13 +356,13 @@ public class DestructibleObject : MonoBehaviour
     {
         if (sceneInstancesBaked)
         {
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null && (UnityEngine.Object)flimsyParent != (UnityEngine.Object)null)
+            if (damagedInstance != null && flimsyParent != null)
             {
                 DestroyImmediate(flimsyParent);
             }
             fadeGroupRenderers.Clear();
             fadeGroup = null;
-            if ((UnityEngine.Object)destructionParent != (UnityEngine.Object)null)
+            if (destructionParent != null)
             {
                 DestroyImmediate(destructionParent);
                 destructionParent = null;
@@ -404,27 +404,27 @@ public class DestructibleObject : MonoBehaviour
 
     private void RemoveBakedInstances()
     {
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
             DestroyImmediate(mergedGlassChild);
         }
-        if ((UnityEngine.Object)mergedFlimsyChild != (UnityEngine.Object)null)
+        if (mergedFlimsyChild != null)
         {
             DestroyImmediate(mergedFlimsyChild);
         }
-        if ((UnityEngine.Object)structureFlimsyParent != (UnityEngine.Object)null)
+        if (structureFlimsyParent != null)
         {
             DestroyImmediate(structureFlimsyParent);
         }
-        if ((UnityEngine.Object)destructionParent != (UnityEngine.Object)null)
+        if (destructionParent != null)
         {
             DestroyImmediate(destructionParent);
         }
-        if ((UnityEngine.Object)glassChild != (UnityEngine.Object)null)
+        if (glassChild != null)
         {
             glassChild.SetActive(true);
         }
-        if ((UnityEngine.Object)flimsyChild != (UnityEngine.Object)null)
+        if (flimsyChild != null)
         {
             flimsyChild.SetActive(true);
         }
@@ -482,7 +482,7 @@ public class DestructibleObject : MonoBehaviour
     {
         if (destructType == DestructType.flimsyStruct || destructType == DestructType.targetStruct)
         {
-            if ((UnityEngine.Object)destructionParent != (UnityEngine.Object)null)
+            if (destructionParent != null)
             {
                 destructionParent.SetActive(value: true);
                 destructionParent.transform.SetParent(null);
@@ -512,14 +512,14 @@ public class DestructibleObject : MonoBehaviour
 
     public void AddChildrenToFadeManager(CameraFadeManager.FadeGroup fadeGroup)
     {
-        if ((UnityEngine.Object)structureGroup != (UnityEngine.Object)null)
+        if (structureGroup != null)
         {
             for (int i = 0; i < structureGroup.flimsyChildren.Length; i++)
             {
                 structureGroup.flimsyChildren[i].fadeGroup = fadeGroup;
             }
         }
-        if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+        if (damagedInstance != null)
         {
             damagedInstance.UpdateSnapshots(true);
             for (int j = 0; j < damagedInstance.children.Length; j++)
@@ -540,7 +540,7 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     public bool RegisterDestructible(bool bake = false)
     {
-        if ((UnityEngine.Object)destructionConstantsComponent == (UnityEngine.Object)null)
+        if (destructionConstantsComponent == null)
         {
             registered = true;
             return false;
@@ -548,11 +548,11 @@ public class DestructibleObject : MonoBehaviour
         destructionConstantsComponent.destructibles.Add(this);
         if (destructType == DestructType.targetStruct || destructType == DestructType.flimsyStruct)
         {
-            if ((UnityEngine.Object)structureGroup == (UnityEngine.Object)null)
+            if (structureGroup == null)
             {
                 structureGroup = base.gameObject.GetComponent<StructureGroup>();
             }
-            if ((UnityEngine.Object)structureGroup != (UnityEngine.Object)null)
+            if (structureGroup != null)
             {
                 structureGroup.Initialize();
                 structureGroup.structName = base.gameObject.name;
@@ -575,7 +575,7 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     public static void UpdateDestructionConstants(DestructionConstants.DestructionConstantValues constants)
     {
-        if ((UnityEngine.Object)destructionConstantsComponent != (UnityEngine.Object)null)
+        if (destructionConstantsComponent != null)
         {
             constants = destructionConstantsComponent.constants;
             flimsyStructureChildForce = constants.destObjFlimsyStructureChildForce;
@@ -592,7 +592,7 @@ public class DestructibleObject : MonoBehaviour
 
     private void SetUpDestructionParents(bool bake = false)
     {
-        if ((UnityEngine.Object)destructionParent == (UnityEngine.Object)null && destructType == DestructType.flimsyStruct || destructType == DestructType.targetStruct)
+        if (destructionParent == null && destructType == DestructType.flimsyStruct || destructType == DestructType.targetStruct)
         {
             destructionParent = new GameObject(base.gameObject.name + "_destructionParent");
             destructionParent.transform.position = base.gameObject.transform.position;
@@ -613,7 +613,7 @@ public class DestructibleObject : MonoBehaviour
             destroyedDecalParent.transform.rotation = base.gameObject.transform.rotation;
             destroyedDecalParent.transform.SetParent(destructionParent.transform, worldPositionStays: true);
             Transform parent = base.gameObject.transform.parent;
-            if ((UnityEngine.Object)parent != (UnityEngine.Object)null)
+            if (parent != null)
             {
                 destructionParent.transform.SetParent(base.gameObject.transform.parent, worldPositionStays: true);
                 destructionParent.transform.localScale = Vector3.one;
@@ -638,7 +638,7 @@ public class DestructibleObject : MonoBehaviour
         List<Renderer> renderers = new List<Renderer>();
         Renderer[] childRenderers = GetComponentsInChildren<Renderer>();
         destructList.Clear();
-        if ((UnityEngine.Object)lodGroup != (UnityEngine.Object)null)
+        if (lodGroup != null)
         {
             List<Renderer> lodRenderers = GetLODRenderers(lodGroup);
             for (int i = 0; i < childRenderers.Length; i++)
@@ -649,11 +649,11 @@ public class DestructibleObject : MonoBehaviour
                 }
             }
         }
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
             renderers.Add(mergedGlassChild.gameObject.GetComponentInChildren<Renderer>());
         }
-        if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+        if (damagedInstance != null)
         {
             Renderer[] damagedRenderers = damagedInstance.GetComponentsInChildren<Renderer>();
             renderers.AddRange(damagedRenderers);
@@ -675,7 +675,7 @@ public class DestructibleObject : MonoBehaviour
             return false;
         }
         DestructibleObject destructible = obj.GetComponent<DestructibleObject>();
-        if ((UnityEngine.Object)destructible == (UnityEngine.Object)null)
+        if (destructible == null)
         {
             destructible = obj.AddComponent<DestructibleObject>();
         }
@@ -687,7 +687,7 @@ public class DestructibleObject : MonoBehaviour
         destructible.instantKillFlimsy = true;
         destructible.flimsyBurstParticleSize = FlimsyBurstParticleSize.small;
         destructible.embeddedFlimsyChildren = new List<DestructibleObject>();
-        if ((UnityEngine.Object)destructible.flimsyChild != (UnityEngine.Object)null)
+        if (destructible.flimsyChild != null)
         {
             Debug.Log("Object " + obj.name + " is already set up as deco style vehicle!", obj);
             return true;
@@ -700,12 +700,12 @@ public class DestructibleObject : MonoBehaviour
         // A collider of another type blocks setup, though the "_flimsy" child has already been
         // created by then.
         Collider existingCollider = obj.GetComponent<Collider>();
-        if ((UnityEngine.Object)existingCollider != (UnityEngine.Object)null && (UnityEngine.Object)boxCollider == (UnityEngine.Object)null)
+        if (existingCollider != null && boxCollider == null)
         {
             Debug.Log("Object " + obj.name + " already has a collider, not adding!");
             return false;
         }
-        if ((UnityEngine.Object)boxCollider == (UnityEngine.Object)null)
+        if (boxCollider == null)
         {
             boxCollider = obj.AddComponent<BoxCollider>();
         }
@@ -715,22 +715,22 @@ public class DestructibleObject : MonoBehaviour
         for (int i = 0; i < children.Length; i++)
         {
             Transform transform = children[i];
-            if ((UnityEngine.Object)transform == (UnityEngine.Object)obj.transform || (UnityEngine.Object)transform == (UnityEngine.Object)destructible.flimsyChild.transform)
+            if (transform == obj.transform || transform == destructible.flimsyChild.transform)
             {
                 continue;
             }
             transform.SetParent(destructible.flimsyChild.transform);
             MeshFilter meshFilter = transform.gameObject.GetComponent<MeshFilter>();
-            if ((UnityEngine.Object)meshFilter == (UnityEngine.Object)null)
+            if (meshFilter == null)
             {
                 continue;
             }
             Mesh sharedMesh = meshFilter.sharedMesh;
-            if (!((UnityEngine.Object)sharedMesh == (UnityEngine.Object)null))
+            if (!(sharedMesh == null))
             {
                 bounds.Encapsulate(meshFilter.sharedMesh.bounds);
                 DestructibleObject childDestructible = transform.gameObject.GetComponent<DestructibleObject>();
-                if (!((UnityEngine.Object)childDestructible == (UnityEngine.Object)null))
+                if (!(childDestructible == null))
                 {
                     childDestructible.flimsyGroupChild = true;
                 }
@@ -758,7 +758,7 @@ public class DestructibleObject : MonoBehaviour
         if (isFlimsy)
         {
             rb = GetComponent<Rigidbody>();
-            if ((UnityEngine.Object)rb == (UnityEngine.Object)null)
+            if (rb == null)
             {
                 rb = base.gameObject.AddComponent<Rigidbody>();
             }
@@ -776,10 +776,10 @@ public class DestructibleObject : MonoBehaviour
             }
             return;
         }
-        if ((UnityEngine.Object)damagedPrefab != (UnityEngine.Object)null && destructType != DestructType.flimsyShell)
+        if (damagedPrefab != null && destructType != DestructType.flimsyShell)
         {
             SpawnDamagedObject(bake);
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+            if (damagedInstance != null)
             {
                 damagedInstance.gameObject.SetActive(value: false);
                 damagedInstance.UpdateSnapshots(false);
@@ -801,13 +801,13 @@ public class DestructibleObject : MonoBehaviour
         {
             SetUpDestructionParents(bake);
             structureGroup = base.gameObject.GetComponent<StructureGroup>();
-            if ((UnityEngine.Object)structureGroup == (UnityEngine.Object)null)
+            if (structureGroup == null)
             {
                 structureGroup = base.gameObject.AddComponent<StructureGroup>();
             }
             structureGroup.Initialize();
             InitFadeGroupRenderers(bake: true);
-            if ((UnityEngine.Object)damageAssetGroup == (UnityEngine.Object)null)
+            if (damageAssetGroup == null)
             {
                 damageAssetGroup = Resources.Load("Vfx/DamageAssetGroup/utlDmgSets_generic") as DamageAssetGroup;
             }
@@ -815,19 +815,19 @@ public class DestructibleObject : MonoBehaviour
             SetFootprint(bake);
             SetUpDestroyedDecal(bake);
             SetupDamageFX(bake);
-            if ((UnityEngine.Object)glassChild != (UnityEngine.Object)null)
+            if (glassChild != null)
             {
                 if (glassChild.transform.childCount > 0)
                 {
                     SetUpGlassParticles(bake);
                 }
-                if ((UnityEngine.Object)glassChild != (UnityEngine.Object)null)
+                if (glassChild != null)
                 {
                     foreach (Transform item in glassChild.transform)
                     {
                         // Glass pieces lose their flimsy flag, so triggers do not break them on
                         // their own.
-                        if ((UnityEngine.Object)item.gameObject.GetComponent<DestructibleObject>() != (UnityEngine.Object)null)
+                        if (item.gameObject.GetComponent<DestructibleObject>() != null)
                         {
                             item.gameObject.GetComponent<DestructibleObject>().isFlimsy = false;
                         }
@@ -838,7 +838,7 @@ public class DestructibleObject : MonoBehaviour
         }
         // Only instant-kill flimsies hide their original children. In the other cases the
         // originals stay active next to the merged copy.
-        if ((UnityEngine.Object)flimsyChild != (UnityEngine.Object)null && flimsyChild.transform.childCount > 0)
+        if (flimsyChild != null && flimsyChild.transform.childCount > 0)
         {
             if (instantKillFlimsy)
             {
@@ -853,7 +853,7 @@ public class DestructibleObject : MonoBehaviour
                 mergedFlimsyChild = MergeFlimsyChildren(flimsyChild, destroyChild: false, bake);
             }
         }
-        if (destructType == DestructType.flimsyStruct && (UnityEngine.Object)damagedInstance != (UnityEngine.Object)null && destructType != DestructType.flimsyShell)
+        if (destructType == DestructType.flimsyStruct && damagedInstance != null && destructType != DestructType.flimsyShell)
         {
             DestructibleObject[] structureChildren = damagedInstance.gameObject.GetComponentsInChildren<DestructibleObject>();
             flimsyStructureChildren = new List<Rigidbody>();
@@ -861,16 +861,16 @@ public class DestructibleObject : MonoBehaviour
             // structure child with a rigidbody and a back-reference to this object.
             foreach (DestructibleObject child in structureChildren)
             {
-                if (!((UnityEngine.Object)child.gameObject == (UnityEngine.Object)damagedInstance.gameObject))
+                if (!(child.gameObject == damagedInstance.gameObject))
                 {
                     child.flimsyStructureChild = true;
                     child.flimsyStructureParent = base.gameObject;
                     Rigidbody rigidbody = child.gameObject.GetComponent<Rigidbody>();
-                    if ((UnityEngine.Object)rigidbody == (UnityEngine.Object)null)
+                    if (rigidbody == null)
                     {
                         rigidbody = child.gameObject.AddComponent<Rigidbody>();
                     }
-                    if ((UnityEngine.Object)rigidbody != (UnityEngine.Object)null)
+                    if (rigidbody != null)
                     {
                         flimsyStructureChildren.Add(rigidbody);
                     }
@@ -882,40 +882,40 @@ public class DestructibleObject : MonoBehaviour
             // Fade renderers are gathered after the glass merge and the damaged spawn, so both are
             // included.
             GetFadeGroupRenderers();
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+            if (damagedInstance != null)
             {
                 damagedInstance.gameObject.transform.SetParent(destructionParent.transform);
                 damagedInstance.gameObject.transform.localScale = Vector3.one;
             }
-            if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+            if (mergedGlassChild != null)
             {
                 // Merged glass sits beside the building and not inside the destruction parent.
                 // This needs the building to have a parent.
                 mergedGlassChild.transform.SetParent(base.gameObject.transform.parent.transform);
                 mergedGlassChild.transform.localScale = Vector3.one;
             }
-            if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null)
+            if (shellInstance != null)
             {
                 shellInstance.transform.SetParent(destructionParent.transform);
                 shellInstance.transform.localScale = Vector3.one;
             }
-            if ((UnityEngine.Object)shellSplitInstance != (UnityEngine.Object)null)
+            if (shellSplitInstance != null)
             {
                 shellSplitInstance.gameObject.transform.SetParent(destructionParent.transform);
                 shellSplitInstance.gameObject.transform.localScale = Vector3.one;
             }
-            if ((UnityEngine.Object)glassVfxParent != (UnityEngine.Object)null)
+            if (glassVfxParent != null)
             {
                 glassVfxParent.transform.SetParent(vfxParent.transform);
                 glassVfxParent.transform.localScale = Vector3.one;
             }
-            if ((UnityEngine.Object)collapseFXInstance != (UnityEngine.Object)null)
+            if (collapseFXInstance != null)
             {
                 collapseFXInstance.gameObject.transform.SetParent(vfxParent.transform);
                 collapseFXInstance.gameObject.transform.localScale = Vector3.one;
             }
             // Scorch decals stay hidden until the collapse effects fade them in.
-            if ((UnityEngine.Object)destroyedDecalParent != (UnityEngine.Object)null)
+            if (destroyedDecalParent != null)
             {
                 destroyedDecalParent.SetActive(value: false);
             }
@@ -961,13 +961,13 @@ public class DestructibleObject : MonoBehaviour
         DisableSetDynamicChildren();
         DisableDependentPersistentFX();
         glassDestroyed = true;
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
             mergedGlassChild.SetActive(value: false);
         }
         if (destructType == DestructType.targetStruct)
         {
-            if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null)
+            if (shellInstance != null)
             {
                 shellInstance.SetActive(value: true);
             }
@@ -982,9 +982,9 @@ public class DestructibleObject : MonoBehaviour
                 {
                     for (int i = 0; i < embeddedFlimsyChildren.Count; i++)
                     {
-                        if ((UnityEngine.Object)embeddedFlimsyChildren[i] != (UnityEngine.Object)null)
+                        if (embeddedFlimsyChildren[i] != null)
                         {
-                            if ((UnityEngine.Object)embeddedFlimsyChildren[i].rb != (UnityEngine.Object)null)
+                            if (embeddedFlimsyChildren[i].rb != null)
                             {
                                 embeddedFlimsyChildren[i].rb.isKinematic = true;
                             }
@@ -993,7 +993,7 @@ public class DestructibleObject : MonoBehaviour
                     }
                 }
                 flimsyChildrenReleased = true;
-                if ((UnityEngine.Object)destroyedDecalParent != (UnityEngine.Object)null)
+                if (destroyedDecalParent != null)
                 {
                     destroyedDecalParent.SetActive(value: true);
                 }
@@ -1014,11 +1014,11 @@ public class DestructibleObject : MonoBehaviour
             }
             else
             {
-                if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+                if (damagedInstance != null)
                 {
                     damagedInstance.gameObject.SetActive(value: true);
                 }
-                if ((UnityEngine.Object)structureFlimsyParent != (UnityEngine.Object)null)
+                if (structureFlimsyParent != null)
                 {
                     structureFlimsyParent.SetActive(value: true);
                 }
@@ -1046,7 +1046,7 @@ public class DestructibleObject : MonoBehaviour
             isCollapsed = true;
             instantKillDamaged = true;
             base.gameObject.SetActive(value: false);
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+            if (damagedInstance != null)
             {
                 damagedInstance.gameObject.SetActive(value: false);
             }
@@ -1054,9 +1054,9 @@ public class DestructibleObject : MonoBehaviour
             {
                 for (int m = 0; m < embeddedFlimsyChildren.Count; m++)
                 {
-                    if ((UnityEngine.Object)embeddedFlimsyChildren[m] != (UnityEngine.Object)null)
+                    if (embeddedFlimsyChildren[m] != null)
                     {
-                        if ((UnityEngine.Object)embeddedFlimsyChildren[m].rb != (UnityEngine.Object)null)
+                        if (embeddedFlimsyChildren[m].rb != null)
                         {
                             embeddedFlimsyChildren[m].rb.isKinematic = true;
                         }
@@ -1065,7 +1065,7 @@ public class DestructibleObject : MonoBehaviour
                 }
             }
             flimsyChildrenReleased = true;
-            if ((UnityEngine.Object)destroyedDecalParent != (UnityEngine.Object)null)
+            if (destroyedDecalParent != null)
             {
                 destroyedDecalParent.SetActive(value: true);
             }
@@ -1075,9 +1075,9 @@ public class DestructibleObject : MonoBehaviour
             }
             // Inside a structure group, the shell and rubble stay hidden. A standalone structure
             // shows its rubble.
-            if ((UnityEngine.Object)structureGroupParent != (UnityEngine.Object)null)
+            if (structureGroupParent != null)
             {
-                if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null)
+                if (shellInstance != null)
                 {
                     shellInstance.SetActive(value: false);
                 }
@@ -1118,7 +1118,7 @@ public class DestructibleObject : MonoBehaviour
             return null;
         }
         thisRenderer = GetComponent<MeshRenderer>();
-        if ((UnityEngine.Object)thisRenderer == (UnityEngine.Object)null)
+        if (thisRenderer == null)
         {
             return null;
         }
@@ -1177,7 +1177,7 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     public void LoadGlassBurstPrefabs()
     {
-        if ((UnityEngine.Object)destructionConstantsComponent != (UnityEngine.Object)null)
+        if (destructionConstantsComponent != null)
         {
             if (destructionConstantsComponent.glassBurstPrefabs == null)
             {
@@ -1201,7 +1201,7 @@ public class DestructibleObject : MonoBehaviour
                 {
                     glassPrefab = destructionConstantsComponent.glassBurstPrefabs[2];
                 }
-                if ((UnityEngine.Object)glassPrefab != (UnityEngine.Object)null)
+                if (glassPrefab != null)
                 {
                     return;
                 }
@@ -1267,11 +1267,11 @@ public class DestructibleObject : MonoBehaviour
         }
         // Without a damage asset group, only the default audio and the flimsy-structure settings
         // below apply.
-        if ((UnityEngine.Object)damageAssetGroup == (UnityEngine.Object)null)
+        if (damageAssetGroup == null)
         {
             return;
         }
-        if ((UnityEngine.Object)damageAssetGroup == (UnityEngine.Object)null)
+        if (damageAssetGroup == null)
         {
             Debug.LogWarning("Damage Set missing Damage Asset Group on " + base.name, base.gameObject);
         }
@@ -1337,7 +1337,7 @@ public class DestructibleObject : MonoBehaviour
                     Vector3 localPosition = new Vector3((float)sizeX * offsetX, 0f, (float)sizeZ * offsetZ);
                     GameObject vfxObject = null;
                     ParticleSystem particleSystem = null;
-                    if ((UnityEngine.Object)vfxObject == (UnityEngine.Object)null)
+                    if (vfxObject == null)
                     {
                         vfxObject = UnityEngine.Object.Instantiate(damageVfxPrefabs[UnityEngine.Random.Range(1, damageVfxPrefabs.Count)]);
                     }
@@ -1353,9 +1353,9 @@ public class DestructibleObject : MonoBehaviour
                     float offsetZ = UnityEngine.Random.Range(-1f, 1f) * 0.5f;
                     Vector3 localPosition = new Vector3((float)sizeX * offsetX, 0f, (float)sizeZ * offsetZ);
                     GameObject rubble = null;
-                    if ((UnityEngine.Object)rubble == (UnityEngine.Object)null)
+                    if (rubble == null)
                     {
-                        rubble = (UnityEngine.Object.Instantiate(rubblePrefabs[UnityEngine.Random.Range(1, rubblePrefabs.Count)]) as GameObject);
+                        rubble = UnityEngine.Object.Instantiate(rubblePrefabs[UnityEngine.Random.Range(1, rubblePrefabs.Count)]);
                     }
                     rubble.gameObject.transform.SetParent(vfxParent.transform);
                     rubble.transform.localPosition = localPosition;
@@ -1369,14 +1369,14 @@ public class DestructibleObject : MonoBehaviour
                         rubbleInstance.SetActive(value: false);
                     }
                 }
-                if ((UnityEngine.Object)collapseFXPrefab != (UnityEngine.Object)null)
+                if (collapseFXPrefab != null)
                 {
                     GameObject collapseObject = null;
-                    if ((UnityEngine.Object)collapseObject == (UnityEngine.Object)null)
+                    if (collapseObject == null)
                     {
                         collapseObject = (UnityEngine.Object.Instantiate(collapseFXPrefab) as GameObject);
                     }
-                    if ((UnityEngine.Object)collapseObject == (UnityEngine.Object)null)
+                    if (collapseObject == null)
                     {
                         return;
                     }
@@ -1469,10 +1469,10 @@ public class DestructibleObject : MonoBehaviour
     public void SetUpDestroyedDecal(bool bake = false)
     {
         UnityEngine.Object destructionDecalPrefab = destructionConstantsComponent.destructionDecalPrefab;
-        if (destructionDecalPrefab == (UnityEngine.Object)null)
+        if (destructionDecalPrefab == null)
         {
             destructionDecalPrefab = destructionConstantsComponent.LoadDestructionDecal();
-            if (destructionDecalPrefab == (UnityEngine.Object)null)
+            if (destructionDecalPrefab == null)
             {
                 return;
             }
@@ -1492,15 +1492,15 @@ public class DestructibleObject : MonoBehaviour
         for (int i = 0; i < decalCount; i++)
         {
             GameObject decal = null;
-            if ((UnityEngine.Object)decal == (UnityEngine.Object)null)
+            if (decal == null)
             {
                 decal = (UnityEngine.Object.Instantiate(destructionDecalPrefab) as GameObject);
             }
-            if ((UnityEngine.Object)decal == (UnityEngine.Object)null)
+            if (decal == null)
             {
                 return;
             }
-            if ((UnityEngine.Object)destroyedDecalParent != (UnityEngine.Object)null)
+            if (destroyedDecalParent != null)
             {
                 decal.transform.SetParent(destroyedDecalParent.transform);
                 decal.transform.localScale = Vector3.one;
@@ -1532,7 +1532,7 @@ public class DestructibleObject : MonoBehaviour
             Vector3 euler = new Vector3(0f, UnityEngine.Random.Range(0f, 360f), 0f);
             decal.transform.localRotation = Quaternion.Euler(euler);
             BTDecalSpawner decalSpawner = decal.GetComponent<BTDecalSpawner>();
-            if ((UnityEngine.Object)decalSpawner != (UnityEngine.Object)null)
+            if (decalSpawner != null)
             {
                 decalSpawners.Add(decalSpawner);
             }
@@ -1546,14 +1546,14 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     public void SetUpBuildingShell(bool bake = false)
     {
-        if (!((UnityEngine.Object)shellInstance != (UnityEngine.Object)null) && !(shellPrefab == (UnityEngine.Object)null))
+        if (!(shellInstance != null) && !(shellPrefab == null))
         {
             GameObject shell = null;
-            if ((UnityEngine.Object)shell == (UnityEngine.Object)null)
+            if (shell == null)
             {
                 shell = (UnityEngine.Object.Instantiate(shellPrefab) as GameObject);
             }
-            if ((UnityEngine.Object)shell == (UnityEngine.Object)null)
+            if (shell == null)
             {
                 Debug.LogWarning("No damage shell could be spawned for " + base.name + ", but object has shell assigned!");
                 return;
@@ -1563,19 +1563,19 @@ public class DestructibleObject : MonoBehaviour
             shell.gameObject.SetActive(value: false);
             shellInstance = shell;
             DestructibleObject shellDestructible = shellInstance.GetComponent<DestructibleObject>();
-            if ((UnityEngine.Object)shellDestructible != (UnityEngine.Object)null)
+            if (shellDestructible != null)
             {
                 Rigidbody shellBody = shellInstance.GetComponent<Rigidbody>();
-                if ((UnityEngine.Object)shellBody != (UnityEngine.Object)null)
+                if (shellBody != null)
                 {
                     shellBody.isKinematic = true;
                 }
                 shellSplitPrefab = shellInstance.GetComponent<DestructibleObject>().damagedPrefab;
-                if ((UnityEngine.Object)shellSplitPrefab != (UnityEngine.Object)null && (UnityEngine.Object)shellSplitInstance == (UnityEngine.Object)null)
+                if (shellSplitPrefab != null && shellSplitInstance == null)
                 {
                     shellSplitInstance = UnityEngine.Object.Instantiate(shellSplitPrefab);
                 }
-                if ((UnityEngine.Object)shellSplitInstance == (UnityEngine.Object)null)
+                if (shellSplitInstance == null)
                 {
                     DestructibleObject shellComponent = shellInstance.GetComponent<DestructibleObject>();
                     shellComponent.isFlimsy = false;
@@ -1655,7 +1655,7 @@ public class DestructibleObject : MonoBehaviour
         for (int i = 0; i < meshFilters.Length; i++)
         {
             Mesh sharedMesh = meshFilters[i].sharedMesh;
-            if (!((UnityEngine.Object)meshFilters[i].sharedMesh == (UnityEngine.Object)null))
+            if (!(meshFilters[i].sharedMesh == null))
             {
                 sourceObjects.Add(meshFilters[i].gameObject);
                 MeshRenderer childRenderer = meshFilters[i].GetComponent<MeshRenderer>();
@@ -1747,14 +1747,14 @@ public class DestructibleObject : MonoBehaviour
             mesh.SetTriangles(indicesByMaterial[materials[n]], n);
         }
         MeshRenderer meshRenderer = go.GetComponent<MeshRenderer>();
-        if ((UnityEngine.Object)meshRenderer != (UnityEngine.Object)null)
+        if (meshRenderer != null)
         {
             Debug.LogWarning("Object " + go.name + " has mesh renderer on parent and should not! Skipping!");
             return false;
         }
         meshRenderer = go.AddComponent<MeshRenderer>();
         MeshFilter meshFilter = go.GetComponent<MeshFilter>();
-        if ((UnityEngine.Object)meshFilter != (UnityEngine.Object)null)
+        if (meshFilter != null)
         {
             Debug.LogWarning("Object " + go.name + " has mesh filter on parent and should not! Skipping!");
             return false;
@@ -1794,10 +1794,10 @@ public class DestructibleObject : MonoBehaviour
                 return null;
             }
         }
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
             mergedGlassChild.SetActive(value: true);
-            if ((UnityEngine.Object)glassChild != (UnityEngine.Object)null)
+            if (glassChild != null)
             {
                 glassChild.SetActive(value: false);
             }
@@ -1814,7 +1814,7 @@ public class DestructibleObject : MonoBehaviour
     {
         GameObject merged = null;
         int vfxLayer = LayerMask.NameToLayer("VFXPhysics");
-        if ((UnityEngine.Object)parent != (UnityEngine.Object)null && parent.transform.childCount > 0)
+        if (parent != null && parent.transform.childCount > 0)
         {
             // Flimsies are collected before the copy is made, so the list holds the originals and
             // not the clones inside the merged object.
@@ -1835,11 +1835,11 @@ public class DestructibleObject : MonoBehaviour
             {
                 for (int i = 0; i < flimsies.Length; i++)
                 {
-                    if ((UnityEngine.Object)flimsies[i] == (UnityEngine.Object)null)
+                    if (flimsies[i] == null)
                     {
                         continue;
                     }
-                    if ((UnityEngine.Object)structureFlimsyParent != (UnityEngine.Object)null)
+                    if (structureFlimsyParent != null)
                     {
                         flimsies[i].gameObject.transform.SetParent(structureFlimsyParent.transform);
                     }
@@ -1847,10 +1847,10 @@ public class DestructibleObject : MonoBehaviour
                     {
                         flimsies[i].gameObject.transform.SetParent(base.gameObject.transform.parent);
                     }
-                    if ((UnityEngine.Object)flimsies[i].rb == (UnityEngine.Object)null)
+                    if (flimsies[i].rb == null)
                     {
                         Rigidbody rigidbody = flimsies[i].gameObject.GetComponent<Rigidbody>();
-                        if ((UnityEngine.Object)rigidbody != (UnityEngine.Object)null)
+                        if (rigidbody != null)
                         {
                             flimsies[i].rb = rigidbody;
                         }
@@ -1876,7 +1876,7 @@ public class DestructibleObject : MonoBehaviour
         {
             parent.SetActive(value: false);
         }
-        if ((UnityEngine.Object)merged != (UnityEngine.Object)null)
+        if (merged != null)
         {
             mergedFlimsyBounds = merged.GetComponent<Renderer>().bounds;
             return merged;
@@ -1921,7 +1921,7 @@ public class DestructibleObject : MonoBehaviour
         {
             return;
         }
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
             LoadGlassBurstPrefabs();
         }
@@ -1932,9 +1932,9 @@ public class DestructibleObject : MonoBehaviour
         Mesh mesh = null;
         numGlassSystems = 1;
         int verticesPerSystem = 500;
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
-            if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+            if (mergedGlassChild != null)
             {
                 mesh = mergedGlassChild.GetComponent<MeshFilter>().sharedMesh;
             }
@@ -1960,14 +1960,14 @@ public class DestructibleObject : MonoBehaviour
         {
             Debug.LogWarning("Glass mesh merge failed on " + base.name + "!");
         }
-        if ((UnityEngine.Object)mergedGlassChild != (UnityEngine.Object)null)
+        if (mergedGlassChild != null)
         {
             glassBurstParticleInstances = new List<ParticleSystem>();
             ParticleSystem particleSystem = null;
             // The glass effects parent starts inactive. DestroyGlass switches it on.
             glassVfxParent = new GameObject();
             glassVfxParent.SetActive(value: false);
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+            if (damagedInstance != null)
             {
                 glassVfxParent.name = base.name + "_glassParent";
                 glassVfxParent.transform.SetParent(damagedInstance.transform);
@@ -1983,14 +1983,14 @@ public class DestructibleObject : MonoBehaviour
             for (int i = 0; i < numGlassSystems; i++)
             {
                 GameObject glassObject = null;
-                if ((UnityEngine.Object)glassObject == (UnityEngine.Object)null)
+                if (glassObject == null)
                 {
                     glassObject = (UnityEngine.Object.Instantiate(glassPrefab) as GameObject);
                 }
-                if ((UnityEngine.Object)glassObject != (UnityEngine.Object)null)
+                if (glassObject != null)
                 {
                     particleSystem = glassObject.GetComponent<ParticleSystem>();
-                    if ((UnityEngine.Object)particleSystem == (UnityEngine.Object)null)
+                    if (particleSystem == null)
                     {
                         Debug.LogError("Unable to load particle system on instantiated glass particles for " + base.gameObject.name, base.gameObject);
                         return;
@@ -1999,11 +1999,11 @@ public class DestructibleObject : MonoBehaviour
                     glassBurstParticleInstances.Add(particleSystem);
                     particleSystem.gameObject.transform.position = base.transform.position;
                     particleSystem.gameObject.transform.rotation = base.transform.rotation;
-                    if ((UnityEngine.Object)glassVfxParent != (UnityEngine.Object)null)
+                    if (glassVfxParent != null)
                     {
                         particleSystem.gameObject.transform.SetParent(glassVfxParent.transform);
                     }
-                    if ((UnityEngine.Object)mesh != (UnityEngine.Object)null && (UnityEngine.Object)particleSystem != (UnityEngine.Object)null)
+                    if (mesh != null && particleSystem != null)
                     {
                         Mesh sharedMesh = mergedGlassChild.GetComponent<MeshFilter>().sharedMesh;
                         ParticleSystem[] childSystems = particleSystem.gameObject.GetComponentsInChildren<ParticleSystem>();
@@ -2032,7 +2032,7 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     private void LoadInstantKillParticlePrefabs()
     {
-        if ((UnityEngine.Object)destructionConstantsComponent != (UnityEngine.Object)null)
+        if (destructionConstantsComponent != null)
         {
             if (destructionConstantsComponent.instantKillParticlePrefabs == null)
             {
@@ -2056,7 +2056,7 @@ public class DestructibleObject : MonoBehaviour
                 {
                     instantKillParticlePrefab = destructionConstantsComponent.instantKillParticlePrefabs[2];
                 }
-                if ((UnityEngine.Object)instantKillParticlePrefab != (UnityEngine.Object)null)
+                if (instantKillParticlePrefab != null)
                 {
                     return;
                 }
@@ -2079,24 +2079,24 @@ public class DestructibleObject : MonoBehaviour
     private void SetUpInstantKillParticle(bool bake = false)
     {
         LoadInstantKillParticlePrefabs();
-        if (!(instantKillParticlePrefab != (UnityEngine.Object)null))
+        if (!(instantKillParticlePrefab != null))
         {
             return;
         }
         GameObject particleObject = null;
-        if ((UnityEngine.Object)particleObject == (UnityEngine.Object)null)
+        if (particleObject == null)
         {
             particleObject = (UnityEngine.Object.Instantiate(instantKillParticlePrefab) as GameObject);
         }
-        if ((UnityEngine.Object)particleObject != (UnityEngine.Object)null)
+        if (particleObject != null)
         {
             instantKillParticleInstance = particleObject.GetComponent<ParticleSystem>();
         }
-        if ((UnityEngine.Object)instantKillParticleInstance != (UnityEngine.Object)null)
+        if (instantKillParticleInstance != null)
         {
             particleObject.transform.position = base.gameObject.transform.position;
             particleObject.transform.rotation = base.gameObject.transform.rotation;
-            if ((UnityEngine.Object)vfxParent != (UnityEngine.Object)null)
+            if (vfxParent != null)
             {
                 particleObject.transform.SetParent(vfxParent.transform);
                 particleObject.transform.localScale = Vector3.one;
@@ -2110,13 +2110,13 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     private void SpawnDamagedObject(bool bake = false)
     {
-        if (!((UnityEngine.Object)damagedPrefab == (UnityEngine.Object)null))
+        if (!(damagedPrefab == null))
         {
-            if ((UnityEngine.Object)damagedInstance == (UnityEngine.Object)null)
+            if (damagedInstance == null)
             {
                 damagedInstance = UnityEngine.Object.Instantiate(damagedPrefab);
             }
-            if (!((UnityEngine.Object)damagedInstance == (UnityEngine.Object)null))
+            if (!(damagedInstance == null))
             {
                 damagedInstance.gameObject.transform.position = base.gameObject.transform.position;
                 damagedInstance.gameObject.transform.rotation = base.gameObject.transform.rotation;
@@ -2132,12 +2132,12 @@ public class DestructibleObject : MonoBehaviour
     /// </summary>
     private void ToggleStaticChild()
     {
-        if ((UnityEngine.Object)staticChild != (UnityEngine.Object)null)
+        if (staticChild != null)
         {
             thisRenderer.enabled = true;
             UnityEngine.Object.Destroy(staticChild);
         }
-        if ((UnityEngine.Object)staticChildShadowcaster != (UnityEngine.Object)null)
+        if (staticChildShadowcaster != null)
         {
             UnityEngine.Object.Destroy(staticChildShadowcaster);
         }
@@ -2147,9 +2147,9 @@ public class DestructibleObject : MonoBehaviour
     {
         // Glass breaks only once. The merged glass is hidden and the burst systems are switched on
         // in its place.
-        if (!((UnityEngine.Object)mergedGlassChild == (UnityEngine.Object)null) && !((object)mergedGlassChild).Equals((object)null) && !glassDestroyed)
+        if (!(mergedGlassChild == null) && !mergedGlassChild.Equals(null) && !glassDestroyed)
         {
-            if ((UnityEngine.Object)glassVfxParent != (UnityEngine.Object)null && !((object)glassVfxParent).Equals((object)null))
+            if (glassVfxParent != null && !glassVfxParent.Equals(null))
             {
                 glassVfxParent.SetActive(value: true);
             }
@@ -2160,13 +2160,13 @@ public class DestructibleObject : MonoBehaviour
             {
                 for (int i = 0; i < glassBurstParticleInstances.Count; i++)
                 {
-                    if ((UnityEngine.Object)glassBurstParticleInstances[i] != (UnityEngine.Object)null && !((object)glassBurstParticleInstances[i]).Equals((object)null))
+                    if (glassBurstParticleInstances[i] != null && !glassBurstParticleInstances[i].Equals(null))
                     {
                         glassBurstParticleInstances[i].gameObject.SetActive(value: true);
                     }
                 }
             }
-            if ((UnityEngine.Object)mergedGlassChild.gameObject != (UnityEngine.Object)null && !((object)mergedGlassChild.gameObject).Equals((object)null))
+            if (mergedGlassChild.gameObject != null && !mergedGlassChild.gameObject.Equals(null))
             {
                 mergedGlassChild.gameObject.SetActive(value: false);
             }
@@ -2176,7 +2176,7 @@ public class DestructibleObject : MonoBehaviour
 
     public void FadeInDecals()
     {
-        if ((UnityEngine.Object)destroyedDecalParent != (UnityEngine.Object)null && decalSpawners != null)
+        if (destroyedDecalParent != null && decalSpawners != null)
         {
             destroyedDecalParent.SetActive(value: true);
         }
@@ -2186,18 +2186,18 @@ public class DestructibleObject : MonoBehaviour
     {
         if (destructType == DestructType.targetStruct)
         {
-            if ((UnityEngine.Object)collapseFXInstance != (UnityEngine.Object)null)
+            if (collapseFXInstance != null)
             {
                 collapseFXInstance.gameObject.SetActive(value: true);
             }
         }
-        else if (destructType == DestructType.flimsyStruct && (UnityEngine.Object)instantKillParticleInstance != (UnityEngine.Object)null)
+        else if (destructType == DestructType.flimsyStruct && instantKillParticleInstance != null)
         {
             instantKillParticleInstance.gameObject.SetActive(value: true);
             BTCustomRenderer.SetVFXMultiplier(instantKillParticleInstance);
             instantKillParticleInstance.Play();
         }
-        if ((UnityEngine.Object)destroyedDecalParent != (UnityEngine.Object)null)
+        if (destroyedDecalParent != null)
         {
             FadeInDecals();
         }
@@ -2224,18 +2224,18 @@ public class DestructibleObject : MonoBehaviour
         {
             // UnityEngine.Object overrides equality, so these checks also catch objects that Unity
             // has already destroyed.
-            if (!((UnityEngine.Object)rigidbody == (UnityEngine.Object)null) && !((UnityEngine.Object)rigidbody.gameObject == (UnityEngine.Object)null) && !((object)rigidbody.gameObject).Equals((object)null))
+            if (!(rigidbody == null) && !(rigidbody.gameObject == null) && !rigidbody.gameObject.Equals(null))
             {
                 rigidbody.isKinematic = true;
                 rigidbody.gameObject.layer = LayerMask.NameToLayer("VFXPhysics");
-                if ((UnityEngine.Object)rigidbody == (UnityEngine.Object)rb)
+                if (rigidbody == rb)
                 {
                     isCollapsed = false;
                 }
                 else
                 {
                     DestructibleObject destructible = base.gameObject.GetComponent<DestructibleObject>();
-                    if ((UnityEngine.Object)destructible != (UnityEngine.Object)null)
+                    if (destructible != null)
                     {
                         destructible.isCollapsed = false;
                     }
@@ -2261,7 +2261,7 @@ public class DestructibleObject : MonoBehaviour
             int activeCount = partialDamageVFXInstances.Count - Mathf.FloorToInt(healthPercent * (float)partialDamageVFXInstances.Count);
             for (int i = 0; i < partialDamageVFXInstances.Count; i++)
             {
-                if (!((UnityEngine.Object)partialDamageVFXInstances[i] == (UnityEngine.Object)null) && !((object)partialDamageVFXInstances[i]).Equals((object)null) && (i == 1 || i < activeCount || healthPercent <= 0f) && !partialDamageVFXInstances[i].gameObject.activeSelf)
+                if (!(partialDamageVFXInstances[i] == null) && !partialDamageVFXInstances[i].Equals(null) && (i == 1 || i < activeCount || healthPercent <= 0f) && !partialDamageVFXInstances[i].gameObject.activeSelf)
                 {
                     partialDamageVFXInstances[i].gameObject.SetActive(value: true);
                 }
@@ -2280,7 +2280,7 @@ public class DestructibleObject : MonoBehaviour
             {
                 for (int j = 0; j < rubbleInstances.Count; j++)
                 {
-                    if (!((UnityEngine.Object)rubbleInstances[j] == (UnityEngine.Object)null) && !((object)rubbleInstances[j]).Equals((object)null))
+                    if (!(rubbleInstances[j] == null) && !rubbleInstances[j].Equals(null))
                     {
                         StartCoroutine(EnableRubblePiles());
                     }
@@ -2406,7 +2406,7 @@ public class DestructibleObject : MonoBehaviour
         List<Rigidbody> releasedBodies = new List<Rigidbody>();
         for (int i = 0; i < embeddedFlimsyChildren.Count; i++)
         {
-            if ((UnityEngine.Object)embeddedFlimsyChildren[i].rb == (UnityEngine.Object)null)
+            if (embeddedFlimsyChildren[i].rb == null)
             {
                 embeddedFlimsyChildren[i].gameObject.SetActive(value: false);
                 continue;
@@ -2419,7 +2419,7 @@ public class DestructibleObject : MonoBehaviour
                 embeddedFlimsyChildren[i].SimpleFlimsyCollapse(center, force, explodeRadius, force * flimsyEmbeddedUpForce);
             }
         }
-        if ((UnityEngine.Object)structureGroup != (UnityEngine.Object)null)
+        if (structureGroup != null)
         {
             for (int j = 0; j < structureGroup.flimsyChildren.Length; j++)
             {
@@ -2436,15 +2436,15 @@ public class DestructibleObject : MonoBehaviour
         // caller's damage handling.
         try
         {
-            if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null)
+            if (shellInstance != null)
             {
                 shellInstance.SetActive(value: true);
             }
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+            if (damagedInstance != null)
             {
                 damagedInstance.gameObject.SetActive(value: true);
             }
-            if ((UnityEngine.Object)structureFlimsyParent != (UnityEngine.Object)null)
+            if (structureFlimsyParent != null)
             {
                 structureFlimsyParent.SetActive(value: true);
             }
@@ -2455,7 +2455,7 @@ public class DestructibleObject : MonoBehaviour
             if (destructType == DestructType.targetStruct)
             {
                 DestroyGlass(forceMagnitude);
-                if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+                if (damagedInstance != null)
                 {
                     DisableRenderers();
                     damagedInstance.Impact(damageLocation, damageForce, forceMagnitude);
@@ -2580,13 +2580,13 @@ public class DestructibleObject : MonoBehaviour
             DisableSetDynamicChildren();
             // Before the body is moved, rendering returns to the object's own renderer.
             ToggleStaticChild();
-            if ((UnityEngine.Object)physExplodeChildComponent != (UnityEngine.Object)null)
+            if (physExplodeChildComponent != null)
             {
                 physExplodeChildComponent.rsCollapsed = true;
             }
             // Large pieces are not simulated at all. They are hidden and replaced by a pooled
             // burst sized by pieceSize. Tiny pieces get no burst.
-            if (isLargePiece && (UnityEngine.Object)destructionConstantsComponent != (UnityEngine.Object)null)
+            if (isLargePiece && destructionConstantsComponent != null)
             {
                 base.gameObject.SetActive(value: false);
                 switch (pieceSize)
@@ -2606,7 +2606,7 @@ public class DestructibleObject : MonoBehaviour
                 }
                 return;
             }
-            if ((UnityEngine.Object)rb == (UnityEngine.Object)null)
+            if (rb == null)
             {
                 Debug.LogWarning("Object " + base.gameObject + " has no rigid body to toggle for simple flimsy collapse!!", base.gameObject);
                 return;
@@ -2669,7 +2669,7 @@ public class DestructibleObject : MonoBehaviour
         {
             return;
         }
-        if ((UnityEngine.Object)base.gameObject == (UnityEngine.Object)null || ((object)base.gameObject).Equals((object)null))
+        if (base.gameObject == null || base.gameObject.Equals(null))
         {
             return;
         }
@@ -2696,11 +2696,11 @@ public class DestructibleObject : MonoBehaviour
             SimpleFlimsyCollapse(base.gameObject.transform.position, forceMagnitude);
             return;
         }
-        if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null && (UnityEngine.Object)shellInstance.gameObject != (UnityEngine.Object)null && !((object)shellInstance.gameObject).Equals((object)null) && !isDependentFlimsy)
+        if (shellInstance != null && shellInstance.gameObject != null && !shellInstance.gameObject.Equals(null) && !isDependentFlimsy)
         {
             shellInstance.SetActive(value: true);
             DestructibleObject shellDestructible = shellInstance.GetComponent<DestructibleObject>();
-            if ((UnityEngine.Object)shellDestructible != (UnityEngine.Object)null)
+            if (shellDestructible != null)
             {
                 shellDestructible.structureCollapsed = true;
             }
@@ -2712,20 +2712,20 @@ public class DestructibleObject : MonoBehaviour
                 DestroyGlass(forceMagnitude);
             }
             SpawnDamageFX(0f);
-            if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null && (UnityEngine.Object)shellInstance.gameObject != (UnityEngine.Object)null && !((object)shellInstance.gameObject).Equals((object)null))
+            if (shellInstance != null && shellInstance.gameObject != null && !shellInstance.gameObject.Equals(null))
             {
                 shellInstance.SetActive(value: true);
                 DestructibleObject shellDestructible = shellInstance.GetComponent<DestructibleObject>();
-                if ((UnityEngine.Object)shellDestructible != (UnityEngine.Object)null)
+                if (shellDestructible != null)
                 {
                     shellDestructible.structureCollapsed = true;
                 }
             }
-            if ((UnityEngine.Object)structureFlimsyParent != (UnityEngine.Object)null)
+            if (structureFlimsyParent != null)
             {
                 structureFlimsyParent.SetActive(value: true);
             }
-            if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null && (UnityEngine.Object)damagedInstance.gameObject != (UnityEngine.Object)null && !((object)damagedInstance.gameObject).Equals((object)null))
+            if (damagedInstance != null && damagedInstance.gameObject != null && !damagedInstance.gameObject.Equals(null))
             {
                 damagedInstance.destructible = this;
                 damagedInstance.gameObject.SetActive(value: true);
@@ -2734,11 +2734,11 @@ public class DestructibleObject : MonoBehaviour
                 {
                     DisableCollision();
                 }
-                if ((UnityEngine.Object)base.gameObject == (UnityEngine.Object)null || ((object)base.gameObject).Equals((object)null))
+                if (base.gameObject == null || base.gameObject.Equals(null))
                 {
                     return;
                 }
-                if ((UnityEngine.Object)structureGroup != (UnityEngine.Object)null)
+                if (structureGroup != null)
                 {
                     CollapseStructureDependencies(base.gameObject.transform.position, forceMagnitude);
                 }
@@ -2752,7 +2752,7 @@ public class DestructibleObject : MonoBehaviour
             }
             // At low quality, the standing shell is faded out after collapse instead of being left
             // in place.
-            if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null && currentDestructionQuality == DestructibleQuality.low)
+            if (shellInstance != null && currentDestructionQuality == DestructibleQuality.low)
             {
                 StartCoroutine(FadeRoutine(shellInstance));
             }
@@ -2761,12 +2761,12 @@ public class DestructibleObject : MonoBehaviour
 
     public void DisableRenderers()
     {
-        if (!((UnityEngine.Object)base.gameObject == (UnityEngine.Object)null) && !((object)base.gameObject).Equals((object)null))
+        if (!(base.gameObject == null) && !base.gameObject.Equals(null))
         {
             Renderer[] renderers = base.gameObject.GetComponentsInChildren<Renderer>();
             for (int i = 0; i < renderers.Length; i++)
             {
-                if (!((UnityEngine.Object)renderers[i] == (UnityEngine.Object)null) && !((UnityEngine.Object)renderers[i].gameObject == (UnityEngine.Object)null) && !((object)renderers[i].gameObject).Equals((object)null))
+                if (!(renderers[i] == null) && !(renderers[i].gameObject == null) && !renderers[i].gameObject.Equals(null))
                 {
                     renderers[i].enabled = false;
                 }
@@ -2776,12 +2776,12 @@ public class DestructibleObject : MonoBehaviour
 
     public void EnableRenderers()
     {
-        if (!((UnityEngine.Object)base.gameObject == (UnityEngine.Object)null) && !((object)base.gameObject).Equals((object)null))
+        if (!(base.gameObject == null) && !base.gameObject.Equals(null))
         {
             Renderer[] renderers = base.gameObject.GetComponentsInChildren<Renderer>();
             for (int i = 0; i < renderers.Length; i++)
             {
-                if (!((UnityEngine.Object)renderers[i] == (UnityEngine.Object)null) && !((UnityEngine.Object)renderers[i].gameObject == (UnityEngine.Object)null) && !((object)renderers[i].gameObject).Equals((object)null))
+                if (!(renderers[i] == null) && !(renderers[i].gameObject == null) && !renderers[i].gameObject.Equals(null))
                 {
                     renderers[i].enabled = true;
                 }
@@ -2791,12 +2791,12 @@ public class DestructibleObject : MonoBehaviour
 
     public void DisableCollision()
     {
-        if (!((UnityEngine.Object)base.gameObject == (UnityEngine.Object)null) && !((object)base.gameObject).Equals((object)null))
+        if (!(base.gameObject == null) && !base.gameObject.Equals(null))
         {
             Collider[] colliders = base.gameObject.GetComponentsInChildren<Collider>();
             for (int i = 0; i < colliders.Length; i++)
             {
-                if (!((UnityEngine.Object)colliders[i] == (UnityEngine.Object)null) && !((UnityEngine.Object)colliders[i].gameObject == (UnityEngine.Object)null) && !((object)colliders[i].gameObject).Equals((object)null))
+                if (!(colliders[i] == null) && !(colliders[i].gameObject == null) && !colliders[i].gameObject.Equals(null))
                 {
                     // Colliders are moved to the NoCollision layer, not disabled, so the
                     // components stay in place while physics stops meeting them.
@@ -2808,11 +2808,11 @@ public class DestructibleObject : MonoBehaviour
 
     public void DisableSetDynamicChildren()
     {
-        if ((UnityEngine.Object)destructibleFlimsyGroup != (UnityEngine.Object)null)
+        if (destructibleFlimsyGroup != null)
         {
             destructibleFlimsyGroup.StopDynamicChildren();
         }
-        if ((UnityEngine.Object)destructibleGroup != (UnityEngine.Object)null)
+        if (destructibleGroup != null)
         {
             destructibleGroup.StopDynamicChildren();
         }
@@ -2835,7 +2835,7 @@ public class DestructibleObject : MonoBehaviour
         Vector3 halfWayPoint = FindHalfWayPoint(base.gameObject.transform.position, damageLocation);
         AudioEventManager.SpawnAudioEmitter(flimsyStructInitialImpact, halfWayPoint);
         AudioEventManager.SpawnAudioEmitter(flimsyStructInitialCollapse, halfWayPoint);
-        if ((UnityEngine.Object)destructionConstantsComponent != (UnityEngine.Object)null)
+        if (destructionConstantsComponent != null)
         {
             destructionConstantsComponent.PlayPooledDestructionVFX(DestructionConstants.DestructionPooledParticle.concreteBurstMedium, halfWayPoint, null);
         }
@@ -2850,15 +2850,15 @@ public class DestructibleObject : MonoBehaviour
         isCollapsed = true;
         DisableRenderers();
         DestroyGlass(forceMagnitude);
-        if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null)
+        if (shellInstance != null)
         {
             shellInstance.SetActive(value: false);
         }
-        if ((UnityEngine.Object)shellSplitInstance != (UnityEngine.Object)null)
+        if (shellSplitInstance != null)
         {
             shellSplitInstance.gameObject.SetActive(value: false);
         }
-        if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+        if (damagedInstance != null)
         {
             damagedInstance.gameObject.SetActive(value: true);
             damagedInstance.FullCollapse(Vector3.down, 100f, false);
@@ -2868,14 +2868,14 @@ public class DestructibleObject : MonoBehaviour
 
     public void CollapseStructureDependencies(Vector3 impactPoint, float forceMagnitude, float explodeRadius = 50f)
     {
-        if (!((UnityEngine.Object)structureGroup == (UnityEngine.Object)null) && structureGroup.flimsyChildren != null)
+        if (!(structureGroup == null) && structureGroup.flimsyChildren != null)
         {
             for (int i = 0; i < structureGroup.flimsyChildren.Length; i++)
             {
                 DestructibleObject destructibleObject = structureGroup.flimsyChildren[i];
                 // Children that are already down are skipped. Flimsy structures recurse into their
                 // own dependencies.
-                if (!((UnityEngine.Object)destructibleObject == (UnityEngine.Object)null) && !destructibleObject.isCollapsed)
+                if (!(destructibleObject == null) && !destructibleObject.isCollapsed)
                 {
                     if (destructibleObject.destructType == DestructType.flimsyStruct)
                     {
@@ -2899,7 +2899,7 @@ public class DestructibleObject : MonoBehaviour
             collapseWaitTime = 0f;
         }
         yield return new WaitForSeconds(collapseWaitTime);
-        if ((UnityEngine.Object)structureGroup != (UnityEngine.Object)null)
+        if (structureGroup != null)
         {
             DestructibleObject[] flimsyChildren = structureGroup.flimsyChildren;
             foreach (DestructibleObject destructibleObject in flimsyChildren)
@@ -2925,13 +2925,13 @@ public class DestructibleObject : MonoBehaviour
         // Health is forced to zero so the rest of the collapse treats the structure as destroyed.
         health = 0f;
         SpawnDamageFX(0f);
-        if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null)
+        if (damagedInstance != null)
         {
             // The structure's damaged pieces always fall straight down with a force of 1, whatever
             // the impact was.
             damagedInstance.FullCollapse(Vector3.down, 1f, true);
         }
-        if ((UnityEngine.Object)structureGroup != (UnityEngine.Object)null)
+        if (structureGroup != null)
         {
             CollapseStructureDependencies(impactPoint, impactMagnitude);
         }
@@ -2939,7 +2939,7 @@ public class DestructibleObject : MonoBehaviour
         {
             ExplodeFlimsyChildrenInstant(base.gameObject.transform.position, base.gameObject, impactMagnitude);
         }
-        if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null && currentDestructionQuality == DestructibleQuality.low)
+        if (shellInstance != null && currentDestructionQuality == DestructibleQuality.low)
         {
             StartCoroutine(FadeRoutine(shellInstance));
         }
@@ -2982,7 +2982,7 @@ public class DestructibleObject : MonoBehaviour
             {
                 AudioEventManager.SpawnAudioEmitter(AudioEventList_breakable.breakable_vehicle, damageLocation);
             }
-            if ((UnityEngine.Object)mergedFlimsyChild == (UnityEngine.Object)null)
+            if (mergedFlimsyChild == null)
             {
                 return;
             }
@@ -3000,26 +3000,26 @@ public class DestructibleObject : MonoBehaviour
         // spawned.
         if (destructType == DestructType.flimsyChild && instantKillFlimsy)
         {
-            if ((UnityEngine.Object)destructionConstantsComponent != (UnityEngine.Object)null)
+            if (destructionConstantsComponent != null)
             {
                 destructionConstantsComponent.PlayPooledDestructionVFX(DestructionConstants.DestructionPooledParticle.concreteBurstMedium, base.gameObject.transform.position, null);
             }
             AudioEventManager.SpawnAudioEmitter(AudioEventList_breakable.breakable_concrete_medium, damageLocation);
             return;
         }
-        if ((UnityEngine.Object)damagedInstance != (UnityEngine.Object)null && !((object)damagedInstance).Equals((object)null))
+        if (damagedInstance != null && !damagedInstance.Equals(null))
         {
             damagedInstance.gameObject.SetActive(value: true);
         }
-        if ((UnityEngine.Object)structureFlimsyParent != (UnityEngine.Object)null)
+        if (structureFlimsyParent != null)
         {
             structureFlimsyParent.SetActive(value: true);
         }
-        if ((UnityEngine.Object)shellInstance != (UnityEngine.Object)null && !((object)shellInstance).Equals((object)null))
+        if (shellInstance != null && !shellInstance.Equals(null))
         {
             shellInstance.SetActive(value: true);
         }
-        if ((UnityEngine.Object)flimsyParent != (UnityEngine.Object)null && !((object)flimsyParent).Equals((object)null))
+        if (flimsyParent != null && !flimsyParent.Equals(null))
         {
             flimsyParent.SetActive(value: true);
         }
