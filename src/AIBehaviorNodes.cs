@@ -379,7 +379,7 @@ class IsStationaryMoveInBulwarkThresholdNode : LeafBehaviorNode
         float combatantFacingDegreeZ = this.unit.CurrentRotation.eulerAngles.y;
         // Facings are reduced to 8-way buckets, so a candidate angle only has to land in the same
         // bucket as the unit's rotation.
-        int combatantFacing8 = (int)PathingUtil.FloatAngleTo8Angle(combatantFacingDegreeZ);
+        int combatantFacing8 = PathingUtil.FloatAngleTo8Angle(combatantFacingDegreeZ);
 
         // find highest and lowest values first
         float lowestValue = Single.MaxValue;
@@ -655,10 +655,10 @@ class HighestMoveCandidateIsStationaryNode : LeafBehaviorNode
         Vector2 candidateAxial = this.unit.Combat.HexGrid.CartesianToHexAxial(this.unit.BehaviorTree.influenceMapEvaluator.WorkspaceEvaluationEntries[0].Position);
 
         float unitDegY = this.unit.CurrentRotation.eulerAngles.y;
-        int unit8Way = (int)PathingUtil.FloatAngleTo8Angle(unitDegY);
+        int unit8Way = PathingUtil.FloatAngleTo8Angle(unitDegY);
 
         float candidateDegY = this.unit.BehaviorTree.influenceMapEvaluator.WorkspaceEvaluationEntries[0].Angle;
-        int candidate8Way = (int)PathingUtil.FloatAngleTo8Angle(candidateDegY);
+        int candidate8Way = PathingUtil.FloatAngleTo8Angle(candidateDegY);
 
         // The best entry counts as stationary if its move type says so, or if it stays in the same
         // hex with the same 8-way facing.

@@ -54,7 +54,7 @@ namespace BattleTech {
                 return;
             }
             Transform[] positions = this.thrusterPositions;
-            for (int i = 0; i < (int)positions.Length; i++) {
+            for (int i = 0; i < positions.Length; i++) {
                 Transform thrusterPosition = positions[i];
                 GameObject thruster = UnityEngine.Object.Instantiate<GameObject>(this.thrusterPrototype);
                 thruster.transform.parent = thrusterPosition;
@@ -66,7 +66,7 @@ namespace BattleTech {
             this.thrusterPrototype.gameObject.SetActive(false);
             this.thrusters = base.GetComponentsInChildren<ParticleSystem>();
             ParticleSystem[] systems = this.thrusters;
-            for (int j = 0; j < (int)systems.Length; j++) {
+            for (int j = 0; j < systems.Length; j++) {
                 ParticleSystem.MainModule main = systems[j].main;
                 // Local space keeps emitted particles moving with the ship as it turns.
                 main.simulationSpace = ParticleSystemSimulationSpace.Local;
@@ -193,17 +193,17 @@ namespace BattleTech {
                 ArgoRCS.rotTimeRegister = new float[samples];
             }
             // Shift left so the newest sample sits at the last index and the oldest is discarded.
-            for (int i = 0; i < (int)ArgoRCS.rotationRegister.Length - 1; i++) {
+            for (int i = 0; i < ArgoRCS.rotationRegister.Length - 1; i++) {
                 ArgoRCS.rotationRegister[i] = ArgoRCS.rotationRegister[i + 1];
                 ArgoRCS.rotTimeRegister[i] = ArgoRCS.rotTimeRegister[i + 1];
             }
-            ArgoRCS.rotationRegister[(int)ArgoRCS.rotationRegister.Length - 1] = rotation;
-            ArgoRCS.rotTimeRegister[(int)ArgoRCS.rotTimeRegister.Length - 1] = Time.time;
+            ArgoRCS.rotationRegister[ArgoRCS.rotationRegister.Length - 1] = rotation;
+            ArgoRCS.rotTimeRegister[ArgoRCS.rotTimeRegister.Length - 1] = Time.time;
             ArgoRCS.rotationSamplesTaken++;
             if (ArgoRCS.rotationSamplesTaken >= samples) {
                 // Each window of three samples yields two speeds and one change in speed; with 60
                 // samples that is 58 changes, averaged.
-                for (int j = 0; j < (int)ArgoRCS.rotationRegister.Length - 2; j++) {
+                for (int j = 0; j < ArgoRCS.rotationRegister.Length - 2; j++) {
                     Quaternion rotationDelta = ArgoRCS.SubtractRotation(ArgoRCS.rotationRegister[j + 1], ArgoRCS.rotationRegister[j]);
                     float timeDelta = ArgoRCS.rotTimeRegister[j + 1] - ArgoRCS.rotTimeRegister[j];
                     // Two samples taken at the same Time.time would divide by zero, so this
@@ -220,10 +220,10 @@ namespace BattleTech {
                     Vector3 secondSpeed = ArgoRCS.RotDiffToSpeedVec(rotationDelta, timeDelta);
                     sum = sum + (secondSpeed - firstSpeed);
                 }
-                sum = sum / (float)((int)ArgoRCS.rotationRegister.Length - 2);
+                sum = sum / (float)(ArgoRCS.rotationRegister.Length - 2);
                 // The averaged speed change is divided by the mean step time across the register.
-                float totalTime = ArgoRCS.rotTimeRegister[(int)ArgoRCS.rotTimeRegister.Length - 1] - ArgoRCS.rotTimeRegister[0];
-                vector = sum / (totalTime / (float)((int)ArgoRCS.rotTimeRegister.Length - 1));
+                float totalTime = ArgoRCS.rotTimeRegister[ArgoRCS.rotTimeRegister.Length - 1] - ArgoRCS.rotTimeRegister[0];
+                vector = sum / (totalTime / (float)(ArgoRCS.rotTimeRegister.Length - 1));
                 return true;
             }
             return false;
@@ -255,7 +255,7 @@ namespace BattleTech {
                 return;
             }
             ParticleSystem[] systems = this.thrusters;
-            for (int i = 0; i < (int)systems.Length; i++) {
+            for (int i = 0; i < systems.Length; i++) {
                 ParticleSystem particleSystem = systems[i];
                 Vector3 forward = particleSystem.transform.forward;
                 Vector3 offset = particleSystem.transform.position - center;
