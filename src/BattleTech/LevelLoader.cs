@@ -49,7 +49,7 @@ namespace BattleTech
             // Any state other than Loaded, including both interstitial states, rejects a new load.
             if (LevelLoader.loaderState != LevelLoader.LoadState.Loaded)
             {
-                LevelLoader.logger.LogError((object)("LoaderState is not loaded and ready to load new scene. Current state: " + (object)LevelLoader.loaderState));
+                LevelLoader.logger.LogError("LoaderState is not loaded and ready to load new scene. Current state: " + LevelLoader.loaderState);
                 return false;
             }
             LevelLoader.loadTarget = scene;
@@ -71,7 +71,7 @@ namespace BattleTech
                 string loadTarget = LevelLoader.loadTarget;
                 // A null or empty target is logged but still returned.
                 if (string.IsNullOrEmpty(loadTarget))
-                    LevelLoader.logger.LogError((object)"LoaderTarget requested when none was set");
+                    LevelLoader.logger.LogError("LoaderTarget requested when none was set");
                 return loadTarget;
             }
         }
@@ -86,7 +86,7 @@ namespace BattleTech
             {
                 if (LevelLoader.loaderState == LevelLoader.LoadState.Loading)
                 {
-                    LevelLoader.logger.LogWarning((object)("Loader::Cannot change interstitial target during a load: " + value));
+                    LevelLoader.logger.LogWarning("Loader::Cannot change interstitial target during a load: " + value);
                 }
                 else
                 {
@@ -118,9 +118,9 @@ namespace BattleTech
         public static void SetInterstitialComplete()
         {
             if (string.IsNullOrEmpty(LevelLoader.LoadingInterstitialName))
-                LevelLoader.logger.LogWarning((object)"Loader::InterstitialComplete called with no interstitial in place");
+                LevelLoader.logger.LogWarning("Loader::InterstitialComplete called with no interstitial in place");
             if (LevelLoader.loaderState != LevelLoader.LoadState.InterstitialActive)
-                LevelLoader.logger.LogWarning((object)("Loader::InterstitialComplete called with invalid loader state" + (object)LevelLoader.loaderState));
+                LevelLoader.logger.LogWarning("Loader::InterstitialComplete called with invalid loader state" + LevelLoader.loaderState);
             LevelLoader.loaderState = LevelLoader.LoadState.InterstitialComplete;
         }
 
@@ -134,8 +134,8 @@ namespace BattleTech
 
         private void Start()
         {
-            UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)this);
-            UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object)this.gameObject);
+            UnityEngine.Object.DontDestroyOnLoad(this);
+            UnityEngine.Object.DontDestroyOnLoad(this.gameObject);
             this.StartCoroutine(this.Load());
         }
 
@@ -156,58 +156,58 @@ namespace BattleTech
             PlayerPrefs.DeleteKey("LoadingInterstitialName");
             // Single mode unloads other scenes; the check below still unloads the previous scene
             // if it remains loaded.
-            yield return (object)this.YieldForLoadOperation(SceneManager.LoadSceneAsync("Empty"));
+            yield return this.YieldForLoadOperation(SceneManager.LoadSceneAsync("Empty"));
             if (SceneManager.GetSceneByName(LevelLoader.activeScene).isLoaded)
             {
-                LevelLoader.logger.Log((object)("Unloding Level " + LevelLoader.activeScene));
-                yield return (object)SceneManager.UnloadSceneAsync(LevelLoader.activeScene);
+                LevelLoader.logger.Log("Unloding Level " + LevelLoader.activeScene);
+                yield return SceneManager.UnloadSceneAsync(LevelLoader.activeScene);
                 LevelLoader.activeScene = string.Empty;
             }
             SceneManager.SetActiveScene(SceneManager.GetSceneByName("Empty"));
             // Frees the old scene's assets before the next scene loads, lowering peak memory.
-            yield return (object)Resources.UnloadUnusedAssets();
-            yield return (object)null;
+            yield return Resources.UnloadUnusedAssets();
+            yield return null;
             if (useInterstitial)
             {
-                LevelLoader.logger.Log((object)("Loading level " + LevelLoader.interstitialTarget));
-                yield return (object)this.YieldForLoadOperation(SceneManager.LoadSceneAsync(LevelLoader.interstitialTarget, LoadSceneMode.Additive));
+                LevelLoader.logger.Log("Loading level " + LevelLoader.interstitialTarget);
+                yield return this.YieldForLoadOperation(SceneManager.LoadSceneAsync(LevelLoader.interstitialTarget, LoadSceneMode.Additive));
                 SceneManager.SetActiveScene(SceneManager.GetSceneByName(LevelLoader.interstitialTarget));
                 this.CleanupClearCameras();
                 // From here Load holds at the wait loop below until SetInterstitialComplete
                 // changes the state.
                 LevelLoader.loaderState = LevelLoader.LoadState.InterstitialActive;
-                yield return (object)null;
+                yield return null;
             }
-            LevelLoader.logger.Log((object)("Loading level " + LevelLoader.LoaderTarget));
-            yield return (object)this.YieldForLoadOperation(SceneManager.LoadSceneAsync(LevelLoader.LoaderTarget, LoadSceneMode.Single));
+            LevelLoader.logger.Log("Loading level " + LevelLoader.LoaderTarget);
+            yield return this.YieldForLoadOperation(SceneManager.LoadSceneAsync(LevelLoader.LoaderTarget, LoadSceneMode.Single));
             if (SceneManager.GetSceneByName("Empty").isLoaded)
             {
-                LevelLoader.logger.Log((object)"Unloading Empty");
-                yield return (object)SceneManager.UnloadSceneAsync("Empty");
-                yield return (object)null;
+                LevelLoader.logger.Log("Unloading Empty");
+                yield return SceneManager.UnloadSceneAsync("Empty");
+                yield return null;
             }
             SceneManager.SetActiveScene(SceneManager.GetSceneByName(LevelLoader.LoaderTarget));
             // Published before the interstitial wait, so subscribers such as the request listener
             // release bundles while the interstitial may still be showing.
-            UnityGameInstance.BattleTechGame.MessageCenter.PublishMessage((MessageCenterMessage)new LevelLoadCompleteMessage(LevelLoader.LoaderTarget, LevelLoader.interstitialTarget));
+            UnityGameInstance.BattleTechGame.MessageCenter.PublishMessage(new LevelLoadCompleteMessage(LevelLoader.LoaderTarget, LevelLoader.interstitialTarget));
             // Without an interstitial the state stays Loading and this loop does not wait.
             while (LevelLoader.loaderState == LevelLoader.LoadState.InterstitialActive)
-                yield return (object)null;
+                yield return null;
             if (useInterstitial)
             {
                 if (SceneManager.GetSceneByName(LevelLoader.interstitialTarget).isLoaded)
-                    yield return (object)SceneManager.UnloadSceneAsync(LevelLoader.interstitialTarget);
+                    yield return SceneManager.UnloadSceneAsync(LevelLoader.interstitialTarget);
                 if (LevelLoader.interstitialComplete != null)
                 {
                     LevelLoader.interstitialComplete();
                     // Cleared so each listener fires only for one load.
-                    LevelLoader.interstitialComplete = (Action)null;
+                    LevelLoader.interstitialComplete = null;
                 }
             }
             if (SceneManager.GetSceneByName("Loading").isLoaded)
-                yield return (object)SceneManager.UnloadSceneAsync("Loading");
-            yield return (object)Resources.UnloadUnusedAssets();
-            yield return (object)null;
+                yield return SceneManager.UnloadSceneAsync("Loading");
+            yield return Resources.UnloadUnusedAssets();
+            yield return null;
             this.EnablePhysics(true);
             this.EnableLogging(true);
             // With an interstitial, clear cameras were already removed once it loaded.
@@ -215,7 +215,7 @@ namespace BattleTech
                 this.CleanupClearCameras();
             LevelLoader.loaderState = LevelLoader.LoadState.Loaded;
             // The next load needs a fresh LevelLoader instance to run Load.
-            UnityEngine.Object.Destroy((UnityEngine.Object)this.gameObject);
+            UnityEngine.Object.Destroy(this.gameObject);
         }
 
         private IEnumerator YieldForLoadOperation(AsyncOperation loadOperation)
@@ -224,8 +224,8 @@ namespace BattleTech
             // spin forever.
             loadOperation.allowSceneActivation = true;
             while (!loadOperation.isDone)
-                yield return (object)loadOperation;
-            yield return (object)null;
+                yield return loadOperation;
+            yield return null;
         }
 
         private bool IsSceneActive(string sceneName)
@@ -246,7 +246,7 @@ namespace BattleTech
         {
             GameObject[] gameObjectsWithTag = GameObject.FindGameObjectsWithTag("ClearCamera");
             for (int index = 0; index < gameObjectsWithTag.Length; ++index)
-                UnityEngine.Object.Destroy((UnityEngine.Object)gameObjectsWithTag[index]);
+                UnityEngine.Object.Destroy(gameObjectsWithTag[index]);
         }
 
         private void EnablePhysics(bool enable)
