@@ -118,7 +118,7 @@ public class DOTweenAnimationParameter
     {
         if (target == null)
         {
-            Debug.LogError((object)"No target :( ");
+            Debug.LogError("No target :( ");
             return null;
         }
         // forcedTargetType always wins. Otherwise the type is resolved from the component only
@@ -378,8 +378,8 @@ public class DOTweenAnimationParameter
         }
         // The GameObject is the tween target, so DOTween calls given that object, such as Kill,
         // reach this tween.
-        result.SetDelay<Tweener>(delay).SetTarget<Tweener>((object)target.gameObject).SetLoops<Tweener>(loops, loopType).SetAutoKill<Tweener>(autoKill)
-            .OnKill<Tweener>((TweenCallback)delegate
+        result.SetDelay<Tweener>(delay).SetTarget<Tweener>(target.gameObject).SetLoops<Tweener>(loops, loopType).SetAutoKill<Tweener>(autoKill)
+            .OnKill<Tweener>(delegate
             {
                 result = null;
             });
