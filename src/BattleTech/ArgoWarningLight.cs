@@ -108,7 +108,7 @@ namespace BattleTech
 				{
 					activation = Mathf.Clamp01(activation + 0.1f);
 				}
-				yield return (object)null;
+				yield return null;
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace BattleTech
 				ArgoWarningLight.mpb.SetColor("_Color", Color.Lerp(ArgoWarningLight.warningColor, Color.black, value));
 				warningLight.intensity = intensity * ArgoWarningLight.lightVal;
 				warningRenderer.SetPropertyBlock(ArgoWarningLight.mpb);
-				yield return (object)null;
+				yield return null;
 			}
 			// Cleared so a later StopWarning does not restart the fade.
 			this.activeCoroutine = null;

@@ -142,7 +142,7 @@ namespace BattleTech
 			mechDamage.AddData("Original Hit Location", (ArmorLocation)originalHitLocation);
 			mechDamage.AddData("Hit Location", armorLocation);
 			mechDamage.AddData("Impact Quality", impactQuality);
-			mechDamage.AddData("Remaining Damage", (object)totalDamage);
+			mechDamage.AddData("Remaining Damage", totalDamage);
 			mechDamage.AddData("Attack Direction", hitInfo.attackDirection);
 
 
@@ -185,8 +185,8 @@ namespace BattleTech
 				}
 			}
 			statsCompare.AddData("Attack Did Damage", attackSequence.attackDidDamage);
-			statsCompare.AddData("Attack Armor Damage", (object)attackSequence.attackArmorDamage);
-			statsCompare.AddData("Attack Structure Damage", (object)attackSequence.attackStructureDamage);
+			statsCompare.AddData("Attack Armor Damage", attackSequence.attackArmorDamage);
+			statsCompare.AddData("Attack Structure Damage", attackSequence.attackStructureDamage);
 			statsCompare.AddData("Attack Destroyed Any Location", attackSequence.attackDestroyedAnyLocation);
 			statsCompare.AddData("Attack Dealt Heat Damage", attackSequence.attackDealtHeatDamage);
 			statsCompare.AddData("Attack Caused Knockdown", attackSequence.attackCausedKnockdown);

@@ -89,7 +89,7 @@ namespace BattleTech
       }
       catch (Exception ex)
       {
-        DebugSettings.logger.LogError((object) string.Format("Failed to save {0} with exception {1}", (object) path, (object) ex.ToString()));
+        DebugSettings.logger.LogError(string.Format("Failed to save {0} with exception {1}", path, ex.ToString()));
       }
       return flag;
     }
@@ -101,7 +101,7 @@ namespace BattleTech
     public bool Load(string path, out string errorMessage)
     {
       bool flag = false;
-      errorMessage = (string) null;
+      errorMessage = null;
       try
       {
         using (StreamReader streamReader = new StreamReader(path))
@@ -114,7 +114,7 @@ namespace BattleTech
       }
       catch (Exception ex)
       {
-        errorMessage = string.Format("Failed to load {0} with exception {1}", (object) path, (object) ex.ToString());
+        errorMessage = string.Format("Failed to load {0} with exception {1}", path, ex.ToString());
       }
       return flag;
     }
@@ -170,7 +170,7 @@ namespace BattleTech
       this.debugConsoleExcludeFilters.Clear();
       this.loggerColors.Clear();
       this.filesToLoadOnTopOfThis.Clear();
-      this.netMode = (string) null;
+      this.netMode = null;
       this.ipResolutionUrls = new string[0];
       this.loopbackStrategy = new bool?();
       this.directStrategy = new bool?();

@@ -60,8 +60,8 @@ namespace BattleTech
 			mechStats.AddData("Team GUID", mech.team != null ? mech.team.GUID : "TEAM IS NULL");
 			mechStats.AddData("Flagged For Death", mech.IsFlaggedForDeath);
 			mechStats.AddData("Handle Death", mech.HasHandledDeath);
-			mechStats.AddData("Current Heat", (object)mech.CurrentHeat);
-			mechStats.AddData("Current Stability", (object)mech.CurrentStability);
+			mechStats.AddData("Current Heat", mech.CurrentHeat);
+			mechStats.AddData("Current Stability", mech.CurrentStability);
 			mechStats.AddData("Is Overheated", mech.IsOverheated);
 			mechStats.AddData("Is Operational", mech.IsOperational);
 			mechStats.AddData("Can Move", mech.CanMove);

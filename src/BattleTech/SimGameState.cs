@@ -1478,7 +1478,7 @@ namespace BattleTech
                 {
                     foreach (SimGameEventResult result in milestone.Results)
                     {
-                        object target = result.Scope == EventScope.Company ? (object)this : this.Context.GetObject(SimGameState.ScopeToContextTag(result.Scope));
+                        object target = result.Scope == EventScope.Company ? this : this.Context.GetObject(SimGameState.ScopeToContextTag(result.Scope));
                         if (target != null)
                         {
                             SimGameState.ApplySimGameEventResult(result, new List<object> { target });

@@ -42,7 +42,7 @@ namespace BattleTech.UI
             }
             else
             {
-                UnityEngine.Debug.LogError((object)"Attempted to inspire unit when team cannot inspire");
+                UnityEngine.Debug.LogError("Attempted to inspire unit when team cannot inspire");
             }
         }
     }

@@ -197,7 +197,7 @@ public static class CSVSerializationUtility
 				FieldInfo field = typeFromHandle.GetField(text, flags);
 				if (field == null)
 				{
-					Debug.LogError((object)string.Format("Could not find field {0} in type {1}", text, ((MemberInfo)(object)typeFromHandle).Name));
+					Debug.LogError(string.Format("Could not find field {0} in type {1}", text, ((MemberInfo)(object)typeFromHandle).Name));
 					continue;
 				}
 				object obj = ((!string.IsNullOrEmpty(s)) ? Convert.ChangeType(s, field.FieldType) : GetDefaultValueForType(field.FieldType));
@@ -242,7 +242,7 @@ public static class CSVSerializationUtility
 				PropertyInfo property = typeFromHandle.GetProperty(text, flags);
 				if (property == null)
 				{
-					Debug.LogError((object)string.Format("Could not find field {0} in type {1}", text, ((MemberInfo)(object)typeFromHandle).Name));
+					Debug.LogError(string.Format("Could not find field {0} in type {1}", text, ((MemberInfo)(object)typeFromHandle).Name));
 					continue;
 				}
 				object value = Convert.ChangeType(s, property.PropertyType);
