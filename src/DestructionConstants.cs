@@ -854,7 +854,7 @@ public class DestructionConstants : MonoBehaviour
 			for (int j = 0; j < maxPooledInstanceCount; j++)
 			{
 
-				GameObject instanceGO = (GameObject)Instantiate(burstPrefabs[i]);
+				GameObject instanceGO = Instantiate(burstPrefabs[i]);
 				instanceGO.transform.parent = pooledVFXParent.transform;
 
 				ParticleSystem ps = instanceGO.GetComponent<ParticleSystem>();
@@ -958,7 +958,7 @@ public class DestructionConstants : MonoBehaviour
 		{
 			// Cloning slot 0's component clones its whole GameObject. The copy is not parented
 			// under the pool and lives only until the overrun cleanup.
-			thyParticle = (ParticleSystem)Instantiate(destructionParticleInstances[poolID][0]);
+			thyParticle = Instantiate(destructionParticleInstances[poolID][0]);
 			indices[poolID] = previousIndex;
 			overrunParticles.Add(thyParticle);
 
@@ -1799,7 +1799,7 @@ public class DestructionConstants : MonoBehaviour
 			if (structCol == null)
 			{
 				Debug.LogError("Failed to find or add collider for " + go + " in " + gameObject.name);
-				structCol = (Collider)go.AddComponent<BoxCollider>();
+				structCol = go.AddComponent<BoxCollider>();
 			}
 
 			// When two entries resolve to the same collider, only the first is registered and gets
@@ -1829,7 +1829,7 @@ public class DestructionConstants : MonoBehaviour
 			if (flimsCol == null)
 			{
 				Debug.LogError("Failed to find or add collider for " + dest.gameObject + " in " + gameObject.name);
-				flimsCol = (Collider)dest.gameObject.AddComponent<BoxCollider>();
+				flimsCol = dest.gameObject.AddComponent<BoxCollider>();
 			}
 
 			if (!flimsyColliderPairs.ContainsKey(flimsCol))

@@ -159,7 +159,7 @@ public class StructureGroup : MonoBehaviour	//used for storing all meshes that r
 		
 		List<GameObject> instances = new List<GameObject>();
 		for(int i=0; i < toCombineObjs.Count; i++){
-			GameObject inst = (GameObject)MonoBehaviour.Instantiate(toCombineObjs[i]);
+			GameObject inst = MonoBehaviour.Instantiate(toCombineObjs[i]);
 			inst.transform.SetParent(mergedObj.transform);
 			instances.Add(inst);
 		}

@@ -464,7 +464,7 @@ namespace BattleTech.Rendering
                 GameObject prototype = clipLevelPrototype;
 
                 for (int i = 1; i < clipLevels; i++) {
-                    GameObject go = Instantiate(prototype) as GameObject;
+                    GameObject go = Instantiate(prototype);
                     // The y scale is reset to 1, so only x and z grow.
                     go.transform.localScale = new Vector3(go.transform.localScale.x * 2.0f, 1.0f, go.transform.localScale.z * 2.0f);
                     

@@ -55,7 +55,7 @@ namespace BattleTech.Trees {
 			float startTime = Time.realtimeSinceStartup;
 
 			// store trees as Objects, indexed by their prototype
-			GameObject[] treeObjects = new GameObject[(int)prototypes.Length];
+			GameObject[] treeObjects = new GameObject[prototypes.Length];
 
 			//Instantiate and store a GameObject for each tree prototype
 			//optimization, instantite them and then move them
@@ -66,7 +66,7 @@ namespace BattleTech.Trees {
 				}
 				// Each prototype is instantiated once as a template, and every tree clones it.
 				// DontSave keeps these templates out of the saved scene.
-				treeObjects[i] = (GameObject)Object.Instantiate(prototypes[i].prefab);
+				treeObjects[i] = Object.Instantiate(prototypes[i].prefab);
 				treeObjects[i].hideFlags = HideFlags.DontSave;
 			}
 
@@ -95,7 +95,7 @@ namespace BattleTech.Trees {
 				// Width scale covers both x and z, so trees stay round in plan view.
 				scale.z = instance.widthScale;
 
-				GameObject go = (GameObject)Object.Instantiate(treeObjects[index]);
+				GameObject go = Object.Instantiate(treeObjects[index]);
 				go.transform.position = position;
 				go.transform.localScale = scale;
 				// Setting the parent after placement keeps the world position and scale just

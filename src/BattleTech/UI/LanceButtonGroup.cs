@@ -40,7 +40,7 @@ public class LanceButtonGroup : MonoBehaviour
     {
         foreach (LanceButton activeButton in activeButtons)
         {
-            ((Component)activeButton).gameObject.SetActive(value: false);
+            activeButton.gameObject.SetActive(value: false);
             // Drops the attached item so a reused button never reports the previous one.
             activeButton.cachedObject = null;
         }
@@ -66,14 +66,14 @@ public class LanceButtonGroup : MonoBehaviour
         // Throws ArgumentOutOfRangeException once every pooled button is in use, until Clear runs.
         LanceButton obj = inactiveButtons[0];
         inactiveButtons.RemoveAt(0);
-        ((Component)obj).gameObject.SetActive(value: true);
+        obj.gameObject.SetActive(value: true);
         obj.Text.text = name;
         // Pooled buttons are reused, so old listeners go first to keep one OnButtonClick per
         // click.
         obj.Button.OnClicked.RemoveAllListeners();
         obj.Button.OnClicked.AddListener(OnButtonClick);
         obj.cachedObject = cachedObject;
-        ((Component)obj).transform.SetParent(((Component)groupA).transform);
+        obj.transform.SetParent(groupA.transform);
         activeButtons.Add(obj);
         if (isActive)
         {
@@ -104,7 +104,7 @@ public class LanceButtonGroup : MonoBehaviour
         {
             // Reports the radio set's selected button, so the selection must already be updated
             // here.
-            clickCB.Invoke(this, ((Component)radioSet.SelectedButton).GetComponent<LanceButton>());
+            clickCB.Invoke(this, radioSet.SelectedButton.GetComponent<LanceButton>());
         }
     }
 

@@ -108,7 +108,7 @@ namespace BattleTech.UI
                 // instantiate new
                 tagItem = new ZENVORIATagViewItem();
 
-                GameObject tagObj = (GameObject)UnityEngine.Object.Instantiate(tagPrefab);
+                GameObject tagObj = UnityEngine.Object.Instantiate(tagPrefab);
                 tagItem.text = tagObj.GetComponent<TextMeshProUGUI>();
 
                 // SetParent keeps world scale and rotation, so both are reset to fit inside the

@@ -160,7 +160,7 @@ namespace ZENVORIA.Pooling
 
         public static T Spawn<T>(T prefab, Vector3 position, Quaternion rotation) where T : Component
         {
-            return ComponentOrNull<T>(Spawn(prefab.gameObject, (Transform)null, position, rotation));
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, null, position, rotation));
         }
 
         public static T Spawn<T>(T prefab, Transform parent, Vector3 position) where T : Component
@@ -170,7 +170,7 @@ namespace ZENVORIA.Pooling
 
         public static T Spawn<T>(T prefab, Vector3 position) where T : Component
         {
-            return ComponentOrNull<T>(Spawn(prefab.gameObject, (Transform)null, position, Quaternion.identity));
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, null, position, Quaternion.identity));
         }
 
         public static T Spawn<T>(T prefab, Transform parent) where T : Component
@@ -180,12 +180,12 @@ namespace ZENVORIA.Pooling
 
         public static T Spawn<T>(T prefab) where T : Component
         {
-            return ComponentOrNull<T>(Spawn(prefab.gameObject, (Transform)null, Vector3.zero, Quaternion.identity));
+            return ComponentOrNull<T>(Spawn(prefab.gameObject, null, Vector3.zero, Quaternion.identity));
         }
 
         public static T Spawn<T>(string prefabName) where T : Component
         {
-            return ComponentOrNull<T>(Spawn(prefabName, (Transform)null, Vector3.zero, Quaternion.identity));
+            return ComponentOrNull<T>(Spawn(prefabName, null, Vector3.zero, Quaternion.identity));
         }
 
         private static T ComponentOrNull<T>(GameObject go) where T : Component
@@ -223,7 +223,7 @@ namespace ZENVORIA.Pooling
             if (!Instance.poolMap.TryGetValue(name, out pp))
             {
                 float startTime = Time.realtimeSinceStartup;
-                go = (GameObject)Instantiate(prefab);
+                go = Instantiate(prefab);
                 float totalTime = Time.realtimeSinceStartup - startTime;
                 // 0.01 s is 10 ms. The message multiplies by 1000 to show milliseconds, so 0.0234
                 // s prints as 23.4ms.
@@ -264,7 +264,7 @@ namespace ZENVORIA.Pooling
 
         public static GameObject Spawn(GameObject prefab, Vector3 position, Quaternion rotation)
         {
-            return Spawn(prefab, (Transform)null, position, rotation);
+            return Spawn(prefab, null, position, rotation);
         }
 
         public static GameObject Spawn(GameObject prefab, Transform parent)
@@ -274,12 +274,12 @@ namespace ZENVORIA.Pooling
 
         public static GameObject Spawn(GameObject prefab, Vector3 position)
         {
-            return Spawn(prefab, (Transform)null, position, Quaternion.identity);
+            return Spawn(prefab, null, position, Quaternion.identity);
         }
 
         public static GameObject Spawn(GameObject prefab)
         {
-            return Spawn(prefab, (Transform)null, Vector3.zero, Quaternion.identity);
+            return Spawn(prefab, null, Vector3.zero, Quaternion.identity);
         }
 
         public static void Despawn<T>(T obj) where T : Component
