@@ -645,7 +645,7 @@ namespace BattleTech
             // An EncounterLayerData must exist in the scene, because its good-faith flag is read
             // straight into the failure message.
             EncounterLayerData enData = UnityEngine.Object.FindObjectOfType<EncounterLayerData>();
-            Combat.MessageCenter.PublishMessage(new MissionFailedMessage((string)null, enData.IsGoodFaithEffort));
+            Combat.MessageCenter.PublishMessage(new MissionFailedMessage(null, enData.IsGoodFaithEffort));
         }
 
         /*

@@ -349,7 +349,7 @@ namespace BattleTech
 
                 // teamDefinitionGuid must name a Team known to the turn director. The result of
                 // the cast is used without a check.
-                Team team = Combat.TurnDirector.GetTurnActorByUniqueId(teamDefinitionGuid) as Team;
+                Team team = Combat.TurnDirector.GetTurnActorByUniqueId(teamDefinitionGuid);
                 team.AddCombatant(building);
 
                 messageMemory.AddSubscription(MessageCenterMessageType.OnActorDestroyed, new ReceiveMessageCenterMessage(OnActorDestroyed));

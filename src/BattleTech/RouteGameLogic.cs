@@ -87,14 +87,14 @@ namespace BattleTech
 			if (routePointList.Length < 2)
 			{
 				EncounterObjectValidationEntry ev = new EncounterObjectValidationEntry();
-				ev.encounterObject = (EncounterObjectGameLogic)this;
+				ev.encounterObject = this;
 				ev.validationError = string.Format("Route [{0}] needs at least 2 route points to define a valid route.", this.name);
 				retval.Add(ev);
 			}
 			if (routeEditorMode != RouteEditorMode.Complete)
 			{
 				EncounterObjectValidationEntry ev = new EncounterObjectValidationEntry();
-				ev.encounterObject = (EncounterObjectGameLogic)this;
+				ev.encounterObject = this;
 				ev.validationError = string.Format("TELL MORGAN ABOUT THIS ONE! Route [{0}] routeEditorMode must be set to Complete. You can't be in the process of drawing a route.", this.name);
 				retval.Add(ev);
 			}

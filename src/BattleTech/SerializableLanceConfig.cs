@@ -52,7 +52,7 @@ namespace BattleTech
             // each key. A key listed twice adds its units twice.
             foreach (string key in this.playerKeys)
             {
-                List<KeyedSpawnableUnit> keyedSpawnableUnitList = this.units.FindAll((System.Predicate<KeyedSpawnableUnit>) (x => x.PlayerKey == key));
+                List<KeyedSpawnableUnit> keyedSpawnableUnitList = this.units.FindAll(x => x.PlayerKey == key);
 
                 foreach (KeyedSpawnableUnit keyedSpawnableUnit in keyedSpawnableUnitList)
                     lanceConfiguration.AddUnit(key, (PilotableActorDef)keyedSpawnableUnit.Unit.Unit, keyedSpawnableUnit.Unit.Pilot);

@@ -82,7 +82,7 @@ namespace BattleTech
         {
             for (var b = 0; b < this.Combat.TurnDirector.TurnActors.Count; b++)
             {
-                var team1 = this.Combat.TurnDirector.TurnActors[b] as Team;
+                var team1 = this.Combat.TurnDirector.TurnActors[b];
                 if (team1 == null)
                     continue;
 
@@ -100,7 +100,7 @@ namespace BattleTech
 
                     for (var team2Index = 0; team2Index < this.Combat.TurnDirector.TurnActors.Count; team2Index++)
                     {
-                        var team2 = this.Combat.TurnDirector.TurnActors[team2Index] as Team;
+                        var team2 = this.Combat.TurnDirector.TurnActors[team2Index];
 
                         if (team2 == null)
                             continue;

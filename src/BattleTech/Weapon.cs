@@ -21,7 +21,7 @@ namespace BattleTech {
         public Weapon(Mech parent, CombatGameState combat, MechComponentRef mcRef, string UID) {
             this.parent = parent;
             this.combat = combat;
-            this.baseComponentRef = mcRef as BaseComponentRef;
+            this.baseComponentRef = mcRef;
             this.mechComponentRef = mcRef;
             this.componentDef = mcRef.Def;
             this.location = (int)mcRef.MountedLocation;
@@ -34,8 +34,8 @@ namespace BattleTech {
         public Weapon(Vehicle parent, CombatGameState combat, VehicleComponentRef vcRef, string UID) {
             this.parent = parent;
             this.combat = combat;
-            this.baseComponentRef = vcRef as BaseComponentRef;
-            this.vehicleComponentRef = vcRef as VehicleComponentRef;
+            this.baseComponentRef = vcRef;
+            this.vehicleComponentRef = vcRef;
             this.componentDef = vcRef.Def;
             this.location = (int)vcRef.MountedLocation;
             this.vehicleLocationDef = parent != null ? parent.VehicleDef.GetChassisLocationDef(vcRef.MountedLocation) : new VehicleLocationDef();
@@ -44,8 +44,8 @@ namespace BattleTech {
         public Weapon(Turret parent, CombatGameState combat, TurretComponentRef tcRef, string UID) {
             this.parent = parent;
             this.combat = combat;
-            this.baseComponentRef = tcRef as BaseComponentRef;
-            this.turretComponentRef = tcRef as TurretComponentRef;
+            this.baseComponentRef = tcRef;
+            this.turretComponentRef = tcRef;
             this.componentDef = tcRef.Def;
             this._uid = UID;
         }

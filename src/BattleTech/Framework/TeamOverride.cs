@@ -60,7 +60,7 @@ namespace BattleTech.Framework
 			get
 			{
 				string factionDefId = SimGameState.GetFactionDefIDFromEnum(faction);
-				if (faction == Faction.INVALID_UNSET || dataManager == null || !((IDataItemStore<string>)dataManager.Factions).Exists(factionDefId))
+				if (faction == Faction.INVALID_UNSET || dataManager == null || !dataManager.Factions.Exists(factionDefId))
 				{
 					return null;
 				}

@@ -147,7 +147,7 @@ namespace BattleTech.UI
         {
             // If the default def is not in the store yet, the handler returns and stays
             // subscribed, so it retries on the next load-complete message.
-            if (!((ZENVORIA.Data.IDataItemStore<string>)_dataManager.Heraldries).Exists(_defaultHeraldryDef))
+            if (!_dataManager.Heraldries.Exists(_defaultHeraldryDef))
             {
                 return;
             }
@@ -176,7 +176,7 @@ namespace BattleTech.UI
 
         private void OnPlayerHeraldryDefLoadComplete(MessageCenterMessage message)
         {
-            if (!((ZENVORIA.Data.IDataItemStore<string>)_dataManager.Heraldries).Exists(_defaultHeraldryDef))
+            if (!_dataManager.Heraldries.Exists(_defaultHeraldryDef))
             {
                 return;
             }

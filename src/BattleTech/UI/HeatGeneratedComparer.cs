@@ -5,8 +5,8 @@ namespace BattleTech.UI {
     /// </summary>
     public class HeatGeneratedComparer : System.Collections.Generic.IComparer<ListElementController_BASE> {
         public int Compare(ListElementController_BASE a, ListElementController_BASE b) {
-            var wA = a.weaponDef as WeaponDef;
-            var wB = b.weaponDef as WeaponDef;
+            var wA = a.weaponDef;
+            var wB = b.weaponDef;
             var result = 0;
 
             // Weapons sort before non-weapons, and two non-weapons fall back to name order.

@@ -156,7 +156,7 @@ namespace BattleTech.UI
                     MechBayMechUnitElement meckChassisUnitElement = gameObject.GetComponent<MechBayMechUnitElement>();
                     meckChassisUnitElement.SetData(this, this.dataManager, 0, ourMechDef, false, true, false, true, true, true);
                     gameObject.transform.SetParent(itemListParent, false);
-                    this.inventory.Add(meckChassisUnitElement as IMechLabDraggableItem);
+                    this.inventory.Add(meckChassisUnitElement);
                     meckChassisUnitElement.toggleObj.SetParent(this.listRadioSet);
                 }
 

@@ -6,8 +6,8 @@ namespace BattleTech.UI {
     /// </summary>
     public class TypeComparer : System.Collections.Generic.IComparer<ListElementController_BASE> {
         public int Compare(ListElementController_BASE a, ListElementController_BASE b) {
-            var wA = a.weaponDef as WeaponDef;
-            var wB = b.weaponDef as WeaponDef;
+            var wA = a.weaponDef;
+            var wB = b.weaponDef;
             int result = 0;
             
             // Weapons sort before everything else, and two non-weapons order by item type.

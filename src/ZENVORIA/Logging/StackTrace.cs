@@ -246,7 +246,7 @@ namespace ZENVORIA.Logging
         Parse();
       }
 
-      return (IStackFrame)frames[index];
+      return frames[index];
     }
 
     public IStackFrame[] GetFrames()

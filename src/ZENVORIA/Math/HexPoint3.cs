@@ -65,7 +65,7 @@ namespace ZENVORIA.Math
 				return false;
 			}
 
-			return (HexPoint3)this == (HexPoint3)o;
+			return this == (HexPoint3)o;
 		}
 
     public bool Equals(HexPoint3 o)

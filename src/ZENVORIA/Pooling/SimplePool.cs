@@ -36,7 +36,7 @@ namespace ZENVORIA.Pooling
             T obj;
             if (pool != null && pool.Count > 0)
             {
-                obj = pool[0] as T;
+                obj = pool[0];
                 pool.RemoveAtFast(0);
             }
             else

@@ -48,7 +48,7 @@ namespace BattleTech.Save.Core
 					SteamAPICall_t handle = SteamRemoteStorage.FileReadAsync(path, (uint)offset, (uint)amount);
 					if (handle != SteamAPICall_t.Invalid)
 					{
-						this.fileReadAsyncCallResult.Set((SteamAPICall_t)handle, SteamFileReadAsyncResult);
+						this.fileReadAsyncCallResult.Set(handle, SteamFileReadAsyncResult);
 						unblockQueue = false;
 					}
 				}
@@ -95,7 +95,7 @@ namespace BattleTech.Save.Core
 				SteamAPICall_t handle =SteamRemoteStorage.FileWriteAsync(this.path, bytes, (uint)bytes.Length);
 				if (handle != SteamAPICall_t.Invalid)
 				{
-					this.fileWriteAsyncCallResult.Set((SteamAPICall_t)handle, SteamFileWriteAsyncResult);
+					this.fileWriteAsyncCallResult.Set(handle, SteamFileWriteAsyncResult);
 					unblockQueue = false;
 				}
 			}
