@@ -26,21 +26,20 @@ namespace BattleTech.UI {
             if (base.displayedMech != null) {
                 // Width scales with heat capacity per 100, so MaxHeat 150 makes the bar 1.5 times
                 // origWidth.
-                float num = (float)base.displayedMech.MaxHeat / 100f;
-                base.rectTransform.SetSizeWithCurrentAnchors(UnityEngine.RectTransform.Axis.Horizontal, this.origWidth * num);
+                float widthScale = (float)base.displayedMech.MaxHeat / 100f;
+                base.rectTransform.SetSizeWithCurrentAnchors(UnityEngine.RectTransform.Axis.Horizontal, this.origWidth * widthScale);
             }
         }
 
         public void RefreshInfo() {
-            bool flag = (base.displayedMech != null);
+            bool hasMech = (base.displayedMech != null);
             // Enemies are shown only under full line of sight, unless forced visible.
-            bool flag2 = flag && (base.displayedActor.IsForcedVisible || this.Combat.LocalPlayerTeam.IsFriendly(base.displayedMech.team) || this.Combat.LocalPlayerTeam.VisibilityToTarget(base.displayedMech) == VisibilityLevel.LOSFull);
-            if (base.gameObject.activeSelf != flag2) {
-                base.gameObject.SetActive(flag2);
+            bool isVisible = hasMech && (base.displayedActor.IsForcedVisible || this.Combat.LocalPlayerTeam.IsFriendly(base.displayedMech.team) || this.Combat.LocalPlayerTeam.VisibilityToTarget(base.displayedMech) == VisibilityLevel.LOSFull);
+            if (base.gameObject.activeSelf != isVisible) {
+                base.gameObject.SetActive(isVisible);
             }
-            if (flag) {
-                float currentHeatAsRatio = base.displayedMech.CurrentHeatAsRatio;
-                this.TargetLevel = currentHeatAsRatio;
+            if (hasMech) {
+                this.TargetLevel = base.displayedMech.CurrentHeatAsRatio;
                 bool isOverheated = base.displayedMech.IsOverheated;
                 if (this.OverHeatedIcon.activeSelf != isOverheated) {
                     this.OverHeatedIcon.SetActive(isOverheated);
@@ -52,15 +51,15 @@ namespace BattleTech.UI {
             base.Update();
             if (this.showingPredictedInfo) {
                 // A projection at 99.9% or more of MaxHeat counts as shutdown.
-                bool flag = this.PredictedTargetLevel >= 0.999f;
-                if (this.predictiveShutdownWarning != null && this.predictiveShutdownWarning.activeSelf != flag) {
-                    this.predictiveShutdownWarning.SetActive(flag);
+                bool shutdownPredicted = this.PredictedTargetLevel >= 0.999f;
+                if (this.predictiveShutdownWarning != null && this.predictiveShutdownWarning.activeSelf != shutdownPredicted) {
+                    this.predictiveShutdownWarning.SetActive(shutdownPredicted);
                 }
-                if (flag) {
+                if (shutdownPredicted) {
                     // Sound only for a committed action: firing, or movement with a locked
                     // position.
-                    bool flag2 = base.HUD.SelectionHandler.ActiveState != null && (base.HUD.SelectionHandler.ActiveState.ConsumesFiring || (base.HUD.SelectionHandler.ActiveState.ConsumesMovement && base.HUD.SelectionHandler.ActiveState.IsPositionLocked));
-                    if (!this.shutdownWarningAudioPlayed && flag2) {
+                    bool isActionCommitted = base.HUD.SelectionHandler.ActiveState != null && (base.HUD.SelectionHandler.ActiveState.ConsumesFiring || (base.HUD.SelectionHandler.ActiveState.ConsumesMovement && base.HUD.SelectionHandler.ActiveState.IsPositionLocked));
+                    if (!this.shutdownWarningAudioPlayed && isActionCommitted) {
                         this.shutdownWarningAudioPlayed = true;
                         WwiseManager.PostEvent<AudioEventList_ui>(AudioEventList_ui.ui_overheat_shutdown_imminent, WwiseManager.GlobalAudioObject, null, null);
                     }
@@ -71,13 +70,13 @@ namespace BattleTech.UI {
                 if (this.predictiveOverheatWarning != null) {
                     // Suppressed while the shutdown warning is showing, so at most one warning
                     // shows.
-                    bool active = !flag && this.PredictedTargetLevel >= (float)base.displayedMech.OverheatLevel / (float)base.displayedMech.MaxHeat;
+                    bool active = !shutdownPredicted && this.PredictedTargetLevel >= (float)base.displayedMech.OverheatLevel / (float)base.displayedMech.MaxHeat;
                     if (this.predictiveOverheatWarning.activeSelf != active) {
                         this.predictiveOverheatWarning.SetActive(active);
                     }
                     if (active) {
-                        bool flag3 = base.HUD.SelectionHandler.ActiveState != null && (base.HUD.SelectionHandler.ActiveState.ConsumesFiring || (base.HUD.SelectionHandler.ActiveState.ConsumesMovement && base.HUD.SelectionHandler.ActiveState.IsPositionLocked));
-                        if (!this.overheatWarningAudioPlayed && flag3) {
+                        bool isActionCommitted = base.HUD.SelectionHandler.ActiveState != null && (base.HUD.SelectionHandler.ActiveState.ConsumesFiring || (base.HUD.SelectionHandler.ActiveState.ConsumesMovement && base.HUD.SelectionHandler.ActiveState.IsPositionLocked));
+                        if (!this.overheatWarningAudioPlayed && isActionCommitted) {
                             this.overheatWarningAudioPlayed = true;
                             WwiseManager.PostEvent<AudioEventList_ui>(AudioEventList_ui.ui_overheat_imminent, WwiseManager.GlobalAudioObject, null, null);
                         }
@@ -107,12 +106,12 @@ namespace BattleTech.UI {
         private int GetProjectedHeat(Mech mech) {
             // With 40 current, 10 temp, 30 from the action and 20 sink capacity not yet applied,
             // the result is 60.
-            int num = mech.CurrentHeat + mech.TempHeat;
-            num += base.HUD.SelectionHandler.ProjectedHeatForState;
+            int projectedHeat = mech.CurrentHeat + mech.TempHeat;
+            projectedHeat += base.HUD.SelectionHandler.ProjectedHeatForState;
             if (!mech.HasAppliedHeatSinks) {
-                num -= mech.AdjustedHeatsinkCapacity;
+                projectedHeat -= mech.AdjustedHeatsinkCapacity;
             }
-            return num;
+            return projectedHeat;
         }
     }
 }
