@@ -12,21 +12,19 @@ namespace BattleTech.UI {
         /// </summary>
         public int Compare(ListElementController_BASE a, ListElementController_BASE b) {
             int result = 0;
-            string str1 = a.GetName();
-            string str2 = b.GetName();
+            string nameA = a.GetName();
+            string nameB = b.GetName();
 
-            if (str1 == null) {
-                str1 = String.Empty;
+            if (nameA == null) {
+                nameA = String.Empty;
             }
-            if (str2 == null) {
-                str2 = String.Empty;
+            if (nameB == null) {
+                nameB = String.Empty;
             }
 
-            result = str1.CompareTo(str2);
+            result = nameA.CompareTo(nameB);
             if (result == 0) {
-                string id1 = a.GetId();
-                string id2 = b.GetId();
-                result = id1.CompareTo(id2);
+                result = a.GetId().CompareTo(b.GetId());
             }
 
             return result;
