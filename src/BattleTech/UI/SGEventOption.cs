@@ -42,8 +42,8 @@ namespace BattleTech.UI
 			this.button.OnClicked.AddListener(this.OnClicked);
 			StringBuilder stringBuilder = new StringBuilder();
 			TextTooltipFormatOptions formatOptions = new TextTooltipFormatOptions();
-			string str = string.Empty;
-			string str2 = string.Empty;
+			string openFormat = string.Empty;
+			string closeFormat = string.Empty;
 			if (this.Sim.MeetsRequirements(opt.RequirementList))
 			{
 				// The coloured details prefix appears only for options that have requirements.
@@ -51,8 +51,8 @@ namespace BattleTech.UI
 				if (this.option.RequirementList != null && this.Option.RequirementList.Length > 0)
 				{
 					formatOptions.Color = LazySingletonBehavior<UIManager>.Instance.UIColorRefs.blue;
-					formatOptions.GetFormatString(ref str, ref str2);
-					stringBuilder.AppendFormat("{0}{1}{2} ", str, Interpolator.Interpolate(opt.Description.Details, this.Sim.Context), str2);
+					formatOptions.GetFormatString(ref openFormat, ref closeFormat);
+					stringBuilder.AppendFormat("{0}{1}{2} ", openFormat, Interpolator.Interpolate(opt.Description.Details, this.Sim.Context), closeFormat);
 				}
 				this.button.SetState(ButtonState.Enabled, false);
 			}
@@ -61,8 +61,8 @@ namespace BattleTech.UI
 				if (this.option.RequirementList != null && this.Option.RequirementList.Length > 0)
 				{
 					formatOptions.Color = LazySingletonBehavior<UIManager>.Instance.UIColorRefs.redHalf;
-					formatOptions.GetFormatString(ref str, ref str2);
-					stringBuilder.AppendFormat("{0}{1}{2} ", str, Interpolator.Interpolate(opt.Description.Details, this.Sim.Context), str2);
+					formatOptions.GetFormatString(ref openFormat, ref closeFormat);
+					stringBuilder.AppendFormat("{0}{1}{2} ", openFormat, Interpolator.Interpolate(opt.Description.Details, this.Sim.Context), closeFormat);
 				}
 				this.button.SetState(ButtonState.Unavailable, false);
 				ZENVORIATooltipStateData stateData = new ZENVORIATooltipStateData();
