@@ -128,12 +128,12 @@ public class TextureManager : MonoBehaviour
 	{
 		checked
 		{
-			string text = string.Empty;
+			string report = string.Empty;
 			foreach (string key in loadedTextures.Keys)
 			{
-				text += string.Format("{0} - {1}x{2}\n", key, loadedTextures[key].width, loadedTextures[key].height);
+				report += string.Format("{0} - {1}x{2}\n", key, loadedTextures[key].width, loadedTextures[key].height);
 			}
-			Debug.LogWarning(text);
+			Debug.LogWarning(report);
 		}
 	}
 
@@ -157,8 +157,8 @@ public class TextureManager : MonoBehaviour
 		}
 		return loadingMethod switch
 		{
-			LoadingMethod.WWW => string.Format("{0}://{1}", "file", versionManifestEntry.FilePath), 
-			LoadingMethod.WebRequest => string.Format("{0}://{1}", "file", versionManifestEntry.FilePath), 
+			LoadingMethod.WWW => string.Format("{0}://{1}", DOWNLOAD_LOCATION, versionManifestEntry.FilePath), 
+			LoadingMethod.WebRequest => string.Format("{0}://{1}", DOWNLOAD_LOCATION, versionManifestEntry.FilePath), 
 			_ => versionManifestEntry.FilePath, 
 		};
 	}
@@ -176,22 +176,22 @@ public class TextureManager : MonoBehaviour
 			}
 			return;
 		}
-		Texture2D texture2D = null;
+		Texture2D texture = null;
 		// InsertTexture may have cached this id while the load ran. In that case the existing
 		// texture is kept and the new bytes are not decoded. A failed load caches nothing, so a
 		// later request tries again.
 		if (loadedTextures.ContainsKey(completed.loadRequest.Id))
 		{
-			texture2D = loadedTextures[completed.loadRequest.Id];
+			texture = loadedTextures[completed.loadRequest.Id];
 		}
 		else
 		{
-			texture2D = TextureFromBytes(completed.loadRequest.GetBytes());
-			loadedTextures.Add(completed.loadRequest.Id, texture2D);
+			texture = TextureFromBytes(completed.loadRequest.GetBytes());
+			loadedTextures.Add(completed.loadRequest.Id, texture);
 		}
 		if (completed.callback != null)
 		{
-			completed.callback(texture2D);
+			completed.callback(texture);
 		}
 	}
 
@@ -226,22 +226,21 @@ public class TextureManager : MonoBehaviour
 			{
 				return LoadTextureDXT(data);
 			}
-			Texture2D obj = new Texture2D(2, 2)
+			Texture2D texture = new Texture2D(2, 2)
 			{
 				mipMapBias = 0f,
 				anisoLevel = 2
 			};
-			Texture2D texture2D = obj;
 			if (IsPNG(data) || IsJPG(data))
 			{
-				texture2D.LoadImage(data);
+				texture.LoadImage(data);
 			}
 			else
 			{
-				texture2D.LoadRawTextureData(data);
+				texture.LoadRawTextureData(data);
 			}
-			texture2D.Apply();
-			return texture2D;
+			texture.Apply();
+			return texture;
 		}
 	}
 
@@ -250,12 +249,12 @@ public class TextureManager : MonoBehaviour
 		checked
 		{
 			int i = 0;
-			byte[] array = new byte[8] { 137, 80, 78, 71, 13, 10, 26, 10 };
+			byte[] pngSignature = new byte[8] { 137, 80, 78, 71, 13, 10, 26, 10 };
 			while (true)
 			{
-				if (i < array.Length)
+				if (i < pngSignature.Length)
 				{
-					if (data[i] != array[i])
+					if (data[i] != pngSignature[i])
 					{
 						break;
 					}
@@ -270,9 +269,9 @@ public class TextureManager : MonoBehaviour
 
 	public static bool IsJPG(byte[] data)
 	{
-		byte[] array = new byte[2] { 255, 216 };
-		byte[] array2 = new byte[2] { 255, 217 };
-		return data[0] == array[0] && data[1] == array[1] && data[checked(data.Length - 2)] == array2[0] && data[checked(data.Length - 1)] == array2[1];
+		byte[] jpgStartMarker = new byte[2] { 255, 216 };
+		byte[] jpgEndMarker = new byte[2] { 255, 217 };
+		return data[0] == jpgStartMarker[0] && data[1] == jpgStartMarker[1] && data[checked(data.Length - 2)] == jpgEndMarker[0] && data[checked(data.Length - 1)] == jpgEndMarker[1];
 	}
 
 	/// <summary>
@@ -290,9 +289,9 @@ public class TextureManager : MonoBehaviour
 		{
 			throw new Exception("Invalid DDS DXTn texture. Unable to read");
 		}
-		byte[] second = new byte[4] { 68, 88, 84, 49 };
-		byte[] second2 = new byte[4] { 68, 88, 84, 53 };
-		byte[] array = new byte[4]
+		byte[] dxt1FourCC = new byte[4] { 68, 88, 84, 49 };
+		byte[] dxt5FourCC = new byte[4] { 68, 88, 84, 53 };
+		byte[] fourCC = new byte[4]
 		{
 			ddsBytes[84],
 			ddsBytes[85],
@@ -300,13 +299,13 @@ public class TextureManager : MonoBehaviour
 			ddsBytes[87]
 		};
 		TextureFormat format;
-		if (array.SequenceEqual(second))
+		if (fourCC.SequenceEqual(dxt1FourCC))
 		{
 			format = TextureFormat.DXT1;
 		}
 		else
 		{
-			if (!array.SequenceEqual(second2))
+			if (!fourCC.SequenceEqual(dxt5FourCC))
 			{
 				throw new Exception("Invalid TextureFormat. Only DXT1 and DXT5 formats are supported by this method.");
 			}
@@ -319,13 +318,13 @@ public class TextureManager : MonoBehaviour
 			// mipmaps.
 			int height = ddsBytes[13] * 256 + ddsBytes[12];
 			int width = ddsBytes[17] * 256 + ddsBytes[16];
-			int num = 128;
-			byte[] array2 = new byte[unchecked(ddsBytes.Length - num)];
-			Buffer.BlockCopy(ddsBytes, num, array2, 0, unchecked(ddsBytes.Length - num));
-			Texture2D texture2D = new Texture2D(width, height, format, mipChain: false);
-			texture2D.LoadRawTextureData(array2);
-			texture2D.Apply();
-			return texture2D;
+			int headerSize = 128;
+			byte[] pixelData = new byte[unchecked(ddsBytes.Length - headerSize)];
+			Buffer.BlockCopy(ddsBytes, headerSize, pixelData, 0, unchecked(ddsBytes.Length - headerSize));
+			Texture2D texture = new Texture2D(width, height, format, mipChain: false);
+			texture.LoadRawTextureData(pixelData);
+			texture.Apply();
+			return texture;
 		}
 	}
 }
