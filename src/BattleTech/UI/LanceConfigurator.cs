@@ -107,9 +107,9 @@ namespace BattleTech.UI {
             this.maxCBills = maxValue;
             // availableLances must be non-null. The custom lance is put at index 0, so presets
             // start at 1.
-            List<LanceDef> list = new List<LanceDef>(availableLances);
-            list.Insert(0, this.playerList.CustomLance);
-            this.defaultLanceIndex = DefaultLanceIndex(maxValue, list);
+            List<LanceDef> playerLances = new List<LanceDef>(availableLances);
+            playerLances.Insert(0, this.playerList.CustomLance);
+            this.defaultLanceIndex = DefaultLanceIndex(maxValue, playerLances);
             // The preset matched to the spending limit is shifted one place when the last
             // configuration holds units under this GUID, which presumably makes room for that
             // saved lance in the list.
@@ -127,14 +127,14 @@ namespace BattleTech.UI {
                 selected = 1;
             }
             this.LockMenu(false, true);
-            this.playerList.Init(this, "Player Lance", useDefault ? lastLanceConfiguration : null, list, this.availableUnits, this.availablePilots, maxUnits, true, new OnLanceListSlotSelected(this.OnPlayerMechSelected), new OnLanceListSlotSelected(this.OnPlayerPilotSelected), useMaxValues, maxValue, selected);
+            this.playerList.Init(this, "Player Lance", useDefault ? lastLanceConfiguration : null, playerLances, this.availableUnits, this.availablePilots, maxUnits, true, new OnLanceListSlotSelected(this.OnPlayerMechSelected), new OnLanceListSlotSelected(this.OnPlayerPilotSelected), useMaxValues, maxValue, selected);
             if (availableUnitsEnemy != null) {
                 // Enemy list layout: 0 is custom, 1 is RANDOM_LANCE, and presets start at 2, so a
                 // preset at player index 3 sits at enemy index 4. availableLancesEnemy must be
                 // non-null whenever availableUnitsEnemy is.
-                List<LanceDef> list2 = new List<LanceDef>(availableLancesEnemy);
-                list2.Insert(0, LanceList.RANDOM_LANCE);
-                list2.Insert(0, this.enemyList.CustomLance);
+                List<LanceDef> enemyLances = new List<LanceDef>(availableLancesEnemy);
+                enemyLances.Insert(0, LanceList.RANDOM_LANCE);
+                enemyLances.Insert(0, this.enemyList.CustomLance);
                 selected = (this.defaultLanceIndex + 1);
                 if (this.enemyList.curLanceIndex == 0) {
                     selected = 0;
@@ -146,7 +146,7 @@ namespace BattleTech.UI {
                 if (enemyUseDefault) {
                     selected = 2;
                 }
-                this.enemyList.Init(this, "AI Lance", enemyUseDefault ? lastLanceConfiguration : null, list2, this.availableUnitsEnemy, this.availablePilotsEnemy, maxUnits, false, new OnLanceListSlotSelected(this.OnEnemyMechSelected), new OnLanceListSlotSelected(this.OnEnemyPilotSelected), useMaxValues, maxValue, selected);
+                this.enemyList.Init(this, "AI Lance", enemyUseDefault ? lastLanceConfiguration : null, enemyLances, this.availableUnitsEnemy, this.availablePilotsEnemy, maxUnits, false, new OnLanceListSlotSelected(this.OnEnemyMechSelected), new OnLanceListSlotSelected(this.OnEnemyPilotSelected), useMaxValues, maxValue, selected);
             }
             else {
                 this.enemyList.gameObject.SetActive(false);
@@ -268,7 +268,7 @@ namespace BattleTech.UI {
             this.activeList = targetList;
             this.isSelectingPilot = false;
             targetList.GetLanceValues();
-            int lance = targetList.curLanceValue;
+            int lanceValue = targetList.curLanceValue;
             // The enemy list uses the right-hand pickers and the player list the left-hand ones.
             if (targetList == this.enemyList) {
                 this.activeMechSelectionList = this.mechSelectionListRight;
@@ -286,7 +286,7 @@ namespace BattleTech.UI {
             // Set after Init, so the copy is never counted as an initialized slot.
             this.selectedUnitDummy.initialized = false;
             this.activeMechSelectionList.Show(true);
-            this.activeMechSelectionList.Init(this, mechs, slot.Mech, lance, this.maxCBills, new Action(this.OnDetailsAccepted), new Action(this.OnDetailsCancelled));
+            this.activeMechSelectionList.Init(this, mechs, slot.Mech, lanceValue, this.maxCBills, new Action(this.OnDetailsAccepted), new Action(this.OnDetailsCancelled));
             this.SetState(UIState.Disabled);
             this.PlayAudioEvent(AudioEventList_ui.ui_mp_go_to_mech_select);
         }
