@@ -58,8 +58,7 @@ namespace BattleTech.UI
 
         private void DisplaySequence(Text text, IStackSequence sequence)
         {
-            string text2 = GetStackEntryText(sequence);
-            text.text = text2;
+            text.text = GetStackEntryText(sequence);
             text.color = Color.red;
         }
 
@@ -69,29 +68,28 @@ namespace BattleTech.UI
         /// </summary>
         public static string GetStackEntryText(IStackSequence sequence)
         {
-            string text = AfterLastPeriod(sequence.GetType().ToString());
+            string entryText = AfterLastPeriod(sequence.GetType().ToString());
 
             MultiSequence multiSequence = sequence as MultiSequence;
 
             if (multiSequence != null)
             {
-                text = string.Format("{0} [", text);
+                entryText = string.Format("{0} [", entryText);
 
                 for (int j = 0; j < multiSequence.childSequences.Count; j++)
                 {
                     if (j > 0)
                     {
-                        text = string.Format("{0}, ", text);
+                        entryText = string.Format("{0}, ", entryText);
                     }
 
-                    string text2 = AfterLastPeriod(multiSequence.childSequences[j].GetType().ToString());
-                    text = string.Format("{0}{1}", text, text2);
+                    entryText = string.Format("{0}{1}", entryText, AfterLastPeriod(multiSequence.childSequences[j].GetType().ToString()));
                 }
 
-                text = string.Format("{0}]", text);
+                entryText = string.Format("{0}]", entryText);
             }
 
-            return text;
+            return entryText;
 
         }
 
