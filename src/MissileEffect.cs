@@ -53,9 +53,9 @@ public class MissileEffect : WeaponEffect
 		this.projectileSpeed = parentLauncher.projectileSpeed;
 		// Speed is jittered by ±10% per missile. For example, a launcher speed of 100 gives
 		// anything from 90 to 110.
-		float num = this.projectileSpeed * 0.1f;
-		num = UnityEngine.Random.Range(-num, num);
-		this.projectileSpeed += num;
+		float speedJitter = this.projectileSpeed * 0.1f;
+		speedJitter = UnityEngine.Random.Range(-speedJitter, speedJitter);
+		this.projectileSpeed += speedJitter;
 		// The spline component is added only once and then reused each time the pooled object
 		// fires again.
 		if (this.spline == null)
@@ -110,10 +110,10 @@ public class MissileEffect : WeaponEffect
 		// Flight time is distance / speed, capped at 4 s. A speed of 0 or less gives 1 s. For
 		// example, 300 units at 100/s is 3 s (rate 0.33), and 600 at 100 is capped to 4 s (rate
 		// 0.25).
-		float num = Vector3.Distance(this.startPos, this.endPos);
+		float distance = Vector3.Distance(this.startPos, this.endPos);
 		if (this.projectileSpeed > 0f)
 		{
-			this.duration = num / this.projectileSpeed;
+			this.duration = distance / this.projectileSpeed;
 		}
 		else
 		{
@@ -172,87 +172,87 @@ public class MissileEffect : WeaponEffect
 		}
 		// A hit location of 0 gets no explosion and no scorch. Audio, overlay and hiding still
 		// happen below.
-		if (!string.IsNullOrEmpty(this.impactVFXBase) && this.hitInfo.hitLocations[this.hitIndex] != 0)
+		if (!string.IsNullOrEmpty(this.impactVFXBase) && this.hitInfo.hitLocations[this.hitIndex] != WeaponHitInfo.MissLocation)
 		{
-			string text = string.Empty;
-			bool flag = false;
+			string suffix = string.Empty;
+			bool isTerrainHit = false;
 			ICombatant combatant = Combat.FindCombatantByGUID(this.hitInfo.targetId);
 			// Location 65536 takes the terrain branch: the suffix comes from the cell's surface
 			// type. Both water types share "_water", unknown types fall back to "_dirt", and a
 			// missing cell leaves the bare base name.
-			if (this.hitInfo.hitLocations[this.hitIndex] == 65536)
+			if (this.hitInfo.hitLocations[this.hitIndex] == WeaponHitInfo.NoDamageLocation)
 			{
-				flag = true;
-				MapTerrainDataCell cellAt = this.weapon.parent.Combat.MapMetaData.GetCellAt(this.endPos);
-				if (cellAt != null)
+				isTerrainHit = true;
+				MapTerrainDataCell cell = this.weapon.parent.Combat.MapMetaData.GetCellAt(this.endPos);
+				if (cell != null)
 				{
-					switch (cellAt.GetAudioSurfaceType())
+					switch (cell.GetAudioSurfaceType())
 					{
 					case AudioSwitch_surface_type.brush:
-						text = "_brush";
+						suffix = "_brush";
 						break;
 					case AudioSwitch_surface_type.concrete:
-						text = "_concrete";
+						suffix = "_concrete";
 						break;
 					case AudioSwitch_surface_type.debris_glass:
-						text = "_debris_glass";
+						suffix = "_debris_glass";
 						break;
 					case AudioSwitch_surface_type.dirt:
-						text = "_dirt";
+						suffix = "_dirt";
 						break;
 					case AudioSwitch_surface_type.gravel:
-						text = "_gravel";
+						suffix = "_gravel";
 						break;
 					case AudioSwitch_surface_type.ice:
-						text = "_ice";
+						suffix = "_ice";
 						break;
 					case AudioSwitch_surface_type.lava:
-						text = "_lava";
+						suffix = "_lava";
 						break;
 					case AudioSwitch_surface_type.metal:
-						text = "_metal";
+						suffix = "_metal";
 						break;
 					case AudioSwitch_surface_type.mud:
-						text = "_mud";
+						suffix = "_mud";
 						break;
 					case AudioSwitch_surface_type.sand:
-						text = "_sand";
+						suffix = "_sand";
 						break;
 					case AudioSwitch_surface_type.snow:
-						text = "_snow";
+						suffix = "_snow";
 						break;
 					case AudioSwitch_surface_type.water_deep:
 					case AudioSwitch_surface_type.water_shallow:
-						text = "_water";
+						suffix = "_water";
 						break;
 					case AudioSwitch_surface_type.wood:
-						text = "_wood";
+						suffix = "_wood";
 						break;
 					default:
-						text = "_dirt";
+						suffix = "_dirt";
 						break;
 					}
 				}
 			}
-			else if (this.hitInfo.hitLocations[this.hitIndex] != 65536 && combatant != null && this.weapon.DamagePerShotAdjusted(this.weapon.parent.occupiedDesignMask) > combatant.ArmorForLocation(this.hitInfo.hitLocations[this.hitIndex]))
+			else if (this.hitInfo.hitLocations[this.hitIndex] != WeaponHitInfo.NoDamageLocation && combatant != null && this.weapon.DamagePerShotAdjusted(this.weapon.parent.occupiedDesignMask) > combatant.ArmorForLocation(this.hitInfo.hitLocations[this.hitIndex]))
 			{
-				text = "_crit";
+				suffix = "_crit";
 			}
 			else if (this.impactVFXVariations != null && this.impactVFXVariations.Length > 0)
 			{
-				int num = UnityEngine.Random.Range(0, this.impactVFXVariations.Length);
-				text = "_" + this.impactVFXVariations[num];
+				int variationIndex = UnityEngine.Random.Range(0, this.impactVFXVariations.Length);
+				suffix = "_" + this.impactVFXVariations[variationIndex];
 			}
-			string explosionName = string.Format("{0}{1}", this.impactVFXBase, text);
+			string explosionName = string.Format("{0}{1}", this.impactVFXBase, suffix);
 			this.SpawnImpactExplosion(explosionName);
-			if (flag)
+			if (isTerrainHit)
 			{
 				// Scorch size is 20–25, or 15–18.75 for SRMs. The direction's x and z are each
 				// 0–1, so it always lies in the +x/+z quadrant.
-				float num2 = UnityEngine.Random.Range(20f, 25f);
-				num2 *= (this.isSRM ? 0.75f : 1f);
+				float scorchSize = UnityEngine.Random.Range(20f, 25f);
+				scorchSize *= (this.isSRM ? 0.75f : 1f);
 				Vector3 scorchDirection = new Vector3(UnityEngine.Random.Range(0f, 1f), 0f, UnityEngine.Random.Range(0f, 1f));
-				FootstepManager.Instance.AddScorch(this.endPos, scorchDirection.normalized, new Vector3(num2, num2, num2), false);
+				FootstepManager.Instance.AddScorch(this.endPos, scorchDirection.normalized, new Vector3(scorchSize, scorchSize, scorchSize), false);
 			}
 		}
 		this.PlayImpactDamageOverlay();
@@ -272,42 +272,42 @@ public class MissileEffect : WeaponEffect
 	{
 		// A missing prefab is logged, and the explosion, its audio and DestroyFlimsyObjects are
 		// all skipped.
-		GameObject gameObject = base.weapon.parent.Combat.DataManager.PooledInstantiate(explosionName, BattleTechResourceType.Prefab, null, null, null);
-		if (gameObject == null)
+		GameObject explosion = base.weapon.parent.Combat.DataManager.PooledInstantiate(explosionName, BattleTechResourceType.Prefab, null, null, null);
+		if (explosion == null)
 		{
 			WeaponEffect.logger.LogError("Missile impact had an invalid explosion prefab : " + explosionName);
 			return;
 		}
-		ParticleSystem component = gameObject.GetComponent<ParticleSystem>();
-		BTLight component2 = gameObject.GetComponentInChildren<BTLight>(true);
-		BTWindZone btwindZone = gameObject.GetComponentInChildren<BTWindZone>(true);
+		ParticleSystem particles = explosion.GetComponent<ParticleSystem>();
+		BTLight explosionLight = explosion.GetComponentInChildren<BTLight>(true);
+		BTWindZone windZone = explosion.GetComponentInChildren<BTWindZone>(true);
 		// Stopped and cleared first so a reused pooled instance starts without leftover particles.
-		component.Stop(true);
-		component.Clear(true);
-		component.transform.position = this.endPos;
-		component.transform.LookAt(this.preFireEndPos);
-		BTCustomRenderer.SetVFXMultiplier(component);
-		component.Play(true);
-		if (component2 != null)
+		particles.Stop(true);
+		particles.Clear(true);
+		particles.transform.position = this.endPos;
+		particles.transform.LookAt(this.preFireEndPos);
+		BTCustomRenderer.SetVFXMultiplier(particles);
+		particles.Play(true);
+		if (explosionLight != null)
 		{
-			component2.contributeVolumetrics = true;
-			component2.volumetricsMultiplier = 1000f;
-			component2.intensity = this.impactLightIntensity;
-			component2.FadeIntensity(0f, 0.5f);
-			component2.RefreshLightSettings(true);
+			explosionLight.contributeVolumetrics = true;
+			explosionLight.volumetricsMultiplier = 1000f;
+			explosionLight.intensity = this.impactLightIntensity;
+			explosionLight.FadeIntensity(0f, 0.5f);
+			explosionLight.RefreshLightSettings(true);
 		}
-		if (btwindZone != null)
+		if (windZone != null)
 		{
-			btwindZone.PlayAnimCurve();
+			windZone.PlayAnimCurve();
 		}
 		// AutoPoolObject returns the explosion to the pool, keyed by the same prefab name.
-		AutoPoolObject autoPoolObject = gameObject.GetComponent<AutoPoolObject>();
+		AutoPoolObject autoPoolObject = explosion.GetComponent<AutoPoolObject>();
 		if (autoPoolObject == null)
 		{
-			autoPoolObject = gameObject.AddComponent<AutoPoolObject>();
+			autoPoolObject = explosion.AddComponent<AutoPoolObject>();
 		}
-		autoPoolObject.Init(base.weapon.parent.Combat.DataManager, explosionName, component);
-		gameObject.transform.rotation = UnityEngine.Random.rotationUniform;
+		autoPoolObject.Init(base.weapon.parent.Combat.DataManager, explosionName, particles);
+		explosion.transform.rotation = UnityEngine.Random.rotationUniform;
 		if (this.isSRM)
 		{
 			WwiseManager.PostEvent<AudioEventList_explosion>(AudioEventList_explosion.explosion_large, this.projectileAudioObject, null, null);
@@ -371,7 +371,7 @@ public class MissileEffect : WeaponEffect
 			segmentCount = 2;
 		}
 		// An SRM that hits location 0 or 65536 gets 5–12 extra strength and 3–8 extra segments.
-		if (this.isSRM && (this.hitInfo.hitLocations[this.hitIndex] == 0 || this.hitInfo.hitLocations[this.hitIndex] == 65536))
+		if (this.isSRM && (this.hitInfo.hitLocations[this.hitIndex] == WeaponHitInfo.MissLocation || this.hitInfo.hitLocations[this.hitIndex] == WeaponHitInfo.NoDamageLocation))
 		{
 			curveStrength += UnityEngine.Random.Range(5f, 12f);
 			segmentCount += UnityEngine.Random.Range(3, 9);
