@@ -123,16 +123,16 @@ public class BurstBallisticEffect : WeaponEffect {
                 this.PlayImpact();
             }
             if (t >= 1) {
-                float num = weapon.DamagePerShotAdjusted(weapon.parent.occupiedDesignMask);
+                float damagePerShot = weapon.DamagePerShotAdjusted(weapon.parent.occupiedDesignMask);
                 // Applies one shot's damage for each hit among the first ShotsWhenFired locations,
                 // e.g. 5 shots with 3 hits gives 3 calls. hitLocations needs at least
                 // ShotsWhenFired entries.
                 for (int i = 0; i < weapon.ShotsWhenFired; i++) {
-                    int num2 = this.hitInfo.hitLocations[i];
-                    if (num2 != 0 && num2 != (int)ArmorLocation.None) {
+                    int hitLocation = this.hitInfo.hitLocations[i];
+                    if (hitLocation != 0 && hitLocation != (int)ArmorLocation.None) {
                         // hitIndex is moved to each hit so OnImpact reports that hit.
                         this.hitIndex = i;
-                        this.OnImpact(num);
+                        this.OnImpact(damagePerShot);
                     }
                 }
                 this.OnComplete();
