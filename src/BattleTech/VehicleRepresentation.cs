@@ -117,8 +117,8 @@ namespace BattleTech
         /// </summary>
         public override Vector3 GetHitPosition(int location)
         {
-            VehicleChassisLocations location2 = (VehicleChassisLocations) location;
-            switch (location2)
+            VehicleChassisLocations chassisLocation = (VehicleChassisLocations) location;
+            switch (chassisLocation)
             {
                 case VehicleChassisLocations.Turret:
                 case VehicleChassisLocations.Front:
@@ -132,7 +132,7 @@ namespace BattleTech
                 case VehicleChassisLocations.Invalid:
                     return this.TurretLOS.position;
                 default:
-                    Debug.LogError("GetHitPosition had an invalid VehicleChassisLocation: " + location2);
+                    Debug.LogError("GetHitPosition had an invalid VehicleChassisLocation: " + chassisLocation);
                     break;
             }
 
@@ -148,7 +148,7 @@ namespace BattleTech
         public override Vector3 GetMissPosition(Vector3 attackOrigin, Weapon weapon)
         {
             Vector3 result = this.TurretLOS.position;
-            float z = 0f;
+            float yaw = 0f;
             if (weapon.Type == WeaponType.LRM)
             {
                 Vector2 random = UnityEngine.Random.insideUnitCircle.normalized * UnityEngine.Random.Range(5f, 15f);
@@ -159,29 +159,28 @@ namespace BattleTech
 
             // Energy weapons miss tighter: pitch within ±5° and yaw 6–9° off, against ±15° and
             // 5–15° for other weapons.
-            bool flag = weapon.Category == WeaponCategory.Energy;
-            float num = flag ? 6f : 5f;
-            float num2 = flag ? 9f : 15f;
-            float max = flag ? 5f : 15f;
-            float max2 = flag ? 5f : 15f;
-            float x = UnityEngine.Random.Range(-max, max2);
+            bool isEnergy = weapon.Category == WeaponCategory.Energy;
+            float minYaw = isEnergy ? 6f : 5f;
+            float maxYaw = isEnergy ? 9f : 15f;
+            float lowerPitchSpread = isEnergy ? 5f : 15f;
+            float upperPitchSpread = isEnergy ? 5f : 15f;
+            float pitch = UnityEngine.Random.Range(-lowerPitchSpread, upperPitchSpread);
             if (UnityEngine.Random.Range(0, 2) == 0)
             {
                 // In Unity a positive yaw turns the shot to the attacker's right, which matches
-                // RightSideLOS. A negative yaw pairs with the left side. The value named z is that
-                // yaw.
+                // RightSideLOS. A negative yaw pairs with the left side.
                 result = this.RightSideLOS.position;
-                z = UnityEngine.Random.Range(num, num2);
+                yaw = UnityEngine.Random.Range(minYaw, maxYaw);
             }
             else
             {
                 result = this.LeftSideLOS.position;
-                z = UnityEngine.Random.Range(-num2, -num);
+                yaw = UnityEngine.Random.Range(-maxYaw, -minYaw);
             }
 
-            Vector3 vector = result - attackOrigin;
-            vector = Quaternion.Euler(x, z, 0f) * vector;
-            result = vector + attackOrigin;
+            Vector3 shotVector = result - attackOrigin;
+            shotVector = Quaternion.Euler(pitch, yaw, 0f) * shotVector;
+            result = shotVector + attackOrigin;
             Debug.DrawRay(result, Vector3.up * 2f, Color.green, 3f);
             return result;
         }
@@ -245,7 +244,7 @@ namespace BattleTech
             }
 
             // Create the dead body effect
-            PlayVFX(8, (string) this.parentCombatant.Combat.Constants.VFXNames.deadMechLoop, true, Vector3.zero);
+            PlayVFX(8, this.parentCombatant.Combat.Constants.VFXNames.deadMechLoop, true, Vector3.zero);
         }
 
         public override MechDestructibleObject GetDestructibleObject(int location)
@@ -255,33 +254,33 @@ namespace BattleTech
 
         public override Transform GetVFXTransform(int location)
         {
-            Transform transform = this.BodyAttach;
+            Transform vfxTransform = this.BodyAttach;
             switch ((VehicleChassisLocations) location)
             {
                 case VehicleChassisLocations.Turret:
                     // Vehicles without a turret show turret effects at BodyAttach.
                     if (this.parentVehicle.VehicleDef.Chassis.HasTurret)
                     {
-                        transform = this.TurretLOS;
+                        vfxTransform = this.TurretLOS;
                     }
                     else
                     {
-                        transform = this.BodyAttach;
+                        vfxTransform = this.BodyAttach;
                     }
 
                     break;
                 case VehicleChassisLocations.Left:
-                    transform = this.LeftSideLOS;
+                    vfxTransform = this.LeftSideLOS;
                     break;
                 case VehicleChassisLocations.Right:
-                    transform = this.RightSideLOS;
+                    vfxTransform = this.RightSideLOS;
                     break;
                 default:
-                    transform = this.BodyAttach;
+                    vfxTransform = this.BodyAttach;
                     break;
             }
 
-            return transform;
+            return vfxTransform;
         }
 
         public override void PlayVFX(int location, string vfxName, bool attached, Vector3 lookAtPos, bool oneShot = false, float duration = -1f)
@@ -304,23 +303,22 @@ namespace BattleTech
                 return;
             }
 
-            Transform transform = this.GetVFXTransform(location);
-            this.PlayVFXAt(transform, Vector3.zero, vfxName, attached, lookAtPos, oneShot, duration);
+            this.PlayVFXAt(this.GetVFXTransform(location), Vector3.zero, vfxName, attached, lookAtPos, oneShot, duration);
         }
 
         public override void PlayPersistentDamageVFX(int location)
         {
-            string name = string.Empty;
+            string vfxName = string.Empty;
             if (persistentDmgList.Count > 0)
             {
                 // Picks are made without replacement, so a damage effect is not reused. Once the
                 // list is empty, PlayVFX still runs with an empty name.
                 int index = UnityEngine.Random.Range(0, persistentDmgList.Count);
-                name = persistentDmgList[index];
+                vfxName = persistentDmgList[index];
                 persistentDmgList.RemoveAt(index); //remove after we grab this persistent vfx so we dont keep re-using it
             }
 
-            PlayVFX(location, name, true, Vector3.zero);
+            PlayVFX(location, vfxName, true, Vector3.zero);
         }
 
         public override void PlayComponentDestroyedVFX(int location, Vector3 attackDirection)
@@ -394,10 +392,10 @@ namespace BattleTech
 
 
             // death VFX
-            MechDestructibleObject obj = GetDestructibleObject(location);
-            if (obj != null)
+            MechDestructibleObject destructible = GetDestructibleObject(location);
+            if (destructible != null)
             {
-                obj.Collapse(UnityEngine.Random.onUnitSphere, this.parentActor.Combat.Constants.ResolutionConstants.ComponentDestructionForceMultiplier);
+                destructible.Collapse(UnityEngine.Random.onUnitSphere, this.parentActor.Combat.Constants.ResolutionConstants.ComponentDestructionForceMultiplier);
             }
             this.PlayVFX(location, deathParticleName, false, Vector3.zero, true);
 
@@ -545,15 +543,13 @@ namespace BattleTech
                 // spawned once at the rear, facing forward.
                 this.PlayVFXAt(this.rearVFXTransform, Vector3.zero, string.Format("{0}{1}",this.parentActor.Combat.Constants.VFXNames.footfallBase, this.terrainImpactParticleName), false, lookAtPos, true, -1f);
 
-                AudioSwitch_surface_type audioSwitch_surface_type = currentSurfaceType;
                 // Non-wood surfaces stop here. Only wood adds the tree rustle at location 1.
-                if (audioSwitch_surface_type != AudioSwitch_surface_type.wood)
+                if (currentSurfaceType != AudioSwitch_surface_type.wood)
                 {
                     return;
                 }
 
-                string sankeLocation = "vfxPrfPrtl_envTreeRustle_vHigh";
-                PlayVFX(1, sankeLocation, false, Vector3.zero, true);
+                PlayVFX(1, "vfxPrfPrtl_envTreeRustle_vHigh", false, Vector3.zero, true);
             }
         }
 
@@ -573,16 +569,16 @@ namespace BattleTech
                 return;
             }
 
-            string[] voiceLines = audioEvent.Split('_');
+            string[] nameParts = audioEvent.Split('_');
             // The name needs at least one underscore, and its first part is repeated as a prefix:
             // "abc_def" posts "AudioEventList_abc_abc_def".
-            if (voiceLines.Length < 2)
+            if (nameParts.Length < 2)
             {
                 Debug.LogError("AnimationEvent OnAudioEvent got an invalid audioEvent name: " + audioEvent);
                 return;
             }
 
-            string soundName = string.Format("AudioEventList_{0}_{1}", voiceLines[0], audioEvent);
+            string soundName = string.Format("AudioEventList_{0}_{1}", nameParts[0], audioEvent);
 
             WwiseManager.PostEvent(soundName, audioObject);
         }
