@@ -66,8 +66,8 @@ namespace BattleTech
         /// </summary>
         public override Vector3 GetHitPosition(int location)
         {
-            BuildingLocation location2 = (BuildingLocation) location;
-            switch (location2)
+            BuildingLocation buildingLocation = (BuildingLocation) location;
+            switch (buildingLocation)
             {
                 case BuildingLocation.Structure:
                     return this.TurretLOS.position;
@@ -75,7 +75,7 @@ namespace BattleTech
                 case BuildingLocation.Invalid:
                     return this.TurretLOS.position;
                 default:
-                    Debug.LogError("GetHitPosition had an invalid BuildingLocation: " + location2);
+                    Debug.LogError("GetHitPosition had an invalid BuildingLocation: " + buildingLocation);
                     break;
             }
 
@@ -91,7 +91,7 @@ namespace BattleTech
         public override Vector3 GetMissPosition(Vector3 attackOrigin, Weapon weapon)
         {
             Vector3 result = this.TurretLOS.position;
-            float z = 0f;
+            float yaw = 0f;
             if (weapon.Type == WeaponType.LRM)
             {
                 Vector2 random = UnityEngine.Random.insideUnitCircle.normalized * UnityEngine.Random.Range(5f, 15f);
@@ -102,29 +102,28 @@ namespace BattleTech
 
             // Energy weapons miss tighter: pitch within ±5° and yaw 6–9° off, against ±15° and
             // 5–15° for other weapons.
-            bool flag = weapon.Category == WeaponCategory.Energy;
-            float num = flag ? 6f : 5f;
-            float num2 = flag ? 9f : 15f;
-            float max = flag ? 5f : 15f;
-            float max2 = flag ? 5f : 15f;
-            float x = UnityEngine.Random.Range(-max, max2);
+            bool isEnergy = weapon.Category == WeaponCategory.Energy;
+            float minYaw = isEnergy ? 6f : 5f;
+            float maxYaw = isEnergy ? 9f : 15f;
+            float lowerPitchSpread = isEnergy ? 5f : 15f;
+            float upperPitchSpread = isEnergy ? 5f : 15f;
+            float pitch = UnityEngine.Random.Range(-lowerPitchSpread, upperPitchSpread);
             // Range(0, 2) on ints returns 0 or 1, so either side is equally likely. Only the sign
             // of the yaw picks the side.
             if (UnityEngine.Random.Range(0, 2) == 0)
             {
                 result = this.TurretLOS.position;
-                z = UnityEngine.Random.Range(num, num2);
+                yaw = UnityEngine.Random.Range(minYaw, maxYaw);
             }
             else
             {
                 result = this.TurretLOS.position;
-                z = UnityEngine.Random.Range(-num2, -num);
+                yaw = UnityEngine.Random.Range(-maxYaw, -minYaw);
             }
 
-            Vector3 vector = result - attackOrigin;
-            // The value named z is the yaw, Euler's second (Y) angle. x is the pitch.
-            vector = Quaternion.Euler(x, z, 0f) * vector;
-            result = vector + attackOrigin;
+            Vector3 shotVector = result - attackOrigin;
+            shotVector = Quaternion.Euler(pitch, yaw, 0f) * shotVector;
+            result = shotVector + attackOrigin;
             Debug.DrawRay(result, Vector3.up * 2f, Color.green, 3f);
             return result;
         }
@@ -175,7 +174,7 @@ namespace BattleTech
                 StopManualPersistentVFX(vfxKey);
             }
             // This runs after the loop above, so the dead loop is not among the effects stopped.
-            PlayVFX(8, (string) this.parentCombatant.Combat.Constants.VFXNames.deadMechLoop, true, Vector3.zero);
+            PlayVFX(8, this.parentCombatant.Combat.Constants.VFXNames.deadMechLoop, true, Vector3.zero);
         }
 
         public override MechDestructibleObject GetDestructibleObject(int location)
@@ -204,23 +203,22 @@ namespace BattleTech
                 return;
             }
 
-            Transform transform = this.GetVFXTransform(location);
-            this.PlayVFXAt(transform, Vector3.zero, vfxName, attached, lookAtPos, oneShot, duration);
+            this.PlayVFXAt(this.GetVFXTransform(location), Vector3.zero, vfxName, attached, lookAtPos, oneShot, duration);
         }
 
         public override void PlayPersistentDamageVFX(int location)
         {
-            string name = string.Empty;
+            string vfxName = string.Empty;
             // Picks are made without replacement, so one damage effect is not reused. Once the
             // list is empty, PlayVFX is still called, with an empty name.
             if (persistentDmgList.Count > 0)
             {
                 int index = UnityEngine.Random.Range(0, persistentDmgList.Count);
-                name = persistentDmgList[index];
+                vfxName = persistentDmgList[index];
                 persistentDmgList.RemoveAt(index); //remove after we grab this persistent vfx so we dont keep re-using it
             }
 
-            PlayVFX(location, name, true, Vector3.zero);
+            PlayVFX(location, vfxName, true, Vector3.zero);
         }
 
         public override void PlayComponentDestroyedVFX(int location, Vector3 attackDirection)
@@ -290,10 +288,10 @@ namespace BattleTech
             }
 
             // death VFX
-            MechDestructibleObject obj = GetDestructibleObject(location);
-            if (obj != null)
+            MechDestructibleObject destructible = GetDestructibleObject(location);
+            if (destructible != null)
             {
-                obj.Collapse(UnityEngine.Random.onUnitSphere, this.parentActor.Combat.Constants.ResolutionConstants.ComponentDestructionForceMultiplier);
+                destructible.Collapse(UnityEngine.Random.onUnitSphere, this.parentActor.Combat.Constants.ResolutionConstants.ComponentDestructionForceMultiplier);
             }
             this.PlayVFX(location, deathParticleName, false, Vector3.zero, true);
 
