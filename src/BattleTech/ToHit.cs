@@ -25,21 +25,21 @@ namespace BattleTech
 #region ATTACK QUALITY
         public float GetBlowQualityMultiplier(AttackImpactQuality quality)
         {
-            float num = 1f;
+            float multiplier = 1f;
             // Any quality not listed keeps a multiplier of 1.
             switch (quality)
             {
                 case AttackImpactQuality.Glancing:
-                    num = combat.Constants.ResolutionConstants.GlancingBlowDamageMultiplier;
+                    multiplier = combat.Constants.ResolutionConstants.GlancingBlowDamageMultiplier;
                     break;
                 case AttackImpactQuality.Normal:
-                    num = combat.Constants.ResolutionConstants.NormalBlowDamageMultiplier;
+                    multiplier = combat.Constants.ResolutionConstants.NormalBlowDamageMultiplier;
                     break;
                 case AttackImpactQuality.Solid:
-                    num = combat.Constants.ResolutionConstants.SolidBlowDamageMultiplier;
+                    multiplier = combat.Constants.ResolutionConstants.SolidBlowDamageMultiplier;
                     break;
             }
-            return num;
+            return multiplier;
         }
 
         public AttackImpactQuality GetBlowQuality(AbstractActor attacker, Vector3 attackPosition, Weapon weapon, ICombatant target, MeleeAttackType meleeAttackType, bool isPrecisionStrike)
@@ -557,11 +557,11 @@ namespace BattleTech
 
             // Recomputes through GetAllModifiers so that any drift between this breakdown and the
             // real total is logged, not silently displayed.
-            float a = GetAllModifiers(attacker, weapon, target, attackPosition, targetPosition, lofLevel, isCalledShot);
-            if (!NvMath.FloatsAreEqual(a, zeroSum))
+            float doubleCheckModifier = GetAllModifiers(attacker, weapon, target, attackPosition, targetPosition, lofLevel, isCalledShot);
+            if (!NvMath.FloatsAreEqual(doubleCheckModifier, zeroSum))
             {
                 AttackDirector.attackLogger.LogError("ERROR!!! breakdown of Universal Modifier didn't match actual Universal Modifier. Check TargetingRules! " +
-                                                     "current modifier: " + zeroSum + ", doubleCheck modifier: " + a);
+                                                     "current modifier: " + zeroSum + ", doubleCheck modifier: " + doubleCheckModifier);
             }
 
             return modifierDesc;
@@ -573,7 +573,7 @@ namespace BattleTech
         {
             // Only the maximum range is checked, inclusively. Being inside minimum range still
             // counts as in range and is penalized by GetRangeModifierForDist instead.
-            return distance <= (float)weapon.MaxRange;
+            return distance <= weapon.MaxRange;
         }
 
         public bool IsInRange(AbstractActor attacker, Weapon weapon, Vector3 targetPos)
@@ -622,18 +622,15 @@ namespace BattleTech
                 {
                     case WeightClass.ASSAULT:
                         {
-                            ToHitConstantsDef toHit = combat.Constants.ToHit;
-                            return toHit.ToHitSelfWalkAssault;
+                            return combat.Constants.ToHit.ToHitSelfWalkAssault;
                         }
                     case WeightClass.HEAVY:
                         {
-                            ToHitConstantsDef toHit2 = combat.Constants.ToHit;
-                            return toHit2.ToHitSelfWalkHeavy;
+                            return combat.Constants.ToHit.ToHitSelfWalkHeavy;
                         }
                     case WeightClass.MEDIUM:
                         {
-                            ToHitConstantsDef toHit3 = combat.Constants.ToHit;
-                            return toHit3.ToHitSelfWalkMedium;
+                            return combat.Constants.ToHit.ToHitSelfWalkMedium;
                         }
                     default:
                         return combat.Constants.ToHit.ToHitSelfWalkLight;
@@ -701,19 +698,18 @@ namespace BattleTech
 
         public float GetRangeModifier(Weapon weapon, Vector3 attackerPosition, Vector3 targetPosition)
         {
-            Vector3 vector = targetPosition - attackerPosition;
-            float magnitude = vector.magnitude;
-            return GetRangeModifierForDist(weapon, magnitude);
+            float distance = (targetPosition - attackerPosition).magnitude;
+            return GetRangeModifierForDist(weapon, distance);
         }
 
         public float GetCoverModifier(AbstractActor attacker, ICombatant target, LineOfFireLevel lofLevel)
         {
-            float num = 0f;
+            float modifier = 0f;
             if (target is AbstractActor && lofLevel == LineOfFireLevel.LOFObstructed)
             {
-                num = combat.Constants.ToHit.ToHitCoverObstructed;
+                modifier = combat.Constants.ToHit.ToHitCoverObstructed;
             }
-            return num;
+            return modifier;
         }
 
         public int GetHeightDelta(float attackerY, float targetY)
@@ -725,28 +721,28 @@ namespace BattleTech
                 return 0;
             }
 
-            float y = targetY - attackerY;
+            float heightDifference = targetY - attackerY;
             // Positive means the target is higher. The cast truncates toward zero: with a level
             // height of 5, a rise of 12 gives 2 and a drop of 7 gives -1.
-            int num = (int)(y / combat.Constants.ToHit.ToHitElevationLevelHeight);
+            int heightDelta = (int)(heightDifference / combat.Constants.ToHit.ToHitElevationLevelHeight);
             if (!combat.Constants.ToHit.ToHitElevationUseMultipleLevels)
             {
-                if (num > 1)
+                if (heightDelta > 1)
                 {
-                    num = 1;
+                    heightDelta = 1;
                 }
-                else if (num < -1)
+                else if (heightDelta < -1)
                 {
-                    num = -1;
+                    heightDelta = -1;
                 }
             }
             // With penalties off, only the attacker's advantage (negative delta) is kept; shooting
             // uphill costs nothing.
-            if (!combat.Constants.ToHit.ToHitElevationApplyPenalties && num > 0)
+            if (!combat.Constants.ToHit.ToHitElevationApplyPenalties && heightDelta > 0)
             {
-                num = 0;
+                heightDelta = 0;
             }
-            return num;
+            return heightDelta;
         }
 
         public float GetHeightModifier(float attackerY, float targetY)
@@ -794,13 +790,13 @@ namespace BattleTech
         #region TARGET MODIFIERS
         public float GetEnemyEffectModifier(ICombatant target)
         {
-            float num = 0f;
+            float modifier = 0f;
             if (target is AbstractActor)
             {
                 // Enemy effects apply only to actors, read from the target's own stat.
-                num += target.StatCollection.GetValue<float>("ToHitThisActor");
+                modifier += target.StatCollection.GetValue<float>("ToHitThisActor");
             }
-            return num;
+            return modifier;
         }
 
         public float GetTargetDirectFireModifier(ICombatant target, bool isIndirectFire)
@@ -832,10 +828,10 @@ namespace BattleTech
 
         public float GetTargetTerrainModifier(ICombatant target, Vector3 targetPosition, bool isMelee)
         {
-            AbstractActor targetAsPath = target as AbstractActor;
+            AbstractActor targetActor = target as AbstractActor;
             // Turrets and non-actor targets ignore terrain. Melee reads its own targetability
             // value from the same design mask.
-            if (targetAsPath == null || target is Turret)
+            if (targetActor == null || target is Turret)
             {
                 return 0f;
             }
@@ -881,25 +877,24 @@ namespace BattleTech
                 return 0f;
             }
 
-            float result = GetEvasivePipsModifier(targetAsAbstractActor.EvasivePipsCurrent, weapon);
-            return result;
+            return GetEvasivePipsModifier(targetAsAbstractActor.EvasivePipsCurrent, weapon);
         }
 
         public float GetEvasivePipsModifier(int evasivePips, Weapon weapon)
         {
-            float num = 0f;
+            float modifier = 0f;
             if (evasivePips > 0)
             {
                 // The first pip is free, and each ignored pip shifts the index down. For example,
                 // 3 pips with 1 ignored read entry 1. A negative index adds nothing, and the table
                 // needs an entry for every reachable index.
-                int num2 = Mathf.RoundToInt((float)evasivePips - 1f - ((weapon != null) ? weapon.weaponDef.EvasivePipsIgnored : 0f));
-                if (num2 > -1)
+                int pipIndex = Mathf.RoundToInt(evasivePips - 1f - ((weapon != null) ? weapon.weaponDef.EvasivePipsIgnored : 0f));
+                if (pipIndex > -1)
                 {
-                    num += combat.Constants.ToHit.ToHitMovingPipUMs[num2];
+                    modifier += combat.Constants.ToHit.ToHitMovingPipUMs[pipIndex];
                 }
             }
-            return num;
+            return modifier;
         }
 
         public int GetTargetSpeedIndex(float distMoved)
@@ -1020,11 +1015,11 @@ namespace BattleTech
 
         public float GetIndirectModifier(AbstractActor attacker)
         {
-            float num = 0f;
-            num += combat.Constants.ToHit.ToHitIndirect;
+            float modifier = 0f;
+            modifier += combat.Constants.ToHit.ToHitIndirect;
             // Combines the global indirect penalty with the attacker's own stat. This overload
             // does not check whether the shot is actually indirect.
-            return num + attacker.StatCollection.GetValue<float>("ToHitIndirectModifier");
+            return modifier + attacker.StatCollection.GetValue<float>("ToHitIndirectModifier");
         }
         #endregion
 
@@ -1090,21 +1085,21 @@ namespace BattleTech
 
         public float GetMeleeChassisToHitModifier(AbstractActor attacker, MeleeAttackType meleeAttackType)
         {
-            float num = 0f;
+            float modifier = 0f;
             Mech mech = attacker as Mech;
             if (mech != null)
             {
                 if (meleeAttackType == MeleeAttackType.DFA)
                 {
                     // DFA and other melee types read separate chassis stats.
-                    num += mech.StatCollection.GetValue<float>("DFAToHitModifier");
+                    modifier += mech.StatCollection.GetValue<float>("DFAToHitModifier");
                 }
                 else
                 {
-                    num += mech.StatCollection.GetValue<float>("MeleeToHitModifier");
+                    modifier += mech.StatCollection.GetValue<float>("MeleeToHitModifier");
                 }
             }
-            return num;
+            return modifier;
         }
         #endregion
     }
