@@ -266,7 +266,7 @@ namespace BattleTech {
                 evasivePips += 1;
             }
             evasivePips = Mathf.Min(evasivePips, this.statCollection.GetValue<int>("MaxEvasivePips"));
-            evasivePips = (int)((float)evasivePips * Combat.Constants.ResolutionConstants.VehicleEvasiveResultMultiplier);
+            evasivePips = (int)(evasivePips * Combat.Constants.ResolutionConstants.VehicleEvasiveResultMultiplier);
             return evasivePips;
         }
 
@@ -436,7 +436,7 @@ namespace BattleTech {
             if (statistic == null) {
                 return 0f;
             }
-            return (float)statistic.DefaultValue<float>();
+            return statistic.DefaultValue<float>();
         }
 
         public float GetCurrentStructure(VehicleChassisLocations location) {
@@ -648,8 +648,8 @@ namespace BattleTech {
             originalLOSSourcePositions = new Vector3[VehicleDef.Chassis.LOSSourcePositions.Length];
             losSourcePositions = new Vector3[VehicleDef.Chassis.LOSSourcePositions.Length];
             for (int i = 0; i < losSourcePositions.Length; i++) {
-                FakeVector3 vector = VehicleDef.Chassis.LOSSourcePositions[i];
-                originalLOSSourcePositions[i] = new Vector3(vector.x, vector.y, vector.z);
+                FakeVector3 defSourcePosition = VehicleDef.Chassis.LOSSourcePositions[i];
+                originalLOSSourcePositions[i] = new Vector3(defSourcePosition.x, defSourcePosition.y, defSourcePosition.z);
                 // The original arrays keep the def positions, and the live arrays start as copies
                 // before UpdateLOSPositions moves them.
                 losSourcePositions[i] = originalLOSSourcePositions[i];
@@ -661,8 +661,8 @@ namespace BattleTech {
             originalLOSTargetPositions = new Vector3[VehicleDef.Chassis.LOSTargetPositions.Length];
             losTargetPositions = new Vector3[VehicleDef.Chassis.LOSTargetPositions.Length];
             for (int k = 0; k < losTargetPositions.Length; k++) {
-                FakeVector3 vector3 = VehicleDef.Chassis.LOSTargetPositions[k];
-                originalLOSTargetPositions[k] = new Vector3(vector3.x, vector3.y, vector3.z);
+                FakeVector3 defTargetPosition = VehicleDef.Chassis.LOSTargetPositions[k];
+                originalLOSTargetPositions[k] = new Vector3(defTargetPosition.x, defTargetPosition.y, defTargetPosition.z);
                 losTargetPositions[k] = originalLOSTargetPositions[k];
             }
 
@@ -686,23 +686,23 @@ namespace BattleTech {
             }
             string prefabId = this.VehicleDef.Chassis.PrefabIdentifier;
             if (initLogger.IsLogEnabled) { initLogger.Log("InitGameRep Loading this -" + prefabId); }
-            GameObject gameObject = this.Combat.DataManager.PooledInstantiate(prefabId, BattleTechResourceType.Prefab);
-            if (gameObject == null) {
+            GameObject gameRepObject = this.Combat.DataManager.PooledInstantiate(prefabId, BattleTechResourceType.Prefab);
+            if (gameRepObject == null) {
                 initLogger.LogError(string.Format("GameRep for prefab {0} is null!", prefabId));
             }
 
             // The prefab must carry both a VehicleRepresentation and an Animator.
-            this._gameRep = gameObject.GetComponent<VehicleRepresentation>();
+            this._gameRep = gameRepObject.GetComponent<VehicleRepresentation>();
 
-            gameObject.GetComponent<Animator>().enabled = true;
+            gameRepObject.GetComponent<Animator>().enabled = true;
 
             GameRep.Init(this, parentTransform, false);
 
             // Without a parent the object is placed at the actor's current world position and
             // rotation.
             if (parentTransform == null) {
-                gameObject.transform.position = currentPosition;
-                gameObject.transform.rotation = currentRotation;
+                gameRepObject.transform.position = currentPosition;
+                gameRepObject.transform.rotation = currentRotation;
             }
             List<string> defaultPrefabIds = new List<string>();
 
@@ -939,16 +939,16 @@ namespace BattleTech {
         /// </summary>
         protected override float EvaluateExpectedArmorFromAttackDirection(AttackDirection attackDirection) {
             float targetArmor = 0f;
-            Dictionary<VehicleChassisLocations, int> dictionary = this.Combat.HitLocation.GetVehicleHitTable(attackDirection, false);
-            if (dictionary != null) {
+            Dictionary<VehicleChassisLocations, int> hitTable = this.Combat.HitLocation.GetVehicleHitTable(attackDirection, false);
+            if (hitTable != null) {
                 float totalHitChance = 0;
-                foreach (VehicleChassisLocations vLoc in dictionary.Keys) {
-                    int locHitChance = dictionary[vLoc];
+                foreach (VehicleChassisLocations vLoc in hitTable.Keys) {
+                    int locHitChance = hitTable[vLoc];
                     totalHitChance += locHitChance;
                 }
-                foreach (VehicleChassisLocations vLoc2 in dictionary.Keys) {
-                    int locHitChance = dictionary[vLoc2];
-                    float armorForLocation = this.ArmorForLocation((int)vLoc2);
+                foreach (VehicleChassisLocations vLoc in hitTable.Keys) {
+                    int locHitChance = hitTable[vLoc];
+                    float armorForLocation = this.ArmorForLocation((int)vLoc);
                     float additionalArmor = armorForLocation * locHitChance / totalHitChance;
                     targetArmor += additionalArmor;
                 }
@@ -1132,8 +1132,7 @@ namespace BattleTech {
                 Vector3 hitPosition = this.GameRep.GetHitPosition((int)location);
                 // Jitter of up to 5 units keeps repeated floaties at one location from stacking
                 // exactly.
-                Vector3 insideUnitSphere = UnityEngine.Random.insideUnitSphere * 5f;
-                hitPosition += insideUnitSphere;
+                hitPosition += UnityEngine.Random.insideUnitSphere * 5f;
                 FloatieMessage message = new FloatieMessage(sourceGuid, GUID, dmgText, fontSize, nature, hitPosition.x, hitPosition.y, hitPosition.z);
 
                 Combat.MessageCenter.PublishMessage(message);
