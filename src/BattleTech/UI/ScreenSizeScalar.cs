@@ -7,19 +7,19 @@ namespace BattleTech.UI
     {
         private void Start()
         {
-            Image component = base.GetComponent<Image>();
-            if (component == null)
+            Image image = base.GetComponent<Image>();
+            if (image == null)
             {
-                Debug.LogError((object)"Image not found", (UnityEngine.Object)this);
+                Debug.LogError("Image not found", this);
                 return;
             }
-            // An orthographic size is half the view height, so num is the full height. For
+            // An orthographic size is half the view height, so viewHeight is the full height. For
             // example, size 5 at 1920x1080 gives height 10 and width about 17.78. The sprite's
             // pixel rect is then stretched to fill both axes, and its aspect is not kept.
-            float num = ZENVORIA.LazySingletonBehavior<UIManager>.Instance.MainUICamera.orthographicSize * 2f;
-            float num2 = num / (float)Screen.height * (float)Screen.width;
-            Debug.Log((object)component.sprite.rect.ToString());
-            base.transform.localScale = new Vector3(num2 / component.sprite.rect.width, num / component.sprite.rect.height, 1);
+            float viewHeight = ZENVORIA.LazySingletonBehavior<UIManager>.Instance.MainUICamera.orthographicSize * 2f;
+            float viewWidth = viewHeight / Screen.height * Screen.width;
+            Debug.Log(image.sprite.rect.ToString());
+            base.transform.localScale = new Vector3(viewWidth / image.sprite.rect.width, viewHeight / image.sprite.rect.height, 1);
         }
     }
 }
