@@ -60,16 +60,15 @@ namespace BattleTech
 		public Sprite LoadPortrait(bool allowBadPortraits)
 		{
 			Sprite result = null;
-			string text = PathUtils.AppendPath(EmotePortrait.SpriteBasePath, this.portraitAssetPath, false);
-			if (File.Exists(text))
+			string portraitPath = PathUtils.AppendPath(EmotePortrait.SpriteBasePath, this.portraitAssetPath, false);
+			if (File.Exists(portraitPath))
 			{
-				result = ImageUtils.LoadSprite(text);
+				result = ImageUtils.LoadSprite(portraitPath);
 			}
 			else if (allowBadPortraits)
 			{
 				// When allowed, a missing file yields the placeholder sprite rather than null.
-				string text2 = PathUtils.AppendPath(EmotePortrait.SpriteBasePath, EmotePortrait.relativeMissingPortraitPath, false);
-				result = ImageUtils.LoadSprite(text2);
+				result = ImageUtils.LoadSprite(PathUtils.AppendPath(EmotePortrait.SpriteBasePath, EmotePortrait.relativeMissingPortraitPath, false));
 			}
 			return result;
 		}
@@ -96,9 +95,9 @@ namespace BattleTech
 
 		public int Size()
 		{
-			int num = 0;
-			num += ZENVORIA.Util.Serialization.StorageSpaceEnum<CastMemberEmote>(this.emote);
-			return num + ZENVORIA.Util.Serialization.StorageSpaceString(this.portraitAssetPath);
+			int size = 0;
+			size += ZENVORIA.Util.Serialization.StorageSpaceEnum<CastMemberEmote>(this.emote);
+			return size + ZENVORIA.Util.Serialization.StorageSpaceString(this.portraitAssetPath);
 		}
 
 		public void Save(SerializationStream stream)

@@ -16,20 +16,19 @@ namespace BattleTech
 
 		public override void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
 		{
-			int num = 0;
+			int stateIndex = 0;
 			// A non-zero pick forces 0 on the next entry, so two random idles never play back to
 			// back.
 			if (this.lastState == 0)
 			{
-				float num2 = UnityEngine.Random.Range(0f, 1f);
-				if (num2 < this.chance)
+				if (UnityEngine.Random.Range(0f, 1f) < this.chance)
 				{
 					// The integer upper bound is exclusive, so this yields 1 to maxIndex.
-					num = UnityEngine.Random.Range(1, this.maxIndex + 1);
+					stateIndex = UnityEngine.Random.Range(1, this.maxIndex + 1);
 				}
 			}
-			this.lastState = num;
-			animator.SetInteger(this.indexName, num);
+			this.lastState = stateIndex;
+			animator.SetInteger(this.indexName, stateIndex);
 		}
 	}
 }
