@@ -123,10 +123,10 @@ namespace BattleTech.UI
             // This builds "enterroom_yang_first" on the first visit aboard the Argo, otherwise
             // "enterroom_yang".
             string npc = "yang";
-            bool flag = this.simState.CurDropship == DropshipType.Argo && !this.simState.CompanyStats.GetValue<bool>("COMPANY_HasVisitedRoom_MechBay");
-            bool flag2 = false;
-            string str = flag ? "_first" : (flag2 ? "_news" : string.Empty);
-            string evt = $"enterroom_{npc}{str}";
+            bool isFirstVisit = this.simState.CurDropship == DropshipType.Argo && !this.simState.CompanyStats.GetValue<bool>("COMPANY_HasVisitedRoom_MechBay");
+            bool hasNews = false;
+            string suffix = isFirstVisit ? "_first" : (hasNews ? "_news" : string.Empty);
+            string evt = $"enterroom_{npc}{suffix}";
             AudioEventManager.PlayAudioEvent("audioeventdef_simgame_vo_barks", evt, WwiseManager.GlobalAudioObject, null);
         }
 
@@ -337,17 +337,17 @@ namespace BattleTech.UI
             }
 
             // Anything still parented to the anchor is removed so two mechs never show at once.
-            Transform ma = simState.CameraController.MechAnchor;
-            if (ma.childCount > 0)
+            Transform mechAnchor = simState.CameraController.MechAnchor;
+            if (mechAnchor.childCount > 0)
             {
                 logger.Log("MechBay.TransitionMech: MechAnchor still contains a gameObject after clearing loadedMech. Force-clearing transform hierarchy.");
                 // Destroy takes effect at the end of the frame, so DetachChildren removes the
                 // children from the hierarchy immediately.
-                for (int i = ma.childCount - 1; i >= 0; --i)
+                for (int i = mechAnchor.childCount - 1; i >= 0; --i)
                 {
-                    UnityEngine.Object.Destroy(ma.GetChild(i).gameObject);
+                    UnityEngine.Object.Destroy(mechAnchor.GetChild(i).gameObject);
                 }
-                ma.DetachChildren();
+                mechAnchor.DetachChildren();
             }
 
             // A null mechDef just leaves the bay empty.

@@ -84,10 +84,10 @@ namespace BattleTech.UI
             }
 
             string npc = "sumire";
-            bool flag = this.simState.CurDropship == DropshipType.Argo && !this.simState.CompanyStats.GetValue<bool>("COMPANY_HasVisitedRoom_Navigation");
-            bool flag2 = false;
-            string str = flag ? "_first" : (flag2 ? "_news" : string.Empty);
-            string evt = $"enterroom_{npc}{str}";
+            bool isFirstVisit = this.simState.CurDropship == DropshipType.Argo && !this.simState.CompanyStats.GetValue<bool>("COMPANY_HasVisitedRoom_Navigation");
+            bool hasNews = false;
+            string suffix = isFirstVisit ? "_first" : (hasNews ? "_news" : string.Empty);
+            string evt = $"enterroom_{npc}{suffix}";
             AudioEventManager.PlayAudioEvent("audioeventdef_simgame_vo_barks", evt, WwiseManager.GlobalAudioObject, null);
         }
 
