@@ -479,8 +479,7 @@ namespace BattleTech
             if (source == null)
                 return 0.0f;
 
-            float result = source.SensorDistanceAbsolute;
-            return result;
+            return source.SensorDistanceAbsolute;
         }
         public float GetTargetSignature(AbstractActor target)
         {
@@ -707,14 +706,14 @@ namespace BattleTech
                         // onto terrain, obstruction or default geometry.
                         Ray rayDown = new Ray(targetBodyPosition + Vector3.up * 100.0f, Vector3.down);
                         RaycastHit raycastHit;
-                        bool flag = Physics.Raycast(rayDown, out raycastHit, 1000f, 
+                        bool hitBelow = Physics.Raycast(rayDown, out raycastHit, 1000f, 
                             1 << LayerMask.NameToLayer("Terrain") | 1 << LayerMask.NameToLayer("Obstruction") 
                                 | 1 << LayerMask.NameToLayer("Default"), QueryTriggerInteraction.Ignore);
-                        if (flag)
+                        if (hitBelow)
                         {
                             // 65536 marks a miss that lands on scenery. 0 marks one that finds
                             // nothing and is sent 500 units along the miss line.
-                            hitLocation = 65536;
+                            hitLocation = WeaponHitInfo.NoDamageLocation;
                             targetBodyPosition = raycastHit.point;
                             return targetBodyPosition;
                         }
@@ -729,12 +728,12 @@ namespace BattleTech
                     if (rayHitSomething)
                     {
                         targetBodyPosition = missRayHit.point;
-                        hitLocation = 65536;
+                        hitLocation = WeaponHitInfo.NoDamageLocation;
                     }
                     else
                     {
                         targetBodyPosition = LOSSourcePosition + missDirection * 500f;
-                        hitLocation = 0;
+                        hitLocation = WeaponHitInfo.MissLocation;
                     }
                 }
                 else
@@ -749,14 +748,14 @@ namespace BattleTech
                     Vector3 deltaPosition = targetBodyPosition - highestLOSPosition;
                     Ray ray = new Ray(highestLOSPosition, deltaPosition.normalized);
 
-                    RaycastHit raycastHit2;
+                    RaycastHit vfxHit;
                     int layerMask = 1 << LayerMask.NameToLayer("VFXOnly");
                     // The ray is limited to the shooter-to-hit distance, so only a VFXOnly
                     // collider between them moves the impact point.
-                    bool flag2 = Physics.Raycast(ray, out raycastHit2, deltaPosition.magnitude, layerMask, QueryTriggerInteraction.Ignore);
-                    if (flag2)
+                    bool hitVfxCollider = Physics.Raycast(ray, out vfxHit, deltaPosition.magnitude, layerMask, QueryTriggerInteraction.Ignore);
+                    if (hitVfxCollider)
                     {
-                        targetBodyPosition = raycastHit2.point;
+                        targetBodyPosition = vfxHit.point;
                     }
                 }
             }
@@ -779,8 +778,7 @@ namespace BattleTech
                 // The first child collider is cached as the base collider on first use.
                 if (target.BuildingRep.BaseCollider == null)
                 {
-                    var collider = target.BuildingRep.GetComponentInChildren<Collider>();
-                    target.BuildingRep.BaseCollider = collider;
+                    target.BuildingRep.BaseCollider = target.BuildingRep.GetComponentInChildren<Collider>();
                 }
 
                 Vector3 targetCenter = target.BuildingRep.BaseCollider.bounds.center;
