@@ -22,47 +22,47 @@ namespace ZENVORIA.Math {
       // Bits flipped by the increment update x: a bit going from 1 to 0 removes its weight, and
       // one going from 0 to 1 adds it. Step 2 takes x from 0.5 to 0.25.
       uint prevBase = this.base2++;
-      uint num1 = this.base2 ^ prevBase;
-      float num2 = 0.5f;
+      uint flippedBits = this.base2 ^ prevBase;
+      float xWeight = 0.5f;
       do {
-        if (((int)prevBase & 1) == 1)
-          this.currentPos.x -= num2;
+        if ((prevBase & 1) == 1)
+          this.currentPos.x -= xWeight;
         else
-          this.currentPos.x += num2;
-        num2 *= 0.5f;
-        num1 = num1 >> 1;
+          this.currentPos.x += xWeight;
+        xWeight *= 0.5f;
+        flippedBits = flippedBits >> 1;
         prevBase = prevBase >> 1;
-      } while ((int)num1 != 0);
+      } while (flippedBits != 0);
       // base3 holds one base-3 digit per 2 bits, and a digit reaching 3 carries. Step 3 takes y
       // from 2/3 to 1/9.
-      uint num3 = 3U;
-      uint num4 = 1U;
-      float num5 = 0.333333343f;
+      uint base3DigitMask = 3U;
+      uint base3Carry = 1U;
+      float yWeight = 0.333333343f;
       this.base3++;
-      while ((this.base3 & num3) == num3) {
-        this.base3 += num4;
-        this.currentPos.y -= 2f * num5;
-        num3 = num3 << 2;
-        num4 = num4 << 2;
-        num5 *= 0.333333343f;
+      while ((this.base3 & base3DigitMask) == base3DigitMask) {
+        this.base3 += base3Carry;
+        this.currentPos.y -= 2f * yWeight;
+        base3DigitMask = base3DigitMask << 2;
+        base3Carry = base3Carry << 2;
+        yWeight *= 0.333333343f;
       }
-      this.currentPos.y += num5;
+      this.currentPos.y += yWeight;
       // Same again with 3 bits per base-5 digit; a digit reaching 5 gets 3 added so that it
       // carries.
-      uint num6 = 7U;
-      uint num7 = 3U;
-      uint num8 = 5U;
-      float num9 = 0.2f;
+      uint base5DigitMask = 7U;
+      uint base5Carry = 3U;
+      uint base5DigitFive = 5U;
+      float zWeight = 0.2f;
       this.base5++;
-      while ((this.base5 & num6) == num8) {
-        this.base5 += num7;
-        this.currentPos.z -= 4f * num9;
-        num6 = num6 << 3;
-        num8 = num8 << 3;
-        num7 = num7 << 3;
-        num9 *= 0.2f;
+      while ((this.base5 & base5DigitMask) == base5DigitFive) {
+        this.base5 += base5Carry;
+        this.currentPos.z -= 4f * zWeight;
+        base5DigitMask = base5DigitMask << 3;
+        base5DigitFive = base5DigitFive << 3;
+        base5Carry = base5Carry << 3;
+        zWeight *= 0.2f;
       }
-      this.currentPos.z += num9;
+      this.currentPos.z += zWeight;
       return this.base2;
     }
 
