@@ -51,44 +51,42 @@ namespace FogOfWar
                     {
                         Vector3 origin = new Vector3();
                         int length = mergedVisibility.GetLength(0);
-                        int num2 = mergedVisibility.GetLength(1);
+                        int width = mergedVisibility.GetLength(1);
                         for (int i = 0; i < length; i++)
                         {
                             // Turns a cell index into the world x of the cell centre, with the
                             // grid centred on the origin. With length 10 and FogResolution 2, cell
                             // 0 starts at -10 and its centre is -9. With an odd length such as 5,
                             // -5/2 is -2, so the extra cell lands on the positive side.
-                            float num4 = ((-length / 2) + i) * this.FowSystem.FogResolution;
-                            float num5 = num4 + (this.FowSystem.FogResolution / 2f);
-                            origin.x = num5;
-                            for (int j = 0; j < num2; j++)
+                            float cellStartX = ((-length / 2) + i) * this.FowSystem.FogResolution;
+                            origin.x = cellStartX + (this.FowSystem.FogResolution / 2f);
+                            for (int j = 0; j < width; j++)
                             {
-                                float num8 = ((-num2 / 2) + j) * this.FowSystem.FogResolution;
-                                float num9 = num8 + (this.FowSystem.FogResolution / 2f);
-                                origin.z = num9;
+                                float cellStartZ = ((-width / 2) + j) * this.FowSystem.FogResolution;
+                                origin.z = cellStartZ + (this.FowSystem.FogResolution / 2f);
                                 // Terrain.activeTerrain must exist; each marker sits on the
                                 // terrain height at the cell centre.
                                 origin.y = Terrain.activeTerrain.SampleHeight(origin);
                                 // Indexed with mergedVisibility's bounds, so both arrays must have
                                 // the same dimensions.
                                 FogOfWarState mergedFogOfWar = this.FowSystem.mergedFogOfWar[i, j];
-                                Color black = Color.black;
+                                Color stateColor = Color.black;
                                 switch (mergedFogOfWar)
                                 {
                                     case FogOfWarState.Unknown:
-                                        black = Color.black;
+                                        stateColor = Color.black;
                                         break;
 
                                     case FogOfWarState.Surveyed:
-                                        black = Color.white;
+                                        stateColor = Color.white;
                                         break;
 
                                     case FogOfWarState.Observed:
-                                        black = Color.green;
+                                        stateColor = Color.green;
                                         break;
 
                                     case FogOfWarState.Revealed:
-                                        black = Color.yellow;
+                                        stateColor = Color.yellow;
                                         break;
 
                                     default:
@@ -102,9 +100,9 @@ namespace FogOfWar
                                     // Three one-unit rays make a small marker; Debug.DrawRay with
                                     // no duration shows for a single frame, so markers must be
                                     // redrawn each Update.
-                                    Debug.DrawRay(origin, Vector3.up, black);
-                                    Debug.DrawRay(origin, Vector3.left, black);
-                                    Debug.DrawRay(origin, Vector3.forward, black);
+                                    Debug.DrawRay(origin, Vector3.up, stateColor);
+                                    Debug.DrawRay(origin, Vector3.left, stateColor);
+                                    Debug.DrawRay(origin, Vector3.forward, stateColor);
                                 }
                             }
                         }
@@ -116,28 +114,26 @@ namespace FogOfWar
                     {
                         Color c = this.colorForIndex(k);
                         FogOfWarLayer layer = this.FowSystem.FogOfWarLayerByIndex(k);
-                        Vector3 vector2 = new Vector3();
-                        int num12 = layer.isVisible.GetLength(0);
-                        int num13 = layer.isVisible.GetLength(1);
-                        for (int m = 0; m < num12; m++)
+                        Vector3 layerOrigin = new Vector3();
+                        int layerLength = layer.isVisible.GetLength(0);
+                        int layerWidth = layer.isVisible.GetLength(1);
+                        for (int m = 0; m < layerLength; m++)
                         {
-                            float num16 = ((-num12 / 2) + m) * this.FowSystem.FogResolution;
-                            float num17 = num16 + (this.FowSystem.FogResolution / 2f);
-                            vector2.x = num17;
-                            for (int n = 0; n < num13; n++)
+                            float layerCellStartX = ((-layerLength / 2) + m) * this.FowSystem.FogResolution;
+                            layerOrigin.x = layerCellStartX + (this.FowSystem.FogResolution / 2f);
+                            for (int n = 0; n < layerWidth; n++)
                             {
-                                float num20 = ((-num13 / 2) + n) * this.FowSystem.FogResolution;
-                                float num21 = num20 + (this.FowSystem.FogResolution / 2f);
-                                vector2.z = num21;
+                                float layerCellStartZ = ((-layerWidth / 2) + n) * this.FowSystem.FogResolution;
+                                layerOrigin.z = layerCellStartZ + (this.FowSystem.FogResolution / 2f);
                                 // Each viewer's layer is raised by 4*(k+5) so layers stack without
                                 // overlapping: viewer 0 sits 20 units above the terrain, viewer 1
                                 // 24 units, and so on.
-                                vector2.y = Terrain.activeTerrain.SampleHeight(vector2) + (4f * (k + 5));
+                                layerOrigin.y = Terrain.activeTerrain.SampleHeight(layerOrigin) + (4f * (k + 5));
                                 if (layer.isVisible[m, n])
                                 {
-                                    Debug.DrawRay(vector2, Vector3.up, c);
-                                    Debug.DrawRay(vector2, Vector3.left, c);
-                                    Debug.DrawRay(vector2, Vector3.forward, c);
+                                    Debug.DrawRay(layerOrigin, Vector3.up, c);
+                                    Debug.DrawRay(layerOrigin, Vector3.left, c);
+                                    Debug.DrawRay(layerOrigin, Vector3.forward, c);
                                 }
                             }
                         }
