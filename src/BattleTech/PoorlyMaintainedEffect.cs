@@ -50,17 +50,14 @@ namespace BattleTech
                 baseDescriptionDef = constants.CombatUIConstants.PoorlyMaintained25Desc;
             }
             effectData.Description = new BaseDescriptionDef("PoorlyMaintained", baseDescriptionDef.Name, baseDescriptionDef.Details, baseDescriptionDef.Icon);
-            EffectDurationData durationData = new EffectDurationData(-1, 1, true, false, false, false, false);
-            effectData.durationData = durationData;
+            effectData.durationData = new EffectDurationData(-1, 1, true, false, false, false, false);
             effectData.effectType = EffectType.PoorlyMaintainedEffect;
             effectData.nature = EffectNature.Debuff;
             // This is a passive effect whose target type is the creator.
-            EffectTargetingData targetingData = new EffectTargetingData(EffectTriggerType.Passive, 0, 0, AbilityDef.SpecialRules.NotSet, EffectTargetType.Creator, 0f, false, false, false, true);
-            effectData.targetingData = targetingData;
+            effectData.targetingData = new EffectTargetingData(EffectTriggerType.Passive, 0, 0, AbilityDef.SpecialRules.NotSet, EffectTargetType.Creator, 0f, false, false, false, true);
             // Each reduction is turned into the multiplier applied later. An armour reduction of
             // 0.25 gives armorMod 0.75.
-            PoorlyMaintainedEffectData poorlyMaintainedEffectData = new PoorlyMaintainedEffectData(1f - armorReduction, 1f - ammoReduction);
-            effectData.poorlyMaintainedEffectData = poorlyMaintainedEffectData;
+            effectData.poorlyMaintainedEffectData = new PoorlyMaintainedEffectData(1f - armorReduction, 1f - ammoReduction);
             return effectData;
         }
 
@@ -87,29 +84,27 @@ namespace BattleTech
             }
             // Every armour location is tried. If a lookup yields null, ApplyEffectsToStatistic
             // skips that location.
-            foreach (object obj in Enum.GetValues(typeof(ArmorLocation)))
+            foreach (object location in Enum.GetValues(typeof(ArmorLocation)))
             {
-                Statistic statistic = this.statCollection.GetStatistic(targetMech.GetStringForArmorLocation((ArmorLocation)obj));
+                Statistic statistic = this.statCollection.GetStatistic(targetMech.GetStringForArmorLocation((ArmorLocation)location));
                 this.ApplyEffectsToStatistic(statistic, this.effectData.poorlyMaintainedEffectData.armorMod);
             }
-            using (List<Weapon>.Enumerator enumerator2 = targetMech.Weapons.GetEnumerator())
+            using (List<Weapon>.Enumerator enumerator = targetMech.Weapons.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Weapon weapon = enumerator2.Current;
+                    Weapon weapon = enumerator.Current;
                     // Only weapons with an ammo category have their InternalAmmo reduced.
                     if (weapon.AmmoCategory != AmmoCategory.NotSet)
                     {
-                        Statistic statistic2 = weapon.StatCollection.GetStatistic("InternalAmmo");
-                        this.ApplyEffectsToStatistic(statistic2, this.effectData.poorlyMaintainedEffectData.ammoMod);
+                        this.ApplyEffectsToStatistic(weapon.StatCollection.GetStatistic("InternalAmmo"), this.effectData.poorlyMaintainedEffectData.ammoMod);
                     }
                 }
             }
             // Ammo held in ammunition boxes is reduced as well as ammo held in the weapons.
             foreach (AmmunitionBox ammunitionBox in targetMech.ammoBoxes)
             {
-                Statistic statistic3 = ammunitionBox.StatCollection.GetStatistic("CurrentAmmo");
-                this.ApplyEffectsToStatistic(statistic3, this.effectData.poorlyMaintainedEffectData.ammoMod);
+                this.ApplyEffectsToStatistic(ammunitionBox.StatCollection.GetStatistic("CurrentAmmo"), this.effectData.poorlyMaintainedEffectData.ammoMod);
             }
         }
 
@@ -119,27 +114,25 @@ namespace BattleTech
             {
                 return;
             }
-            foreach (object obj in Enum.GetValues(typeof(VehicleChassisLocations)))
+            foreach (object location in Enum.GetValues(typeof(VehicleChassisLocations)))
             {
-                Statistic statistic = this.statCollection.GetStatistic(targetVehicle.GetStringForArmorLocation((VehicleChassisLocations)obj));
+                Statistic statistic = this.statCollection.GetStatistic(targetVehicle.GetStringForArmorLocation((VehicleChassisLocations)location));
                 this.ApplyEffectsToStatistic(statistic, this.effectData.poorlyMaintainedEffectData.armorMod);
             }
-            using (List<Weapon>.Enumerator enumerator2 = targetVehicle.Weapons.GetEnumerator())
+            using (List<Weapon>.Enumerator enumerator = targetVehicle.Weapons.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    Weapon weapon = enumerator2.Current;
+                    Weapon weapon = enumerator.Current;
                     if (weapon.AmmoCategory != AmmoCategory.NotSet)
                     {
-                        Statistic statistic2 = weapon.StatCollection.GetStatistic("InternalAmmo");
-                        this.ApplyEffectsToStatistic(statistic2, this.effectData.poorlyMaintainedEffectData.ammoMod);
+                        this.ApplyEffectsToStatistic(weapon.StatCollection.GetStatistic("InternalAmmo"), this.effectData.poorlyMaintainedEffectData.ammoMod);
                     }
                 }
             }
             foreach (AmmunitionBox ammunitionBox in targetVehicle.ammoBoxes)
             {
-                Statistic statistic3 = ammunitionBox.StatCollection.GetStatistic("CurrentAmmo");
-                this.ApplyEffectsToStatistic(statistic3, this.effectData.poorlyMaintainedEffectData.ammoMod);
+                this.ApplyEffectsToStatistic(ammunitionBox.StatCollection.GetStatistic("CurrentAmmo"), this.effectData.poorlyMaintainedEffectData.ammoMod);
             }
         }
 
@@ -160,15 +153,13 @@ namespace BattleTech
                     Weapon weapon = enumerator.Current;
                     if (weapon.AmmoCategory != AmmoCategory.NotSet)
                     {
-                        Statistic statistic2 = weapon.StatCollection.GetStatistic("InternalAmmo");
-                        this.ApplyEffectsToStatistic(statistic2, this.effectData.poorlyMaintainedEffectData.ammoMod);
+                        this.ApplyEffectsToStatistic(weapon.StatCollection.GetStatistic("InternalAmmo"), this.effectData.poorlyMaintainedEffectData.ammoMod);
                     }
                 }
             }
             foreach (AmmunitionBox ammunitionBox in targetTurret.ammoBoxes)
             {
-                Statistic statistic3 = ammunitionBox.StatCollection.GetStatistic("CurrentAmmo");
-                this.ApplyEffectsToStatistic(statistic3, this.effectData.poorlyMaintainedEffectData.ammoMod);
+                this.ApplyEffectsToStatistic(ammunitionBox.StatCollection.GetStatistic("CurrentAmmo"), this.effectData.poorlyMaintainedEffectData.ammoMod);
             }
         }
 
@@ -197,31 +188,29 @@ namespace BattleTech
             }
             if (stat.CheckType(typeof(float)))
             {
-                float num = stat.Value<float>() * mod;
-                float num2 = stat.DefaultValue<float>() * mod;
-                if (num > num2)
+                float newValue = stat.Value<float>() * mod;
+                float newDefault = stat.DefaultValue<float>() * mod;
+                if (newValue > newDefault)
                 {
-                    num = num2;
+                    newValue = newDefault;
                 }
                 // The default is written before the current value so the capped value fits within
                 // the new range.
-                stat.DefaultVariant.SetData(num2);
-                stat.SetValue(num);
+                stat.DefaultVariant.SetData(newDefault);
+                stat.SetValue(newValue);
                 return;
             }
             if (stat.CheckType(typeof(int)))
             {
-                float num3 = (float)stat.Value<int>();
-                float num4 = num3 * mod;
-                float num5 = (float)stat.DefaultValue<int>();
-                float num6 = num5 * mod;
-                if (num4 > num6)
+                float newValue = stat.Value<int>() * mod;
+                float newDefault = stat.DefaultValue<int>() * mod;
+                if (newValue > newDefault)
                 {
-                    num4 = num6;
+                    newValue = newDefault;
                 }
                 // Int stats are truncated, not rounded. A default of 45 with mod 0.75 becomes 33.
-                stat.DefaultVariant.SetData((int)num6);
-                stat.SetValue((int)num4);
+                stat.DefaultVariant.SetData((int)newDefault);
+                stat.SetValue((int)newValue);
                 return;
             }
             throw new ArgumentException("PoorlyMaintainedEffect.ApplyEffectsToStatistic got an invalid statistic: " + stat.name);
@@ -272,8 +261,7 @@ namespace BattleTech
 
         public override bool CheckEffectTarget(object target)
         {
-            AbstractActor abstractActor = target as AbstractActor;
-            return base.Target == abstractActor;
+            return base.Target == (target as AbstractActor);
         }
 
         public override string ToString()
