@@ -17,29 +17,28 @@ public class VersionManifestHotReload
 
   public static void HotReload(DebugSettings settings)
   {
-    string hotReloadAssetDirectory = settings.hotReloadAssetDirectory;
     // Files whose type conflicts with their existing manifest entry are already filtered out here,
     // so both passes below use only accepted entries.
-    Dictionary<BattleTechResourceType, List<VersionManifestEntry>> newEntries = VersionManifestHotReload.GetNewEntries(hotReloadAssetDirectory);
+    Dictionary<BattleTechResourceType, List<VersionManifestEntry>> newEntries = VersionManifestHotReload.GetNewEntries(settings.hotReloadAssetDirectory);
     VersionManifest manifest = VersionManifestUtilities.LoadDefaultManifest();
-    foreach (BattleTechResourceType current in newEntries.Keys)
+    foreach (BattleTechResourceType resourceType in newEntries.Keys)
     {
-      List<VersionManifestEntry> versionManifestEntryList = newEntries[current];
-      for (int index = 0; index < versionManifestEntryList.Count; ++index)
+      List<VersionManifestEntry> entries = newEntries[resourceType];
+      for (int index = 0; index < entries.Count; ++index)
       {
-        VersionManifestEntry versionManifestEntry = versionManifestEntryList[index];
-        manifest.AddOrUpdate(versionManifestEntry.Id, versionManifestEntry.FilePath, versionManifestEntry.Type, versionManifestEntry.UpdatedOn, (string) null, new bool?());
-        Debug.LogError((object) string.Format("created new entry of type {0} for path {1}", (object) current, (object) versionManifestEntry.FilePath));
+        VersionManifestEntry entry = entries[index];
+        manifest.AddOrUpdate(entry.Id, entry.FilePath, entry.Type, entry.UpdatedOn, null, new bool?());
+        Debug.LogError(string.Format("created new entry of type {0} for path {1}", resourceType, entry.FilePath));
       }
     }
     using (MetadataDatabase metadataDatabase = new MetadataDatabase())
     {
-      foreach (BattleTechResourceType key in newEntries.Keys)
+      foreach (BattleTechResourceType resourceType in newEntries.Keys)
       {
-        foreach (VersionManifestEntry versionManifestEntry in newEntries[key])
+        foreach (VersionManifestEntry entry in newEntries[resourceType])
         {
-          Debug.LogFormat("instantiating {0} of type {1} from path {2}", (object) versionManifestEntry.FileName, (object) key, (object) versionManifestEntry.FilePath);
-          VersionManifestHotReload.InstantiateResourceAndUpdateMDDB(key, versionManifestEntry.FilePath, metadataDatabase);
+          Debug.LogFormat("instantiating {0} of type {1} from path {2}", entry.FileName, resourceType, entry.FilePath);
+          VersionManifestHotReload.InstantiateResourceAndUpdateMDDB(resourceType, entry.FilePath, metadataDatabase);
         }
       }
     }
@@ -49,7 +48,7 @@ public class VersionManifestHotReload
     UnityGameInstance.BattleTechGame.DataManager.ProcessPrewarmRequests(UnityGameInstance.BattleTechGame.ApplicationConstants.PrewarmRequests);
     // This is the HOT_RELOAD_PREF_KEY flag. The manifest is saved only after everything above has
     // finished.
-    PlayerPrefs.SetInt("HotReloadOnNextStart", 1);
+    PlayerPrefs.SetInt(VersionManifestHotReload.HOT_RELOAD_PREF_KEY, 1);
     VersionManifestUtilities.SaveDefaultManifest(manifest);
   }
 
@@ -59,47 +58,47 @@ public class VersionManifestHotReload
   /// </summary>
   private static Dictionary<BattleTechResourceType, List<VersionManifestEntry>> GetNewEntries(string directory)
   {
-    Dictionary<BattleTechResourceType, List<VersionManifestEntry>> dictionary = new Dictionary<BattleTechResourceType, List<VersionManifestEntry>>();
+    Dictionary<BattleTechResourceType, List<VersionManifestEntry>> entriesByType = new Dictionary<BattleTechResourceType, List<VersionManifestEntry>>();
     VersionManifest manifest = VersionManifestUtilities.LoadDefaultManifest();
-    List<VersionManifestEntry> manifestEntries = VersionManifestHotReload.GetCurrentVersionManifestEntries(directory);
-    HashSet<string> stringSet = new HashSet<string>();
-    Dictionary<string, string> dictionary1 = new Dictionary<string, string>();
-    Dictionary<string, string> dictionary2 = new Dictionary<string, string>();
+    List<VersionManifestEntry> scannedEntries = VersionManifestHotReload.GetCurrentVersionManifestEntries(directory);
+    HashSet<string> manifestPaths = new HashSet<string>();
+    Dictionary<string, string> idByPath = new Dictionary<string, string>();
+    Dictionary<string, string> typeByPath = new Dictionary<string, string>();
     // The manifest is indexed by the path below "data", so files under different roots can still
     // match. If two entries share that path, the last one wins.
-    foreach (VersionManifestEntry versionManifestEntry in manifest)
+    foreach (VersionManifestEntry manifestEntry in manifest)
     {
-      string key = VersionManifestHotReload.PathBelowData(versionManifestEntry.FilePath);
-      stringSet.Add(key);
-      dictionary1[key] = versionManifestEntry.Id;
-      dictionary2[key] = versionManifestEntry.Type;
+      string key = VersionManifestHotReload.PathBelowData(manifestEntry.FilePath);
+      manifestPaths.Add(key);
+      idByPath[key] = manifestEntry.Id;
+      typeByPath[key] = manifestEntry.Type;
     }
-    int num = 0;
-    foreach (VersionManifestEntry versionManifestEntry1 in manifestEntries)
+    int mismatchCount = 0;
+    foreach (VersionManifestEntry scannedEntry in scannedEntries)
     {
-      string key = VersionManifestHotReload.PathBelowData(versionManifestEntry1.FilePath);
+      string key = VersionManifestHotReload.PathBelowData(scannedEntry.FilePath);
       // This always parses, because every Type here came from BattleTechResourceType.ToString().
-      BattleTechResourceType key1 = (BattleTechResourceType) Enum.Parse(typeof (BattleTechResourceType), versionManifestEntry1.Type);
-      if (stringSet.Contains(key))
+      BattleTechResourceType resourceType = (BattleTechResourceType) Enum.Parse(typeof (BattleTechResourceType), scannedEntry.Type);
+      if (manifestPaths.Contains(key))
       {
-        string id = dictionary1[key];
-        string type = dictionary2[key];
-        VersionManifestEntry versionManifestEntry2 = manifest.Get(id, type);
-        if (versionManifestEntry1.Type != versionManifestEntry2.Type)
+        string id = idByPath[key];
+        string type = typeByPath[key];
+        VersionManifestEntry existingEntry = manifest.Get(id, type);
+        if (scannedEntry.Type != existingEntry.Type)
         {
-          Debug.LogError((object) "Type Disagreement");
-          Debug.LogError((object) string.Format("Current Type {0} {1}", (object) versionManifestEntry2.FilePath, (object) versionManifestEntry2.Type));
-          Debug.LogError((object) string.Format("New Type {0} {1}", (object) versionManifestEntry1.FilePath, (object) versionManifestEntry1.Type));
-          ++num;
+          Debug.LogError("Type Disagreement");
+          Debug.LogError(string.Format("Current Type {0} {1}", existingEntry.FilePath, existingEntry.Type));
+          Debug.LogError(string.Format("New Type {0} {1}", scannedEntry.FilePath, scannedEntry.Type));
+          ++mismatchCount;
           continue;
         }
       }
-      if (!dictionary.ContainsKey(key1))
-        dictionary[key1] = new List<VersionManifestEntry>();
-      dictionary[key1].Add(versionManifestEntry1);
+      if (!entriesByType.ContainsKey(resourceType))
+        entriesByType[resourceType] = new List<VersionManifestEntry>();
+      entriesByType[resourceType].Add(scannedEntry);
     }
-    Debug.LogError((object) string.Format("Found {0} type mismatches", (object) num));
-    return dictionary;
+    Debug.LogError(string.Format("Found {0} type mismatches", mismatchCount));
+    return entriesByType;
   }
 
   /// <summary>
@@ -109,12 +108,11 @@ public class VersionManifestHotReload
   /// </summary>
   private static string PathBelowData(string path)
   {
-    char[] chArray = new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar };
-    string[] strArray = path.Split(chArray);
-    for (int index = strArray.Length - 1; index >= 0; --index)
+    string[] segments = path.Split(new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar });
+    for (int index = segments.Length - 1; index >= 0; --index)
     {
-      if (strArray[index] == "data")
-        return VersionManifestHotReload.JoinDirNames(strArray, index + 1);
+      if (segments[index] == "data")
+        return VersionManifestHotReload.JoinDirNames(segments, index + 1);
     }
     return path;
   }
@@ -124,28 +122,28 @@ public class VersionManifestHotReload
   /// </summary>
   private static string JoinDirNames(string[] dirNames, int startIndex)
   {
-    string str = string.Empty;
+    string joined = string.Empty;
     for (int index = startIndex; index < dirNames.Length; ++index)
     {
-      str += dirNames[index];
+      joined += dirNames[index];
       if (index + 1 < dirNames.Length)
-        str += Path.DirectorySeparatorChar;
+        joined += Path.DirectorySeparatorChar;
     }
-    return str;
+    return joined;
   }
 
   private static List<VersionManifestEntry> GetCurrentVersionManifestEntries(string rootDirectory)
   {
-    List<VersionManifestEntry> versionManifestEntryList = new List<VersionManifestEntry>();
-    string[] strArray = new List<string>()
+    List<VersionManifestEntry> entries = new List<VersionManifestEntry>();
+    string[] extensions = new List<string>()
     {
       "json"
     }.ToArray();
     // Every entry from one scan shares this timestamp and the "HOT" tag.
     DateTime now = DateTime.Now;
-    int num1 = 0;
-    int num2 = 0;
-    foreach (string extension in strArray)
+    int foundCount = 0;
+    int skippedCount = 0;
+    foreach (string extension in extensions)
     {
       foreach (string file in Directory.GetFiles(rootDirectory, "*." + extension, SearchOption.AllDirectories))
       {
@@ -155,18 +153,17 @@ public class VersionManifestHotReload
           // The Id is the bare file name, so files with the same name in different folders get the
           // same Id.
           string withoutExtension = Path.GetFileNameWithoutExtension(file);
-          VersionManifestEntry versionManifestEntry = new VersionManifestEntry(withoutExtension, file, type.ToString(), now, "HOT", (string) null, new bool?());
-          versionManifestEntryList.Add(versionManifestEntry);
-          ++num1;
+          entries.Add(new VersionManifestEntry(withoutExtension, file, type.ToString(), now, "HOT", null, new bool?()));
+          ++foundCount;
         }
         else
         {
-          ++num2;
+          ++skippedCount;
         }
       }
     }
-    Debug.LogError((object) string.Format("Hot Reload Found {0} and Skipped {1}", (object) num1, (object) num2));
-    return versionManifestEntryList;
+    Debug.LogError(string.Format("Hot Reload Found {0} and Skipped {1}", foundCount, skippedCount));
+    return entries;
   }
 
   /// <summary>
@@ -248,10 +245,9 @@ public class VersionManifestHotReload
   {
     if (path.Length == 0)
       return false;
-    char[] chArray = new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar };
-    foreach (string strB in path.Split(chArray))
+    foreach (string segment in path.Split(new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar }))
     {
-      if (strB == dirName)
+      if (segment == dirName)
         return true;
     }
     return false;
@@ -266,13 +262,13 @@ public class VersionManifestHotReload
     VersionManifestHotReload.directoryToResourceTypeMap = new Dictionary<string, BattleTechResourceType>();
     foreach (BattleTechResourceType enumValue in Enum.GetValues(typeof (BattleTechResourceType)))
     {
-      string str1 = enumValue.ToString();
-      if (str1.EndsWith("Def"))
+      string enumName = enumValue.ToString();
+      if (enumName.EndsWith("Def"))
       {
-        string str2 = str1.Substring(0, str1.Length - 3);
-        string singularName = str2.ToLower();
+        string stem = enumName.Substring(0, enumName.Length - 3);
+        string singularName = stem.ToLower();
         VersionManifestHotReload.directoryToResourceTypeMap[singularName] = enumValue;
-        string pluralName = (str2 + "s").ToLower();
+        string pluralName = (stem + "s").ToLower();
         VersionManifestHotReload.directoryToResourceTypeMap[pluralName] = enumValue;
       }
     }
@@ -294,12 +290,12 @@ public class VersionManifestHotReload
   /// </summary>
   public static void InstantiateResourceAndUpdateMDDB(BattleTechResourceType resourceType, string resourcePath, MetadataDatabase mddb)
   {
-    string str = File.ReadAllText(resourcePath);
+    string json = File.ReadAllText(resourcePath);
     switch (resourceType)
     {
       case BattleTechResourceType.ContractOverride:
         ContractOverride contractOverride = new ContractOverride();
-        contractOverride.FromJSON(str);
+        contractOverride.FromJSON(json);
         // Only contracts are fully rehydrated, and only contracts pass their file path to the
         // database update.
         contractOverride.FullRehydrate();
@@ -307,46 +303,46 @@ public class VersionManifestHotReload
         break;
       case BattleTechResourceType.LanceDef:
         LanceDef lanceDef = new LanceDef();
-        lanceDef.FromJSON(str);
+        lanceDef.FromJSON(json);
         mddb.UpdateLanceDef(lanceDef);
         break;
       case BattleTechResourceType.MechDef:
         MechDef mechDef = new MechDef();
-        mechDef.FromJSON(str);
+        mechDef.FromJSON(json);
         mddb.UpdateUnitDef((UnitDef) mechDef);
         break;
       case BattleTechResourceType.PilotDef:
         PilotDef pilotDef = new PilotDef();
-        pilotDef.FromJSON(str);
+        pilotDef.FromJSON(json);
         mddb.UpdatePilotDef(pilotDef);
         break;
       case BattleTechResourceType.SimGameEventDef:
         SimGameEventDef simGameEventDef = new SimGameEventDef();
-        simGameEventDef.FromJSON(str);
+        simGameEventDef.FromJSON(json);
         mddb.UpdateEventDef(simGameEventDef);
         break;
       case BattleTechResourceType.TurretDef:
         TurretDef turretDef = new TurretDef();
-        turretDef.FromJSON(str);
+        turretDef.FromJSON(json);
         mddb.UpdateUnitDef((UnitDef) turretDef);
         break;
       case BattleTechResourceType.VehicleDef:
         VehicleDef vehicleDef = new VehicleDef();
-        vehicleDef.FromJSON(str);
+        vehicleDef.FromJSON(json);
         mddb.UpdateUnitDef((UnitDef) vehicleDef);
         break;
       case BattleTechResourceType.WeaponDef:
         WeaponDef weaponDef = new WeaponDef();
-        weaponDef.FromJSON(str);
+        weaponDef.FromJSON(json);
         mddb.UpdateWeaponDef(weaponDef);
         break;
       case BattleTechResourceType.UpgradeDef:
         UpgradeDef upgradeDef = new UpgradeDef();
-        upgradeDef.FromJSON(str);
+        upgradeDef.FromJSON(json);
         mddb.UpdateUpgradeDef(upgradeDef);
         break;
       default:
-        Debug.Log((object) string.Format("unhandled resource type: {0} for {1}", (object) resourceType, (object) resourcePath));
+        Debug.Log(string.Format("unhandled resource type: {0} for {1}", resourceType, resourcePath));
         break;
     }
   }
