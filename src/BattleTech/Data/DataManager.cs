@@ -19,7 +19,7 @@ public partial class DataManager {
         if (this.poolNextUpdate.Count > 0) {
             // Dictionary enumeration order is not guaranteed, so which queued id spawns next is
             // unspecified. One id is handled per Update.
-            this.pool = System.Linq.Enumerable.First<KeyValuePair<String, QueuedPoolHelper>>((IEnumerable<KeyValuePair<String, QueuedPoolHelper>>)this.poolNextUpdate);
+            this.pool = System.Linq.Enumerable.First<KeyValuePair<String, QueuedPoolHelper>>(this.poolNextUpdate);
             if (this.GameObjectPool.IsPrefabInPool( this.pool.Key )) {
                 // SpawnNext returning false leaves the entry queued for the next frame. The entry
                 // is removed before the callback so the callback can queue the same id again.
@@ -58,25 +58,25 @@ public partial class DataManager {
     /// are hashed, and the 32-byte digest becomes a 44-character Base64 string.
     /// </summary>
     public static string GetDataHash(params BattleTechResourceType[] typesToHash) {
-        HMACSHA256 hmacshA256 = new HMACSHA256( DataManager.secret_key );
+        HMACSHA256 hmac = new HMACSHA256( DataManager.secret_key );
         BattleTechResourceLocator resourceLocator = new BattleTechResourceLocator();
-        List<byte[]> list = new List<byte[]>();
+        List<byte[]> digests = new List<byte[]>();
         foreach (BattleTechResourceType resourceType in typesToHash) {
             foreach (VersionManifestEntry versionManifestEntry in resourceLocator.AllEntriesOfResource( resourceType )) {
                 // Asset-bundled entries, Resources entries and missing files are left out of the
                 // hash.
                 if ( !versionManifestEntry.IsAssetBundled &&  !versionManifestEntry.IsResourcesAsset &&  System.IO.File.Exists( versionManifestEntry.FilePath )) {
                     try {
-                        using (System.IO.FileStream fileStream = new System.IO.FileStream( versionManifestEntry.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read )) list.Add( hmacshA256.ComputeHash( ( System.IO.Stream )fileStream ) );
+                        using (System.IO.FileStream fileStream = new System.IO.FileStream( versionManifestEntry.FilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read )) digests.Add( hmac.ComputeHash( fileStream ) );
                     }
                     catch (Exception ex) {
-                        Debug.LogError( ( object )String.Format( "Could not calculate hash on {0}: {1}", ( object )versionManifestEntry.FilePath, ( object )ex.Message ) );
+                        Debug.LogError( String.Format( "Could not calculate hash on {0}: {1}", versionManifestEntry.FilePath, ex.Message ) );
                     }
                 }
             }
         }
 
-        return Convert.ToBase64String( ( ( HashAlgorithm )hmacshA256 ).ComputeHash( System.Linq.Enumerable.ToArray<Byte>( System.Linq.Enumerable.SelectMany<Byte[], Byte>( ( IEnumerable<Byte[]> )list, ( Func<Byte[], IEnumerable<Byte>> )(x => ( IEnumerable<Byte> )x) ) ) ) );
+        return Convert.ToBase64String( hmac.ComputeHash( System.Linq.Enumerable.ToArray<Byte>( System.Linq.Enumerable.SelectMany<Byte[], Byte>( digests, x => x ) ) ) );
     }
     /// <summary>
     /// Peers only match if they hash the same types in the same order. Adding, removing or
@@ -90,7 +90,7 @@ public partial class DataManager {
     /// matches, and the caller must then queue the load itself.
     /// </summary>
     private bool GraduateBackgroundRequest( BattleTechResourceType resourceType, String id ) {
-        DataManager.DataManagerLoadRequest managerLoadRequest = this.backgroundRequests.Find( ( Predicate<DataManager.DataManagerLoadRequest> )(x => x.ResourceType == resourceType && x.ResourceId == id) );
+        DataManager.DataManagerLoadRequest managerLoadRequest = this.backgroundRequests.Find( x => x.ResourceType == resourceType && x.ResourceId == id );
         if (managerLoadRequest != null) {
             // Cleared of its background state so the foreground loop handles it afresh.
             managerLoadRequest.SetAsync( false );
@@ -100,12 +100,12 @@ public partial class DataManager {
             // Takes the old flag so the completion steps run only on a true-to-false change. If
             // this move emptied the background work, it ends the queue the same way
             // NotifyFileLoadedAsync does.
-            Boolean flag = this.isLoadingAsync;
-            this.isLoadingAsync = this.backgroundRequests.Find( ( Predicate<DataManager.DataManagerLoadRequest> )(x => !x.IsComplete()) ) != null;
-            if (flag && !this.isLoadingAsync) {
+            Boolean wasLoadingAsync = this.isLoadingAsync;
+            this.isLoadingAsync = this.backgroundRequests.Find( x => !x.IsComplete() ) != null;
+            if (wasLoadingAsync && !this.isLoadingAsync) {
                 SaveCache();
                 this.backgroundRequests.Clear();
-                this.MessageCenter.PublishMessage( ( MessageCenterMessage )new DataManagerAsyncLoadCompleteMessage() );
+                this.MessageCenter.PublishMessage( new DataManagerAsyncLoadCompleteMessage() );
             }
 
             return true;
@@ -133,11 +133,11 @@ public partial class DataManager {
                             DataManager.ILoadDependencies dependencyLoader = backgroundRequest.TryGetLoadDependencies();
                             if (dependencyLoader != null) {
                                 backgroundRequest.RequestWeight.SetAllowedWeight( this.backgroundRequestsCurrentAllowedWeight );
-                                dependencyLoader.RequestDependencies( this, (Action)(() => {
+                                dependencyLoader.RequestDependencies( this, () => {
                                     // Rechecks with the request's allowed weight as it stands when
                                     // the callback runs.
                                     if (dependencyLoader.DependenciesLoaded( backgroundRequest.RequestWeight.AllowedWeight )) backgroundRequest.NotifyLoadComplete();
-                                } ), backgroundRequest );
+                                }, backgroundRequest );
                                 this.isLoadingAsync = true;
                                 this.ResetAsyncRequestsTimeout();
                             }
@@ -146,7 +146,7 @@ public partial class DataManager {
                             backgroundRequest.NotifyLoadComplete();
                     }
                     else if (!backgroundRequest.ManifestEntryValid) {
-                        DataManager.logger.LogError( ( object )String.Format( "LoadRequest for {0} of type {1} has an invalid manifest entry. Any requests for this object will fail.", ( object )backgroundRequest.ResourceId, ( object )backgroundRequest.ResourceType ) );
+                        DataManager.logger.LogError( String.Format( "LoadRequest for {0} of type {1} has an invalid manifest entry. Any requests for this object will fail.", backgroundRequest.ResourceId, backgroundRequest.ResourceType ) );
                         backgroundRequest.NotifyLoadFailed();
                     }
                     else if (!backgroundRequest.RequestWeight.RequestAllowed)
@@ -168,10 +168,10 @@ public partial class DataManager {
     /// start.
     /// </summary>
     public void ProcessRequests() {
-        int num1 = 0;
-        int num2 = 0;
+        int lightLoadsStarted = 0;
+        int heavyLoadsStarted = 0;
         for (int index = 0; index < this.foregroundRequests.Count; ++index) {
-            if (num1 >= this.MaxConcurrentLoadsLight && num2 >= this.MaxConcurrentLoadsHeavy) return;
+            if (lightLoadsStarted >= this.MaxConcurrentLoadsLight && heavyLoadsStarted >= this.MaxConcurrentLoadsHeavy) return;
 
             DataManager.DataManagerLoadRequest foregroundRequest = this.foregroundRequests[index];
             foregroundRequest.RequestWeight.SetAllowedWeight( this.foregroundRequestsCurrentAllowedWeight );
@@ -183,16 +183,16 @@ public partial class DataManager {
                         DataManager.ILoadDependencies dependencyLoader = foregroundRequest.TryGetLoadDependencies();
                         if (dependencyLoader != null) {
                             foregroundRequest.RequestWeight.SetAllowedWeight( this.foregroundRequestsCurrentAllowedWeight );
-                            dependencyLoader.RequestDependencies( this, (Action)(() => {
+                            dependencyLoader.RequestDependencies( this, () => {
                                 if (dependencyLoader.DependenciesLoaded( foregroundRequest.RequestWeight.AllowedWeight )) foregroundRequest.NotifyLoadComplete();
-                            } ), foregroundRequest );
+                            }, foregroundRequest );
                             // Only a weight of exactly 10 counts as light; any other weight counts
                             // as heavy. Waiting on dependencies counts against the limits the same
                             // as a fresh load.
                             if (foregroundRequest.RequestWeight.RequestWeight == 10U) {
-                                if (this.MaxConcurrentLoadsLight > 0) ++num1;
+                                if (this.MaxConcurrentLoadsLight > 0) ++lightLoadsStarted;
                             }
-                            else if (this.MaxConcurrentLoadsHeavy > 0) ++num2;
+                            else if (this.MaxConcurrentLoadsHeavy > 0) ++heavyLoadsStarted;
 
                             this.isLoading = true;
                             this.ResetRequestsTimeout();
@@ -204,19 +204,19 @@ public partial class DataManager {
                 else {
                     // Checked again only on this branch, so already-loaded requests still complete
                     // after both limits are reached.
-                    if (num1 >= this.MaxConcurrentLoadsLight && num2 >= this.MaxConcurrentLoadsHeavy) return;
+                    if (lightLoadsStarted >= this.MaxConcurrentLoadsLight && heavyLoadsStarted >= this.MaxConcurrentLoadsHeavy) return;
 
                     if (!foregroundRequest.ManifestEntryValid) {
-                        DataManager.logger.LogError( ( object )String.Format( "LoadRequest for {0} of type {1} has an invalid manifest entry. Any requests for this object will fail.", ( object )foregroundRequest.ResourceId, ( object )foregroundRequest.ResourceType ) );
+                        DataManager.logger.LogError( String.Format( "LoadRequest for {0} of type {1} has an invalid manifest entry. Any requests for this object will fail.", foregroundRequest.ResourceId, foregroundRequest.ResourceType ) );
                         foregroundRequest.NotifyLoadFailed();
                     }
                     else if (!foregroundRequest.RequestWeight.RequestAllowed)
                         foregroundRequest.NotifyLoadComplete();
                     else {
                         if (foregroundRequest.RequestWeight.RequestWeight == 10U) {
-                            if (this.MaxConcurrentLoadsLight > 0) ++num1;
+                            if (this.MaxConcurrentLoadsLight > 0) ++lightLoadsStarted;
                         }
-                        else if (this.MaxConcurrentLoadsHeavy > 0) ++num2;
+                        else if (this.MaxConcurrentLoadsHeavy > 0) ++heavyLoadsStarted;
 
                         this.isLoading = true;
                         foregroundRequest.Load();
@@ -236,14 +236,14 @@ public partial class DataManager {
     /// is stopped, and setting it to -1 makes each timer fire once.
     /// </summary>
     private void UpdateRequestsTimeout( float deltaTime ) {
-        List<DataManager.DataManagerLoadRequest> managerLoadRequestList = this.foregroundRequests.FindAll( ( Predicate<DataManager.DataManagerLoadRequest> )(x => x.State == DataManager.DataManagerLoadRequest.RequestState.Processing) );
+        List<DataManager.DataManagerLoadRequest> processingRequests = this.foregroundRequests.FindAll( x => x.State == DataManager.DataManagerLoadRequest.RequestState.Processing );
 
-        if (( double )this.currentTimeout >= 0.0 && managerLoadRequestList.Count > 0) {
+        if (this.currentTimeout >= 0.0 && processingRequests.Count > 0) {
             this.currentTimeout += deltaTime;
-            if ( currentTimeout > managerLoadRequestList.Count * this.timeoutPerRequest) {
-                for (Int32 index = 0; index < managerLoadRequestList.Count; ++index) {
-                    DataManager.DataManagerLoadRequest managerLoadRequest = managerLoadRequestList[index];
-                    DataManager.logger.LogWarning( ( object )String.Format( "DataManager Request for {0} has taken too long. Cancelling request. Your load will probably fail", ( object )managerLoadRequest.ResourceId ) );
+            if ( currentTimeout > processingRequests.Count * this.timeoutPerRequest) {
+                for (Int32 index = 0; index < processingRequests.Count; ++index) {
+                    DataManager.DataManagerLoadRequest managerLoadRequest = processingRequests[index];
+                    DataManager.logger.LogWarning( String.Format( "DataManager Request for {0} has taken too long. Cancelling request. Your load will probably fail", managerLoadRequest.ResourceId ) );
                     managerLoadRequest.NotifyLoadFailed();
                 }
 
@@ -251,14 +251,14 @@ public partial class DataManager {
             }
         }
 
-        if ((double)this.currentAsyncTimeout >= 0.0 && this.backgroundRequests.Count > 0) {
+        if (this.currentAsyncTimeout >= 0.0 && this.backgroundRequests.Count > 0) {
             this.currentAsyncTimeout += deltaTime;
             // Fixed 20-second budget. Only the first Processing request is failed, since the
             // background queue loads one at a time.
             if (this.currentAsyncTimeout > 20.0) {
-                DataManager.DataManagerLoadRequest managerLoadRequest = this.backgroundRequests.Find(( Predicate<DataManager.DataManagerLoadRequest> )(x => x.State == DataManager.DataManagerLoadRequest.RequestState.Processing));
+                DataManager.DataManagerLoadRequest managerLoadRequest = this.backgroundRequests.Find(x => x.State == DataManager.DataManagerLoadRequest.RequestState.Processing);
                 if (managerLoadRequest != null) {
-                    DataManager.logger.LogWarning( ( object )String.Format( "DataManager ASYNC Request for {0} has taken too long. Cancelling request. Your load will probably fail", ( object )managerLoadRequest.ResourceId ) );
+                    DataManager.logger.LogWarning( String.Format( "DataManager ASYNC Request for {0} has taken too long. Cancelling request. Your load will probably fail", managerLoadRequest.ResourceId ) );
                     managerLoadRequest.NotifyLoadFailed();
                 }
 
@@ -268,10 +268,10 @@ public partial class DataManager {
     }
 
     private bool CheckRequestsComplete() {
-        return this.foregroundRequests.Find( ( Predicate<DataManager.DataManagerLoadRequest> )(x => !x.IsComplete()) ) == null;
+        return this.foregroundRequests.Find( x => !x.IsComplete() ) == null;
     }
     private bool CheckAsyncRequestsComplete() {
-        return this.backgroundRequests.Find( ( Predicate<DataManager.DataManagerLoadRequest> )(x => !x.IsComplete()) ) == null;
+        return this.backgroundRequests.Find( x => !x.IsComplete() ) == null;
     }
     protected void AddToPoolList( String id, Int32 count, Action pooledAction, Action failedAction ) {
         // A second request for an id that is still queued is dropped, and its callbacks are never
@@ -290,7 +290,7 @@ public partial class DataManager {
 
         // onComplete runs from Update on a later frame, once the request reports isDone.
         ResourceRequest resourceRequest = Resources.LoadAsync<T>( path );
-        this.requestedResources.Add( (DataManager.ResourceRequestHelper)new DataManager.GenericResourceRequestHelper<T> {
+        this.requestedResources.Add( new DataManager.GenericResourceRequestHelper<T> {
             request = resourceRequest,
             callback = onComplete
         } );
@@ -308,7 +308,7 @@ public partial class DataManager {
         this.SaveCache();
         // Cleared before publishing, so requests queued by message handlers are kept.
         this.foregroundRequests.Clear();
-        this.MessageCenter.PublishMessage( ( MessageCenterMessage )new DataManagerLoadCompleteMessage() );
+        this.MessageCenter.PublishMessage( new DataManagerLoadCompleteMessage() );
     }
     private void NotifyFileLoadedAsync( DataManager.DataManagerLoadRequest request ) {
         if (request.Prewarm != null) this.prewarmRequests.Remove( request.Prewarm );
@@ -318,7 +318,7 @@ public partial class DataManager {
         this.isLoadingAsync = false;
         this.SaveCache();
         this.backgroundRequests.Clear();
-        this.MessageCenter.PublishMessage( ( MessageCenterMessage )new DataManagerAsyncLoadCompleteMessage() );
+        this.MessageCenter.PublishMessage( new DataManagerAsyncLoadCompleteMessage() );
     }
     /// <summary>
     /// A failed request is removed and then goes through the normal completion path, so it cannot
@@ -335,7 +335,7 @@ public partial class DataManager {
     /// before using it.
     /// </summary>
     private void MaybeInitCache() {
-        this.cache = this.IsCachingEnabled ? new ZENVORIA.Collections.DictionaryFileStore( DataManager.BINARY_CACHE_PATH, new ZENVORIA.Collections.DictionaryPersistentStore.SaveCompleted(this.CacheSavedCallback), new ZENVORIA.Collections.DictionaryPersistentStore.LoadCompleted(this.CacheLoadCallback) ) : (ZENVORIA.Collections.DictionaryFileStore)null;
+        this.cache = this.IsCachingEnabled ? new ZENVORIA.Collections.DictionaryFileStore( DataManager.BINARY_CACHE_PATH, new ZENVORIA.Collections.DictionaryPersistentStore.SaveCompleted(this.CacheSavedCallback), new ZENVORIA.Collections.DictionaryPersistentStore.LoadCompleted(this.CacheLoadCallback) ) : null;
     }
     /// <summary>
     /// saveRequests counts saves asked for. Only the first starts a save, and CacheSavedCallback
@@ -367,7 +367,7 @@ public partial class DataManager {
                     // A cached version older than the manifest's is deleted. An equal or newer
                     // version is used.
                     if ( version < entry.Version ) {
-                        DataManager.logger.Log( ( object )String.Format( "Cached entry {0} has higher version on disk ({1} v {2}). Deleting from cache.", ( object )entry.Id, ( object )entry.Version, ( object )version ) );
+                        DataManager.logger.Log( String.Format( "Cached entry {0} has higher version on disk ({1} v {2}). Deleting from cache.", entry.Id, entry.Version, version ) );
                         this.cache.DeleteKey( cacheId );
                         return default (T);
                     }
@@ -378,7 +378,7 @@ public partial class DataManager {
                 }
             }
             catch (Exception ex) {
-                DataManager.logger.LogWarning( ( object )String.Format( "Could not load {0} from cache: {1}", ( object )cacheId, ( object )ex ) );
+                DataManager.logger.LogWarning( String.Format( "Could not load {0} from cache: {1}", cacheId, ex ) );
                 return default (T);
             }
 
@@ -409,7 +409,7 @@ public partial class DataManager {
     private void CacheLoadCallback( bool result ) {
         if (result) return;
 
-        DataManager.logger.LogWarning( ( object )"Could not load binary cache" );
+        DataManager.logger.LogWarning( "Could not load binary cache" );
     }
     /// <summary>
     /// Rechecks data files each time the application regains focus.
@@ -429,11 +429,11 @@ public partial class DataManager {
         this.MaybeLoadCache();
     }
     private static String GetCacheId( VersionManifestEntry entry ) {
-        if (entry == null) Debug.LogWarning( ( object )"null entry" );
+        if (entry == null) Debug.LogWarning( "null entry" );
 
         // The key is the type and id joined by a hyphen, so the same id under two types gets two
         // entries.
-        return ( string.Format( "{0}-{1}", ( object )entry.Type, ( object )entry.Id ) );
+        return ( string.Format( "{0}-{1}", entry.Type, entry.Id ) );
     }
     /// <summary>
     /// The request lists are replaced, not cleared. The store is rebuilt, so the pending-save count
@@ -530,52 +530,52 @@ public partial class DataManager {
     public static void ToggleFastReflection() {
         // This is a static setting, so the flip affects every DataManager.
         DataManager.TypeToMethodCache.UseFastReflection = !DataManager.TypeToMethodCache.UseFastReflection;
-        Debug.Log( ( object )string.Format( "DataManager {0}using Fast Reflection", ( object )( DataManager.TypeToMethodCache.UseFastReflection ? string.Empty : "NOT " ) ) );
+        Debug.Log( string.Format( "DataManager {0}using Fast Reflection", ( DataManager.TypeToMethodCache.UseFastReflection ? string.Empty : "NOT " ) ) );
     }
 
-    public IDataItemStore<string, ChassisDef> ChassisDefs => (IDataItemStore<string, ChassisDef>)this.chassisDefs;
-    public IDataItemStore<string, VehicleChassisDef> VehicleChassisDefs => (IDataItemStore<string, VehicleChassisDef>)this.vehicleChassisDefs;
-    public IDataItemStore<string, TurretChassisDef> TurretChassisDefs => (IDataItemStore<string, TurretChassisDef>)this.turretChassisDefs;
-    public IDataItemStore<string, TurretDef> TurretDefs => (IDataItemStore<string, TurretDef>)this.turretDefs;
-    public IDataItemStore<string, BuildingDef> BuildingDefs => (IDataItemStore<string, BuildingDef>)this.buildingDefs;
-    public IDataItemStore<string, AmmunitionDef> AmmoDefs => (IDataItemStore<string, AmmunitionDef>)this.ammoDefs;
-    public IDataItemStore<string, AmmunitionBoxDef> AmmoBoxDefs => (IDataItemStore<string, AmmunitionBoxDef>)this.ammoBoxDefs;
-    public IDataItemStore<string, JumpJetDef> JumpJetDefs => (IDataItemStore<string, JumpJetDef>)this.jumpJetDefs;
-    public IDataItemStore<string, HeatSinkDef> HeatSinkDefs => (IDataItemStore<string, HeatSinkDef>)this.heatSinkDefs;
-    public IDataItemStore<string, UpgradeDef> UpgradeDefs => (IDataItemStore<string, UpgradeDef>)this.upgradeDefs;
-    public IDataItemStore<string, WeaponDef> WeaponDefs => (IDataItemStore<string, WeaponDef>)this.weaponDefs;
-    public IDataItemStore<string, MechDef> MechDefs => (IDataItemStore<string, MechDef>)this.mechDefs;
-    public IDataItemStore<string, VehicleDef> VehicleDefs => (IDataItemStore<string, VehicleDef>)this.vehicleDefs;
-    public IDataItemStore<string, PilotDef> PilotDefs => (IDataItemStore<string, PilotDef>)this.pilotDefs;
-    public IDataItemStore<string, AbilityDef> AbilityDefs => (IDataItemStore<string, AbilityDef>)this.abilityDefs;
-    public IDataItemStore<string, DesignMaskDef> DesignMaskDefs => (IDataItemStore<string, DesignMaskDef>)this.designMaskDefs;
-    public IDataItemStore<string, PathingCapabilitiesDef> PathingCapabilitiesDefs => (IDataItemStore<string, PathingCapabilitiesDef>)this.pathingCapDefs;
-    public IDataItemStore<string, MovementCapabilitiesDef> MovementCapabilitiesDefs => (IDataItemStore<string, MovementCapabilitiesDef>)this.movementCapDefs;
-    public IDataItemStore<string, HardpointDataDef> HardpointDataDefs => (IDataItemStore<string, HardpointDataDef>)this.hardpointDataDefs;
-    public IDataItemStore<string, LanceDef> LanceDefs => (IDataItemStore<string, LanceDef>)this.lanceDefs;
-    public IDataItemStore<string, MechLabIncludeDef> MechLabIncludeDefs => (IDataItemStore<string, MechLabIncludeDef>)this.mechLabIncludeDefs;
-    public IDataItemStore<string, StarSystemDef> SystemDefs => (IDataItemStore<string, StarSystemDef>)this.systemDefs;
-    public IDataItemStore<string, CastDef> CastDefs => (IDataItemStore<string, CastDef>)this.castDefs;
-    public IDataItemStore<string, GenderedOptionsListDef> GenderedOptionsListDefs => (IDataItemStore<string, GenderedOptionsListDef>)this.genderedOptionsListDefs;
-    public IDataItemStore<string, AudioEventDef> AudioEventDefs => (IDataItemStore<string, AudioEventDef>)this.audioEventDefs;
-    public IDataItemStore<string, ConversationContent> ConversationDefs => (IDataItemStore<string, ConversationContent>)this.conversationDefs;
-    public IDataItemStore<string, DialogBucketDef> DialogBucketDefs => (IDataItemStore<string, DialogBucketDef>)this.dialogBucketDefs;
-    public IDataItemStore<string, SimGameEventDef> SimGameEventDefs => (IDataItemStore<string, SimGameEventDef>)this.simGameEventDefs;
-    public IDataItemStore<string, SimGameStatDescDef> SimGameStatDescDefs => (IDataItemStore<string, SimGameStatDescDef>)this.simGameStatDescDefs;
-    public IDataItemStore<string, LifepathNodeDef> LifepathNodeDefs => (IDataItemStore<string, LifepathNodeDef>)this.lifepathNodeDefs;
-    public IDataItemStore<string, SimGameStringList> SimGameStringLists => (IDataItemStore<string, SimGameStringList>)this.simGameStringLists;
-    public IDataItemStore<string, ContractOverride> ContractOverrides => (IDataItemStore<string, ContractOverride>)this.contractOverrides;
-    public IDataItemStore<string, ShopDef> Shops => (IDataItemStore<string, ShopDef>)this.shops;
-    public IDataItemStore<string, FactionDef> Factions => (IDataItemStore<string, FactionDef>)this.factions;
-    public IDataItemStore<string, HeraldryDef> Heraldries => (IDataItemStore<string, HeraldryDef>)this.heraldries;
-    public IDataItemStore<string, ColorSwatch> ColorSwatches => (IDataItemStore<string, ColorSwatch>)this.colorSwatches;
-    public IDataItemStore<string, isogame.Conversation> SimGameConversations => (IDataItemStore<string, isogame.Conversation>)this.simGameConversations;
-    public IDataItemStore<string, isogame.ConversationSpeakerList> SimGameSpeakers => (IDataItemStore<string, isogame.ConversationSpeakerList>)this.simGameSpeakers;
-    public IDataItemStore<string, SimGameMilestoneDef> SimGameMilestones => (IDataItemStore<string, SimGameMilestoneDef>)this.simGameMilestones;
-    public IDataItemStore<string, BackgroundDef> BackgroundDefs => (IDataItemStore<string, BackgroundDef>)this.backgroundDefs;
-    public IDataItemStore<string, ShipModuleUpgrade> ShipUpgradeDefs => (IDataItemStore<string, ShipModuleUpgrade>)this.shipUpgradeDefs;
-    public IDataItemStore<string, BaseDescriptionDef> BaseDescriptionDefs => (IDataItemStore<string, BaseDescriptionDef>)this.baseDescriptionDefs;
-    public IDataItemStore<string, SimGameSubstitutionListDef> SimGameSubstitutionDefLists => (IDataItemStore<string, SimGameSubstitutionListDef>)this.simGameSubstitutionDefLists;
-    public IDataItemStore<string, PortraitSettings> PortraitSettings => (IDataItemStore<string, PortraitSettings>)this.portraitSettings;
-    public IDataItemStore<string, SimGameDifficultySettingList> SimGameDifficultySettingLists => (IDataItemStore<string, SimGameDifficultySettingList>)this.simGameDifficultySettingLists;
+    public IDataItemStore<string, ChassisDef> ChassisDefs => this.chassisDefs;
+    public IDataItemStore<string, VehicleChassisDef> VehicleChassisDefs => this.vehicleChassisDefs;
+    public IDataItemStore<string, TurretChassisDef> TurretChassisDefs => this.turretChassisDefs;
+    public IDataItemStore<string, TurretDef> TurretDefs => this.turretDefs;
+    public IDataItemStore<string, BuildingDef> BuildingDefs => this.buildingDefs;
+    public IDataItemStore<string, AmmunitionDef> AmmoDefs => this.ammoDefs;
+    public IDataItemStore<string, AmmunitionBoxDef> AmmoBoxDefs => this.ammoBoxDefs;
+    public IDataItemStore<string, JumpJetDef> JumpJetDefs => this.jumpJetDefs;
+    public IDataItemStore<string, HeatSinkDef> HeatSinkDefs => this.heatSinkDefs;
+    public IDataItemStore<string, UpgradeDef> UpgradeDefs => this.upgradeDefs;
+    public IDataItemStore<string, WeaponDef> WeaponDefs => this.weaponDefs;
+    public IDataItemStore<string, MechDef> MechDefs => this.mechDefs;
+    public IDataItemStore<string, VehicleDef> VehicleDefs => this.vehicleDefs;
+    public IDataItemStore<string, PilotDef> PilotDefs => this.pilotDefs;
+    public IDataItemStore<string, AbilityDef> AbilityDefs => this.abilityDefs;
+    public IDataItemStore<string, DesignMaskDef> DesignMaskDefs => this.designMaskDefs;
+    public IDataItemStore<string, PathingCapabilitiesDef> PathingCapabilitiesDefs => this.pathingCapDefs;
+    public IDataItemStore<string, MovementCapabilitiesDef> MovementCapabilitiesDefs => this.movementCapDefs;
+    public IDataItemStore<string, HardpointDataDef> HardpointDataDefs => this.hardpointDataDefs;
+    public IDataItemStore<string, LanceDef> LanceDefs => this.lanceDefs;
+    public IDataItemStore<string, MechLabIncludeDef> MechLabIncludeDefs => this.mechLabIncludeDefs;
+    public IDataItemStore<string, StarSystemDef> SystemDefs => this.systemDefs;
+    public IDataItemStore<string, CastDef> CastDefs => this.castDefs;
+    public IDataItemStore<string, GenderedOptionsListDef> GenderedOptionsListDefs => this.genderedOptionsListDefs;
+    public IDataItemStore<string, AudioEventDef> AudioEventDefs => this.audioEventDefs;
+    public IDataItemStore<string, ConversationContent> ConversationDefs => this.conversationDefs;
+    public IDataItemStore<string, DialogBucketDef> DialogBucketDefs => this.dialogBucketDefs;
+    public IDataItemStore<string, SimGameEventDef> SimGameEventDefs => this.simGameEventDefs;
+    public IDataItemStore<string, SimGameStatDescDef> SimGameStatDescDefs => this.simGameStatDescDefs;
+    public IDataItemStore<string, LifepathNodeDef> LifepathNodeDefs => this.lifepathNodeDefs;
+    public IDataItemStore<string, SimGameStringList> SimGameStringLists => this.simGameStringLists;
+    public IDataItemStore<string, ContractOverride> ContractOverrides => this.contractOverrides;
+    public IDataItemStore<string, ShopDef> Shops => this.shops;
+    public IDataItemStore<string, FactionDef> Factions => this.factions;
+    public IDataItemStore<string, HeraldryDef> Heraldries => this.heraldries;
+    public IDataItemStore<string, ColorSwatch> ColorSwatches => this.colorSwatches;
+    public IDataItemStore<string, isogame.Conversation> SimGameConversations => this.simGameConversations;
+    public IDataItemStore<string, isogame.ConversationSpeakerList> SimGameSpeakers => this.simGameSpeakers;
+    public IDataItemStore<string, SimGameMilestoneDef> SimGameMilestones => this.simGameMilestones;
+    public IDataItemStore<string, BackgroundDef> BackgroundDefs => this.backgroundDefs;
+    public IDataItemStore<string, ShipModuleUpgrade> ShipUpgradeDefs => this.shipUpgradeDefs;
+    public IDataItemStore<string, BaseDescriptionDef> BaseDescriptionDefs => this.baseDescriptionDefs;
+    public IDataItemStore<string, SimGameSubstitutionListDef> SimGameSubstitutionDefLists => this.simGameSubstitutionDefLists;
+    public IDataItemStore<string, PortraitSettings> PortraitSettings => this.portraitSettings;
+    public IDataItemStore<string, SimGameDifficultySettingList> SimGameDifficultySettingLists => this.simGameDifficultySettingLists;
 }
