@@ -81,7 +81,7 @@ namespace BattleTech.UI
 
         public bool Valid()
         {
-            int num = 0;
+            int fullSlots = 0;
             for (int i = 0; i < this.maxUnits; i++)
             {
                 LanceFullSlot lanceFullSlot = this.curMechs[i];
@@ -92,16 +92,16 @@ namespace BattleTech.UI
                 }
                 if (lanceFullSlot.Mech != null && lanceFullSlot.Pilot != null)
                 {
-                    num++;
+                    fullSlots++;
                 }
             }
-            if (num < 1)
+            if (fullSlots < 1)
             {
                 return false;
             }
 	        // The fixed 4 does not depend on maxUnits, so unless uneven lances are allowed, fewer
 	        // than four full slots always fails.
-	        if (this.LC.useUnevenLances == false && num < 4)
+	        if (this.LC.useUnevenLances == false && fullSlots < 4)
 	        {
 		        return false;
 	        }
@@ -122,10 +122,10 @@ namespace BattleTech.UI
             this.GetLanceValues();
         }
 
-        private void SetValue(TextMeshProUGUI text, int val)
+        private void SetValue(TextMeshProUGUI text, int value)
         {
 	        // This exact value is shown as "UNLIMITED" instead of an amount.
-	        if (val == 999999999)
+	        if (value == 999999999)
 	        {
 		        text.text = "UNLIMITED"; 
 				
@@ -134,7 +134,7 @@ namespace BattleTech.UI
 	        {
 				// Each comma before the decimal point divides by 1000, so 12,345,678 shows as
 				// "12.3M" and 0 shows as "0.0M".
-				text.text = val.ToString("0,,.0M");
+				text.text = value.ToString("0,,.0M");
 	        }
            
         }
@@ -146,21 +146,21 @@ namespace BattleTech.UI
             // more than once.
             this.lanceDropdown.onValueChanged.RemoveAllListeners();
             this.lanceDropdown.onValueChanged.AddListener(new UnityEngine.Events.UnityAction<int>(this.OnLanceSelected));
-            List<string> list = new List<string>();
+            List<string> optionNames = new List<string>();
             if (lances != null)
             {
                 foreach (LanceDef lanceDef in lances)
                 {
-                    list.Add(lanceDef.Description.Name);
+                    optionNames.Add(lanceDef.Description.Name);
                 }
             }
             else
             {
                 // With no list, a single placeholder option is shown. OnLanceSelected ignores it
                 // because lanceDefs is null or the index is out of range.
-                list.Add("No Preset Lances");
+                optionNames.Add("No Preset Lances");
             }
-            this.lanceDropdown.AddOptions(list);
+            this.lanceDropdown.AddOptions(optionNames);
         }
 
         public bool GetLanceValues()
@@ -183,17 +183,17 @@ namespace BattleTech.UI
             return false;
         }
 
-        private void OnLanceSelected(int val)
+        private void OnLanceSelected(int index)
         {
             if (this.lanceDefs == null)
             {
                 return;
             }
-            if (val < 0 || val >= this.lanceDefs.Count)
+            if (index < 0 || index >= this.lanceDefs.Count)
             {
                 return;
             }
-            this.curLanceDef = this.lanceDefs[val];
+            this.curLanceDef = this.lanceDefs[index];
             // Compared by reference, so only the RANDOM_LANCE instance itself triggers a random
             // pick.
             if (this.curLanceDef == LanceList.RANDOM_LANCE)
@@ -201,7 +201,7 @@ namespace BattleTech.UI
                 this.SetRandomLance();
                 return;
             }
-            this.SetLance(val);
+            this.SetLance(index);
         }
 
         private void SetRandomLance()
@@ -212,22 +212,22 @@ namespace BattleTech.UI
             {
                 this.randomlySelectedIndices.Clear();
             }
-            int num = this.lanceDefs.IndexOf(LanceList.RANDOM_LANCE);
-            int num2 = num;
-            bool flag = false;
-            // num2 starts equal to the random entry's index, so the loop always draws at least
-            // once. It ends only on an index that is neither the random entry nor already
+            int randomIndex = this.lanceDefs.IndexOf(LanceList.RANDOM_LANCE);
+            int chosenIndex = randomIndex;
+            bool historyReset = false;
+            // chosenIndex starts equal to the random entry's index, so the loop always draws at
+            // least once. It ends only on an index that is neither the random entry nor already
             // recorded.
-            while (num2 == num || this.randomlySelectedIndices.Contains(num2))
+            while (chosenIndex == randomIndex || this.randomlySelectedIndices.Contains(chosenIndex))
             {
                 // The first time all entries are exhausted inside the loop, the history is cleared
                 // and drawing continues. The second time, any index but the random entry's is taken.
                 if (this.randomlySelectedIndices.Count >= this.lanceDefs.Count - 1)
                 {
-                    if (!flag)
+                    if (!historyReset)
                     {
                         UnityEngine.Debug.LogWarning("Random lance couldn't find any valid entries! Resetting.");
-                        flag = true;
+                        historyReset = true;
                         this.randomlySelectedIndices.Clear();
                     }
                     else
@@ -235,46 +235,46 @@ namespace BattleTech.UI
                         UnityEngine.Debug.LogError("Random lance couldn't find any valid entries in the entire list! Picking one without constraints.");
                         // Range with int bounds excludes the upper bound, so this is any index
                         // from 0 to Count - 1 other than the random entry's.
-                        num2 = UnityEngine.Random.Range(0, this.lanceDefs.Count - 1);
-                        if (num2 >= num)
+                        chosenIndex = UnityEngine.Random.Range(0, this.lanceDefs.Count - 1);
+                        if (chosenIndex >= randomIndex)
                         {
-                            num2++;
+                            chosenIndex++;
                         }
                         break;
                     }
                 }
-                num2 = UnityEngine.Random.Range(0, this.lanceDefs.Count);
-                LanceDef lanceDef = this.lanceDefs[num2];
+                chosenIndex = UnityEngine.Random.Range(0, this.lanceDefs.Count);
+                LanceDef lanceDef = this.lanceDefs[chosenIndex];
                 // An entry outside the bracket is recorded so it is not drawn again. An entry
                 // inside it is not recorded here, which ends the loop on the next check.
                 if (!this.LC.LanceWithinBracket(lanceDef, this.maxLanceValue))
                 {
-                    this.randomlySelectedIndices.Add(num2);
+                    this.randomlySelectedIndices.Add(chosenIndex);
                 }
             }
-            this.randomlySelectedIndices.Add(num2);
+            this.randomlySelectedIndices.Add(chosenIndex);
             UnityEngine.Debug.Log(string.Concat(new object[]
             {
                 "Choosing random lance: ",
-                num2,
+                chosenIndex,
                 " out of ",
                 this.lanceDefs.Count,
                 ", lance chosen: ",
-                this.lanceDefs[num2].Description.Name
+                this.lanceDefs[chosenIndex].Description.Name
             }));
             // SetLance runs ClearLance, which turns the random overlay off, and GetLanceValues,
             // which writes the value text. So the overlay and the "??? M" text have to be set
             // after this call, or they would be overwritten.
-            this.SetLance(num2);
+            this.SetLance(chosenIndex);
             this.SetRandomLanceOverlay(true);
             this.currentVal.text = "??? M";
             this.curLanceIndex = 1;
         }
 
-        private void SetLance(int val)
+        private void SetLance(int index)
         {
-            curLanceDef = lanceDefs[val];
-            curLanceIndex = val;
+            curLanceDef = lanceDefs[index];
+            curLanceIndex = index;
             ClearLance();
 
             List<PilotDef> addedPilots = new List<PilotDef>();
@@ -305,8 +305,7 @@ namespace BattleTech.UI
                     continue;
 
                 addedPilots.Add(pilotDef);
-                var mechDrop = curMechs[i];
-                mechDrop.Init(mechDef, pilotDef, this.LC, int.MaxValue, false, false, OnLanceMechSelected, OnLancePilotSelected);
+                curMechs[i].Init(mechDef, pilotDef, this.LC, int.MaxValue, false, false, OnLanceMechSelected, OnLancePilotSelected);
             }
 
             // ClearLance reactivated every slot, so slots beyond maxUnits are hidden again here.
@@ -347,7 +346,7 @@ namespace BattleTech.UI
 
         public List<MechDef> GetAvailableMechs()
         {
-            List<MechDef> list = new List<MechDef>(this.availableMechs);
+            List<MechDef> mechs = new List<MechDef>(this.availableMechs);
             foreach (LanceFullSlot lanceFullSlot in this.curMechs)
             {
                 // The selected slot's own mech stays in the list so it can be chosen again.
@@ -358,17 +357,17 @@ namespace BattleTech.UI
                     {
                         if (!this.LC.allowDuplicateMechs)
                         {
-                            list.Remove(lanceFullSlot.Mech);
+                            mechs.Remove(lanceFullSlot.Mech);
                         }
                     }
                 }
             }
-            return list;
+            return mechs;
         }
 
         public List<PilotDef> GetAvailablePilots()
         {
-            List<PilotDef> list = new List<PilotDef>(this.availablePilots);
+            List<PilotDef> pilots = new List<PilotDef>(this.availablePilots);
             // Pilots are always removed when used in another slot, whatever the duplicate-mech
             // setting.
             foreach (LanceFullSlot lanceFullSlot in this.curMechs)
@@ -377,11 +376,11 @@ namespace BattleTech.UI
                 {
                     if (!(lanceFullSlot.Pilot == null))
                     {
-                        list.Remove(lanceFullSlot.Pilot);
+                        pilots.Remove(lanceFullSlot.Pilot);
                     }
                 }
             }
-            return list;
+            return pilots;
         }
 
         private void ClearLance()
