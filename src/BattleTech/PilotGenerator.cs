@@ -58,13 +58,13 @@ namespace BattleTech
 			{
 				for (int j = 0; j < lifepaths[i].NodeTags.Count; j++)
 				{
-					if (lifepaths[i].NodeTags[j] == "node_origin")
+					if (lifepaths[i].NodeTags[j] == START_NODE)
 					{
 						j = lifepaths[i].NodeTags.Count;
 						startingPaths.Add(lifepaths[i]);
 						break;
 					}
-					if (lifepaths[i].NodeTags[j] == "node_advanced_origin")
+					if (lifepaths[i].NodeTags[j] == ADVANCED_START_NODE)
 					{
 						j = lifepaths[i].NodeTags.Count;
 						advanceStartingPaths.Add(lifepaths[i]);
@@ -109,7 +109,7 @@ namespace BattleTech
 			}
 			roninList = new List<PilotDef>();
 			roninChance = Mathf.Clamp01(roninChance);
-			List<PilotDef> list = new List<PilotDef>();
+			List<PilotDef> pilots = new List<PilotDef>();
 			for (int i = 0; i < numPilots; i++)
 			{
 				if (Sim.NetworkRandom.Float() <= roninChance)
@@ -126,9 +126,9 @@ namespace BattleTech
 					i--;
 					continue;
 				}
-				list.Add(GenerateRandomPilot(systemDifficulty));
+				pilots.Add(GenerateRandomPilot(systemDifficulty));
 			}
-			return list;
+			return pilots;
 		}
 
 		private SkillType SkillStringToType(string s)
@@ -153,44 +153,44 @@ namespace BattleTech
 			// Int's upper bound is exclusive, as the index picks below rely on, so this adds
 			// 1..StartingAgeRange. For example, 18 and 5 give 19–23 before node durations are
 			// added.
-			int num = Sim.Constants.Pilot.MinimumPilotAge + Sim.NetworkRandom.Int(1, Sim.Constants.Pilot.StartingAgeRange + 1);
+			int age = Sim.Constants.Pilot.MinimumPilotAge + Sim.NetworkRandom.Int(1, Sim.Constants.Pilot.StartingAgeRange + 1);
 			GetNameAndGender(out string firstName, out string lastName, out Gender gender);
-			string text = null;
+			string callsign = null;
 			List<string> allCallsigns = pilotNameGenerator.GetAllCallsigns();
-			List<string> list = new List<string>();
+			List<string> usedCallsigns = new List<string>();
 			// Callsigns already used are set aside. The loop runs backwards so RemoveAt does not
 			// skip entries.
-			for (int num2 = allCallsigns.Count - 1; num2 >= 0; num2--)
+			for (int index = allCallsigns.Count - 1; index >= 0; index--)
 			{
-				if (Sim.pilotGenCallsignDiscardPile.Contains(allCallsigns[num2]))
+				if (Sim.pilotGenCallsignDiscardPile.Contains(allCallsigns[index]))
 				{
-					list.Add(allCallsigns[num2]);
-					allCallsigns.RemoveAt(num2);
+					usedCallsigns.Add(allCallsigns[index]);
+					allCallsigns.RemoveAt(index);
 				}
 			}
 			// The used callsigns are put back once they reach ratio × remaining. For example,
 			// ratio 2 with 10 left recycles at 20. If every callsign is used, 0 >= 0 recycles them
 			// all, so [0] exists unless the list itself is empty.
-			if (list.Count >= allCallsigns.Count * Sim.Constants.Story.DiscardPileToActiveRatio)
+			if (usedCallsigns.Count >= allCallsigns.Count * Sim.Constants.Story.DiscardPileToActiveRatio)
 			{
-				allCallsigns.AddRange(list);
+				allCallsigns.AddRange(usedCallsigns);
 				Sim.pilotGenCallsignDiscardPile.Clear();
 			}
 			Utilities.Shuffle(allCallsigns);
-			text = allCallsigns[0];
+			callsign = allCallsigns[0];
 			LifepathNodeDef startingNode = GetStartingNode(systemDifficulty);
-			List<LifepathNodeDef> list2 = new List<LifepathNodeDef>();
+			List<LifepathNodeDef> visitedNodes = new List<LifepathNodeDef>();
 			// Scratch def that gathers skills and abilities, starting each skill at 1. Its values
 			// are copied into the real def below.
 			PilotDef pilotDef = new PilotDef(new HumanDescriptionDef(), 1, 1, 1, 1, 1, 1, friendlyFire: false, 1, string.Empty, new List<string>(), AIPersonality.Undefined, 0, 0, 0);
 			ZENVORIA.Collections.TagSet tagSet = new ZENVORIA.Collections.TagSet();
-			List<EndingPair> list3 = new List<EndingPair>();
-			List<SimGameEventResultSet> list4 = new List<SimGameEventResultSet>();
+			List<EndingPair> endingPairs = new List<EndingPair>();
+			List<SimGameEventResultSet> resultSets = new List<SimGameEventResultSet>();
 			StatCollection statCollection = null;
 			while (startingNode != null)
 			{
-				list2.Add(startingNode);
-				num += startingNode.Duration;
+				visitedNodes.Add(startingNode);
+				age += startingNode.Duration;
 				SimGameEventResultSet resultSet = Sim.GetResultSet(startingNode.ResultSets);
 				foreach (SimGameEventResult result in resultSet.Results)
 				{
@@ -216,17 +216,17 @@ namespace BattleTech
 						}
 						// Every level newly reached, base+1 through base+delta, grants that
 						// level's abilities. A zero or negative delta grants none.
-						int num3 = Mathf.RoundToInt(singleValue);
+						int skillDelta = Mathf.RoundToInt(singleValue);
 						int baseSkill = pilotDef.GetBaseSkill(skillType);
-						pilotDef.AddBaseSkill(skillType, num3);
-						for (int num4 = baseSkill + 1; num4 <= baseSkill + num3; num4++)
+						pilotDef.AddBaseSkill(skillType, skillDelta);
+						for (int level = baseSkill + 1; level <= baseSkill + skillDelta; level++)
 						{
-							SetPilotAbilities(pilotDef, stat.name, num4);
+							SetPilotAbilities(pilotDef, stat.name, level);
 						}
 					}
 				}
-				list4.Add(resultSet);
-				List<LifepathNodeEnding> list5 = new List<LifepathNodeEnding>();
+				resultSets.Add(resultSet);
+				List<LifepathNodeEnding> eligibleEndings = new List<LifepathNodeEnding>();
 				// Taken after this node's results so that the ending requirements see the updated
 				// skills.
 				statCollection = pilotDef.GetStats();
@@ -235,39 +235,39 @@ namespace BattleTech
 					RequirementDef requirements = startingNode.Endings[i].Requirements;
 					if (requirements == null || SimGameState.MeetsRequirements(requirements.RequirementTags, requirements.ExclusionTags, requirements.RequirementComparisons, tagSet, statCollection))
 					{
-						list5.Add(startingNode.Endings[i]);
+						eligibleEndings.Add(startingNode.Endings[i]);
 					}
 				}
 				LifepathNodeDef currentNode = startingNode;
 				startingNode = null;
 				// No eligible ending ends the path here. startingNode is already null, so the loop
 				// exits, and no EndingPair is recorded.
-				if (list5.Count <= 0)
+				if (eligibleEndings.Count <= 0)
 				{
 					continue;
 				}
-				List<int> list6 = new List<int>();
-				for (int j = 0; j < list5.Count; j++)
+				List<int> endingWeights = new List<int>();
+				for (int j = 0; j < eligibleEndings.Count; j++)
 				{
-					list6.Add(list5[j].Weight);
+					endingWeights.Add(eligibleEndings[j].Weight);
 				}
-				int weightedResult = SimGameState.GetWeightedResult(list6, Sim.NetworkRandom.Float());
-				LifepathNodeEnding lifepathNodeEnding = list5[weightedResult];
+				int weightedResult = SimGameState.GetWeightedResult(endingWeights, Sim.NetworkRandom.Float());
+				LifepathNodeEnding lifepathNodeEnding = eligibleEndings[weightedResult];
 				EndingPair endingPair = default(EndingPair);
 				endingPair.ending = lifepathNodeEnding;
 				TagSet nextNodeTags = lifepathNodeEnding.NextNodeTags;
 				// The chance of stopping early grows with age. For example, age 30 with modifier
 				// 1.5 gives 45 against a 0–99 roll. ForceNode nodes never stop early.
-				float num5 = (float)num * Sim.Constants.Pilot.AgeEndingModifier;
-				bool flag = false;
-				int num6 = Sim.NetworkRandom.Int(0, 100);
-				if ((float)num6 < num5 && !currentNode.ForceNode)
+				float earlyEndChance = age * Sim.Constants.Pilot.AgeEndingModifier;
+				bool endsEarly = false;
+				int roll = Sim.NetworkRandom.Int(0, 100);
+				if (roll < earlyEndChance && !currentNode.ForceNode)
 				{
-					flag = true;
+					endsEarly = true;
 				}
-				if (!lifepathNodeEnding.EndNode && !flag)
+				if (!lifepathNodeEnding.EndNode && !endsEarly)
 				{
-					List<LifepathNodeDef> list7 = new List<LifepathNodeDef>();
+					List<LifepathNodeDef> nextNodeCandidates = new List<LifepathNodeDef>();
 					for (int k = 0; k < lifepaths.Count; k++)
 					{
 						// Null NextNodeTags lets every node pass the tag check.
@@ -275,97 +275,92 @@ namespace BattleTech
 						{
 							continue;
 						}
-						RequirementDef requirements2 = lifepaths[k].Requirements;
-						if (requirements2 != null)
+						RequirementDef nodeRequirements = lifepaths[k].Requirements;
+						if (nodeRequirements != null)
 						{
-							TagSet requirementTags = requirements2.RequirementTags;
-							TagSet exclusionTags = requirements2.ExclusionTags;
-							List<ComparisonDef> requirementComparisons = requirements2.RequirementComparisons;
-							TagSet requirementTags2 = tagSet;
-							if (!SimGameState.MeetsRequirements(requirementTags, exclusionTags, requirementComparisons, requirementTags2, statCollection))
+							if (!SimGameState.MeetsRequirements(nodeRequirements.RequirementTags, nodeRequirements.ExclusionTags, nodeRequirements.RequirementComparisons, tagSet, statCollection))
 							{
 								continue;
 							}
 						}
-						list7.Add(lifepaths[k]);
+						nextNodeCandidates.Add(lifepaths[k]);
 					}
-					if (list7.Count > 0)
+					if (nextNodeCandidates.Count > 0)
 					{
-						LifepathNodeDef lifepathNodeDef = list7[Sim.NetworkRandom.Int(0, list7.Count)];
-						startingNode = lifepathNodeDef;
-						endingPair.nextNode = lifepathNodeDef;
+						LifepathNodeDef nextNode = nextNodeCandidates[Sim.NetworkRandom.Int(0, nextNodeCandidates.Count)];
+						startingNode = nextNode;
+						endingPair.nextNode = nextNode;
 					}
 					else
 					{
 						Debug.LogWarning(string.Concat("Unable to find new node from ending: ", lifepathNodeEnding.Description.Id, " | ", currentNode.Description.Id));
 					}
 				}
-				list3.Add(endingPair);
+				endingPairs.Add(endingPair);
 			}
 			// The biography holds one paragraph per named result set, in path order. sb is
 			// replaced for each pilot, so it holds only the latest one.
 			sb = new StringBuilder();
-			foreach (SimGameEventResultSet item in list4)
+			foreach (SimGameEventResultSet resultSet in resultSets)
 			{
-				if (item.Description.Name != string.Empty)
+				if (resultSet.Description.Name != string.Empty)
 				{
-					sb.Append($"<b>{item.Description.Name}:</b> {item.Description.Details}\n\n");
+					sb.Append($"<b>{resultSet.Description.Name}:</b> {resultSet.Description.Details}\n\n");
 				}
 			}
 			string id = GenerateID();
-			Gender gender2 = gender;
+			Gender poolGender = gender;
 			// The voice and portrait pools are drawn for Male or Female, so a NonBinary pilot gets
 			// one of these at 50/50. The description keeps the rolled gender.
-			if (gender2 == Gender.NonBinary)
+			if (poolGender == Gender.NonBinary)
 			{
-				float num7 = Sim.NetworkRandom.Float();
-				gender2 = ((!(num7 < 0.5f)) ? Gender.Female : Gender.Male);
+				poolGender = ((!(Sim.NetworkRandom.Float() < 0.5f)) ? Gender.Female : Gender.Male);
 			}
-			string voiceTag = GenerateVoiceForGender(gender2);
-			HumanDescriptionDef descDef = new HumanDescriptionDef(id, text, firstName, lastName, text, gender, Faction.NoFaction, num, sb.ToString(), null);
+			string voiceTag = GenerateVoiceForGender(poolGender);
+			HumanDescriptionDef descDef = new HumanDescriptionDef(id, callsign, firstName, lastName, callsign, gender, Faction.NoFaction, age, sb.ToString(), null);
 			statCollection = pilotDef.GetStats();
 			int spentXPPilot = GetSpentXPPilot(statCollection);
 			// Portraits already worn by the commander or roster pilots are excluded.
-			List<string> list8 = new List<string>();
+			List<string> usedPortraitIds = new List<string>();
 			if (Sim.Commander.pilotDef.PortraitSettings != null)
 			{
-				list8.Add(Sim.Commander.pilotDef.PortraitSettings.Description.Id);
+				usedPortraitIds.Add(Sim.Commander.pilotDef.PortraitSettings.Description.Id);
 			}
 			foreach (Pilot pilot in Sim.PilotRoster)
 			{
 				if (pilot.pilotDef.PortraitSettings != null)
 				{
-					list8.Add(pilot.pilotDef.PortraitSettings.Description.Id);
+					usedPortraitIds.Add(pilot.pilotDef.PortraitSettings.Description.Id);
 				}
 			}
-			PilotDef pilotDef2 = new PilotDef(descDef, pilotDef.BaseGunnery, pilotDef.BasePiloting, pilotDef.BaseGuts, pilotDef.BaseTactics, 0, Sim.CombatConstants.PilotingConstants.DefaultMaxInjuries, friendlyFire: false, 0, voiceTag, pilotDef.abilityDefNames, AIPersonality.Undefined, 0, tagSet, spentXPPilot)
+			PilotDef recruitDef = new PilotDef(descDef, pilotDef.BaseGunnery, pilotDef.BasePiloting, pilotDef.BaseGuts, pilotDef.BaseTactics, 0, Sim.CombatConstants.PilotingConstants.DefaultMaxInjuries, friendlyFire: false, 0, voiceTag, pilotDef.abilityDefNames, AIPersonality.Undefined, 0, tagSet, spentXPPilot)
 			{
 				DataManager = Sim.DataManager
 			};
-			pilotDef2.ForceRefreshAbilityDefs();
-			pilotDef2.PortraitSettings = GetPortraitForGenderAndAge(gender2, num, list8);
+			recruitDef.ForceRefreshAbilityDefs();
+			recruitDef.PortraitSettings = GetPortraitForGenderAndAge(poolGender, age, usedPortraitIds);
 			// The chosen callsign is set aside so later recruits avoid it until the pile is
 			// recycled.
-			Sim.pilotGenCallsignDiscardPile.Add(pilotDef2.Description.Callsign);
-			return pilotDef2;
+			Sim.pilotGenCallsignDiscardPile.Add(recruitDef.Description.Callsign);
+			return recruitDef;
 		}
 
 		private string GenerateVoiceForGender(Gender gender)
 		{
 			List<string> allOptionsForGender = voiceList.GetAllOptionsForGender(gender);
-			List<string> list = new List<string>();
-			for (int num = allOptionsForGender.Count - 1; num >= 0; num--)
+			List<string> usedVoices = new List<string>();
+			for (int index = allOptionsForGender.Count - 1; index >= 0; index--)
 			{
-				if (Sim.pilotGenVoiceDiscardPile.Contains(allOptionsForGender[num]))
+				if (Sim.pilotGenVoiceDiscardPile.Contains(allOptionsForGender[index]))
 				{
-					list.Add(allOptionsForGender[num]);
-					allOptionsForGender.RemoveAt(num);
+					usedVoices.Add(allOptionsForGender[index]);
+					allOptionsForGender.RemoveAt(index);
 				}
 			}
 			// Same recycling rule as for callsigns. An empty active list always triggers it.
-			if (list.Count >= allOptionsForGender.Count * Sim.Constants.Story.DiscardPileToActiveRatio)
+			if (usedVoices.Count >= allOptionsForGender.Count * Sim.Constants.Story.DiscardPileToActiveRatio)
 			{
-				allOptionsForGender.AddRange(list);
+				allOptionsForGender.AddRange(usedVoices);
 				Sim.pilotGenVoiceDiscardPile.Clear();
 			}
 			Utilities.Shuffle(allOptionsForGender);
@@ -374,50 +369,50 @@ namespace BattleTech
 
 		private PortraitSettings GetPortraitForGenderAndAge(Gender gender, int age, List<string> blackListedIDs)
 		{
-			List<PortraitSettings> list = new List<PortraitSettings>();
-			foreach (VersionManifestEntry item in Sim.DataManager.ResourceLocator.AllEntriesOfResource(BattleTechResourceType.PortraitSettings))
+			List<PortraitSettings> portraits = new List<PortraitSettings>();
+			foreach (VersionManifestEntry entry in Sim.DataManager.ResourceLocator.AllEntriesOfResource(BattleTechResourceType.PortraitSettings))
 			{
-				if (!blackListedIDs.Contains(item.Id))
+				if (!blackListedIDs.Contains(entry.Id))
 				{
-					list.Add(Sim.DataManager.PortraitSettings.Get(item.Id));
+					portraits.Add(Sim.DataManager.PortraitSettings.Get(entry.Id));
 				}
 			}
 			// When nothing matches both gender and age, all portraits not excluded stay eligible.
-			List<PortraitSettings> list2 = list.FindAll((PortraitSettings x) => (gender == Gender.NonBinary || x.Gender == gender) && x.MatchesAge(age));
-			if (list2 != null && list2.Count > 0)
+			List<PortraitSettings> matchingPortraits = portraits.FindAll((PortraitSettings x) => (gender == Gender.NonBinary || x.Gender == gender) && x.MatchesAge(age));
+			if (matchingPortraits != null && matchingPortraits.Count > 0)
 			{
-				list = list2;
+				portraits = matchingPortraits;
 			}
 			else
 			{
 				Debug.LogWarning($"Cannot find any portrait settings to match Gender {gender} and Age {age}");
 			}
-			List<PortraitSettings> list3 = new List<PortraitSettings>();
-			for (int num = list.Count - 1; num >= 0; num--)
+			List<PortraitSettings> usedPortraits = new List<PortraitSettings>();
+			for (int index = portraits.Count - 1; index >= 0; index--)
 			{
-				if (Sim.pilotGenPortraitDiscardPile.Contains(list[num].Description.Id))
+				if (Sim.pilotGenPortraitDiscardPile.Contains(portraits[index].Description.Id))
 				{
-					list3.Add(list[num]);
-					list.RemoveAt(num);
+					usedPortraits.Add(portraits[index]);
+					portraits.RemoveAt(index);
 				}
 			}
 			// Same recycling rule as for callsigns and voices.
-			if (list3.Count >= list.Count * Sim.Constants.Story.DiscardPileToActiveRatio)
+			if (usedPortraits.Count >= portraits.Count * Sim.Constants.Story.DiscardPileToActiveRatio)
 			{
-				list.AddRange(list3);
+				portraits.AddRange(usedPortraits);
 				Sim.pilotGenPortraitDiscardPile.Clear();
 			}
-			PortraitSettings portraitSettings = list[UnityEngine.Random.Range(0, list.Count)];
+			PortraitSettings portraitSettings = portraits[UnityEngine.Random.Range(0, portraits.Count)];
 			Sim.pilotGenPortraitDiscardPile.Add(portraitSettings.Description.Id);
 			return portraitSettings;
 		}
 
 		private int GetSpentXPPilot(StatCollection stats)
 		{
-			int num = GetSpentXPPilot(stats.GetValue<int>("Gunnery"));
-			num += GetSpentXPPilot(stats.GetValue<int>("Piloting"));
-			num += GetSpentXPPilot(stats.GetValue<int>("Guts"));
-			return num + GetSpentXPPilot(stats.GetValue<int>("Tactics"));
+			int spentXP = GetSpentXPPilot(stats.GetValue<int>("Gunnery"));
+			spentXP += GetSpentXPPilot(stats.GetValue<int>("Piloting"));
+			spentXP += GetSpentXPPilot(stats.GetValue<int>("Guts"));
+			return spentXP + GetSpentXPPilot(stats.GetValue<int>("Tactics"));
 		}
 
 		/// <summary>
@@ -425,30 +420,30 @@ namespace BattleTech
 		/// </summary>
 		private int GetSpentXPPilot(int baseLevel)
 		{
-			int num = 0;
-			for (int num2 = baseLevel; num2 > 1; num2--)
+			int spentXP = 0;
+			for (int level = baseLevel; level > 1; level--)
 			{
-				num += Sim.GetLevelCost(num2);
+				spentXP += Sim.GetLevelCost(level);
 			}
-			return num;
+			return spentXP;
 		}
 
 		private LifepathNodeDef GetStartingNode(int systemDifficulty)
 		{
-			float advancedPilotBaseChance = Sim.Constants.Pilot.AdvancedPilotBaseChance;
+			float advancedPilotChance = Sim.Constants.Pilot.AdvancedPilotBaseChance;
 			// For example, base 0.1, step 0.05 and difficulty 3 give a 0.25 chance of an advanced
 			// origin. The chosen list must not be empty.
-			advancedPilotBaseChance += (float)systemDifficulty * Sim.Constants.Pilot.AdvancedPilotDifficultyStep;
-			List<LifepathNodeDef> list;
-			if (advancedPilotBaseChance > Sim.NetworkRandom.Float())
+			advancedPilotChance += systemDifficulty * Sim.Constants.Pilot.AdvancedPilotDifficultyStep;
+			List<LifepathNodeDef> paths;
+			if (advancedPilotChance > Sim.NetworkRandom.Float())
 			{
-				list = advanceStartingPaths;
+				paths = advanceStartingPaths;
 			}
 			else
 			{
-				list = startingPaths;
+				paths = startingPaths;
 			}
-			return list[Sim.NetworkRandom.Int(0, list.Count)];
+			return paths[Sim.NetworkRandom.Int(0, paths.Count)];
 		}
 
 		public List<TechDef> GenerateTech(int numTechs, int systemDifficulty)
@@ -457,12 +452,12 @@ namespace BattleTech
 			{
 				return null;
 			}
-			List<TechDef> list = new List<TechDef>();
+			List<TechDef> techs = new List<TechDef>();
 			for (int i = 0; i < numTechs; i++)
 			{
-				list.Add(GenerateRandomTech(systemDifficulty));
+				techs.Add(GenerateRandomTech(systemDifficulty));
 			}
-			return list;
+			return techs;
 		}
 
 		private void SetPilotAbilities(PilotDef pilot, string type, int value)
@@ -473,15 +468,15 @@ namespace BattleTech
 			{
 				return;
 			}
-			List<AbilityDef> list = Sim.AbilityTree[type][value];
+			List<AbilityDef> abilities = Sim.AbilityTree[type][value];
 			pilot.DataManager = Sim.DataManager;
 			// Refreshed so CanPilotTakeAbility sees abilities added at earlier levels.
 			pilot.ForceRefreshAbilityDefs();
-			for (int i = 0; i < list.Count; i++)
+			for (int i = 0; i < abilities.Count; i++)
 			{
-				if (Sim.CanPilotTakeAbility(pilot, list[i]))
+				if (Sim.CanPilotTakeAbility(pilot, abilities[i]))
 				{
-					pilot.abilityDefNames.Add(list[i].Description.Id);
+					pilot.abilityDefNames.Add(abilities[i].Description.Id);
 				}
 			}
 			pilot.ForceRefreshAbilityDefs();
@@ -492,16 +487,15 @@ namespace BattleTech
 			GetNameAndGender(out string firstName, out string lastName, out Gender gender);
 			string id = GenerateID();
 			HumanDescriptionDef descDef = new HumanDescriptionDef(id, lastName, firstName, lastName, null, gender, Faction.AuriganMercenaries, 20, "Tech", string.Empty);
-			int a = 0;
-			PilotConstantsDef pilot = Sim.Constants.Pilot;
+			int skillFudge = 0;
+			PilotConstantsDef pilotConstants = Sim.Constants.Pilot;
 			// Each roll adds -1, 0 or 1. For example, difficulty 5 with fudge 3 gives 2..8 before
 			// the clamp to SkillFloor..SkillCap.
-			for (int i = 0; i < pilot.DifficultySkillFudge; i++)
+			for (int i = 0; i < pilotConstants.DifficultySkillFudge; i++)
 			{
-				int b = Sim.NetworkRandom.Int(-1, 2);
-				a += b;
+				skillFudge += Sim.NetworkRandom.Int(-1, 2);
 			}
-			int skill = UnityEngine.Mathf.Clamp(systemDifficulty + a, pilot.SkillFloor, pilot.SkillCap);
+			int skill = UnityEngine.Mathf.Clamp(systemDifficulty + skillFudge, pilotConstants.SkillFloor, pilotConstants.SkillCap);
 			return new TechDef(descDef, skill);
 		}
 
