@@ -89,7 +89,7 @@ namespace BattleTech.Rendering
                 originalMesh = mesh;
                 boneIndex = index;
                 materialIndex = matIndex;
-                BoneWeight[] array = new BoneWeight[originalMesh.vertexCount];
+                BoneWeight[] vertexWeights = new BoneWeight[originalMesh.vertexCount];
                 tempVerts.Clear();
                 tempNormals.Clear();
                 tempTangents.Clear();
@@ -99,25 +99,25 @@ namespace BattleTech.Rendering
                 originalMesh.GetTangents(origTangents);
                 originalMesh.GetUVs(0, origUV);
                 originalMesh.GetTriangles(origTris, 0);
-                bool flag = mesh.name.ToLower().Contains("dmg");
+                bool isDamageMesh = mesh.name.ToLower().Contains("dmg");
                 int i = 0;
                 for (int count = origVerts.Count; i < count; i++)
                 {
-                    array[i].boneIndex0 = index;
-                    array[i].weight0 = 1f;
+                    vertexWeights[i].boneIndex0 = index;
+                    vertexWeights[i].weight0 = 1f;
                     tempVerts.Add(trs.MultiplyPoint3x4(origVerts[i]));
                     tempNormals.Add(trs.MultiplyVector(origNormals[i]));
                     // Only xyz is transformed. w is the tangent's handedness sign and is carried
                     // over unchanged.
-                    Vector3 vector = trs.MultiplyVector((Vector3)origTangents[i]);
-                    tempTangents.Add(new Vector4(vector.x, vector.y, vector.z, origTangents[i].w));
-                    tempColor.Add((!flag) ? new Color(1f, 1f, 1f, 1f) : new Color(0f, 0f, 0f, 0f));
+                    Vector3 tangent = trs.MultiplyVector((Vector3)origTangents[i]);
+                    tempTangents.Add(new Vector4(tangent.x, tangent.y, tangent.z, origTangents[i].w));
+                    tempColor.Add((!isDamageMesh) ? new Color(1f, 1f, 1f, 1f) : new Color(0f, 0f, 0f, 0f));
                 }
                 newMesh = new Mesh();
                 newMesh.SetVertices(tempVerts);
                 newMesh.SetNormals(tempNormals);
                 newMesh.SetTangents(tempTangents);
-                newMesh.boneWeights = array;
+                newMesh.boneWeights = vertexWeights;
                 newMesh.SetColors(tempColor);
                 newMesh.SetUVs(0, origUV);
                 localToWorldMatrix = trs;
@@ -126,7 +126,7 @@ namespace BattleTech.Rendering
                 verts = tempVerts.ToArray();
                 normals = tempNormals.ToArray();
                 tangents = tempTangents.ToArray();
-                boneWeights = array;
+                boneWeights = vertexWeights;
                 colors = tempColor.ToArray();
                 uvs = origUV.ToArray();
                 triangles = origTris.ToArray();
@@ -140,9 +140,8 @@ namespace BattleTech.Rendering
             {
                 for (int i = 0; i < colors.Length; i++)
                 {
-                    float g = (verts[i].y - bottom) / size;
                     Color color = colors[i];
-                    color.g = g;
+                    color.g = (verts[i].y - bottom) / size;
                     colors[i] = color;
                 }
                 newMesh.colors = colors;
@@ -269,7 +268,7 @@ namespace BattleTech.Rendering
             meshList = new List<Mesh>();
             bindPoses = new List<Matrix4x4>();
             int i = 0;
-            for (int num = childrenRenderers.Length; i < num; i++)
+            for (int rendererCount = childrenRenderers.Length; i < rendererCount; i++)
             {
                 // Multi-material renderers, renderers without a mesh and weapon materials are
                 // never merged.
@@ -285,31 +284,31 @@ namespace BattleTech.Rendering
                 // Slot 0 is for materials whose name contains "base"; everything else goes to slot
                 // 1. materialCount is raised before the Rigidbody check, so a skipped part can
                 // still add the second slot.
-                int num2 = (!sharedMaterial.name.Contains("base")) ? 1 : 0;
-                materialCount = Mathf.Max(materialCount, num2 + 1);
-                Rigidbody component = childrenRenderers[i].transform.parent.GetComponent<Rigidbody>();
+                int materialSlot = (!sharedMaterial.name.Contains("base")) ? 1 : 0;
+                materialCount = Mathf.Max(materialCount, materialSlot + 1);
+                Rigidbody parentRigidbody = childrenRenderers[i].transform.parent.GetComponent<Rigidbody>();
                 // Parts whose parent has a Rigidbody are left as separate renderers.
-                if (component != null)
+                if (parentRigidbody != null)
                 {
                     continue;
                 }
                 // One material copy per slot, made from the first renderer that lands in it. Every
                 // later part in that slot draws with this copy, whatever its own material was.
-                if (mechMaterial[num2] == null)
+                if (mechMaterial[materialSlot] == null)
                 {
-                    mechMaterial[num2] = UnityEngine.Object.Instantiate(sharedMaterial);
-                    mechMaterial[num2].SetTexture(MechMeshMerge.Uniforms._DamageAlbedoMap, damageAlbedo);
+                    mechMaterial[materialSlot] = UnityEngine.Object.Instantiate(sharedMaterial);
+                    mechMaterial[materialSlot].SetTexture(MechMeshMerge.Uniforms._DamageAlbedoMap, damageAlbedo);
                     // The damage albedo is tiled 6×6 across the part UVs.
-                    mechMaterial[num2].SetTextureScale("_DamageAlbedoMap", new Vector2(6f, 6f));
-                    mechMaterial[num2].SetTexture(MechMeshMerge.Uniforms._DamageNormalMap, damageNormal);
+                    mechMaterial[materialSlot].SetTextureScale("_DamageAlbedoMap", new Vector2(6f, 6f));
+                    mechMaterial[materialSlot].SetTexture(MechMeshMerge.Uniforms._DamageNormalMap, damageNormal);
                 }
-                childrenRenderers[i].sharedMaterial = mechMaterial[num2];
-                Transform transform = childrenRenderers[i].rootBone.gameObject.transform;
-                int num3 = boneList.IndexOf(transform);
-                if (num3 == -1)
+                childrenRenderers[i].sharedMaterial = mechMaterial[materialSlot];
+                Transform rootBone = childrenRenderers[i].rootBone.gameObject.transform;
+                int boneIndex = boneList.IndexOf(rootBone);
+                if (boneIndex == -1)
                 {
-                    boneList.Add(transform);
-                    num3 = boneList.IndexOf(transform);
+                    boneList.Add(rootBone);
+                    boneIndex = boneList.IndexOf(rootBone);
                     // A bind pose is added only when a bone is first added, so boneList and
                     // bindPoses stay index-aligned. Vertices are baked into world space. The
                     // renderer's worldToLocal takes them back to part space, and bindposes[0] then
@@ -317,7 +316,7 @@ namespace BattleTech.Rendering
                     // entry.
                     bindPoses.Add(childrenRenderers[i].sharedMesh.bindposes[0] * childrenRenderers[i].transform.worldToLocalMatrix);
                 }
-                CombineInfo combineInfo = new CombineInfo(childrenRenderers[i].sharedMesh, num3, childrenRenderers[i].transform.localToWorldMatrix, num2);
+                CombineInfo combineInfo = new CombineInfo(childrenRenderers[i].sharedMesh, boneIndex, childrenRenderers[i].transform.localToWorldMatrix, materialSlot);
                 meshList.Add(combineInfo.newMesh);
                 meshBoneDict.Add(childrenRenderers[i], combineInfo);
                 // The original renderer is only disabled, not removed. Its active state decides
@@ -338,12 +337,11 @@ namespace BattleTech.Rendering
             // Every plain MeshRenderer, including inactive ones, is switched to explode variants.
             // Weapon materials share one explode weapon copy; the rest are matched by the same
             // base/non-base rule.
-            MeshRenderer[] componentsInChildren = visibleObject.GetComponentsInChildren<MeshRenderer>(true);
-            foreach (MeshRenderer meshRenderer in componentsInChildren)
+            foreach (MeshRenderer meshRenderer in visibleObject.GetComponentsInChildren<MeshRenderer>(true))
             {
                 Material[] sharedMaterials = meshRenderer.sharedMaterials;
-                Material[] array = new Material[sharedMaterials.Length];
-                for (int l = 0; l < array.Length; l++)
+                Material[] explodeMaterials = new Material[sharedMaterials.Length];
+                for (int l = 0; l < explodeMaterials.Length; l++)
                 {
                     if (sharedMaterials[l].name.Contains("weapons"))
                     {
@@ -356,13 +354,13 @@ namespace BattleTech.Rendering
                             explodeWeaponMaterial.EnableKeyword("_DAMAGED");
                             explodeWeaponMaterial.EnableKeyword("_DAMAGEDFULL");
                         }
-                        array[l] = explodeWeaponMaterial;
+                        explodeMaterials[l] = explodeWeaponMaterial;
                         continue;
                     }
-                    int num4 = (!sharedMaterials[l].name.Contains("base")) ? 1 : 0;
-                    array[l] = explodeMechMaterial[num4];
+                    int materialSlot = (!sharedMaterials[l].name.Contains("base")) ? 1 : 0;
+                    explodeMaterials[l] = explodeMechMaterial[materialSlot];
                 }
-                meshRenderer.sharedMaterials = array;
+                meshRenderer.sharedMaterials = explodeMaterials;
             }
         }
 
@@ -374,7 +372,7 @@ namespace BattleTech.Rendering
             {
                 GenerateCache();
             }
-            int num = 0;
+            int vertexOffset = 0;
             combineVerts.Clear();
             combineNormals.Clear();
             combineTangents.Clear();
@@ -383,47 +381,47 @@ namespace BattleTech.Rendering
             combineIndicies.Clear();
             combineIndicies1.Clear();
             combineColors.Clear();
-            int num2 = 0;
+            int rendererIndex = 0;
             // Parts are split between the two combined meshes by their position in
             // childrenRenderers, not by material. The first half by index goes to combinedMesh0,
-            // and the second loop continues num2 from where this one stops. With 7 renderers,
-            // indexes 0–2 go to mesh 0 and 3–6 to mesh 1. Parts whose object is inactive are
-            // skipped, so destroyed parts drop out on the next build.
-            for (; num2 < childrenRenderers.Length / 2; num2++)
+            // and the second loop continues rendererIndex from where this one stops. With 7
+            // renderers, indexes 0–2 go to mesh 0 and 3–6 to mesh 1. Parts whose object is
+            // inactive are skipped, so destroyed parts drop out on the next build.
+            for (; rendererIndex < childrenRenderers.Length / 2; rendererIndex++)
             {
-                if (!childrenRenderers[num2].gameObject.activeInHierarchy || !meshBoneDict.TryGetValue(childrenRenderers[num2], out CombineInfo value))
+                if (!childrenRenderers[rendererIndex].gameObject.activeInHierarchy || !meshBoneDict.TryGetValue(childrenRenderers[rendererIndex], out CombineInfo combineInfo))
                 {
                     continue;
                 }
-                combineVerts.AddRange(value.verts);
-                combineNormals.AddRange(value.normals);
-                combineTangents.AddRange(value.tangents);
-                combineUVs.AddRange(value.uvs);
-                combineWeights.AddRange(value.boneWeights);
-                combineColors.AddRange(value.colors);
-                if (value.materialIndex == 0)
+                combineVerts.AddRange(combineInfo.verts);
+                combineNormals.AddRange(combineInfo.normals);
+                combineTangents.AddRange(combineInfo.tangents);
+                combineUVs.AddRange(combineInfo.uvs);
+                combineWeights.AddRange(combineInfo.boneWeights);
+                combineColors.AddRange(combineInfo.colors);
+                if (combineInfo.materialIndex == 0)
                 {
                     int i = 0;
-                    int num3 = value.triangles.Length;
-                    while (i < num3)
+                    int triangleCount = combineInfo.triangles.Length;
+                    while (i < triangleCount)
                     {
                         // Part indices are shifted by the number of vertices already appended. If
                         // the first part has 120 vertices, index 5 of the second part becomes 125.
-                        combineIndicies.Add(value.triangles[i] + num);
+                        combineIndicies.Add(combineInfo.triangles[i] + vertexOffset);
                         i++;
                     }
                 }
                 else
                 {
                     int j = 0;
-                    int num4 = value.triangles.Length;
-                    while (j < num4)
+                    int triangleCount = combineInfo.triangles.Length;
+                    while (j < triangleCount)
                     {
-                        combineIndicies1.Add(value.triangles[j] + num);
+                        combineIndicies1.Add(combineInfo.triangles[j] + vertexOffset);
                         j++;
                     }
                 }
-                num += value.newMesh.vertexCount;
+                vertexOffset += combineInfo.newMesh.vertexCount;
             }
             // The previous combined mesh is destroyed before rebuilding. If no active part
             // remains, this field stays null.
@@ -460,41 +458,41 @@ namespace BattleTech.Rendering
             combineIndicies1.Clear();
             combineColors.Clear();
             // The second combined mesh starts its own vertex buffer, so the index offset restarts
-            // at 0. num2 is deliberately not reset.
-            num = 0;
-            for (; num2 < childrenRenderers.Length; num2++)
+            // at 0. rendererIndex is deliberately not reset.
+            vertexOffset = 0;
+            for (; rendererIndex < childrenRenderers.Length; rendererIndex++)
             {
-                if (!childrenRenderers[num2].gameObject.activeInHierarchy || !meshBoneDict.TryGetValue(childrenRenderers[num2], out CombineInfo value2))
+                if (!childrenRenderers[rendererIndex].gameObject.activeInHierarchy || !meshBoneDict.TryGetValue(childrenRenderers[rendererIndex], out CombineInfo combineInfo))
                 {
                     continue;
                 }
-                combineVerts.AddRange(value2.verts);
-                combineNormals.AddRange(value2.normals);
-                combineTangents.AddRange(value2.tangents);
-                combineUVs.AddRange(value2.uvs);
-                combineWeights.AddRange(value2.boneWeights);
-                combineColors.AddRange(value2.colors);
-                if (value2.materialIndex == 0)
+                combineVerts.AddRange(combineInfo.verts);
+                combineNormals.AddRange(combineInfo.normals);
+                combineTangents.AddRange(combineInfo.tangents);
+                combineUVs.AddRange(combineInfo.uvs);
+                combineWeights.AddRange(combineInfo.boneWeights);
+                combineColors.AddRange(combineInfo.colors);
+                if (combineInfo.materialIndex == 0)
                 {
                     int k = 0;
-                    int num5 = value2.triangles.Length;
-                    while (k < num5)
+                    int triangleCount = combineInfo.triangles.Length;
+                    while (k < triangleCount)
                     {
-                        combineIndicies.Add(value2.triangles[k] + num);
+                        combineIndicies.Add(combineInfo.triangles[k] + vertexOffset);
                         k++;
                     }
                 }
                 else
                 {
                     int l = 0;
-                    int num6 = value2.triangles.Length;
-                    while (l < num6)
+                    int triangleCount = combineInfo.triangles.Length;
+                    while (l < triangleCount)
                     {
-                        combineIndicies1.Add(value2.triangles[l] + num);
+                        combineIndicies1.Add(combineInfo.triangles[l] + vertexOffset);
                         l++;
                     }
                 }
-                num += value2.newMesh.vertexCount;
+                vertexOffset += combineInfo.newMesh.vertexCount;
             }
             if (combinedMesh1 != null)
             {
@@ -532,9 +530,9 @@ namespace BattleTech.Rendering
                 }
                 bottom = bounds.center.y - bounds.extents.y;
                 size = bounds.size.y;
-                foreach (KeyValuePair<SkinnedMeshRenderer, CombineInfo> item in meshBoneDict)
+                foreach (KeyValuePair<SkinnedMeshRenderer, CombineInfo> entry in meshBoneDict)
                 {
-                    item.Value.SetColorForHeight(bottom, size);
+                    entry.Value.SetColorForHeight(bottom, size);
                 }
                 if (combinedMesh0 != null)
                 {
@@ -545,9 +543,8 @@ namespace BattleTech.Rendering
                     {
                         // Green holds the normalised world height over the first build's bounds. With
                         // bottom 0 and size 10, a vertex at y 2.5 gets 0.25.
-                        float g = (combineVerts[m].y - bottom) / size;
                         Color color = combineColors[m];
-                        color.g = g;
+                        color.g = (combineVerts[m].y - bottom) / size;
                         combineColors[m] = color;
                     }
                     combinedMesh0.SetColors(combineColors);
@@ -561,12 +558,11 @@ namespace BattleTech.Rendering
                     combinedMesh1.GetVertices(combineVerts);
                     combinedMesh1.GetColors(combineColors);
                     int n = 0;
-                    for (int count2 = combineVerts.Count; n < count2; n++)
+                    for (int count = combineVerts.Count; n < count; n++)
                     {
-                        float g2 = (combineVerts[n].y - bottom) / size;
-                        Color color2 = combineColors[n];
-                        color2.g = g2;
-                        combineColors[n] = color2;
+                        Color color = combineColors[n];
+                        color.g = (combineVerts[n].y - bottom) / size;
+                        combineColors[n] = color;
                     }
                     combinedMesh1.SetColors(combineColors);
                     combinedMesh1.UploadMeshData(true);
@@ -651,10 +647,10 @@ namespace BattleTech.Rendering
 
         private void OnEnable()
         {
-            MechRepresentation component = GetComponent<MechRepresentation>();
-            if (component != null)
+            MechRepresentation representation = GetComponent<MechRepresentation>();
+            if (representation != null)
             {
-                visibleObject = component.VisibleObject;
+                visibleObject = representation.VisibleObject;
             }
             else
             {
@@ -750,12 +746,12 @@ namespace BattleTech.Rendering
             }
             if (meshBoneDict != null)
             {
-                foreach (KeyValuePair<SkinnedMeshRenderer, CombineInfo> item in meshBoneDict)
+                foreach (KeyValuePair<SkinnedMeshRenderer, CombineInfo> entry in meshBoneDict)
                 {
                     // Original meshes are only dereferenced, not destroyed, because they belong to
                     // the part renderers. Meshes and materials created here are destroyed.
-                    item.Value.originalMesh = null;
-                    UnityEngine.Object.DestroyImmediate(item.Value.newMesh);
+                    entry.Value.originalMesh = null;
+                    UnityEngine.Object.DestroyImmediate(entry.Value.newMesh);
                 }
                 meshBoneDict.Clear();
             }
