@@ -276,8 +276,7 @@ namespace BattleTech.Designed
             {
                 // Opposing units hold back the countdown here. CheckForSuccess also checks them
                 // at the moment of success.
-                bool opposingUnitsOk = allowOpposingUnitsInRegion || this.OpposingUnitsInRegion == 0;
-                if (opposingUnitsOk)
+                if (this.meetsOpposingUnitCounts())
                 {
                     // Only counts down. A tick that misses the counts leaves the value where it
                     // was rather than restoring durationToOccupy. Example: durationToOccupy 3,
@@ -370,6 +369,11 @@ namespace BattleTech.Designed
             return result;
         }
 
+        private bool meetsOpposingUnitCounts()
+        {
+            return allowOpposingUnitsInRegion || this.opposingUnitsInRegion == 0;
+        }
+
         private bool meetsDurationType()
         {
             if (this.durationType == DurationType.Instant)
@@ -423,7 +427,7 @@ namespace BattleTech.Designed
         {
             base.CheckForSuccess();
 
-            if (this.meetsOccupyCounts() && this.meetsDurationType() && (allowOpposingUnitsInRegion || this.opposingUnitsInRegion == 0))
+            if (this.meetsOccupyCounts() && this.meetsDurationType() && this.meetsOpposingUnitCounts())
             {
                 LogObjective("Objective Succeeded. - met occupy counts and duration requirements.");
 
