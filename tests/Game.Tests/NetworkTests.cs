@@ -511,6 +511,29 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>E-mail and password entered with no stored pepper log in through the credential strategy.</summary>
+        [Fact]
+        public void CredentialLoginStrategyAnswersTheSessionItAsked()
+        {
+            using (LocalServiceSet services = StartGameWithServices())
+            {
+                LocalServices.AccountServiceStandIn.Account account = services.Accounts.CreateAccount("cred@example.org", "hunter2");
+                ParadoxCredentialLoginStrategy strategy = new ParadoxCredentialLoginStrategy();
+                LoginResult result = null;
+                strategy.RegisterSuccessCallback(r => result = r);
+                try
+                {
+                    Assert.True(strategy.Login(new CredentialStore { Email = account.Email, Password = "hunter2" }));
+                    Assert.True(Run(() => result != null));
+                    Assert.Equal(account.UserId, result.PlayerId);
+                }
+                finally
+                {
+                    strategy.Dispose();
+                }
+            }
+        }
+
         /// <summary>A profile blob written through the account pipeline is read back.</summary>
         [Fact]
         public void ProfileBlobIsWrittenAndReadBackThroughThePipeline()

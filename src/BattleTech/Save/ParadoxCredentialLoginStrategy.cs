@@ -18,6 +18,7 @@ namespace BattleTech.Save
             }
 
             _currentLoginStatus = null;
+            _isLoggingIn = true;
             var processedPassword = LoginCrypto.ParadoxSHA256(authenticationDetails.Password);
 
             Paradox.CreateHAWKSession(authenticationDetails.Email, processedPassword);

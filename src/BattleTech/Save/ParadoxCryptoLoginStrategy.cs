@@ -14,7 +14,7 @@ namespace BattleTech.Save
         private Callback<GetBasicAccountInformationResponse> m_GetBasicAccountInformationResponse;
 
         protected LoginResult _currentLoginStatus = null;
-        private bool _isLoggingIn = false;
+        protected bool _isLoggingIn = false;
 
         public ParadoxCryptoLoginStrategy() : base()
         {
