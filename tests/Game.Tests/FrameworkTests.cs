@@ -124,6 +124,19 @@ namespace Game.Tests
             Assert.Equal(2, ShellProbe.Calls.Count);
         }
 
+        [Fact]
+        public void SimpleShParsesTrailingBlankAndCommentLines()
+        {
+            ScriptContext context = new ScriptContext();
+            ReflectionUtil.BindMembersByReflection(context.GetBindings(Scope.Global), typeof(ShellProbe), null, ReflectionUtil.CaseMode.ForceLowercase);
+            IScriptEngine engine = new SimpleShScriptEngineFactory().GetScriptEngine(context);
+            ShellProbe.Calls.Clear();
+
+            object result = engine.Eval("say a b\n\n# done\n");
+            Assert.Equal("a+b", result);
+            Assert.Equal(new[] { "a|b" }, ShellProbe.Calls);
+        }
+
         // ---- 2. Binary serialization stream ----
 
         [Fact]

@@ -64,6 +64,10 @@ namespace ZENVORIA.Scripting.SimpleSh {
 				return null;
 			}
 			string firstWord = NextToken();
+			if(firstWord == null) {
+				// only blank or comment lines were left
+				return null;
+			}
 			// For "x=5" the tokenizer stops after the '=' of the first word, giving "x=", and the
 			// rest of the line "5" becomes the value.
 			if(firstWord.EndsWith("=")) {
