@@ -135,6 +135,10 @@ namespace Game.Tests
             object result = engine.Eval("say a b\n\n# done\n");
             Assert.Equal("a+b", result);
             Assert.Equal(new[] { "a|b" }, ShellProbe.Calls);
+
+            result = engine.Eval("say c d # first\nsay e f\n");
+            Assert.Equal("e+f", result);
+            Assert.Equal(new[] { "a|b", "c|d", "e|f" }, ShellProbe.Calls);
         }
 
         // ---- 2. Binary serialization stream ----

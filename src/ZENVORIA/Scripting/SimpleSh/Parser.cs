@@ -239,8 +239,12 @@ namespace ZENVORIA.Scripting.SimpleSh {
 				case State.Comment:
 					if(ch == '\n') {
 						state = State.Whitespace;
-						lineTokens = 0;
 						lineNum ++;
+						if(lineTokens > 0) {
+							// a comment after a command still ends its line
+							lineTokens = 0;
+							return string.Empty;
+						}
 					} // else still comment
 					break;
 				case State.Word:
