@@ -122,6 +122,10 @@ namespace Game.Tests
             Assert.Equal(new[] { "cost $greeting|preAcepost", "Ace wins|Ace wins|Ace wins" }, ShellProbe.Calls);
             Assert.Throws<FormatException>(() => engine.Eval("repeat lots x"));
             Assert.Equal(2, ShellProbe.Calls.Count);
+
+            context.SetAttribute("g", typeof(ShellProbe).GetField(nameof(ShellProbe.Greeting)), Scope.Global);
+            Assert.Equal("one+Ace", engine.Eval("say one $g"));
+            Assert.Equal("one|Ace", ShellProbe.Calls[2]);
         }
 
         [Fact]

@@ -180,6 +180,10 @@ namespace ZENVORIA.Scripting.SimpleSh {
 				state = ExpansionState.Default;
 				mark = len;
 			}
+			if(state == ExpansionState.Unbracketed) {
+				// a one-character name at the end of the text
+				cs.parts.Add(new VariableGet(str.Substring(mark)));
+			}
 			if(state == ExpansionState.Default && mark <= len) {
 				cs.parts.Add(new LiteralValue(str.Substring(mark)));
 			}
