@@ -122,6 +122,27 @@ namespace Game.Tests
             Assert.Equal(new[] { "cost $greeting|preAcepost", "Ace wins|Ace wins|Ace wins" }, ShellProbe.Calls);
             Assert.Throws<FormatException>(() => engine.Eval("repeat lots x"));
             Assert.Equal(2, ShellProbe.Calls.Count);
+
+            context.SetAttribute("g", typeof(ShellProbe).GetField(nameof(ShellProbe.Greeting)), Scope.Global);
+            Assert.Equal("one+Ace", engine.Eval("say one $g"));
+            Assert.Equal("one|Ace", ShellProbe.Calls[2]);
+        }
+
+        [Fact]
+        public void SimpleShParsesTrailingBlankAndCommentLines()
+        {
+            ScriptContext context = new ScriptContext();
+            ReflectionUtil.BindMembersByReflection(context.GetBindings(Scope.Global), typeof(ShellProbe), null, ReflectionUtil.CaseMode.ForceLowercase);
+            IScriptEngine engine = new SimpleShScriptEngineFactory().GetScriptEngine(context);
+            ShellProbe.Calls.Clear();
+
+            object result = engine.Eval("say a b\n\n# done\n");
+            Assert.Equal("a+b", result);
+            Assert.Equal(new[] { "a|b" }, ShellProbe.Calls);
+
+            result = engine.Eval("say c d # first\nsay e f\n");
+            Assert.Equal("e+f", result);
+            Assert.Equal(new[] { "a|b", "c|d", "e|f" }, ShellProbe.Calls);
         }
 
         // ---- 2. Binary serialization stream ----

@@ -64,6 +64,10 @@ namespace ZENVORIA.Scripting.SimpleSh {
 				return null;
 			}
 			string firstWord = NextToken();
+			if(firstWord == null) {
+				// only blank or comment lines were left
+				return null;
+			}
 			// For "x=5" the tokenizer stops after the '=' of the first word, giving "x=", and the
 			// rest of the line "5" becomes the value.
 			if(firstWord.EndsWith("=")) {
@@ -176,6 +180,10 @@ namespace ZENVORIA.Scripting.SimpleSh {
 				state = ExpansionState.Default;
 				mark = len;
 			}
+			if(state == ExpansionState.Unbracketed) {
+				// a one-character name at the end of the text
+				cs.parts.Add(new VariableGet(str.Substring(mark)));
+			}
 			if(state == ExpansionState.Default && mark <= len) {
 				cs.parts.Add(new LiteralValue(str.Substring(mark)));
 			}
@@ -235,8 +243,12 @@ namespace ZENVORIA.Scripting.SimpleSh {
 				case State.Comment:
 					if(ch == '\n') {
 						state = State.Whitespace;
-						lineTokens = 0;
 						lineNum ++;
+						if(lineTokens > 0) {
+							// a comment after a command still ends its line
+							lineTokens = 0;
+							return string.Empty;
+						}
 					} // else still comment
 					break;
 				case State.Word:
