@@ -223,6 +223,15 @@ namespace Game.Tests
             Assert.Equal(1 * 2 + -2 * 5, weights.SumProduct(other));
         }
 
+        [Fact]
+        public void TagSetRemoveRangeKeepsTheTagsInOrder()
+        {
+            TagSet tags = new TagSet("c", "b", "a");
+            Assert.True(tags.RemoveRange(new[] { "a" }));
+            Assert.Equal(new[] { "b", "c" }, tags.ToArray());
+            Assert.True(tags.Equals(new TagSet("b", "c")));
+        }
+
         private class TaggedThing : ITaggedItem
         {
             private string guid = Guid.NewGuid().ToString();

@@ -321,9 +321,11 @@ namespace ZENVORIA.Collections
             if (set.Count == originalCount)
                 return false;   // no change
 
-            /* NOTE: Each removal is O(n), but this is O(n) with lower memory overhead */
+            /* NOTE: Each removal is O(n), but this is O(n log n) with lower memory overhead */
             this.items = new string[set.Count];
             this.set.CopyTo(this.items);
+            // The set holds no order, so the copy is sorted back into the order items must keep.
+            Array.Sort(this.items);
 
             this.UpdateHashCode();
             return true;
