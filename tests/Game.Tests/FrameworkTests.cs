@@ -232,6 +232,24 @@ namespace Game.Tests
             Assert.True(tags.Equals(new TagSet("b", "c")));
         }
 
+        [Fact]
+        public void TagSetLoadedOverTagsOfTheSameCountHoldsOnlyTheLoadedTags()
+        {
+            TagSet saved = new TagSet("a", "b");
+            byte[] buffer = new byte[saved.Size()];
+            saved.Save(new SerializationStream(buffer));
+            TagSet loaded = new TagSet("x", "y");
+            loaded.Load(new SerializationStream(buffer));
+            Assert.True(loaded.Contains("a"));
+            Assert.False(loaded.Contains("x"));
+            Assert.True(loaded.Equals(saved));
+
+            TagSet fromJson = new TagSet("x", "y");
+            fromJson.FromJSON(saved.ToJSON());
+            Assert.True(fromJson.Contains("a"));
+            Assert.True(fromJson.Equals(saved));
+        }
+
         private class TaggedThing : ITaggedItem
         {
             private string guid = Guid.NewGuid().ToString();

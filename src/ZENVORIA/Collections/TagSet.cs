@@ -797,8 +797,11 @@ namespace ZENVORIA.Collections
             {
                 this.items[i] = stream.GetString();
             }
-            // Force the reconstruction of the HashSet the next time it's needed.
+            // The set is emptied so UpdateSet rebuilds it even when the count is unchanged, and the
+            // hash is recomputed for the new tags.
+            this.@set.Clear();
             UpdateSet();
+            UpdateHashCode();
         }
 
         public void LoadComplete()
@@ -862,7 +865,9 @@ namespace ZENVORIA.Collections
         [PostDeserialization]
         private void PostDeserialization()
         {
+            this.@set.Clear();
             this.UpdateSet();
+            this.UpdateHashCode();
         }
 
         #endregion
