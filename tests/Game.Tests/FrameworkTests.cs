@@ -244,6 +244,33 @@ namespace Game.Tests
             Assert.Equal(1 * 2 + -2 * 5, weights.SumProduct(other));
         }
 
+        [Fact]
+        public void TagSetRemoveRangeKeepsTheTagsInOrder()
+        {
+            TagSet tags = new TagSet("c", "b", "a");
+            Assert.True(tags.RemoveRange(new[] { "a" }));
+            Assert.Equal(new[] { "b", "c" }, tags.ToArray());
+            Assert.True(tags.Equals(new TagSet("b", "c")));
+        }
+
+        [Fact]
+        public void TagSetLoadedOverTagsOfTheSameCountHoldsOnlyTheLoadedTags()
+        {
+            TagSet saved = new TagSet("a", "b");
+            byte[] buffer = new byte[saved.Size()];
+            saved.Save(new SerializationStream(buffer));
+            TagSet loaded = new TagSet("x", "y");
+            loaded.Load(new SerializationStream(buffer));
+            Assert.True(loaded.Contains("a"));
+            Assert.False(loaded.Contains("x"));
+            Assert.True(loaded.Equals(saved));
+
+            TagSet fromJson = new TagSet("x", "y");
+            fromJson.FromJSON(saved.ToJSON());
+            Assert.True(fromJson.Contains("a"));
+            Assert.True(fromJson.Equals(saved));
+        }
+
         private class TaggedThing : ITaggedItem
         {
             private string guid = Guid.NewGuid().ToString();

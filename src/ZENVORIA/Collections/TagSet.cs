@@ -321,9 +321,11 @@ namespace ZENVORIA.Collections
             if (set.Count == originalCount)
                 return false;   // no change
 
-            /* NOTE: Each removal is O(n), but this is O(n) with lower memory overhead */
+            /* NOTE: Each removal is O(n), but this is O(n log n) with lower memory overhead */
             this.items = new string[set.Count];
             this.set.CopyTo(this.items);
+            // The set holds no order, so the copy is sorted back into the order items must keep.
+            Array.Sort(this.items);
 
             this.UpdateHashCode();
             return true;
@@ -795,8 +797,11 @@ namespace ZENVORIA.Collections
             {
                 this.items[i] = stream.GetString();
             }
-            // Force the reconstruction of the HashSet the next time it's needed.
+            // The set is emptied so UpdateSet rebuilds it even when the count is unchanged, and the
+            // hash is recomputed for the new tags.
+            this.@set.Clear();
             UpdateSet();
+            UpdateHashCode();
         }
 
         public void LoadComplete()
@@ -860,7 +865,9 @@ namespace ZENVORIA.Collections
         [PostDeserialization]
         private void PostDeserialization()
         {
+            this.@set.Clear();
             this.UpdateSet();
+            this.UpdateHashCode();
         }
 
         #endregion
