@@ -3,6 +3,7 @@ using fastJSON;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using System.Xml.Serialization;
@@ -231,7 +232,26 @@ public class MessageRecorder
         using (Stream stream = File.Open(fullName, FileMode.Open))
         {
             BinaryFormatter bformatter = new BinaryFormatter();
+            bformatter.Binder = new RecordingBinder();
             messages = (List<RecordedMessage>)bformatter.Deserialize(stream);
+        }
+    }
+
+    /// <summary>
+    /// Lets a binary recording name only the types the JSON recordings may name (the game's own
+    /// types, engine types, arrays and generic collections of them), so a recording from
+    /// elsewhere cannot create anything else.
+    /// </summary>
+    private class RecordingBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = Type.GetType(typeName + ", " + assemblyName);
+            if (type == null || !ZENVORIA.Util.JSONSerializationUtility.GameTypeBinder.IsAllowed(type))
+            {
+                throw new SerializationException("Type not allowed in a recording: " + typeName);
+            }
+            return type;
         }
     }
 

@@ -816,6 +816,39 @@ namespace Game.Tests
             Assert.Equal(2, played.Count);
         }
 
+        [Serializable]
+        private class ForeignPayload
+        {
+            public static bool Built;
+
+            [System.Runtime.Serialization.OnDeserialized]
+            private void Done(System.Runtime.Serialization.StreamingContext context)
+            {
+                Built = true;
+            }
+        }
+
+        [Fact]
+        public void BinaryRecordingPlaysBackItsOwnFilesAndRefusesOtherTypes()
+        {
+            string dir = TempDir();
+            MessageRecorder recorder = new MessageRecorder(new MessageCenter(), new Clock());
+            recorder.RecordToNamedFile(dir, "session", SerializationFormat.Binary);
+            recorder.SetRecordingState(MessageRecorder.RecordingState.Stopped);
+            string file = Path.Combine(dir, "session.bin");
+            string foreign = Path.Combine(dir, "foreign.bin");
+            using (Stream stream = File.Open(foreign, FileMode.Create))
+            {
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new ForeignPayload());
+            }
+
+            MessageRecorder player = new MessageRecorder(new MessageCenter(), new Clock());
+            player.PlaybackFromNamedFile(file);
+            ForeignPayload.Built = false;
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => player.PlaybackFromNamedFile(foreign));
+            Assert.False(ForeignPayload.Built);
+        }
+
         // ---- 11. Stores ----
 
         [Fact]

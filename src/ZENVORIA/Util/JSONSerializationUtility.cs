@@ -80,8 +80,9 @@ namespace ZENVORIA.Util
         /// <summary>
         /// Lets "$type" name only the game's own types (and engine types, arrays and generic
         /// collections of them), so text from a file or the network cannot create anything else.
+        /// MessageRecorder holds binary recordings to the same rule.
         /// </summary>
-        private class GameTypeBinder : DefaultSerializationBinder
+        internal class GameTypeBinder : DefaultSerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {
@@ -93,7 +94,7 @@ namespace ZENVORIA.Util
                 return type;
             }
 
-            private static bool IsAllowed(Type type)
+            internal static bool IsAllowed(Type type)
             {
                 if (type.IsArray)
                 {
