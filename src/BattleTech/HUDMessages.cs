@@ -590,15 +590,15 @@ namespace BattleTech
         }
 
         /// <summary>
-        /// Reads the count that Save put first and sizes the array from it. The number of
-        /// per-element Load calls follows that count.
+        /// Reads the count that Save put first, then loads that many sequences into the ones this
+        /// message already holds, in array order. No sequence type is stored, so, as with
+        /// AddSequenceToStackMessage, the sequences must be in place before Load.
         /// </summary>
         public override void Load(SerializationStream stream)
         {
             base.Load(stream);
             int num = stream.GetInt();
-            sequences = new IStackSequence[num];
-            for (int i = 0; i < sequences.Length; i++)
+            for (int i = 0; i < num; i++)
             {
                 sequences[i].Load(stream);
             }

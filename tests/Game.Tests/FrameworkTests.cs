@@ -171,6 +171,31 @@ namespace Game.Tests
             Assert.Throws<ZENVORIA.Util.SerializationException>(() => new SerializationStream(foreign).GetDynamicType<TagSet>());
         }
 
+        private class SavedSequence : SequenceBase
+        {
+            public SavedSequence() : base(null)
+            {
+            }
+        }
+
+        [Fact]
+        public void SavedSequencesLoadBackIntoTheSequencesAListMessageHolds()
+        {
+            SavedSequence first = new SavedSequence { SequenceGUID = 11, MessageIndex = 3 };
+            SavedSequence second = new SavedSequence { SequenceGUID = 12, MessageIndex = 4 };
+            AddSequenceListToStackMessage list = new AddSequenceListToStackMessage(new IStackSequence[] { first, second });
+            byte[] buffer = new byte[list.Size()];
+            list.Save(new SerializationStream(buffer));
+            SavedSequence[] held = { new SavedSequence(), new SavedSequence() };
+            AddSequenceListToStackMessage listBack = new AddSequenceListToStackMessage(held);
+            SerializationStream reader = new SerializationStream(buffer);
+            listBack.Load(reader);
+            Assert.Equal(buffer.Length, reader.offset);
+            Assert.Same(held[1], listBack.sequences[1]);
+            Assert.Equal(11, held[0].SequenceGUID);
+            Assert.Equal(4, held[1].MessageIndex);
+        }
+
         // ---- 3. TagSet, TagWeights, ItemRegistry ----
 
         [Fact]
