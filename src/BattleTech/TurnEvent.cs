@@ -118,8 +118,10 @@ namespace BattleTech {
             // wrong position.
             this.GUID = stream.GetString();
             this.PhaseCountdown = stream.GetInt();
-            if (stream.GetBool()) { }
-            if (stream.GetBool()) { }
+            // No sequence type is stored, so each saved sequence is loaded into the one this
+            // event already holds.
+            if (stream.GetBool()) { this.OnAddSequence.Load(stream); }
+            if (stream.GetBool()) { this.EventSequence.Load(stream); }
             // A fresh AbilityDef is always created here, whatever was held before.
             this.CreatedFromAbility = new AbilityDef();
             this.CreatedFromAbility.Load(stream);

@@ -179,7 +179,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SavedSequencesLoadBackIntoTheSequencesAListMessageHolds()
+        public void SavedSequencesLoadBackIntoTheSequencesAListMessageOrTurnEventHolds()
         {
             SavedSequence first = new SavedSequence { SequenceGUID = 11, MessageIndex = 3 };
             SavedSequence second = new SavedSequence { SequenceGUID = 12, MessageIndex = 4 };
@@ -194,6 +194,22 @@ namespace Game.Tests
             Assert.Same(held[1], listBack.sequences[1]);
             Assert.Equal(11, held[0].SequenceGUID);
             Assert.Equal(4, held[1].MessageIndex);
+
+            TurnEvent turnEvent = new TurnEvent("event-1", null, 2, first, second, new AbilityDef(), true);
+            buffer = new byte[turnEvent.Size()];
+            turnEvent.Save(new SerializationStream(buffer));
+            TurnEvent eventBack = new TurnEvent(null, null, 0, held[0], held[1], null, false);
+            held[0].SequenceGUID = 0;
+            held[1].SequenceGUID = 0;
+            reader = new SerializationStream(buffer);
+            eventBack.Load(reader);
+            Assert.Equal(buffer.Length, reader.offset);
+            Assert.Equal("event-1", eventBack.GUID);
+            Assert.Equal(2, eventBack.PhaseCountdown);
+            Assert.Equal(11, eventBack.OnAddSequence.SequenceGUID);
+            Assert.Equal(12, eventBack.EventSequence.SequenceGUID);
+            Assert.NotNull(eventBack.CreatedFromAbility);
+            Assert.True(eventBack.ShowInPhaseTrack);
         }
 
         // ---- 3. TagSet, TagWeights, ItemRegistry ----
