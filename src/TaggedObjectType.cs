@@ -28,5 +28,5 @@ public enum TaggedObjectType
   DropshipLandingSpot = 22, // 0x00000016
   BuildingTeamAssignment = 23, // 0x00000017
   AutoComplete = 24, // 0x00000018
-  VisualEffects = 24, // 0x00000018
+  VisualEffects = 25, // 0x00000019
 }

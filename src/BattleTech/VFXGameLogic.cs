@@ -18,7 +18,7 @@ namespace BattleTech
         {
             get
             {
-                return TaggedObjectType.AutoComplete;
+                return TaggedObjectType.VisualEffects;
             }
         }
 

@@ -319,14 +319,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ItemRegistryKeepsDropshipLandingSpotsApartFromAudioEvents()
+        public void ItemRegistryKeepsEachObjectTypeInItsOwnList()
         {
             ItemRegistry registry = new ItemRegistry();
             registry.AddItem(new TaggedThing(TaggedObjectType.AudioEvent, "music"));
             registry.AddItem(new TaggedThing(TaggedObjectType.DropshipLandingSpot, "landing"));
+            registry.AddItem(new TaggedThing(TaggedObjectType.AutoComplete, "auto"));
+            VFXGameLogic effects = new GameObject("Effects").AddComponent<VFXGameLogic>();
+            registry.AddItem(effects);
 
             Assert.Equal("landing", registry.GetObjectsOfType(TaggedObjectType.DropshipLandingSpot).Single().DisplayName);
             Assert.Equal("music", registry.GetObjectsOfType(TaggedObjectType.AudioEvent).Single().DisplayName);
+            Assert.Equal("auto", registry.GetObjectsOfType(TaggedObjectType.AutoComplete).Single().DisplayName);
+            Assert.Same(effects, registry.GetObjectsOfType(TaggedObjectType.VisualEffects).Single());
         }
 
         // ---- 4. CSV and the JSON formatter ----
