@@ -192,6 +192,47 @@ namespace Game.Tests
             Assert.Throws<ZENVORIA.Util.SerializationException>(() => new SerializationStream(foreign).GetDynamicType<TagSet>());
         }
 
+        private class SavedSequence : SequenceBase
+        {
+            public SavedSequence() : base(null)
+            {
+            }
+        }
+
+        [Fact]
+        public void SavedSequencesLoadBackIntoTheSequencesAListMessageOrTurnEventHolds()
+        {
+            SavedSequence first = new SavedSequence { SequenceGUID = 11, MessageIndex = 3 };
+            SavedSequence second = new SavedSequence { SequenceGUID = 12, MessageIndex = 4 };
+            AddSequenceListToStackMessage list = new AddSequenceListToStackMessage(new IStackSequence[] { first, second });
+            byte[] buffer = new byte[list.Size()];
+            list.Save(new SerializationStream(buffer));
+            SavedSequence[] held = { new SavedSequence(), new SavedSequence() };
+            AddSequenceListToStackMessage listBack = new AddSequenceListToStackMessage(held);
+            SerializationStream reader = new SerializationStream(buffer);
+            listBack.Load(reader);
+            Assert.Equal(buffer.Length, reader.offset);
+            Assert.Same(held[1], listBack.sequences[1]);
+            Assert.Equal(11, held[0].SequenceGUID);
+            Assert.Equal(4, held[1].MessageIndex);
+
+            TurnEvent turnEvent = new TurnEvent("event-1", null, 2, first, second, new AbilityDef(), true);
+            buffer = new byte[turnEvent.Size()];
+            turnEvent.Save(new SerializationStream(buffer));
+            TurnEvent eventBack = new TurnEvent(null, null, 0, held[0], held[1], null, false);
+            held[0].SequenceGUID = 0;
+            held[1].SequenceGUID = 0;
+            reader = new SerializationStream(buffer);
+            eventBack.Load(reader);
+            Assert.Equal(buffer.Length, reader.offset);
+            Assert.Equal("event-1", eventBack.GUID);
+            Assert.Equal(2, eventBack.PhaseCountdown);
+            Assert.Equal(11, eventBack.OnAddSequence.SequenceGUID);
+            Assert.Equal(12, eventBack.EventSequence.SequenceGUID);
+            Assert.NotNull(eventBack.CreatedFromAbility);
+            Assert.True(eventBack.ShowInPhaseTrack);
+        }
+
         // ---- 3. TagSet, TagWeights, ItemRegistry ----
 
         [Fact]
@@ -326,14 +367,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ItemRegistryKeepsDropshipLandingSpotsApartFromAudioEvents()
+        public void ItemRegistryKeepsEachObjectTypeInItsOwnList()
         {
             ItemRegistry registry = new ItemRegistry();
             registry.AddItem(new TaggedThing(TaggedObjectType.AudioEvent, "music"));
             registry.AddItem(new TaggedThing(TaggedObjectType.DropshipLandingSpot, "landing"));
+            registry.AddItem(new TaggedThing(TaggedObjectType.AutoComplete, "auto"));
+            VFXGameLogic effects = new GameObject("Effects").AddComponent<VFXGameLogic>();
+            registry.AddItem(effects);
 
             Assert.Equal("landing", registry.GetObjectsOfType(TaggedObjectType.DropshipLandingSpot).Single().DisplayName);
             Assert.Equal("music", registry.GetObjectsOfType(TaggedObjectType.AudioEvent).Single().DisplayName);
+            Assert.Equal("auto", registry.GetObjectsOfType(TaggedObjectType.AutoComplete).Single().DisplayName);
+            Assert.Same(effects, registry.GetObjectsOfType(TaggedObjectType.VisualEffects).Single());
         }
 
         // ---- 4. CSV and the JSON formatter ----
@@ -862,6 +908,39 @@ namespace Game.Tests
             replayClock.Time = 500f;
             player.Update();
             Assert.Equal(2, played.Count);
+        }
+
+        [Serializable]
+        private class ForeignPayload
+        {
+            public static bool Built;
+
+            [System.Runtime.Serialization.OnDeserialized]
+            private void Done(System.Runtime.Serialization.StreamingContext context)
+            {
+                Built = true;
+            }
+        }
+
+        [Fact]
+        public void BinaryRecordingPlaysBackItsOwnFilesAndRefusesOtherTypes()
+        {
+            string dir = TempDir();
+            MessageRecorder recorder = new MessageRecorder(new MessageCenter(), new Clock());
+            recorder.RecordToNamedFile(dir, "session", SerializationFormat.Binary);
+            recorder.SetRecordingState(MessageRecorder.RecordingState.Stopped);
+            string file = Path.Combine(dir, "session.bin");
+            string foreign = Path.Combine(dir, "foreign.bin");
+            using (Stream stream = File.Open(foreign, FileMode.Create))
+            {
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new ForeignPayload());
+            }
+
+            MessageRecorder player = new MessageRecorder(new MessageCenter(), new Clock());
+            player.PlaybackFromNamedFile(file);
+            ForeignPayload.Built = false;
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => player.PlaybackFromNamedFile(foreign));
+            Assert.False(ForeignPayload.Built);
         }
 
         // ---- 11. Stores ----
