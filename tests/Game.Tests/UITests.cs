@@ -429,6 +429,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void SkirmishMapShowsTheEncounterTheHostsContractNames()
+        {
+            StartTests.StartGame();
+            SkirmishMapModule module = new GameObject("map panel").AddComponent<SkirmishMapModule>();
+            System.Reflection.BindingFlags field = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            foreach (string name in new[] { "mapList", "dropList", "moodList" })
+            {
+                UnityEngine.UI.Dropdown dropdown = new GameObject(name).AddComponent<UnityEngine.UI.Dropdown>();
+                dropdown.captionText = new GameObject(name + " caption").AddComponent<UnityEngine.UI.Text>();
+                typeof(SkirmishMapModule).GetField(name, field).SetValue(module, dropdown);
+            }
+            foreach (string name in new[] { "mapImage", "dropArrow" })
+            {
+                typeof(SkirmishMapModule).GetField(name, field).SetValue(module, new GameObject(name).AddComponent<UnityEngine.UI.Image>());
+            }
+            module.PopulateLocalMaps();
+            Assert.Equal("Battle", module.SelectedEncounter.ActiveEncounter.FriendlyName);
+
+            // The host chose the proving grounds' second encounter, the skirmish.
+            Contract contract = new Contract("mapGeneral_provingGrounds", "maps/mapGeneral_provingGrounds", "7a2d9e4b-0c61-4f3a-b8d5-2e9c1f6a0b37",
+                BattleTech.Framework.ContractType.ArenaSkirmish, UnityGameInstance.BattleTechGame, null, null, false, 0, 0, null);
+            module.DisplayContract(contract);
+            Assert.Equal("Skirmish", module.SelectedEncounter.ActiveEncounter.FriendlyName);
+            Assert.Equal(1, ((UnityEngine.UI.Dropdown)typeof(SkirmishMapModule).GetField("dropList", field).GetValue(module)).value);
+        }
+
+        [Fact]
         public void CharacterNameDropsInvalidCharactersAndReportsBlankChanges()
         {
             StartTests.StartGame();

@@ -205,11 +205,11 @@ namespace BattleTech.UI
             mapList.value = index;
             OnMoodSelected(contract.mapMoodIndex);
             moodList.value = contract.mapMoodIndex;
-            // The encounter is matched by its displayed text. If nothing matches, the first
-            // encounter chosen by OnMapSelected stays active.
+            // The encounter is matched by the contract's encounter GUID. If nothing matches, the
+            // first encounter chosen by OnMapSelected stays active.
             for (int i = 0; i < dropList.options.Count; i++)
             {
-                if (dropList.options[i].text == selected.ActiveEncounter.FriendlyName)
+                if (validEncounters[i].EncounterLayerGUID == contract.encounterObjectGuid)
                 {
                     dropList.value = i;
                     OnEncounterSelected(i);
