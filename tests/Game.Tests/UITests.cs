@@ -456,6 +456,34 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MechStorageReturnsItsRowsToThePoolOfThePrefabTheyWereMadeFrom()
+        {
+            StartTests.StartGame();
+            DataManager dm = UnityGameInstance.BattleTechGame.DataManager;
+            Transform holder = new GameObject("Prefabs").transform;
+            holder.gameObject.SetActive(false);
+            GameObject lanceRowPrefab = new GameObject("storageLanceRow", typeof(LanceLoadoutMechItem));
+            GameObject unitRowPrefab = new GameObject("storageUnitRow", typeof(MechBayMechUnitElement));
+            lanceRowPrefab.transform.SetParent(holder, false);
+            unitRowPrefab.transform.SetParent(holder, false);
+            dm.GameObjectPool.AddPrefabToPool(lanceRowPrefab.name, lanceRowPrefab);
+            dm.GameObjectPool.AddPrefabToPool(unitRowPrefab.name, unitRowPrefab);
+            GameObject storageObject = new GameObject("storage");
+            storageObject.SetActive(false);
+            MechBayMechStorageWidget storage = storageObject.AddComponent<MechBayMechStorageWidget>();
+            storage.listRadioSet = new GameObject("rows").AddComponent<ZENVORIARadioSet>();
+
+            storage.SetData(null, dm, lanceRowPrefab.name, false, MechLabDraggableItemType.Mech);
+            GameObject row = dm.PooledInstantiate(lanceRowPrefab.name, BattleTechResourceType.UIModulePrefabs);
+            storage.inventory.Add(row.GetComponent<LanceLoadoutMechItem>());
+            storage.SetData(null, dm, unitRowPrefab.name, false, MechLabDraggableItemType.Mech);
+
+            Assert.Empty(storage.inventory);
+            Assert.Same(row, dm.PooledInstantiate(lanceRowPrefab.name, BattleTechResourceType.UIModulePrefabs));
+            Assert.NotNull(dm.PooledInstantiate(unitRowPrefab.name, BattleTechResourceType.UIModulePrefabs).GetComponent<MechBayMechUnitElement>());
+        }
+
+        [Fact]
         public void CharacterNameDropsInvalidCharactersAndReportsBlankChanges()
         {
             StartTests.StartGame();

@@ -104,15 +104,16 @@ namespace BattleTech.UI
         }
 
         /// <summary>
-        /// This clears any rows already shown, so callers must call InitInventory again afterwards.
+        /// This clears any rows already shown, pooling them under the prefab name they were made
+        /// from before the new one is taken, so callers must call InitInventory again afterwards.
         /// </summary>
         public void SetData(IMechLabDropTarget dropTarget, DataManager dataManager, string itemPrefabName, bool allowRemovingItems, MechLabDraggableItemType inventoryType)
         {
+            this.ClearInventory();
             this.parentDropTarget = dropTarget;
             this.dataManager = dataManager;
             this.itemPrefabName = itemPrefabName;
             this.allowRemovingItems = allowRemovingItems;
-            this.ClearInventory();
         }
 
         /// <summary>
