@@ -29,16 +29,16 @@ namespace BattleTech {
         private Quaternion lastRotation = Quaternion.identity;
 
         /// <summary>
-        /// Static, so every ArgoRCS instance shares one rotation history; its length is fixed by
-        /// the first AngularAcceleration call.
+        /// Each ArgoRCS instance keeps its own rotation history; its length is fixed by the first
+        /// AngularAcceleration call.
         /// </summary>
-        private static Quaternion[] rotationRegister = null;
-        private static float[] rotTimeRegister;
+        private Quaternion[] rotationRegister = null;
+        private float[] rotTimeRegister;
 
         /// <summary>
-        /// Counts samples pushed into the shared register by all instances together.
+        /// Counts samples pushed into this instance's register.
         /// </summary>
-        public static int rotationSamplesTaken = 0;
+        public int rotationSamplesTaken = 0;
 
         public ArgoRCS() {
         }
@@ -178,52 +178,52 @@ namespace BattleTech {
         }
 
         /// <summary>
-        /// Pushes one sample; returns true only after at least `samples` calls in total, and until
-        /// then vector stays zero. Fewer than 3 is raised to 3 because each step needs three
+        /// Pushes one sample; returns true only after at least `samples` calls on this instance,
+        /// and until then vector stays zero. Fewer than 3 is raised to 3 because each step needs three
         /// consecutive rotations.
         /// </summary>
-        public static bool AngularAcceleration(out Vector3 vector, Quaternion rotation, int samples) {
+        public bool AngularAcceleration(out Vector3 vector, Quaternion rotation, int samples) {
             Vector3 sum = Vector3.zero;
             vector = Vector3.zero;
             if (samples < 3) {
                 samples = 3;
             }
-            if (ArgoRCS.rotationRegister == null) {
-                ArgoRCS.rotationRegister = new Quaternion[samples];
-                ArgoRCS.rotTimeRegister = new float[samples];
+            if (this.rotationRegister == null) {
+                this.rotationRegister = new Quaternion[samples];
+                this.rotTimeRegister = new float[samples];
             }
             // Shift left so the newest sample sits at the last index and the oldest is discarded.
-            for (int i = 0; i < ArgoRCS.rotationRegister.Length - 1; i++) {
-                ArgoRCS.rotationRegister[i] = ArgoRCS.rotationRegister[i + 1];
-                ArgoRCS.rotTimeRegister[i] = ArgoRCS.rotTimeRegister[i + 1];
+            for (int i = 0; i < this.rotationRegister.Length - 1; i++) {
+                this.rotationRegister[i] = this.rotationRegister[i + 1];
+                this.rotTimeRegister[i] = this.rotTimeRegister[i + 1];
             }
-            ArgoRCS.rotationRegister[ArgoRCS.rotationRegister.Length - 1] = rotation;
-            ArgoRCS.rotTimeRegister[ArgoRCS.rotTimeRegister.Length - 1] = Time.time;
-            ArgoRCS.rotationSamplesTaken++;
-            if (ArgoRCS.rotationSamplesTaken >= samples) {
+            this.rotationRegister[this.rotationRegister.Length - 1] = rotation;
+            this.rotTimeRegister[this.rotTimeRegister.Length - 1] = Time.time;
+            this.rotationSamplesTaken++;
+            if (this.rotationSamplesTaken >= samples) {
                 // Each window of three samples yields two speeds and one change in speed; with 60
                 // samples that is 58 changes, averaged.
-                for (int j = 0; j < ArgoRCS.rotationRegister.Length - 2; j++) {
-                    Quaternion rotationDelta = ArgoRCS.SubtractRotation(ArgoRCS.rotationRegister[j + 1], ArgoRCS.rotationRegister[j]);
-                    float timeDelta = ArgoRCS.rotTimeRegister[j + 1] - ArgoRCS.rotTimeRegister[j];
+                for (int j = 0; j < this.rotationRegister.Length - 2; j++) {
+                    Quaternion rotationDelta = ArgoRCS.SubtractRotation(this.rotationRegister[j + 1], this.rotationRegister[j]);
+                    float timeDelta = this.rotTimeRegister[j + 1] - this.rotTimeRegister[j];
                     // Two samples taken at the same Time.time would divide by zero, so this
                     // reports false and leaves vector at zero.
                     if (timeDelta == 0f) {
                         return false;
                     }
                     Vector3 firstSpeed = ArgoRCS.RotDiffToSpeedVec(rotationDelta, timeDelta);
-                    rotationDelta = ArgoRCS.SubtractRotation(ArgoRCS.rotationRegister[j + 2], ArgoRCS.rotationRegister[j + 1]);
-                    timeDelta = ArgoRCS.rotTimeRegister[j + 2] - ArgoRCS.rotTimeRegister[j + 1];
+                    rotationDelta = ArgoRCS.SubtractRotation(this.rotationRegister[j + 2], this.rotationRegister[j + 1]);
+                    timeDelta = this.rotTimeRegister[j + 2] - this.rotTimeRegister[j + 1];
                     if (timeDelta == 0f) {
                         return false;
                     }
                     Vector3 secondSpeed = ArgoRCS.RotDiffToSpeedVec(rotationDelta, timeDelta);
                     sum = sum + (secondSpeed - firstSpeed);
                 }
-                sum = sum / (float)(ArgoRCS.rotationRegister.Length - 2);
+                sum = sum / (float)(this.rotationRegister.Length - 2);
                 // The averaged speed change is divided by the mean step time across the register.
-                float totalTime = ArgoRCS.rotTimeRegister[ArgoRCS.rotTimeRegister.Length - 1] - ArgoRCS.rotTimeRegister[0];
-                vector = sum / (totalTime / (float)(ArgoRCS.rotTimeRegister.Length - 1));
+                float totalTime = this.rotTimeRegister[this.rotTimeRegister.Length - 1] - this.rotTimeRegister[0];
+                vector = sum / (totalTime / (float)(this.rotTimeRegister.Length - 1));
                 return true;
             }
             return false;
@@ -244,8 +244,7 @@ namespace BattleTech {
             angleDelta *= 0.0174532924f;
             Vector3 angularVelocity = angleDelta / Time.deltaTime;
             this.SetVelocity(angularVelocity);
-            // The register is shared, so several enabled instances push several samples per frame.
-            ArgoRCS.AngularAcceleration(out this.angularAcceleration, this.transformTrack.rotation, 60);
+            this.AngularAcceleration(out this.angularAcceleration, this.transformTrack.rotation, 60);
             this.lastRotation = this.transformTrack.rotation;
             if (!Application.isPlaying) {
                 return;

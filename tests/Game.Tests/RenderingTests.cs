@@ -433,6 +433,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TwoShipsThrustersEachMeasureTheTurningOfTheirOwnShip()
+        {
+            StartTests.StartGame();
+            ArgoRCS[] ships = new ArgoRCS[2];
+            for (int i = 0; i < ships.Length; i++)
+            {
+                ships[i] = new GameObject("ship " + i).AddComponent<ArgoRCS>();
+                ships[i].transformTrack = ships[i].transform;
+                ships[i].speed = 3f;
+            }
+            // The register holds 60 samples, one per frame.
+            Engine.RunUntil(() => false, 70);
+            System.Reflection.FieldInfo acceleration = typeof(ArgoRCS).GetField("angularAcceleration", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            Assert.All(ships, ship => Assert.NotEqual(Vector3.zero, (Vector3)acceleration.GetValue(ship)));
+        }
+
+        [Fact]
         public void TheMoodControllerAppliesAMoodToTheSunAndThePostProcessState()
         {
             StartTests.StartGame();
