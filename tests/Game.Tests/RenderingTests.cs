@@ -450,6 +450,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TreeImpostersAreSetUpForTheLeavesThatHoldTreesAndEmptyLeavesAreSkipped()
+        {
+            StartTests.StartGame();
+            System.Reflection.BindingFlags member = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            System.Type nodeType = typeof(BattleTech.Rendering.Trees.QuadTreePrototype).Assembly.GetType("BattleTech.Rendering.Trees.QuadTreeNode");
+            System.Func<Vector3, object> node = centre => System.Activator.CreateInstance(nodeType, member, null, new object[] { new Bounds(centre, new Vector3(50f, 20f, 100f)) }, null);
+            object root = node(Vector3.zero);
+            System.Array leaves = System.Array.CreateInstance(nodeType, 2);
+            leaves.SetValue(node(new Vector3(-25f, 0f, 0f)), 0);
+            leaves.SetValue(node(new Vector3(25f, 0f, 0f)), 1);
+            nodeType.GetField("children", member).SetValue(root, leaves);
+            BattleTech.Rendering.Trees.QuadTreePrototype tree = new BattleTech.Rendering.Trees.QuadTreePrototype { useImposter = true };
+            Vector3 position = new Vector3(-20f, 0f, 10f);
+            nodeType.GetMethod("Insert", member).Invoke(root, new object[] { tree, Matrix4x4.TRS(position, Quaternion.identity, Vector3.one), position, Quaternion.identity, Vector3.one });
+
+            nodeType.GetMethod("SetupImposters", member).Invoke(root, null);
+            Assert.Equal(1, BattleTech.Rendering.Trees.RenderTrees.ImposterRoot.childCount);
+        }
+
+        [Fact]
         public void TheMoodControllerAppliesAMoodToTheSunAndThePostProcessState()
         {
             StartTests.StartGame();

@@ -170,8 +170,9 @@ namespace BattleTech.Rendering.Trees
 		{
 			if (children == null)
 			{
-				foreach (KeyValuePair<QuadTreePrototype, QuadTreeData> data in dataDictionary)
-					data.Value.SetupImposters();
+				if (dataDictionary != null)
+					foreach (KeyValuePair<QuadTreePrototype, QuadTreeData> data in dataDictionary)
+						data.Value.SetupImposters();
 
 				return;
 			}
