@@ -506,8 +506,9 @@ namespace FogOfWar
 
         /// <summary>
         /// worldPos receives the viewer centre and sampledPos the target cell. visJuice starts at
-        /// the radius, and each nearer row costs one ray step. The trace fails when terrain blocks
-        /// or when the juice reaches zero.
+        /// the radius, and each nearer row costs one ray step, times the visibility multiplier of
+        /// the crossed cell's mask where the ray passes below the canopy. The trace fails when
+        /// terrain blocks or when the juice reaches zero.
         /// </summary>
         private bool traceThisPointWithVisJuice(Vector3 worldPos,
                                                 Vector3 sampledPos,
@@ -533,9 +534,9 @@ namespace FogOfWar
                 }
                 else if (normalizedHeight > terrainHeight)
                 {
-                    // The mask is looked up at the target cell, so every crossed row uses the same
-                    // multiplier.
-                    var designMaskDef = this.mapMetaData.GetPriorityDesignMaskAtPos(sampledPos);
+                    // The mask is looked up at the cell the ray crosses in this row, so forest
+                    // rows cost their multiplier.
+                    var designMaskDef = this.mapMetaData.GetPriorityDesignMaskAtPos(Vector3.Lerp(worldPos, sampledPos, depthIndex / (float)maxDepthIndex));
                     visJuice -= scanlineWorldDistance * (designMaskDef == null ? 1.0f : designMaskDef.visibilityMultiplier);
                 }
                 else

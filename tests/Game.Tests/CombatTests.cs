@@ -414,6 +414,43 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheFogCountsTheForestRowsASightLineCrossesAgainstItsRange()
+        {
+            StartTests.StartGame();
+            GameInstance game = UnityGameInstance.BattleTechGame;
+            CombatGameState combat = new CombatGameState(game);
+            MapMetaData map = AITests.FlatMap();
+            combat.SetMapMetaData(map);
+            EncounterLayerData layer = new GameObject("EncounterLayer").AddComponent<EncounterLayerData>();
+            layer.InitMapEncounterLayerDataCells(map);
+            combat.EncounterLayerData = layer;
+            game.Combat = combat;
+            // Two rows of woods across the map at x 22 and 26, 15 m tall and four times as hard to
+            // see through as open ground.
+            DesignMaskDef woods = new DesignMaskDef();
+            woods.visibilityHeight = 15f;
+            woods.visibilityMultiplier = 4f;
+            map.designMaskDefs[(int)TerrainMaskFlags.Forest] = woods;
+            for (int z = 0; z < map.mapTerrainDataCells.GetLength(0); z++)
+            {
+                map.mapTerrainDataCells[z, map.GetXIndex(22f)].terrainMask = TerrainMaskFlags.Forest;
+                map.mapTerrainDataCells[z, map.GetXIndex(26f)].terrainMask = TerrainMaskFlags.Forest;
+            }
+            FogOfWarRevealatron eye = new GameObject("Watch post").AddComponent<FogOfWarRevealatron>();
+            eye.transform.position = new Vector3(2f, 5f, 2f);
+            eye.radiusMeters = 60f;
+            FogOfWar.FogOfWarSystem fog = new FogOfWar.FogOfWarSystem(combat, 1);
+            Assert.True(fog.EnableRevealatron(eye, true));
+            fog.UpdateAllViewers();
+            int half = fog.mergedVisibility.GetLength(0) / 2;
+            System.Func<float, float, bool> seen = (x, z) => fog.mergedVisibility[Mathf.FloorToInt(x / fog.FogResolution) + half, Mathf.FloorToInt(z / fog.FogResolution) + half];
+
+            Assert.True(seen(26f, 2f));     // the far row of woods
+            Assert.True(seen(-46f, 2f));    // open ground 48 m the other way
+            Assert.False(seen(50f, 2f));    // open ground 48 m away behind the woods
+        }
+
+        [Fact]
         public void AHarderToSeeTargetShortensTheSpotterRange()
         {
             Battle battle = Launch();
