@@ -99,9 +99,9 @@ namespace BattleTech
 
         /// <summary>
         /// Runs one console line (or several, separated by newlines). The result of a command that
-        /// returns something is logged; a line that fails, such as an unknown command, an
-        /// assignment to an unbound name or a blank line, is logged as an error. Returns the last
-        /// command's result.
+        /// returns something is logged; a line that fails, such as an unknown command or an
+        /// assignment to an unbound name, is logged as an error; a blank or comment line runs
+        /// nothing. Returns the last command's result.
         /// </summary>
         public static object RunCommand(string line)
         {

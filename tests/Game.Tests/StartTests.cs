@@ -58,11 +58,12 @@ namespace Game.Tests
             Application.logMessageReceived += record;
             try
             {
-                // A blank line, a comment and an argument that isn't text are each an error, not the end.
+                // A blank line and a comment run nothing; an argument that isn't text is an error, not the end.
                 DebugBridge.RunCommand(" \t");
                 DebugBridge.RunCommand("# note");
+                Assert.Equal(0, errors);
                 DebugBridge.RunCommand("echo $version");
-                Assert.Equal(3, errors);
+                Assert.Equal(1, errors);
                 DebugBridge.RunCommand("echo hello there");
                 DebugBridge.RunCommand("commands");
                 DebugBridge.RunCommand("nosuchcommand");
