@@ -797,11 +797,8 @@ namespace ZENVORIA.Collections
             {
                 this.items[i] = stream.GetString();
             }
-            // The set is emptied so UpdateSet rebuilds it even when the count is unchanged, and the
-            // hash is recomputed for the new tags.
-            this.@set.Clear();
-            UpdateSet();
-            UpdateHashCode();
+            // The items were filled directly, as after JSON deserialization.
+            PostDeserialization();
         }
 
         public void LoadComplete()
@@ -860,7 +857,8 @@ namespace ZENVORIA.Collections
         #region Serialization Support
 
         /// <summary>
-        /// Rebuilds the set after the serializer has filled items directly.
+        /// Rebuilds the set after the serializer has filled items directly; the set is emptied so
+        /// UpdateSet rebuilds it even when the count is unchanged, and the hash is recomputed.
         /// </summary>
         [PostDeserialization]
         private void PostDeserialization()
